@@ -1,0 +1,15 @@
+using Bradefen.Data.Entities;
+using Bradefen.Interfaces.DocuBoard.CustomSettings;
+
+namespace Bradefen.Data.Entities.DocuBoard.CustomSettings
+{
+    /// <summary>
+    /// Logo bytes count only when UseCustomCompanyLogo is set.
+    /// </summary>
+    public class CustomRiverSuiteDesignSettings : BaseEntity
+    {
+        public virtual byte[] CustomCompanyLogo { get; set; }
+
+        public virtual bool UseCustomCompanyLogo { get; set; }
+    }
+}

@@ -1,0 +1,58 @@
+using Bradefen.Data.Entities.EDI;
+using Bradefen.Interfaces.EDI.OrderImport;
+
+namespace Bradefen.Data.Entities.Import.Asset
+{
+    /// <summary>
+    /// Order source for files received through the web service. SourceKind is settable here, unlike
+    /// the file and FTP sources, where it is fixed.
+    /// </summary>
+    public class BradefenWebServiceImportSource : IImportOrderSource
+    {
+        /// <summary>
+        /// Gets or sets the name of the file.
+        /// </summary>
+        /// <value>The name of the file.</value>
+        public string FileName { get; set; }
+
+        /// <summary>
+        /// Gets or sets the file data.
+        /// </summary>
+        /// <value>The file data.</value>
+        public byte[] FileData { get; set; }
+
+        /// <summary>
+        /// Gets or sets the parsed order.
+        /// </summary>
+        /// <value>The order.</value>
+        public ImportOrder Order { get; set; }
+
+        /// <summary>
+        /// Gets or sets the order source kind.
+        /// </summary>
+        /// <value>The order source kind.</value>
+        public EdiGatewayServerKind SourceKind { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether [successfully imported].
+        /// </summary>
+        /// <value>
+        /// <c>true</c> if [successfully imported]; otherwise, <c>false</c>.
+        /// </value>
+        public bool SuccessfullyImported { get; set; }
+
+        /// <summary>
+        /// Gets or sets the gateway settings.
+        /// </summary>
+        /// <value>The settings.</value>
+        public EDIGatewaySetting Settings { get; set; }
+
+        /// <summary>
+        /// Gets or sets a value indicating whether the file should be imported.
+        /// </summary>
+        /// <value>
+        ///   <c>true</c> if the file should be imported; otherwise, <c>false</c>.
+        /// </value>
+        public bool ShouldImport { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using Bradefen.Data.Core;
+using Bradefen.WebServices.Core.DataUpdate.Attributes;
+
+namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
+{
+    /// <summary>
+    /// Class to maintain the SQL Instance Information 
+    /// </summary>
+    public class AssetManagementSQLInstance : BaseEntity
+    {
+        /// <summary>
+        /// Get/Set SQLServerId
+        /// </summary>
+        public virtual int SQLServerI3D { get; set; }
+        /// <summary>
+        /// Get/Set InstanceName
+        /// </summary>
+        public string InstanceName { get; set; }
+
+        /// <summary>
+        /// To String
+        /// </summary>
+        /// <returns>Name Instance</returns>
+        public override string ToString() => InstanceName;
+    }
+}

@@ -1,0 +1,18 @@
+using Bradefen.Data.Core;
+using Bradefen.WebServices.Core.DataUpdate.Attributes;
+using System.Runtime.Serialization;
+
+namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
+{
+    /// <summary>
+    /// Class to maintain the System Crawler Installer Log
+    /// </summary>
+    public class AssetManagementSystemCrawlerInstallLog : BaseEntity
+    {
+        /// <summary>
+        /// Get/Set ExceptionMessage
+        /// </summary>
+        [DataMember]
+        public string ExceptionMessage { get; set; }
+    }
+}

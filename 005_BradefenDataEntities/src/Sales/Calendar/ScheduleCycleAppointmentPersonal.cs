@@ -1,0 +1,15 @@
+using Bradefen.Interfaces;
+using TaldaLia.Bradefen.WebServices.Entities.Corporate.Scheduling;
+
+namespace Bradefen.Data.Entities.Sales.Calendar
+{
+	/// <summary>
+	/// Links an employee to a recurring appointment.
+	/// </summary>
+	public class ScheduleCycleAppointmentPersonal : DBEntity
+	{
+		public virtual int? ScheduleCycleAppointmentI3D { get; set; }
+
+		public virtual int? PersonalI3D { get; set; }
+	}
+}

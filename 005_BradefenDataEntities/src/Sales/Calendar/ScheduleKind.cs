@@ -1,0 +1,22 @@
+using Bradefen.Interfaces.Corporate.Scheduling;
+
+namespace Bradefen.Data.Entities.Sales.Calendar
+{
+	/// <summary>
+	/// Appointment type with caption and status.
+	/// </summary>
+	public class ScheduleKind : BaseEntity
+	{
+		public string Caption
+		{
+			get;
+			set;
+		}
+
+		public int Status
+		{
+			get;
+			set;
+		}
+	}
+}

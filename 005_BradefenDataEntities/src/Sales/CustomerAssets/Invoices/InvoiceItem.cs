@@ -1,0 +1,5 @@
+namespace Bradefen.Data.Entities.Sales.CustomerAssets.Invoices;
+
+public class InvoiceItem : AssetItemBase<Invoice>
+{
+}

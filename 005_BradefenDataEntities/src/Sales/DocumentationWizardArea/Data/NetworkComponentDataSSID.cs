@@ -1,0 +1,20 @@
+using Bradefen.Data.Entities.Swagger;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Bradefen.Data.Entities;
+using Newtonsoft.Json;
+using Bradefen.Core.SerializationConventions;
+
+namespace Bradefen.Data.Entities.Sales.DocumentationWizardArea.Data
+{
+    /// <summary>
+    /// Back reference typed as the base class, so it is not limited to access points.
+    /// </summary>
+    public class NetworkComponentDataSSID : BaseEntity    // Ist Child von  NetworkComponentDataAccessPoint
+    {
+
+        public string Name { get; set; }
+
+        public NetworkComponentData NetworkComponentData { get; set; }
+    }
+}

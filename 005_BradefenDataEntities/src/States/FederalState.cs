@@ -1,0 +1,19 @@
+using System.Runtime.Serialization;
+using Bradefen.Data.Entities.Administration.MasterData;
+
+namespace Bradefen.Data.Entities.States
+{
+    /// <summary>
+    /// Holds a federal state belonging to a Country. Its State field is nullable.
+    /// </summary>
+    [DataContract]
+    [System.Serializable]
+    public class FederalState : BaseEntity
+    {
+        public virtual string FederalStateName { get; set; }
+
+        public virtual int? State { get; set; }
+
+        public virtual Country Country { get; set; }
+    }
+}

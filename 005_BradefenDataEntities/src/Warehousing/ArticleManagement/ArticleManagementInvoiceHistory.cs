@@ -1,0 +1,24 @@
+using System;
+
+namespace Bradefen.Data.Entities.Warehousing.ArticleManagement;
+
+/// <summary>
+/// Invoice line in the article history; the dates are nullable here.
+/// </summary>
+public class ArticleManagementInvoiceHistory : BaseEntity
+{
+    public int Number { get; set; }
+    public int Version { get; set; }
+    public DateTime? Date { get; set; }
+    public DateTime? ChangeDate { get; set; }
+    public decimal Quantity { get; set; }
+    public string? Receiver { get; set; }
+    public int CustomerI3D { get; set; }
+    public decimal NetPrice { get; set; }
+    public decimal NetPriceTotal { get; set; }
+    public decimal GrossPrice { get; set; }
+    public string? Text { get; set; }
+    public decimal GrossPriceTotal { get; set; }
+    public decimal NetPurchasePriceTotal { get; set; }
+    public int State { get; set; }
+}

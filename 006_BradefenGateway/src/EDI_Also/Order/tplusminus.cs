@@ -1,0 +1,17 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Bradefen.Gateway.EDI_Also.Order;
+
+[Serializable]
+[GeneratedCode("xsd", "4.8.3928.0")]
+[XmlType(TypeName = "t-plusminus")]
+public enum tplusminus
+{
+	[XmlEnum("+")]
+	Item,
+
+	[XmlEnum("-")]
+	Item1,
+}

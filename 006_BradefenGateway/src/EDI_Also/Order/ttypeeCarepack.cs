@@ -1,0 +1,14 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+namespace Bradefen.Gateway.EDI_Also.Order;
+
+[Serializable]
+[GeneratedCode("xsd", "4.8.3928.0")]
+[XmlType(TypeName = "t-type-eCarepack")]
+public enum ttypeeCarepack
+{
+	EndCustomerNumber,
+	CSNNumber,
+}

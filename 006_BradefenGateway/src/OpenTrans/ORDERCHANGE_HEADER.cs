@@ -1,0 +1,25 @@
+namespace Bradefen.Gateway.OpenTrans;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.opentrans.org/XMLSchema/2.1")]
+[System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.opentrans.org/XMLSchema/2.1", IsNullable = false)]
+public class ORDERCHANGE_HEADER
+{
+    private CONTROL_INFO cONTROL_INFOField;
+    private ORDERCHANGE_INFO oRDERCHANGE_INFOField;
+
+    public CONTROL_INFO CONTROL_INFO
+    {
+        get => cONTROL_INFOField;
+        set => cONTROL_INFOField = value;
+    }
+
+    public ORDERCHANGE_INFO ORDERCHANGE_INFO
+    {
+        get => oRDERCHANGE_INFOField;
+        set => oRDERCHANGE_INFOField = value;
+    }
+}

@@ -1,0 +1,20 @@
+namespace Bradefen.Interfaces.Accounting
+{
+	/// <summary>
+	/// Payment type codes with fixed, non-contiguous values. They are stored as numbers, so
+	/// existing values must not change.
+	/// </summary>
+	public enum BankAccountPaymentType
+	{
+		Unknown = 1,
+		BankAccount = 23,
+		WirAccount = 27,
+		PostAccount = 33,
+		Cash = 43,
+		Check = 73,
+		Vesr = 77,
+		Iban = 78,
+		SepaDirectDebitBasic = 79,
+		SepaDirectDebitCompany = 80
+	}
+}

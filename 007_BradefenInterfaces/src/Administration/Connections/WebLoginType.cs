@@ -1,0 +1,13 @@
+namespace Bradefen.Interfaces.Administration.Connections
+{
+    /// <summary>
+    /// The values are stored, so new login types must be appended after the existing ones.
+    /// </summary>
+    public enum WebLoginType
+    {
+        User = 0,
+        Domain = 1,
+        Customer = 2,
+        MonitoringPermanentToken = 3
+    }
+}

@@ -1,0 +1,10 @@
+namespace Bradefen.Interfaces.DocuBoard.PackageDeployment
+{
+    /// <summary>
+    /// SpecificVersion is 0 and the default.
+    /// </summary>
+    public enum DeployableJobInstallationTyp
+    {
+        SpecificVersion, NewestVersion
+    }
+}

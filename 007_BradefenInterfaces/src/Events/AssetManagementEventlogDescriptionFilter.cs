@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Bradefen.Interfaces.Events
+{
+    /// <summary>
+    /// Both id lists are serialised, and either may be null when not sent.
+    /// </summary>
+    [DataContract]
+    public class AssetManagementEventlogDescriptionFilter
+    {
+        [DataMember]
+        public List<int> I3Ds
+        {
+            get;
+            set;
+        }
+
+        [DataMember]
+        public List<int> EventIds
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Bradefen.Interfaces.RMMMonitoring.ConditionalAssignment;
+
+/// <summary>
+/// Kind of object that a conditional assignment belongs to.
+/// </summary>
+public enum MonConditionalAssignmentParentType
+{
+    CheckBundle = 0,
+    Job = 1,
+    DeployableJob = 2,
+    Shortcut = 3,
+    AntivirusPolicy = 4,
+    WindowsUpdate = 5,
+    AgentUpdateGroup = 6
+}

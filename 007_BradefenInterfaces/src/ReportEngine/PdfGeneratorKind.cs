@@ -1,0 +1,11 @@
+namespace Bradefen.Interfaces.ReportEngine;
+
+/// <summary>
+/// Backend used to create PDFs.
+/// </summary>
+public enum PdfGeneratorKind
+{
+    Default = 0,
+    PdfCreatorCOMInterface = 1,
+    SevenPdf = 2
+}

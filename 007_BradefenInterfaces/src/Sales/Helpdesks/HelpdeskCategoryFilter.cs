@@ -1,0 +1,34 @@
+using System.Runtime.Serialization;
+using System.Collections.Generic;
+
+namespace Bradefen.Interfaces.Sales.Helpdesks
+{
+	/// <summary>
+	/// Filter for helpdesk categories. OnlyActive defaults to false, so inactive categories are
+	/// included unless it is set.
+	/// </summary>
+	[DataContract]
+	public class HelpdeskCategoryFilter
+	{
+		[DataMember]
+		public IList<int> I3Ds
+		{
+			get;
+			set;
+		}
+
+		[DataMember]
+		public string SearchText
+		{
+			get;
+			set;
+		}
+
+		[DataMember]
+		public bool OnlyActive
+		{
+			get;
+			set;
+		}
+	}
+}

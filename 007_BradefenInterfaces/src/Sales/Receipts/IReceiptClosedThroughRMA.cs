@@ -1,0 +1,8 @@
+namespace Bradefen.Interfaces.Sales.Receipts
+{
+    public interface IReceiptClosedThroughRMA
+    {
+        bool ClosedThroughRMA { get; set; }
+        bool IsLendAdvanceRMA { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+namespace Bradefen.Interfaces.Sales.Receipts
+{
+    /// <summary>
+    /// Standalone contract, not derived from the item base.
+    /// </summary>
+    public interface IReceiptItemWithPlannedDeliveryDate
+    {
+        DateTime? PlannedDeliveryDate { get; set; }
+    }
+}

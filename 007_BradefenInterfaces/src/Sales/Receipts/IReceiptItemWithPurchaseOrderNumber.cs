@@ -1,0 +1,10 @@
+namespace Bradefen.Interfaces.Sales.Receipts
+{
+    /// <summary>
+    /// Purchase order number kept per item.
+    /// </summary>
+    public interface IReceiptItemWithPurchaseOrderNumber : IReceiptItemBase
+    {
+        string PurchaseOrderNumber { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Bradefen.Interfaces.Sales.Receipts.SupplierReceiptDocuments
+{
+	public enum DocumentToBookingAssignmentKind
+	{
+		/// <summary>
+		/// License is 0 and so the default.
+		/// </summary>
+		License,
+		Invoice,
+		OrderConfirmation,
+		Other,
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace Bradefen.Office.Client.Internal
+{
+    [GeneratedCode("simple-json", "1.0.0")]
+    internal interface IJsonSerializerStrategy
+    {
+        bool TrySerializeNonPrimitiveObject(object input, out object output);
+        object DeserializeObject(object value, Type type);
+    }
+}

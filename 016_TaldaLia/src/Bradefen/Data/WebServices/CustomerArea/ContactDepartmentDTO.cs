@@ -1,0 +1,27 @@
+namespace Bradefen.Data.WebServices.CustomerArea
+{
+    using TaldaLia.Bradefen.WebServices.Entities;
+    using System.Runtime.Serialization;
+    using Bradefen.WebServices.BusinessLogic.Common.DataAccessLayer;
+    using Bradefen.Data.WebServices.CustomerArea.ContactReports;
+
+    /// <summary>
+    /// Department assigned to a contact; all members are virtual so derived types can override
+    /// them.
+    /// </summary>
+    [DataContract]
+    public class ContactDepartmentDTO : BaseDTO
+    {
+        [DataMember]
+        public virtual string Department { get; set; }
+        [DataMember]
+        public virtual string Comment { get; set; }
+        /// <summary>
+        /// Plain integer state with no enum mapping in this contract.
+        /// </summary>
+        [DataMember]
+        public virtual int State { get; set; }
+        [DataMember]
+        public virtual string ReportGroup { get; set; }
+    }
+}

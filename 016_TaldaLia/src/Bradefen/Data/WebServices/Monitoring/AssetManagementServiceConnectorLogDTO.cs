@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace Bradefen.Data.WebServices.Monitoring
+{
+	/// <summary>
+	/// Represents a logging entry for the WAMP on the server
+	/// </summary>
+	[DataContract]
+	public class AssetManagementServiceConnectorLogDTO : TaldaLia.Bradefen.WebServices.Entities.BaseDTO
+	{
+        /// <summary>
+        /// Unique identifier of the device
+        /// </summary>
+        [DataMember]
+		public virtual int DeviceI3D { get; set; }
+
+        /// <summary>
+        /// Unique identifier of Customer whom own the device
+        /// </summary>
+        [DataMember]
+		public virtual int CustomerI3D { get; set; }
+
+        /// <summary>
+        /// Type of the log
+        /// </summary>
+        [DataMember]
+		public virtual string LogType { get; set; }
+
+        /// <summary>
+        /// Content of the log
+        /// </summary>
+        [DataMember]
+		public virtual string LogMessage { get; set; }
+
+        /// <summary>
+        /// Exception
+        /// </summary>
+        [DataMember]
+		public virtual string Exception { get; set; }
+
+		/// <summary>
+		/// Date the exception occurred
+		/// </summary>
+		[DataMember]
+		public virtual DateTime LogDate { get; set; }
+
+		/// <summary>
+		/// Type, represented as enumeration entry for filtering
+		/// </summary>
+		[DataMember]
+		public virtual ServiceConnectorLogType ConnectorLogType { get; set; }
+	}
+}

@@ -1,0 +1,101 @@
+namespace Bradefen.Data.WebServices.Monitoring.DocuBoardMonitoring
+{
+    /// <summary>
+    /// Values are implicit and order-based, so new settings go at the end to keep stored numbers
+    /// stable.
+    /// </summary>
+    public enum CheckStatusType 
+    {
+        Interval,
+        Error,
+        Warning,
+        Criteria,
+        IgnoreWindowsDefender,
+        IsChildRecordUpdate,
+        PerformCheck,
+        IPOrComputerName,
+
+        /// <summary>
+        /// Description only labels this member; its value is still its position in the list.
+        /// </summary>
+        [System.ComponentModel.Description("Name of Ping Check")]
+        Name,
+        NameOfService,
+        CommunityString,
+        PortNumber,
+        JobName,
+        ServiceDescription,
+        LogType,
+        ProviderName,
+        IntervalInDays,
+        PowerShellScript,
+        PowerShellCheckName,
+        ExecutionInterval,
+        WebsiteUrl,
+        Timeout,
+        SystemName,
+        CertificateName,
+        ProviderTypeValue,
+        SnmpOidI3D,
+        SuccessFormat,
+        WarningFormat,
+        ErrorFormat,
+        OtherFormat,
+        DisplayName,
+        IsRangeEnabled,
+        StartRange,
+        EndRange,
+        SnmpOidValue,
+        ApplyOn,
+        AlertWhen,
+        EventID,
+        EventSource,
+        IsEventMessageContains,
+        MessageContains,
+        SelectedEventTypes,
+        BackExecutionTimes,
+        ApplicationName,
+        IsApplicationStart,
+        ApplicationParameters,
+        ResultTypeI3D,
+        OperatorTypeI3D,
+        MeasurementUnitI3D,
+        OK,
+        ValidateBackDays,
+        OperatorValue,
+        ServiceName,
+        OidValue,
+        SnmpCheckTypeI3D,
+        ReturnDataTypeI3D,
+        MaxMemoryLoadWarning,
+        MaxMemoryLoadError,
+        ExecuteOnMonday,
+        ExecuteOnTuesday,
+        ExecuteOnWednesday,
+        ExecuteOnThursday,
+        ExecuteOnFriday,
+        ExecuteOnSaturday,
+        ExecuteOnSunday,
+        /// <summary>
+        /// The per-day time pairs run Sunday first, unlike the ExecuteOn flags above, which start
+        /// on Monday.
+        /// </summary>
+        ExecuteSundayFromTime,
+        ExecuteSundayToTime,
+        ExecuteMondayFromTime,
+        ExecuteMondayToTime,
+        ExecuteTuesdayFromTime,
+        ExecuteTuesdayToTime,
+        ExecuteWednesdayFromTime,
+        ExecuteWednesdayToTime,
+        ExecuteThursdayFromTime,
+        ExecuteThursdayToTime,
+        ExecuteFridayFromTime,
+        ExecuteFridayToTime,
+        ExecuteSaturdayFromTime,
+        ExecuteSaturdayToTime,
+        EventlogCheckName,
+        IncludeOptionalPatches,
+        IncludeDriverPatches,
+    }
+}

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace Bradefen.Data.WebServices.Monitoring.Helper
+{
+    /// <summary>
+    /// Class to configure DataContract
+    /// </summary>
+    [DataContract]
+    public class AssetManagementCrawlerThroughPagingDTO
+    {
+        /// <summary>
+        /// get or set TotalRecords
+        /// </summary>
+        [DataMember]
+        public int TotalRecords { get; set; }
+
+        /// <summary>
+        /// get or set CurrentPage
+        /// </summary>
+        [DataMember]
+        public int CurrentPage { get; set; }
+
+        /// <summary>
+        /// get or set EntriesPerPage
+        /// </summary>
+        [DataMember]
+        public int EntriesPerPage { get; set; }
+
+        /// <summary>
+        /// get or set Result
+        /// </summary>
+        [DataMember]
+        public IList<AssetManagementCrawlerConfigurationDTO> Result { get; set; }
+
+        /// <summary>
+        /// get or set OverviewResult
+        /// </summary>
+        [DataMember]
+        public IList<AssetManagementCrawlerConfigurationOverviewDTO> OverviewResult { get; set; }
+
+
+        /// <summary>
+        /// default constructor 
+        /// </summary>
+        public AssetManagementCrawlerThroughPagingDTO()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System.Runtime.Serialization;
+
+namespace Bradefen.Data.WebServices.Monitoring.Helper
+{
+    /// <summary>
+    /// Class to configure DataContract
+    /// </summary>
+    [DataContract]
+    public class AssetManagementCustomerDomainFilter
+    {
+        /// <summary>
+        /// get or set i3d
+        /// </summary>
+        [DataMember]
+        public virtual int I3D { get; set; }
+
+        /// <summary>
+        /// get or set CustomerI3D
+        /// </summary>
+        [DataMember]
+        public virtual int CustomerI3D { get; set; }
+
+        /// <summary>
+        /// get or set CustomerSiteI3D
+        /// </summary>
+        [DataMember]
+        public virtual int? CustomerSiteI3D { get; set; }
+
+        /// <summary>
+        /// get or set DomainName
+        /// <remarks>Optional </remarks>
+        /// </summary>
+        [DataMember]
+        public string DomainName { get; set; }
+
+        /// <summary>
+        /// get or set IsActive
+        /// </summary>
+        [DataMember]
+        public bool IsActive { get; set; }
+
+        /// <summary>
+        /// get or set bool IsPaging
+        /// </summary>
+        [DataMember]
+        public bool IsPaging { get; set; }
+
+        /// <summary>
+        /// get or set Current Page
+        /// </summary>
+        [DataMember]
+        public int Page { get; set; }
+
+        /// <summary>
+        /// get or set entries per page
+        /// </summary>
+        [DataMember]
+        public int EntriesPerPage { get; set; }
+
+        /// <summary>
+        /// get or set SortDescending
+        /// </summary>
+        [DataMember]
+        public bool SortDescending { get; set; }
+    }
+}

@@ -1,0 +1,59 @@
+using System.ServiceModel;
+using System.Data.SqlClient;
+
+using Bradefen.Block;
+using Bradefen.Util;
+using Bradefen.Core;
+using Bradefen.Logger;
+using Bradefen.Data.WebServices.Monitoring.DocuBoardMonitoring;
+using Bradefen.Data.WebServices.Monitoring.Hardwaremonitoring;
+
+namespace Bradefen.Data.WebServices.Monitoring
+{
+    /// <summary>
+    /// Members carry implicit values from zero in declaration order, so inserting or reordering
+    /// shifts every later value; append new keys at the end.
+    /// </summary>
+    public enum WebPageFilterKeyNameTypes
+    {
+        DeviceOnline,
+        SystemCrawlerRunning,
+        View,
+        State,
+        Technician,
+        Checks,
+        DeviceClass,
+        DeviceName,
+        HarddriveCheckVisible,
+        PatchesCheckVisible,
+        WindowsServiceCheckVisible,
+        AntivirusCheckVisible,
+        PingCheckVisible,
+        SnmpBackupCheckVisible,
+        SqlCheckVisible,
+        EventLogCheckVisible,
+        PowerShellCheckVisible,
+        VendorWarrantyCheckVisible,
+        MSBackupCheckVisible,
+        BackupStatusCheckVisible,
+        HttpCheckVisible,
+        SnmpCheckVisible,
+        SslCertificateCheckVisible,
+        PerformanceCheckVisible,
+        LoginFailedCheckVisible,
+        SmartCheckVisible,
+        FileSizeCheckVisible,
+        VmWareCheckVisible,
+        HyperVCheckVisible,
+        ApplicationCheckVisible,
+        /// <summary>
+        /// Name kept as spelled; renaming changes the text any stored or serialized key name relies
+        /// on.
+        /// </summary>
+        AutorefreshInMints,
+        SystemCrawlerInstalled,
+        UserHardwareEnable,
+        UserSecurityEnable,
+        UserOthersEnable,
+    }
+}

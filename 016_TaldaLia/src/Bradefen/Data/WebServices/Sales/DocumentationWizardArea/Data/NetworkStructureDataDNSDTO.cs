@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+
+namespace Bradefen.Data.WebServices.Sales.DocumentationWizardArea.Data
+{
+	/// <summary>
+	/// DNS entry; it adds nothing to the base members.
+	/// </summary>
+	[DataContract]
+	public class NetworkStructureDataDNSDTO : NetworkStructureDataDTO
+	{
+	}
+
+}

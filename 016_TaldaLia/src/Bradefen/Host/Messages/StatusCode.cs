@@ -1,0 +1,16 @@
+using System.ServiceModel;
+
+namespace Bradefen.Host.Messages
+{
+    /// <summary>
+    /// InvalidTicket separates a rejected ticket from a general failure.
+    /// </summary>
+    public enum StatusCode
+    {
+        Success,
+
+        Failed,
+
+        InvalidTicket
+    }
+}

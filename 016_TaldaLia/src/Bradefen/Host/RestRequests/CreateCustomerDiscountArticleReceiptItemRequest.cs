@@ -1,0 +1,18 @@
+using Bradefen.Data.WebServices.Sales.Receipts;
+using System.Runtime.Serialization;
+
+namespace Bradefen.Host.RestRequests
+{
+    /// <summary>
+    /// Adds a customer discount item to a receipt, using the given warehouse.
+    /// </summary>
+    [DataContract]
+    public class CreateCustomerDiscountArticleReceiptItemRequest
+    {
+        [DataMember]
+        public ReceiptBaseDTO Receipt { get; set; }
+
+        [DataMember]
+        public int WarehouseI3D { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ServiceModel.Web;
+using Bradefen.Interfaces.Administration.Settings;
+using Bradefen.Interfaces.BradefenWebserviceProt;
+using Bradefen.Interfaces.BradefenWebsuiteEnvironment;
+using RestResult = Bradefen.Interfaces.BradefenWebsuiteEnvironment.RestResult;
+
+namespace Bradefen.Host.RestRequests
+{
+    /// <summary>
+    /// Only DataMember properties are exchanged.
+    /// </summary>
+    [DataContract]
+    public class UpdateOrderItemsForTimerBillingRequest {
+
+        [DataMember]
+        public int OrderI3D { get; set; }
+        /// <summary>
+        /// May be null or empty; duplicate ids are not removed here.
+        /// </summary>
+        [DataMember]
+        public List<int> OrderItemI3Ds { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using Bradefen.Data.Entities.WebSuite.Administration.Settings;
+using Bradefen.Interfaces.Administration.Settings;
+using Bradefen.Interfaces.BradefenWebserviceProt;
+using Bradefen.Interfaces.BradefenWebsuiteEnvironment;
+using System.ServiceModel.Web;
+using RestResult = Bradefen.Interfaces.BradefenWebsuiteEnvironment.RestResult;
+
+namespace Bradefen.Host.RestRequests
+{
+    /// <summary>
+    /// Every public property is serialized; Group travels as a full object, not as an id.
+    /// </summary>
+    public class UpdateVisibilityOfWebMenuConfigGroupRequest
+    {
+        public WebMenuConfigGroup Group { get; set; }
+        public bool IsVisible { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+
+namespace TaldaLia.Bradefen.WebServices.Entities.Accounts
+{
+    /// <summary>
+    /// Transport-Objekt für <see cref="BradefenItems.Data.Accounts.PreviousProducer"/>
+    /// </summary>
+    [DataContract()]
+    public class PreviousProducerDTO : BaseDTO
+    {
+        /// <summary>
+        /// Bezeichnung
+        /// </summary>
+        [DataMember]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Status
+        /// </summary>
+        [DataMember]
+        public int State { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using Bradefen.Data.WebServices.Administration;
+using TaldaLia.Bradefen.WebServices.Entities.Accounts;
+
+namespace TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports
+{
+    /// <summary>
+    /// Request for exporting supplier data. The obsolete members stay serialized to keep the
+    /// contract stable.
+    /// </summary>
+    [DataContract]
+    public class ExportSupplierDataFileFilter
+    {
+        [DataMember]
+        public AppUserDTO User { get; set; }
+
+        [DataMember]
+        public IList<BookKeepingAddressDTO> DataList { get; set; }
+
+        [DataMember]
+        [Obsolete]
+        public BookKeepingExportConfigurationDTO Settings { get; set; }
+
+        [DataMember]
+        [Obsolete]
+        public object File { get; set; }
+
+        [DataMember]
+        [Obsolete]
+        public string AlternativeFileName { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper
+{
+    /// <summary>
+    /// Filter implementation for DTO type IManagerInventory
+    /// </summary>
+    [DataContract]
+    public class AssetManagementDeviceTreeInformationFilter
+    {
+        /// <summary>
+        /// List of i3ds
+        /// </summary>
+        [DataMember]
+        public IList<int> I3Ds
+        {
+            // These are IList<int> with non-nullable elements, unlike the network discovery
+            // filter, so null site entries cannot be sent.
+            get; set;
+        }
+
+        /// <summary>
+        /// List of customer i3ds
+        /// </summary>
+        [DataMember]
+        public IList<int> CustomerI3Ds
+        {
+            // A null list arrives when the element is omitted.
+            get; set;
+        }
+
+        /// <summary>
+        /// List of customer site i3ds
+        /// </summary>
+        [DataMember]
+        public IList<int> CustomerSiteI3Ds
+        {
+            // A null list arrives when the element is omitted.
+            get; set;
+        }
+    }
+}

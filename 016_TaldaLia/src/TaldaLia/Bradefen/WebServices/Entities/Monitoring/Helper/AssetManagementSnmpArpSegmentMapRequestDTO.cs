@@ -1,0 +1,37 @@
+namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper
+{
+    /// <summary>
+    /// Envelope for segment map lookups, with the same three members as the other SNMP ARP
+    /// requests.
+    /// </summary>
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class AssetManagementSnmpArpSegmentMapRequestDTO
+    {
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Entities.Monitoring.Helper.SnmpArpSegmentMapFilter Filter
+        {
+            get;
+            set;
+        }
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public global::Bradefen.Common.PagingFilter PageFilter
+        {
+            get;
+            set;
+        }
+
+        /// <summary>
+        /// Arrives as false if the caller omits it from the message.
+        /// </summary>
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsPaging
+        {
+            get;
+            set;
+        }
+    
+        public AssetManagementSnmpArpSegmentMapRequestDTO()
+        {
+        }
+    }
+}

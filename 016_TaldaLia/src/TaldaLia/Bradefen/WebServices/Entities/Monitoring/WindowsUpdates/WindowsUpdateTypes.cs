@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+
+
+namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.WindowsUpdates
+{
+	/// <summary>
+	/// Members start at 1, so a default value of 0 matches no named member.
+	/// </summary>
+	[DataContractAttribute]
+	public enum WindowsUpdateTypes
+	{
+		utSoftware = 1,
+		utDriver = 2,
+	}
+
+}

@@ -1,0 +1,25 @@
+using Bradefen.Data.Entities.Services.Workflows;
+using TaldaLia.Bradefen.WebServices.Entities.Processes.General;
+using System;
+
+namespace TaldaLia.Bradefen.WebServices.Entities.Processes.CrmTask.Steps
+{
+    /// <summary>
+    /// Phone call step with a delayed start window.
+    /// </summary>
+    public class TaskProcessPhoneCallStepDTO : ProcessStepDTO, ITimeDelayedProcessStep
+    {
+        #region Delayed start
+        /// <summary>
+        /// Not set by the constructor, so it stays DateTime.MinValue until assigned.
+        /// </summary>
+        public DateTime DelayStart { get; set; }
+        public DateTime? DelayEnd { get; set; }
+        #endregion Delayed start
+
+        public TaskProcessPhoneCallStepDTO()
+        {
+            Kind = WorkflowShapeKind.TaskProcessPhoneCall;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Runtime.Serialization;
+using Bradefen.Interfaces.Sales.Receipts;
+
+namespace TaldaLia.Bradefen.WebServices.Entities.Sales.Receipts.SupplierCreditVouchers;
+
+/// <summary>
+/// Data transfer object for receipt supplier credit voucher item (ReceiptSupplierCreditVoucherItem).
+/// </summary>
+[DataContract]
+public class ReceiptSupplierCreditVoucherItemDTO : ReceiptSupplierItemBaseDTO
+{
+    /// <summary>
+    /// Expense account
+    /// </summary>
+    [DataMember]
+    public int? ExpenseAccount { get; set; }
+
+    /// <summary>
+    /// Origin kind
+    /// </summary>
+    [DataMember]
+    public ReceiptItemOrigin? OriginKind { get; set; }
+
+    /// <summary>
+    /// Origin receipt I3D
+    /// </summary>
+    [DataMember]
+    public int? OriginReceiptI3D { get; set; }
+
+    /// <summary>
+    /// Origin receipt item I3D
+    /// </summary>
+    [DataMember]
+    public int? OriginReceiptItemI3D { get; set; }
+
+    /// <summary>
+    /// Receipt order item I3D
+    /// </summary>
+    [DataMember]
+    public int? ReceiptOrderItemI3D { get; set; }
+
+    /// <summary>
+    /// Receipt order I3D
+    /// </summary>
+    [DataMember]
+    public int? ReceiptOrderI3D { get; set; }
+
+    /// <summary>
+    /// Delivery date
+    /// </summary>
+    [DataMember]
+    public DateTime? DeliveryDate { get; set; }
+
+    /// <summary>
+    /// Planned delivery date
+    /// </summary>
+    [DataMember]
+    public DateTime? PlannedDeliveryDate { get; set; }
+		
+    /// <summary>
+    /// Is booked
+    /// </summary>
+    [DataMember]
+    public bool? IsBooked { get; set; }
+
+    /// <summary>
+    /// RMA item I3D
+    /// </summary>
+    [DataMember]
+    public int? RMAItemI3D { get; set; }
+}

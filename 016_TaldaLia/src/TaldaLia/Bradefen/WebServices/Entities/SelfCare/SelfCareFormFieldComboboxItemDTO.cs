@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+using Bradefen.Core.WebServices;
+
+namespace TaldaLia.Bradefen.WebServices.Entities.SelfCare
+{
+    [DataContract()]
+    public class SelfCareFormFieldComboboxItemDTO : BaseDTO
+    {
+        [DataMember()]
+        public string ComboboxItemValue { get; set; }
+    }
+}

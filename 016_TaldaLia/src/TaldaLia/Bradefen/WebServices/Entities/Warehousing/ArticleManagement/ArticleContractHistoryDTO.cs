@@ -1,0 +1,183 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace TaldaLia.Bradefen.WebServices.Entities.Warehousing.ArticleManagement
+{
+    /// <summary>
+    /// Entity for ArticleContractHistory
+    /// </summary>
+    [DataContract]
+    public class ArticleContractHistoryDTO : BaseDTO
+    {
+        /// <summary>
+        /// Gets or sets the number.
+        /// </summary>
+        /// <value>
+        /// The number.
+        /// </value>
+        [DataMember]
+        public Int32 Number { get; set; }
+
+        /// <summary>
+        /// Gets or sets the version.
+        /// </summary>
+        /// <value>
+        /// The version.
+        /// </value>
+        [DataMember]
+        public Int32 Version { get; set; }
+
+        /// <summary>
+        /// Gets or sets the name.
+        /// </summary>
+        /// <value>
+        /// The name.
+        /// </value>
+        [DataMember]
+        public String Name { get; set; }
+
+        /// <summary>
+        /// Gets or sets the additional text.
+        /// </summary>
+        /// <value>
+        /// The additional text.
+        /// </value>
+        [DataMember]
+        public String AdditionalText { get; set; }
+
+        /// <summary>
+        /// Gets or sets the reference number.
+        /// </summary>
+        /// <value>
+        /// The reference number.
+        /// </value>
+        [DataMember]
+        public String ReferenceNumber { get; set; }
+
+        /// <summary>
+        /// Gets or sets the date.
+        /// </summary>
+        /// <value>
+        /// The date.
+        /// </value>
+        [DataMember]
+        public DateTime? Date { get; set; }
+
+        /// <summary>
+        /// Gets or sets the change date.
+        /// </summary>
+        /// <value>
+        /// The change date.
+        /// </value>
+        [DataMember]
+        public DateTime? ChangeDate { get; set; }
+
+        /// <summary>
+        /// Gets or sets the contract begin.
+        /// </summary>
+        /// <value>
+        /// The contract begin.
+        /// </value>
+        [DataMember]
+        public DateTime? ContractBegin { get; set; }
+
+        /// <summary>
+        /// Gets or sets the contract end.
+        /// </summary>
+        /// <value>
+        /// The contract end.
+        /// </value>
+        [DataMember]
+        public DateTime? ContractEnd { get; set; }
+
+        /// <summary>
+        /// Gets or sets the quantity.
+        /// </summary>
+        /// <value>
+        /// The quantity.
+        /// </value>
+        [DataMember]
+        public Decimal Quantity { get; set; }
+
+        /// <summary>
+        /// Gets or sets the quantity processed.
+        /// </summary>
+        /// <value>
+        /// The quantity processed.
+        /// </value>
+        [DataMember]
+        public Decimal QuantityProcessed { get; set; }
+
+        /// <summary>
+        /// Gets or sets the customer i3d.
+        /// </summary>
+        /// <value>
+        /// The customer i3d.
+        /// </value>
+        [DataMember]
+        public Int32 CustomerI3D { get; set; }
+
+        /// <summary>
+        /// Gets or sets the receiver.
+        /// </summary>
+        /// <value>
+        /// The receiver.
+        /// </value>
+        [DataMember]
+        public String Receiver { get; set; }
+
+        /// <summary>
+        /// Gets or sets the manufacturer code.
+        /// </summary>
+        /// <value>
+        /// The manufacturer code.
+        /// </value>
+        [DataMember]
+        public String ManufacturerCode { get; set; }
+
+        /// <summary>
+        /// Gets or sets the text.
+        /// </summary>
+        /// <value>
+        /// The text.
+        /// </value>
+        [DataMember]
+        public String Text { get; set; }
+
+        /// <summary>
+        /// Gets or sets the net price total.
+        /// </summary>
+        /// <value>
+        /// The net price total.
+        /// </value>
+        [DataMember]
+        public Decimal NetPriceTotal { get; set; }
+
+        /// <summary>
+        /// Gets or sets the gross price total.
+        /// </summary>
+        /// <value>
+        /// The gross price total.
+        /// </value>
+        [DataMember]
+        public Decimal GrossPriceTotal { get; set; }
+
+        /// <summary>
+        /// Gets or sets the net purchase price total.
+        /// </summary>
+        /// <value>
+        /// The net purchase price total.
+        /// </value>
+        [DataMember]
+        public Decimal NetPurchasePriceTotal { get; set; }
+
+        /// <summary>
+        /// Gets or sets the state.
+        /// </summary>
+        /// <value>
+        /// The state.
+        /// </value>
+        [DataMember]
+        public Int32 State { get; set; }
+    }
+}

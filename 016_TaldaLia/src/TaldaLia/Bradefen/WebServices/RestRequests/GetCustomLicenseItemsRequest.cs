@@ -1,0 +1,16 @@
+using Bradefen.Interfaces.Monitoring.Inventories;
+using System;
+using System.Runtime.Serialization;
+
+namespace TaldaLia.Bradefen.WebServices.RestRequests
+{
+    /// <summary>
+    /// Request that carries a single filter used to look up custom license items.
+    /// </summary>
+    [Serializable]
+    public class GetCustomLicenseItemsRequest
+    {
+        [DataMember]
+        public LicenseCustomItemFilter Filter { get; set; }
+    }
+}

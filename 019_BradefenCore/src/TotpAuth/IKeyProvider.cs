@@ -1,0 +1,9 @@
+namespace Bradefen.Core.TotpAuth;
+
+/// <summary>
+/// Computes the HMAC itself, so callers never need the raw key.
+/// </summary>
+public interface IKeyProvider
+{
+	byte[] ComputeHmac(OtpHashMode mode, byte[] data);
+}

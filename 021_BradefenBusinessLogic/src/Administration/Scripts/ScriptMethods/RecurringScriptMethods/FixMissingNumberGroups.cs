@@ -1,0 +1,25 @@
+using Bradefen.BusinessLogic.Administration.Company;
+using Bradefen.DAO;
+using Bradefen.Entities;
+using Bradefen.Entities.Entities;
+using Bradefen.Interfaces.Exceptions;
+using Bradefen.JsonConverter;
+using Newtonsoft.Json;
+using Bradefen.Interfaces.BL;
+using Bradefen.BusinessLogic.DAO;
+using Bradefen.Common.Logging;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.RecurringScriptMethods;
+
+public class FixMissingNumberGroups : IRecurringScriptMethod
+{
+    /// <summary>
+    /// Rebuilds every number group on the given session and reports success whenever
+    /// RefreshAllNumberGroups returns.
+    /// </summary>
+    public Result ExecuteScript(DAOSession session)
+    {
+       new NumberGroupBL(session).RefreshAllNumberGroups();
+       return Result.AsSuccess();
+    }
+}

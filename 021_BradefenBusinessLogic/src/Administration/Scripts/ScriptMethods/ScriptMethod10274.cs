@@ -1,0 +1,41 @@
+using System;
+using System.Threading.Tasks;
+using Bradefen.Common.BL;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    internal class ScriptMethod10274 : IScriptMethod
+    {
+        public int ScriptNumber
+        {
+            get { return 10274; }
+        }
+
+        public Version ApplicationVersion
+        {
+            get { return new Version(2, 0, 27, 11); }
+        }
+
+        public ScriptMethodKind MethodKind
+        {
+            get { return ScriptMethodKind.TableManipulation; }
+        }
+
+        public async Task<Result> ExecuteScript(DAOSession session)
+        {
+            string[] createViews = new string[] { "OrderItems", "OrderItemVersions" };
+            foreach (string item in createViews)
+            {
+                Result viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, item);
+                // The first failure is returned at once, so views after it are left untouched.
+                if (viewResult.Status == ResultStatus.Failed)
+                    return viewResult;
+            }
+
+            return Result.AsSuccess();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Threading.Tasks;
+using Bradefen.Common.BL;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    internal class ScriptMethod10281 : IScriptMethod
+    {
+        public int ScriptNumber
+        {
+            get { return 10281; }
+        }
+
+        public Version ApplicationVersion
+        {
+            get { return new Version(2, 0, 27, 15); }
+        }
+
+        public ScriptMethodKind MethodKind
+        {
+            get { return ScriptMethodKind.TableManipulation; }
+        }
+
+        public async Task<Result> ExecuteScript(DAOSession session)
+        {
+            // The statement's result is the step's result.
+            Result result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "UpdateAssetManagementTableStructureToRiversuiteLevel");
+            return result;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Threading.Tasks;
+using Bradefen.Businesslogic.Administration.Scripts.Scripts;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Upgrade step 10309 for version 2.0.28.11. It recreates the article search view from the
+    /// third script collection.
+    /// </summary>
+    internal class ScriptMethod10309 : IScriptMethod
+    {
+        public System.Version ApplicationVersion => new(2,0,28,11);
+
+        public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+        public int ScriptNumber => 10309;
+
+        public async Task<Result> ExecuteScript(DAOSession session)
+        {
+            var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "cvw_ArticleSearch");
+            
+            // The helper's result is returned unchanged.
+            return result;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Threading.Tasks;
+using Bradefen.Businesslogic.Administration.Scripts.Scripts;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Upgrade step 10314 for version 2.0.28.17. It runs the named statement that adds a flag
+    /// column used by the bookkeeping export.
+    /// </summary>
+    internal class ScriptMethod10314 : IScriptMethod
+    {
+        public int ScriptNumber => 10314;
+        public System.Version ApplicationVersion => new(2,0,28,17);
+
+        public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+        public async Task<Result> ExecuteScript(DAOSession session)
+        {
+            var result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
+                ScriptNumber, "CreateExportWithoutFixedInvoiceFlagColumnOnBookKeepingExport");
+            
+            // The statement's result is returned directly as the step's result.
+            return result;
+        }
+
+    }
+}

@@ -1,0 +1,18 @@
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+internal class ScriptMethod10414 : BaseScriptMethod
+{
+	public override int ScriptNumber => 10414;
+	public override Version ApplicationVersion => new Version(2, 0, 33, 1);
+	public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+	public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollection3;
+
+	public override IEnumerable<string> GetViews()
+	{
+		return [
+			"AssetToContract",
+		];
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+internal class ScriptMethod10415 : BaseScriptMethod
+{
+	public override int ScriptNumber => 10415;
+	public override Version ApplicationVersion => new Version(2, 0, 33, 3);
+	public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+	public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollection3;
+
+	public override IEnumerable<string> GetScripts()
+	{
+		return new string[]
+		{
+			"UpdateMailing",
+		};
+	}
+}

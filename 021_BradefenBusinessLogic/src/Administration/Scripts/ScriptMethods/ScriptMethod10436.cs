@@ -1,0 +1,18 @@
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+internal class ScriptMethod10436 : BaseScriptMethod
+{
+	public override int ScriptNumber => 10436;
+	public override Version ApplicationVersion => new Version(2, 0, 34, 4);
+	public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+	public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollection3;
+
+	public override IEnumerable<string> GetScripts()
+	{
+		return [
+			"FixConvertBugForAccounts"
+		];
+	}
+}

@@ -1,0 +1,21 @@
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+internal class ScriptMethod10446 : BaseScriptMethod
+{
+	public override int ScriptNumber => 10446;
+
+	public override Version ApplicationVersion => new Version(2, 0, 34, 10);
+
+	public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+	public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollection3;
+
+	public override IEnumerable<string> GetScripts()
+	{
+		return [
+			"CreatePasswordManagerLogs"
+		];
+	}
+}

@@ -1,0 +1,18 @@
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+internal class ScriptMethod10447 : BaseScriptMethod
+{
+	public override int ScriptNumber => 10447;
+	public override Version ApplicationVersion => new Version(2, 0, 34, 9);
+	public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+	public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollection3;
+
+	public override IEnumerable<string> GetScripts()
+	{
+		return [
+			"InsertNewVirtualObjectCategoriesAndAddSourceI3DColumn"
+		];
+	}
+}

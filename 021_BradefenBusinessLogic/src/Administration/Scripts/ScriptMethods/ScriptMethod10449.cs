@@ -1,0 +1,23 @@
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+internal class ScriptMethod10449 : BaseScriptMethod
+{
+	public override int ScriptNumber => 10449;
+	public override Version ApplicationVersion => new Version(2, 0, 34, 12);
+	public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+	public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollection3;
+
+	public override IEnumerable<string> GetScripts()
+	{
+		return new string[]
+		{
+			"AddColumnPropertyI3DToPasswordManagerLogs",
+			"DropColumnAccessAreaCreationFromPasswordManagerGuidelines",
+			"DropColumnAccessAreaEditingFromPasswordManagerGuidelines",
+			"DropColumnAccessAreaPropertyCreationFromPasswordManagerGuidelines",
+			"DropColumnAccessAreaPropertyEditingFromPasswordManagerGuidelines"
+		};
+	}
+}

@@ -1,0 +1,16 @@
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    class ScriptMethod10474 : BaseScriptMethod
+    {
+        public override int ScriptNumber => 10474;
+        public override System.Version ApplicationVersion => new(2, 0, 35, 0);
+        public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+        public override SqlStatements.ScriptCollectionSource ScriptCollection => SqlStatements.ScriptCollectionSource.SQLScriptCollection3;
+
+        public override IEnumerable<string> GetScripts()
+        {
+            yield return "AddDeliveryOptionColumnToKundenTable";
+            yield return "AddDeliveryOptionColumnToAccountCustomersTable";
+        }
+    }
+}

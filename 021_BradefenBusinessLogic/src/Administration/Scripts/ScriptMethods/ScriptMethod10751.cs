@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Upgrade step 10751 changes table structure for version 2.0.1907.6 and re-applies one view.
+    /// </summary>
+    internal class ScriptMethod10751 : BaseScriptMethod
+    {
+        public override int ScriptNumber
+        {
+            get => 10751;
+        }
+
+        public override Version ApplicationVersion
+        {
+            get => new Version(2, 0, 1907, 6);
+        }
+
+        public override ScriptMethodKind MethodKind
+        {
+            get => ScriptMethodKind.TableManipulation;
+        }
+
+        public override Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource ScriptCollection
+        {
+            get => Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
+        }
+
+        public override IEnumerable<string> GetViews()
+        {
+            yield return "SupplierInvoices";
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Upgrade step 10754 changes table structure for version 2.0.1908.0. It creates four related
+    /// tables.
+    /// </summary>
+    internal class ScriptMethod10754 : BaseScriptMethod
+    {
+        public override int ScriptNumber
+        {
+            get => 10754;
+        }
+
+        public override Version ApplicationVersion
+        {
+            get => new Version(2, 0, 1908, 0);
+        }
+
+        public override ScriptMethodKind MethodKind
+        {
+            get => ScriptMethodKind.TableManipulation;
+        }
+
+        public override Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource ScriptCollection
+        {
+            get => Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
+        }
+
+        public override IEnumerable<string> GetScripts()
+        {
+            yield return "CreateCustomerProductMatrixCategoriesTable";
+            yield return "CreateCustomerProductMatrixProductsTable";
+            yield return "CreateCustomerProductMatrixRatingTable";
+            yield return "CreateCustomerProductMatrixRatingChangeLogsTable";
+        }
+    }
+}

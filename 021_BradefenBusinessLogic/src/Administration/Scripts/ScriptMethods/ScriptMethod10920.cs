@@ -1,0 +1,18 @@
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+/// <summary>
+/// Step 10920 lists one script that adds ArticleI3D to the ticket pattern, under version 2.0.2008.0
+/// and SQLScriptCollection4.
+/// </summary>
+internal class ScriptMethod10920 : BaseScriptMethod
+{
+    public override int ScriptNumber => 10920;
+    public override Version ApplicationVersion => new(2, 0, 2008, 0);
+    public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+    public override SqlStatements.ScriptCollectionSource ScriptCollection => SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
+
+    public override IEnumerable<string> GetScripts()
+    {
+        yield return "AddArticleI3DToTicketPattern";
+    }
+}

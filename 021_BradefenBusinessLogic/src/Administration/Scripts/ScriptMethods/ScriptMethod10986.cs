@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Upgrade step 10986 for version 2.0.2012.0; adds a description column to WebLinkGroups, which
+    /// must already exist from step 10974.
+    /// </summary>
+    class ScriptMethod10986 : BaseScriptMethod
+    {
+        public override int ScriptNumber => 10986;
+        public override Version ApplicationVersion => new Version(2, 0, 2012, 0);
+        public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+        public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollection4;
+        public override IEnumerable<string> GetScripts()
+        {
+            yield return "AddDescriptionWebLinkGroups";
+        }
+    }
+}

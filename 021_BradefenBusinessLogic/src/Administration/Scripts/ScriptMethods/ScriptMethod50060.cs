@@ -1,0 +1,31 @@
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+/// <summary>
+/// Upgrade step 50060: runs four statements for schedule tables, one after another. The first one
+/// that fails ends the step with its result.
+/// </summary>
+internal class ScriptMethod50060 : IScriptMethod
+{
+    public int ScriptNumber => 50060;
+    public Version ApplicationVersion => new Version(10, 0, 0, 15);
+    public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+    public async Task<Result> ExecuteScript(DAOSession session)
+    {
+        // If these tables reference each other, this order decides which table exists first.
+        string[] array = new[] { "RBScheduleJobs", "RBScheduleMailRecipients", "RBScheduleReportMappings", "RBScheduleStatus" };
+        foreach (string scriptName in array)
+        {
+            Result createSPResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
+            if (createSPResult.Status == ResultStatus.FAILURE)
+            {
+                return createSPResult;
+            }
+        }
+
+        return Result.AsSuccess();
+    }
+}

@@ -1,0 +1,40 @@
+using Bradefen.Common.Database;
+using Bradefen.Common.Extensions;
+using Bradefen.Common.Logging;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+using NLog;
+using System;
+using System.Threading.Tasks;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Upgrade step 50135, for version 10.0.3.0. It runs a single named script, and the script's
+    /// result is returned as is, whether it succeeds or fails.
+    /// </summary>
+    internal class ScriptMethod50135 : IScriptMethod
+    {
+        public int ScriptNumber { get { return 50135; } }
+        public System.Version ApplicationVersion
+        {
+            get { return new System.Version(10, 0, 3, 0); }
+        }
+
+        public ScriptMethodKind MethodKind
+        {
+            get { return ScriptMethodKind.TableManipulation; }
+        }
+
+        public async Task<Bradefen.Interfaces.BL.Result> ExecuteScript(DAOSession session)
+        {
+            var result = await ScriptHelpers.ExecuteScriptStatement(
+            session,
+            SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1,
+            this.ScriptNumber,
+            "AddIs64bitToAssetManagementApplication");
+
+            return result;
+        }
+    }
+}

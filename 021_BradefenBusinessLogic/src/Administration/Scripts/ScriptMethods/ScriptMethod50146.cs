@@ -1,0 +1,45 @@
+using System.Threading.Tasks;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Create the table for the filter in the client for the next scheduled job.
+    /// </summary>
+    internal class ScriptMethod50146 : IScriptMethod
+    {
+        public int ScriptNumber => 50146;
+
+        public System.Version ApplicationVersion => new(10, 0, 3, 1);
+        public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+        /// <summary>
+        /// Runs each named statement from the Monitoring1 collection in order and returns the first
+        /// failing result unchanged.
+        /// </summary>
+        public async Task<Result> ExecuteScript(DAOSession session)
+        {
+            Result<int> queryResult;
+
+            string[] scriptStatements = new string[]
+            {
+                "CreateDeployableSystemCrawlerNextRestartTables"
+            };
+
+            foreach (var statement in scriptStatements)
+            {
+                queryResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statement);
+
+                // On error the rest of the list is skipped and the failing result goes back to the
+                // caller.
+                if (queryResult.Status == ResultStatus.Error)
+                {
+                    return queryResult;
+                }
+            }
+
+            return Result.AsSuccess();
+        }
+    }
+}

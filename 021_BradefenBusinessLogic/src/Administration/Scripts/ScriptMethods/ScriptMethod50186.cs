@@ -1,0 +1,37 @@
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+/// <summary>
+/// Upgrade step 50186 for version 10.0.5.0. It runs the stored script that adds one field to the
+/// Dalrotia configurations table.
+/// </summary>
+[BradefenScript(50186, new[] { "10.0.5.0" })]
+[ScriptMethod(ScriptMethodKind.TableManipulation)]
+internal class ScriptMethod50186 : IScriptMethod
+{
+	/// <inheritdoc />
+	public int ScriptNumber => 50186;
+
+	/// <inheritdoc />
+	public Version ApplicationVersion => new Version(10, 0, 5, 0);
+
+	/// <inheritdoc />
+	public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+    /// <inheritdoc />
+	public async Task<Result> ExecuteScript(DAOSession session)
+	{
+		Result result;
+		result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "AddOneFieldToDalrotiaConfigurationsTable");
+
+		// On error the script's result is returned unchanged, and nothing after it runs.
+		if(result.Status == ResultStatus.Error)
+		{
+			return result;
+		}
+
+		return Result.AsSuccess();
+	}
+}

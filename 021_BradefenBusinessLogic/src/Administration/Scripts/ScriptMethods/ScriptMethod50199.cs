@@ -1,0 +1,38 @@
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+/// <summary>
+/// Upgrade step 50199 for version 10.0.6.4. It runs the stored script that sets all device GUIDs to
+/// null.
+/// </summary>
+[BradefenScript(50199, new[] { "10.0.6.4" })]
+[ScriptMethod(ScriptMethodKind.TableManipulation)]
+internal class ScriptMethod50199 : IScriptMethod
+{
+	/// <inheritdoc />
+	public int ScriptNumber => 50199;
+
+	/// <inheritdoc />
+	public Version ApplicationVersion => new Version(10, 0, 6, 4);
+
+	/// <inheritdoc />
+	public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+    /// <inheritdoc />
+	public async Task<Result> ExecuteScript(DAOSession session)
+	{
+		Result result;
+		result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "SetAllDeviceGuidsNull");
+
+		// On error the script's result is returned unchanged, and nothing after it runs.
+		if(result.Status == ResultStatus.Error)
+		{
+			return result;
+		}
+
+		return Result.AsSuccess();
+	}
+}

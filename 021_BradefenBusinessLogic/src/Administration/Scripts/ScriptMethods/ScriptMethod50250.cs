@@ -1,0 +1,61 @@
+using System;
+using System.Threading.Tasks;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+using Microsoft.Extensions.Logging;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// ScriptMethod50250
+    /// </summary>
+    /// <seealso cref="Bradefen.BusinessLogic.Administration.IScriptMethod" />
+    internal class ScriptMethod50250 : IScriptMethod
+    {
+        /// <summary>
+        /// Gets the script number.
+        /// </summary>
+        /// <value>
+        /// The script number.
+        /// </value>
+        public int ScriptNumber => 50250;
+
+        /// <summary>
+        /// Gets the application version.
+        /// </summary>
+        /// <value>
+        /// The application version.
+        /// </value>
+        public Version ApplicationVersion => new Version( 10, 15, 0, 1805 );
+
+        /// <summary>
+        /// Gets the method kind.
+        /// </summary>
+        /// <value>
+        /// The method kind.
+        /// </value>
+        public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+        /// <summary>
+        /// Executes the script.
+        /// </summary>
+        /// <param name="session">The session.</param>
+        /// <returns>The Result of the execution</returns>
+        public async Task<Result> ExecuteScript( DAOSession session )
+        {
+            // Executes CreateDalrotiaConfigurationTemplatesTable from the Monitoring2 collection
+            // under step number 50250. Step 50254 runs DeleteDalrotiaConfigurationTemplatesTable
+            // under its own number.
+            var createTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "CreateDalrotiaConfigurationTemplatesTable" );
+            // Only Failed stops here. Any other status counts as success.
+            if( createTableResult.Status == ResultStatus.Failed )
+            {
+                // Returned unchanged, so the first failure is what the caller sees.
+                return createTableResult;
+            }
+            // A new success result replaces the helper's own.
+            return Result.AsSuccess();
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Threading.Tasks;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+using Microsoft.Extensions.Logging;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// ScriptMethod50255
+    /// </summary>
+    /// <seealso cref="Bradefen.BusinessLogic.Administration.IScriptMethod" />
+    internal class ScriptMethod50255 : IScriptMethod
+    {
+        /// <summary>
+        /// Gets the script number.
+        /// </summary>
+        /// <value>
+        /// The script number.
+        /// </value>
+        public int ScriptNumber => 50255;
+
+        /// <summary>
+        /// Gets the application version.
+        /// </summary>
+        /// <value>
+        /// The application version.
+        /// </value>
+        public Version ApplicationVersion => new Version( 10, 15, 0, 1805 );
+
+        /// <summary>
+        /// Gets the method kind.
+        /// </summary>
+        /// <value>
+        /// The method kind.
+        /// </value>
+        public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+        /// <summary>
+        /// Executes the script.
+        /// </summary>
+        /// <param name="session">The session.</param>
+        /// <returns>The Result of the execution</returns>
+        public async Task<Result> ExecuteScript( DAOSession session )
+        {
+            // Runs AddTamplateFieldsToDalrotiaConfigurationsTable from the Monitoring2 collection
+            // under step number 50255. The name is the lookup key, so keep it exactly as written.
+            var addColumnsToDevicesTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddTamplateFieldsToDalrotiaConfigurationsTable" );
+            // Only a Failed status ends the step early. Others count as success.
+            if( addColumnsToDevicesTableResult.Status == ResultStatus.Failed )
+            {
+                // The helper's failure result is returned as is.
+                return addColumnsToDevicesTableResult;
+            }
+            // A fresh success is returned, not the helper's result.
+            return Result.AsSuccess();
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Bradefen.DAO;
+using Bradefen.Interfaces.BL;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+using System.Threading.Tasks;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Upgrade step 50302. It runs the listed statements one after another and stops at the first
+    /// one that fails.
+    /// </summary>
+    internal class ScriptMethod50302 : IScriptMethod
+    {
+        public int ScriptNumber => 50302;
+        public Version ApplicationVersion => new Version(10, 24, 5, 0);
+
+        public ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+        public async Task<Result> ExecuteScript(DAOSession session)
+        {
+            // The list has one entry, and more can be added. Entries run in the order shown.
+            var statements = new[]
+            {
+                "CreateMonitoringDeviceWebsiteConfiguration"
+            };
+
+            foreach (var statementName in statements)
+            {
+                var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, statementName);
+                // The first error is returned at once, and any remaining statements are not run.
+                if (result.IsError())
+                {
+                    return result;
+                }
+            }
+
+            return Result.AsSuccess();
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
+{
+    /// <summary>
+    /// Upgrade step 50322. It only recreates a stored procedure and defines no scripts of its own.
+    /// </summary>
+    internal class ScriptMethod50322 : BaseScriptMethod
+    {
+        public override int ScriptNumber => 50322;
+
+        public override System.Version ApplicationVersion => new System.Version(10, 26, 0, 0);
+
+        public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+
+        public override SqlStatements.ScriptCollectionSource ScriptCollection => SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2;
+
+        /// <summary>
+        /// The procedure name is resolved in the collection given by ScriptCollection above.
+        /// </summary>
+        public override IEnumerable<string> GetStoredProcedures()
+        {
+            yield return "procGetCheckStatusInformation";
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
+
+/// <summary>
+/// Upgrade step 50445 for version 10.32, drawing on Monitoring3; it yields one script that adds the
+/// Zenvirix agent deployment rule logs table and nothing else.
+/// </summary>
+internal class ScriptMethod50445 : BaseScriptMethod
+{
+	public override int ScriptNumber => 50445;
+	public override System.Version ApplicationVersion => new System.Version(10, 32, 0, 0);
+	public override ScriptMethodKind MethodKind => ScriptMethodKind.TableManipulation;
+	public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollectionMonitoring3;
+
+	public override IEnumerable<string> GetScripts()
+	{
+		yield return "AddTableZenvirixAgentDeploymentRuleLogs";
+	}
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using Bradefen.BusinessLogic.Managers;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
+{
+    class ScriptMethod11259 : BaseScriptMethod
+    {
+        public override int ScriptNumber
+        {
+            get
+            {
+                return 11259;
+            }
+        }
+
+        public override Version ApplicationVersion
+        {
+            get
+            {
+                return new Version("2.0.2201.0");
+            }
+        }
+
+        public override ScriptMethodKind MethodKind
+        {
+            get
+            {
+                return ScriptMethodKind.TableManipulation;
+            }
+        }
+        public override SqlStatements.ScriptCollectionSource ScriptCollection
+        {
+            get
+            {
+                return Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
+            }
+        }
+
+        public override IEnumerable<string> GetSqlQueries()
+        {
+            // ALTER VIEW needs cvw_InvoiceDunnings to already exist, and the whole definition is
+            // replaced, so every column must be restated here.
+            yield return _update;
+        }
+
+        private string _update = @" 
+            	ALTER VIEW [dbo].[cvw_InvoiceDunnings]
+				AS
+				SELECT 
+					RK.I3D,
+					Number = RK.Nummer,
+					CustomerI3D = RK.KundenID,
+					CustomerName = IH.CustomerName,
+					AddressI3D = case 
+						when I.UsedAlternativeInvoiceAddress = 0 OR I.InvoiceAddressAddressI3D is null OR I.InvoiceAddressAddressI3D = 0 then RK.AnschriftID
+						else I.InvoiceAddressAddressI3D
+					   end,
+					ContactPersonI3D = case 
+						when I.UsedAlternativeInvoiceAddress = 0 OR I.InvoiceAddressContactPersonI3D is null OR I.InvoiceAddressContactPersonI3D = 0 then RK.PersonID
+						else I.InvoiceAddressContactPersonI3D
+					   end,
+          
+					State = RK.Status,
+					BranchI3D = ISNULL(RK.FilialI3D, 0),
+					PaymentConiditionI3D = RK.ZahlKondId,
+					
+					Date = RK.Datum,
+					DueDate = RK.FaelligAm,
+					
+					DunningLevel1Date = RK.Mahnung1Datum,
+					DunningLevel1EmployeeI3D = ps.I3D,
+					DunningLevel2Date = RK.Mahnung2Datum,
+					DunningLevel2EmployeeI3D = ps2.I3D,
+					DunningLevel3Date = RK.Mahnung3Datum,
+					DunningLevel3EmployeeI3D = ps3.I3D,
+					DunningStop = RK.MahnStop,
+					DunningInfo = RK.MahnInfo,
+					DunningLevel = 
+						(CASE 
+							WHEN RK.FaelligAm > GETDATE() THEN NULL
+							ELSE ISNULL(RK.Mahnstufe, 0)
+						END),
+					
+					EditorI3D = RK.BearbeiterI3D,
+					Adviser1I3D = RK.InnendienstID,
+					Adviser2I3D = RK.AussendienstID,
+					Adviser3I3D = RK.TechnikerID,
+					Adviser4I3D = RK.Techniker2ID,
+					
+					nextDueDateCalculation.NextDueDate,
+					NextDueDateInDays = DATEDIFF(day, GETDATE(), nextDueDateCalculation.NextDueDate),
+					
+					GrossPriceComplete = IH.NetPriceComplete + IH.TaxPriceComplete,
+					CreditVoucherGrossAmount = cv.grossamount,
+					PayedGrossAmount = CONVERT(DECIMAL(19,2), (ISNULL(IH.Payed, 0) / IH.CurrencyFactor) - cv.grossamount),
+				
+					GrossPriceFCComplete = IH.NetPriceFCComplete + IH.TaxPriceFCComplete,
+					CreditVoucherFCGrossAmount = cv.grossamountfc,
+					PayedFCGrossAmount = CONVERT(DECIMAL(19,2),ISNULL(IH.Payed, 0) - cv.grossamountfc),
+				
+					IH.CurrencyString,
+					IH.CurrencyFactor,
+					IH.AdditionalText
+				
+				FROM RechKopf RK 
+				INNER JOIN cvw_InvoiceHead IH ON IH.I3D = RK.I3D
+				INNER JOIN Invoices I ON I.I3D = RK.I3D
+				INNER JOIN Kunden KU ON KU.I3D = RK.KundenID
+        
+				LEFT JOIN Sichbenu sb ON sb.I3D = RK.Mahnung1BearbeiterI3D
+				LEFT JOIN Personal ps ON ps.I3D = sb.Personal   
+				                
+				LEFT JOIN Sichbenu sb2 ON sb2.I3D = RK.Mahnung2BearbeiterI3D
+				LEFT JOIN Personal ps2 ON ps2.I3D = sb2.Personal 
+				   				              
+				LEFT JOIN Sichbenu sb3 ON sb3.I3D = RK.Mahnung3BearbeiterI3D
+				LEFT JOIN Personal ps3 ON ps3.I3D = sb3.Personal   
+
+				LEFT JOIN (SELECT ABS(SUM(pos.NetPriceTotal + pos.TaxPriceTotal)) as grossamount, 
+							      ABS(SUM(pos.NetPriceTotalFC + pos.TaxPriceTotalFC)) as grossamountfc, 
+								  cvi.OriginReceiptI3D 
+							FROM CreditVoucherItems cvi
+							INNER JOIN cvw_CreditVoucherPosLC pos ON cvi.I3D = pos.I3D
+							WHERE cvi.OriginKind = 4 AND cvi.Expanded IS NULL
+							GROUP BY cvi.OriginReceiptI3D) cv on cv.OriginReceiptI3D = IH.I3D 
+        
+				CROSS APPLY 
+				(
+					SELECT
+					CASE ISNULL(RK.Mahnstufe, 0)
+						WHEN 0 THEN
+						(
+							CASE 
+								WHEN (IsNull(KU.MahnungNachTagen2, 0) <= 0) THEN RK.FaelligAm + (SELECT Wert FROM Stammdat WHERE I3D = 243)
+								ELSE RK.FaelligAm + KU.MahnungNachTagen
+							END
+						)
+						WHEN 1 THEN
+						(
+							CASE 
+								WHEN (IsNull(KU.MahnungNachTagen2, 0) <= 0) THEN RK.Mahnung1Datum + (SELECT Wert FROM Stammdat WHERE I3D = 244)
+								ELSE RK.Mahnung1Datum + KU.MahnungNachTagen2
+							END
+						)
+						WHEN 2 THEN
+						(
+							CASE 
+								WHEN (IsNull(KU.MahnungNachTagen3, 0) <= 0) THEN RK.Mahnung2Datum + (SELECT Wert FROM Stammdat WHERE I3D = 245)
+								ELSE RK.Mahnung2Datum + KU.MahnungNachTagen3
+							END
+						)
+						ELSE
+						(
+							CASE 
+								WHEN (IsNull(KU.MahnungNachTagen3, 0) <= 0) THEN RK.Mahnung3Datum + (SELECT Wert FROM Stammdat WHERE I3D = 245)
+								ELSE RK.Mahnung3Datum + KU.MahnungNachTagen3
+							END
+						)
+					END AS NextDueDate	
+				) 
+				as nextDueDateCalculation
+				WHERE IH.Number <> 0";
+    }
+}

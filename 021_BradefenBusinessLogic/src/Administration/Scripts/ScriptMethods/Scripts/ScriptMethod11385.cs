@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts;
+
+internal class ScriptMethod11385 : BaseScriptMethod
+{
+    public override Version ApplicationVersion => new(2, 0, 2210, 00);
+
+    public override IEnumerable<string> GetSqlQueries()
+    {
+        yield return _invoiceDunningView;
+    }
+
+    /// <summary>
+    /// DunningLevel is NULL while the due date is still in the future, and unset levels count as 0
+    /// once the invoice is due. The alternative invoice address and contact person are used only
+    /// when UsedAlternativeInvoiceAddress is set and the stored id is non-zero. PayedGrossAmount
+    /// divides Payed by CurrencyFactor, treating a NULL factor as 1, before the credit voucher
+    /// gross is subtracted. The credit voucher totals use ABS, so negative position sums count as
+    /// positive amounts. The id and number lists are built with FOR XML PATH and end with ";". A
+    /// trailing ";;" is removed, and with no vouchers the result is NULL. NextDueDate adds days to
+    /// the date of the current level. That is FaelligAm at level 0, then Mahnung1Datum, then
+    /// Mahnung2Datum, then Mahnung3Datum for level 3 and above. Customer day counts are used when
+    /// the customer value is positive, otherwise the Stammdat values. Level 0 tests
+    /// MahnungNachTagen2 but adds MahnungNachTagen. Levels above 2 reuse the Stammdat 245 value and
+    /// MahnungNachTagen3.
+    /// </summary>
+    private string _invoiceDunningView =
+        """
+
+        ALTER VIEW [dbo].[cvw_InvoiceDunnings]
+        AS
+
+        SELECT 
+        	RK.I3D,
+        	Number = RK.Nummer,
+        	CustomerI3D = RK.KundenID,
+        	CustomerName = IH.CustomerName,
+        	AddressI3D = case 
+        		when I.UsedAlternativeInvoiceAddress = 0 OR I.InvoiceAddressAddressI3D is null OR I.InvoiceAddressAddressI3D = 0 then RK.AnschriftID
+        		else I.InvoiceAddressAddressI3D
+        		end,
+        	ContactPersonI3D = case 
+        		when I.UsedAlternativeInvoiceAddress = 0 OR I.InvoiceAddressContactPersonI3D is null OR I.InvoiceAddressContactPersonI3D = 0 then RK.PersonID
+        		else I.InvoiceAddressContactPersonI3D
+        		end,
+                  
+        	State = RK.Status,
+        	BranchI3D = ISNULL(RK.FilialI3D, 0),
+        	PaymentConditionI3D = RK.ZahlKondId,
+            ReceiptUserState = RUS.Caption,
+        					
+        	Date = RK.Datum,
+        	DueDate = RK.FaelligAm,
+        					
+        	DunningLevel1Date = RK.Mahnung1Datum,
+        	DunningLevel1EmployeeI3D = ps.I3D,
+        	DunningLevel2Date = RK.Mahnung2Datum,
+        	DunningLevel2EmployeeI3D = ps2.I3D,
+        	DunningLevel3Date = RK.Mahnung3Datum,
+        	DunningLevel3EmployeeI3D = ps3.I3D,
+        	DunningLevel = 
+        		(CASE 
+        			WHEN RK.FaelligAm > GETDATE() THEN NULL
+        			ELSE ISNULL(RK.Mahnstufe, 0)
+        		END),
+        						
+        	DunningStop = RK.MahnStop,
+        	DunningInfo = RK.MahnInfo,
+        	DunningStopBegin = RK.DunningStopBegin,
+        	DunningStopEnd = RK.DunningStopEnd,
+        					
+        	EditorI3D = RK.BearbeiterI3D,
+        	Adviser1I3D = RK.InnendienstID,
+        	Adviser2I3D = RK.AussendienstID,
+        	Adviser3I3D = RK.TechnikerID,
+        	Adviser4I3D = RK.Techniker2ID,
+        					
+        	nextDueDateCalculation.NextDueDate,
+        	NextDueDateInDays = DATEDIFF(day, GETDATE(), nextDueDateCalculation.NextDueDate),
+        					
+        	GrossPriceComplete = IH.NetPriceComplete + IH.TaxPriceComplete,
+        	CreditVoucherGrossAmount = CONVERT(DECIMAL(19,2),ISNULL(cv.grossamount, 0)),
+        	PayedGrossAmount = CONVERT(DECIMAL(19,2), (ISNULL(IH.Payed, 0) / ISNULL(IH.CurrencyFactor, 1)) - ISNULL(cv.grossamount, 0)),
+        				
+        	GrossPriceFCComplete = IH.NetPriceFCComplete + IH.TaxPriceFCComplete,
+        	CreditVoucherFCGrossAmount = CONVERT(DECIMAL(19,2),ISNULL(cv.grossamountfc, 0)),
+        	PayedFCGrossAmount = CONVERT(DECIMAL(19,2),ISNULL(IH.Payed, 0) - ISNULL(cv.grossamountfc, 0)),
+        				
+        	IH.CurrencyString,
+        	IH.CurrencyFactor,
+        	IH.AdditionalText,
+        	
+        	REPLACE((SELECT DISTINCT '' + CAST(t.ReceiptI3D AS varchar) + ';' FROM dbo.CreditVoucherItems t WHERE t.OriginReceiptI3D = IH.I3D AND t.OriginKind = 4 for xml path ('')) + ';',';;','') AS CreditVoucherI3Ds,
+        	REPLACE((SELECT DISTINCT '' + CAST(b.Number AS varchar) + ';' FROM dbo.CreditVoucherItems t INNER JOIN dbo.CreditVouchers b ON b.I3D = t.ReceiptI3D WHERE t.OriginReceiptI3D = IH.I3D AND t.OriginKind = 4 for xml path ('')) + ';',';;','') AS CreditVoucherNumbers
+        				
+        FROM RechKopf RK 
+        INNER JOIN cvw_InvoiceHead IH ON IH.I3D = RK.I3D
+        INNER JOIN Invoices I ON I.I3D = RK.I3D
+        INNER JOIN Kunden KU ON KU.I3D = RK.KundenID
+                
+        LEFT JOIN Sichbenu sb ON sb.I3D = RK.Mahnung1BearbeiterI3D
+        LEFT JOIN Personal ps ON ps.I3D = sb.Personal   
+        				                
+        LEFT JOIN Sichbenu sb2 ON sb2.I3D = RK.Mahnung2BearbeiterI3D
+        LEFT JOIN Personal ps2 ON ps2.I3D = sb2.Personal 
+        				   				              
+        LEFT JOIN Sichbenu sb3 ON sb3.I3D = RK.Mahnung3BearbeiterI3D
+        LEFT JOIN Personal ps3 ON ps3.I3D = sb3.Personal   
+
+        LEFT JOIN dbo.ReceiptUserState RUS ON RUS.I3D = I.ReceiptUserStateI3D
+
+        LEFT JOIN (SELECT ABS(SUM(pos.NetPriceTotal + pos.TaxPriceTotal)) as grossamount, 
+        		ABS(SUM(pos.NetPriceTotalFC + pos.TaxPriceTotalFC)) as grossamountfc, 
+        		cvi.OriginReceiptI3D 
+        FROM CreditVoucherItems cvi
+        INNER JOIN cvw_CreditVoucherPosLC pos ON cvi.I3D = pos.I3D
+        WHERE cvi.OriginKind = 4 AND cvi.Expanded IS NULL
+        GROUP BY cvi.OriginReceiptI3D) cv on cv.OriginReceiptI3D = IH.I3D 
+
+        CROSS APPLY 
+        (
+        	SELECT
+        	CASE ISNULL(RK.Mahnstufe, 0)
+        		WHEN 0 THEN
+        		(
+        			CASE 
+        				WHEN (IsNull(KU.MahnungNachTagen2, 0) <= 0) THEN RK.FaelligAm + (SELECT Wert FROM Stammdat WHERE I3D = 243)
+        				ELSE RK.FaelligAm + KU.MahnungNachTagen
+        			END
+        		)
+        		WHEN 1 THEN
+        		(
+        			CASE 
+        				WHEN (IsNull(KU.MahnungNachTagen2, 0) <= 0) THEN RK.Mahnung1Datum + (SELECT Wert FROM Stammdat WHERE I3D = 244)
+        				ELSE RK.Mahnung1Datum + KU.MahnungNachTagen2
+        			END
+        		)
+        		WHEN 2 THEN
+        		(
+        			CASE 
+        				WHEN (IsNull(KU.MahnungNachTagen3, 0) <= 0) THEN RK.Mahnung2Datum + (SELECT Wert FROM Stammdat WHERE I3D = 245)
+        				ELSE RK.Mahnung2Datum + KU.MahnungNachTagen3
+        			END
+        		)
+        		ELSE
+        		(
+        			CASE 
+        				WHEN (IsNull(KU.MahnungNachTagen3, 0) <= 0) THEN RK.Mahnung3Datum + (SELECT Wert FROM Stammdat WHERE I3D = 245)
+        				ELSE RK.Mahnung3Datum + KU.MahnungNachTagen3
+        			END
+        		)
+        	END AS NextDueDate	
+        ) 
+        as nextDueDateCalculation
+        WHERE IH.Number <> 0
+        """;
+}

@@ -1,0 +1,72 @@
+using System.Collections.Generic;
+
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts;
+
+/// <summary>
+/// Redefines MasterDataList; ALTER VIEW fails when the view does not exist yet, so an earlier step
+/// must have created it.
+/// </summary>
+internal class ScriptMethod11420 : BaseScriptMethod
+{
+	/// <summary>
+	/// Zero or negative keys and dates before the year 1905 are returned as NULL, so callers test
+	/// for NULL rather than sentinel values. ISNULL(date, 0) turns a missing date into the 1900
+	/// base date, and the 1905 test then maps it to NULL as well. The join on RechKopf excludes
+	/// invoice number 0, and the contract join takes only VertragGeraete rows with Status 1. If a
+	/// device has several Barcode rows or several active contract links, it appears once per match.
+	/// </summary>
+	private const string _alterView = @"
+ALTER VIEW [dbo].[MasterDataList] AS
+SELECT 
+	I3D = GK.I3D
+	, SerialNumberI3D = B.I3D
+	, SerialNumber = ISNULL(B.Barcode, '')
+	, Caption = GK.Text
+	, InvoiceItemI3D = IIF((ISNULL(Gk.RechPosI3D, 0)) <= 0, NULL, GK.RechPosI3D)
+	, InvoiceI3D = RK.I3D
+	, InvoiceNumber = IIF((ISNULL(Gk.Rechnummer, 0)) <= 0, NULL, GK.Rechnummer)
+	, InvoiceDate = IIF(YEAR(ISNULL(GK.Rechdatum, 0)) < 1905, NULL, GK.Rechdatum)
+	, CreatedByI3D = IIF(GK.ErstellerPersonalI3D <= 0, NULL, GK.ErstellerPersonalI3D)
+	, CreatedAt = IIF(YEAR(ISNULL(GK.Erstelldatum, 0)) < 1905, NULL, GK.Erstelldatum)
+	, CreatedThroughApplicationVersion = ISNULL(GK.BradefenVersion, '')
+	, ChangedByI3D = IIF(GK.GeaendertVonI3D <= 0, NULL, GK.GeaendertVonI3D)
+	, ChangedAt = IIF(YEAR(ISNULL(GK.AenderungsDatum, 0)) < 1905, NULL, GK.AenderungsDatum)
+	, ChangedThroughApplicationVersion = ISNULL(GK.GeaendertVersion, '')
+	, CounterDevice = ISNULL(GK.ClickGeraet, 0) -- Nicht gebraucht?
+	, CustomerI3D = GK.KundenI3D
+	, AddressI3D = IIF(GK.AnschriftID <= 0, NULL, GK.AnschriftID)
+	, ContactPersonI3D = IIF(GK.PersonID <= 0, NULL, GK.PersonID)
+	, IsActive = IIF(GK.Status = 1, 1, 0)
+	, Number = GK.Nummer
+	, CurrencyI3D = IIF(GK.CurrencyI3D <= 0, NULL, GK.CurrencyI3D) -- Nicht gebraucht?
+	, CurrencyFactor = IIF(GK.CurrencyFactor <= 0, 1, GK.CurrencyFactor) -- nicht gebraucht?
+	, CurrencyString = ISNULL(GK.CurrencyString, '€') -- nicht gebraucht?
+	, InfoShort = ISNULL(GK.Standort, '')
+	, Info = ISNULL(GK.StandortLang, '')
+	, DirectoryI3D = GK.DocDiri3D 
+	, Date = IIF(YEAR(ISNULL(GK.Datum, 0)) < 1905, NULL, GK.Datum)
+	, FreeInventoryNumber = ISNULL(GK.FreeInventoryNumber, '')
+	, CustomerName = ISNULL(K.Name, '')
+	, ArticleCode = ISNULL(A.Artikelcode, '')
+	, ContactPerson = ISNULL(COALESCE(p.Ansprech + ',' + p.AnsprechVorname, p.Ansprech, p.AnsprechVorname), '') --Streichen?
+	, MainItemI3D = GK.HauptgeraetI3D
+	, ContractI3D = vg.VertragKopfI3D
+	, ArticleDescription = ISNULL(a.Artikelbeschreibung,'')
+	, IsMsp = GK.IsMsp
+FROM GeraeteKopf GK
+LEFT OUTER JOIN GeraetePos GP ON GP.I3D = GK.HauptgeraetI3D 
+LEFT OUTER JOIN ARTIK A ON A.I3D = GP.ArtikelI3D
+LEFT OUTER JOIN Kunden k ON k.I3D = GK.KundenI3D
+LEFT OUTER JOIN Personen P ON P.I3D = GK.Ansprech
+LEFT OUTER JOIN Barcode B ON B.GeraetePosI3D = GP.I3D  AND B.ArtikelI3D = GP.ArtikelI3D 
+LEFT OUTER JOIN RechKopf RK ON RK.Nummer = GK.Rechnummer AND RK.Nummer <> 0
+LEFT OUTER JOIN VertragGeraete vg ON vg.GeraeteKopfI3D = GK.I3D AND vg.Status = 1
+";
+
+	public override System.Version ApplicationVersion => new(2, 0, 2212, 0);
+
+	public override IEnumerable<string> GetSqlQueries()
+	{
+		yield return _alterView;
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts;
+/// <summary>
+/// Adds CustomerI3D and CompanyName to CometAccount.
+/// </summary>
+internal class ScriptMethod50700 : BaseScriptMethod
+{
+    public override Version ApplicationVersion => new Version(2, 0, 2203, 0);
+
+    public override IEnumerable<string> GetSqlQueries()
+    {
+        // These columns are not null and no default is passed here, so existing rows decide
+        // whether this succeeds.
+        yield return ScriptHelpers.AddColumnIfNotExists("CometAccount", "CustomerI3D", "INT", false);
+        yield return ScriptHelpers.AddColumnIfNotExists("CometAccount", "CompanyName", "nvarchar(100)", false);
+    }
+}

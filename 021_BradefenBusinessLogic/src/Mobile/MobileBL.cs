@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using bradefen.Forms.Form.Contracts.MobileContactPerson;
+using bradefen.Forms.Form.Contracts.MobileEmployee;
+using bradefen.WebService.Data.Mobile;
+using bradefen.WebService.DataLogic.Mobile;
+using Bradefen.Common.Logic;
+using Bradefen.DAO;
+using Bradefen.Data.Entities.Mobile;
+using Bradefen.WebServices.Interfaces.Request;
+using Bradefen.WebServices.Interfaces.Contracts.Mobile;
+using Bradefen.WebServices.Interfaces.Response;
+using GarteRex.WebServices.Attributes;
+using System;
+using bradefen.WebService.Logic.Mobile;
+using Bradefen.Common.Scripts;
+using Bradefen.Common.Static;
+using System.Security.Cryptography.X509Certificates;
+using Bradefen.Common.Database;
+using Bradefen.WebService.Data.General;
+using Bradefen.WebService.DataLogic.General;
+using Bradefen.WebService.Logic.General;
+using Bradefen.WebServices.Interfaces.Contracts.General;
+using Bradefen.Common;
+
+namespace Bradefen.BusinessLogic.Mobile
+{
+    public class MobileBL : BaseBL
+    {
+        #region Constructor
+
+        public MobileBL(DAOSession session) : base(session)
+        {
+
+        }
+
+        #endregion
+
+        public NewMobileEmployee GetMobileEmployee(int i3d)
+        {
+            return Session.GetGenericDAO<NewMobileEmployee>().GetById(i3d);
+        }
+
+        public IList<NewMobileEmployee> GetMobileEmployee()
+        {
+            // Returns only employees whose State is 1.
+            return Session.GetGenericDAO<NewMobileEmployee>().GetList(f => f.State == 1);
+        }
+
+        public string GetContactPersonImage(int i3d)
+        {
+            // An unknown i3d is not checked here. If GetById returns null, reading Picture throws.
+            byte[] dbImage = Session.GetGenericDAO<NewMobileContactPerson>().GetById(i3d).Picture;
+
+            if (dbImage != null)
+            {
+                // The picture is returned as Base64 text. A contact person without a picture gives
+                // an empty string rather than null.
+                string base64Image = Convert.ToBase64String(dbImage);
+
+                return base64Image;
+            }
+            return string.Empty;
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace Bradefen.Host.Services;
+
+public partial class BradefenRestService : IBradefenRestService, IDisposable
+{
+}

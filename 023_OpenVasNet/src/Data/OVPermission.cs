@@ -1,0 +1,11 @@
+using OpenVas.Net.API.Data;
+
+namespace OpenVas.Net.Data;
+
+/// <summary>
+/// Adds no members; all its data comes from OVEntity.
+/// </summary>
+public class OVPermission : OVEntity
+{
+    
+}

@@ -1,0 +1,9 @@
+namespace OpenVas.Net.Data.Requests;
+
+/// <summary>
+/// Has no members and no XML root attribute.
+/// </summary>
+public class CreateOverrideRequest
+{
+    
+}
