@@ -12,9 +12,9 @@ namespace NordaVex.DowloadUtils
         {
             var url = "https://packages.vendor.example/RiversuiteOnline/Setup/UrlRewrite.msi";
             
-            var downLoadStream = DownloadHelper.HttpsGetFile(url);
             try
             {
+                var downLoadStream = DownloadHelper.HttpsGetFile(url);
                 using (var writer = File.Create(RiverSuiteOnlineHelper.GetTempFolderPath() + "/" + "UrlRewrite.msi"))
                 {
                     await downLoadStream.CopyToAsync(writer);
@@ -32,9 +32,9 @@ namespace NordaVex.DowloadUtils
         {
             var url = "https://packages.vendor.example/RiversuiteOnline/Setup/ARR.msi";
 
-            var downLoadStream = DownloadHelper.HttpsGetFile(url);
             try
             {
+                var downLoadStream = DownloadHelper.HttpsGetFile(url);
                 using (var writer = File.Create(RiverSuiteOnlineHelper.GetTempFolderPath() + "/" + "ARR.msi"))
                 {
                     await downLoadStream.CopyToAsync(writer);
@@ -52,9 +52,9 @@ namespace NordaVex.DowloadUtils
         {
             var url = "https://packages.vendor.example/RiversuiteOnline/Setup/node.msi";
 
-            var downLoadStream = DownloadHelper.HttpsGetFile(url);
             try
             {
+                var downLoadStream = DownloadHelper.HttpsGetFile(url);
                 using (var writer = File.Create(RiverSuiteOnlineHelper.GetTempFolderPath() + "/" + "node.msi"))
                 {
                     await downLoadStream.CopyToAsync(writer);
