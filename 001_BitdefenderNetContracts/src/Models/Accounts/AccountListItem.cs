@@ -19,7 +19,7 @@ public class AccountListItem
     public AccountProfile? Profile { get; set; }
     
     [JsonProperty("role")]
-    public UserRole Role { get; set; }
+    public AccountRole Role { get; set; }
     
     [JsonProperty("rights")]
     public AccountRights? Rights { get; set; }

@@ -45,7 +45,7 @@ public class LicenseSubscription
     [JsonProperty("manageIntegrityMonitoring", NullValueHandling = NullValueHandling.Ignore)]
     public bool? ManageIntegrityMonitoring { get; set; }
     [JsonProperty("imDataRetention", NullValueHandling = NullValueHandling.Ignore)]
-    public IMDataRetention? ImDataRetention { get; set; }
+    public ImDataRetentionType? ImDataRetention { get; set; }
     [JsonProperty("manageEncryption", NullValueHandling = NullValueHandling.Ignore)]
     public bool? ManageEncryption { get; set; }
     [JsonProperty("manageRemoteEnginesScanning", NullValueHandling = NullValueHandling.Ignore)]

@@ -1,5 +1,4 @@
 using Bitdefender.Net.Contracts.Models.General;
-using Bitdefender.Net.Contracts.Models.Users;
 using Bitdefender.Net.Contracts.Responses;
 using Newtonsoft.Json;
 
