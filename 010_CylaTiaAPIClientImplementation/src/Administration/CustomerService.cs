@@ -35,10 +35,10 @@ public class CustomerService : BaseApiService
         return ApiClient.Call<List<CustomerDTO>>(HttpMethod.Get, $"/customer", token);
     }
 
-    public Task<SecurityScoreDTO> GetSecurityScore(long customerId, CancellationToken token)
+    public Task<SecurityScoreBreakdownDTO> GetSecurityScore(long customerId, CancellationToken token)
     {
         Guard.NotZeroOrNegative(customerId, nameof(customerId));
-        return ApiClient.Call<SecurityScoreDTO>(HttpMethod.Get, $"/customer/SecurityScore/{customerId}", token);
+        return ApiClient.Call<SecurityScoreBreakdownDTO>(HttpMethod.Get, $"/customer/SecurityScore/{customerId}", token);
     }
 
     /// <summary>

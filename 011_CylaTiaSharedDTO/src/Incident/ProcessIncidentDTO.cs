@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using CylaTia.Shared.Interface.Incident;
 
 namespace CylaTia.Shared.DTO.Incident;
 

@@ -1,0 +1,8 @@
+namespace CylaTia.Shared.DTO.Asset;
+
+/// <summary>
+/// An AD user together with its password breaches.
+/// </summary>
+public class AssetAdUserWithBreachesDTO : AssetAdUserDTO
+{
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace CylaTia.Shared.DTO.CredentialProvider;
+
+/// <summary>
+/// Outcome of the credential provider installation on a device.
+/// </summary>
+[DataContract]
+public class MfaInstallationResultDTO
+{
+}

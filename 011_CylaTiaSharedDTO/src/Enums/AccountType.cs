@@ -1,0 +1,8 @@
+namespace CylaTia.Shared.Enums.AccountType;
+
+/// <summary>
+/// Kind of a user account.
+/// </summary>
+public enum AccountType
+{
+}

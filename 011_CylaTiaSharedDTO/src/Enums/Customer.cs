@@ -1,0 +1,8 @@
+namespace CylaTia.Shared.Enums.Customer;
+
+/// <summary>
+/// Severity of a security score deduction.
+/// </summary>
+public enum ScoreDeductionSeverity
+{
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+
+namespace CylaTia.Shared.DTO.NScan;
+
+/// <summary>
+/// One error of a scan report.
+/// </summary>
+[DataContract]
+public class NScanReportErrorItem
+{
+}
