@@ -59,7 +59,7 @@ public class AuthRequestBuilder
     /// <summary>
     /// Builds a get-style request from a type and name-value pairs.
     /// </summary>
-    public AuthRequestBuilder(AuthenticationContext context, Type type, params RequestParam[] reqParams):this(context)
+    public AuthRequestBuilder(AuthenticationContext context, System.Type type, params RequestParam[] reqParams):this(context)
     {
         RequestXML = RequestBuilder.MakeGetRequest(type, reqParams);
     }
@@ -148,7 +148,7 @@ public class AuthRequestBuilder
             return error;
         // The status code and message are taken from the reply XML itself, not from the transport.
         var statusMessage = XmlUtils.GetStatusFromXML(res.Output);
-        return new DataResponseDTO<string>(res.Output, statusCode: statusMessage.statusCode, statusMessage: statusMessage.statusMessage);
+        return new DataResponseDTO<string>(res.Output, statusCode: statusMessage.Status, statusMessage: statusMessage.StatusText);
     }
 
     /// <summary>

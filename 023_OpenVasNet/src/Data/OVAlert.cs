@@ -6,7 +6,7 @@ using System.Text.Json.Serialization;
 using Newtonsoft.Json;
 
 using OpenVas.Net.Data.Enums;
-using OpenVas.Net.Data.Common;
+using OpenVas.Net.Data;
 using OpenVas.Net.Data.Elements;
 
 namespace OpenVas.Net.Data;

@@ -49,7 +49,7 @@ public class OVConfig
     [XmlElement("usage_type")]
     [JsonPropertyName("usage_type")]
     [JsonProperty("usage_type")]
-    public UsageTypeEnum
+    public ScanUsageType
             UsageType {
         get;
         set;

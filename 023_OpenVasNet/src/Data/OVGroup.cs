@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 using Newtonsoft.Json;
 
-using OpenVas.Net.Data.Common;
+using OpenVas.Net.Data;
 using OpenVas.Net.API.Data;
 
 namespace OpenVas.Net.Data;

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
+using OpenVas.Net.Data.Enums;
 
 namespace OpenVas.Net.Data.Requests
 {
