@@ -50,13 +50,13 @@ namespace Bradefen.Office.Client.Analytics.Events
             {
                 return;
             }
-            // UserId.Value throws if UserId is null; this relies on settings validation requiring
+            // UserId.ActualGuid throws if UserId is null; this relies on settings validation requiring
             // it.
             var request = new SaveAnalyticEventsActionRequest
             {
                 CustomerId = Settings.CustomerId,
                 SessionId = Settings.SessionId,
-                UserId = Settings.UserId.Value,
+                UserId = Settings.UserId.ActualGuid,
                 Events = events,
             };
             await Settings.Client.SaveAnalyticEvents(request).ConfigureAwait(false);

@@ -1,7 +1,7 @@
 namespace Bradefen.Office.Client.Internal.Keys
 {
     using Bradefen.Office.Client.Internal.Crypto;
-    using Bradefen.Office.Client.Internal.Safety;
+    using Bradefen.Office.Client;
 
     /// <summary>
     /// Creates a new RSA key pair of the chosen size and returns both halves as XML key strings.

@@ -1,6 +1,6 @@
 namespace Bradefen.Office.Client.Internal.Keys
 {
-    using Bradefen.Office.Client.Internal.Safety;
+    using Bradefen.Office.Client;
 
     /// <summary>
     /// Read-only once built: both properties have getters only and are set only in this

@@ -1,7 +1,7 @@
 namespace Bradefen.Office.Client.Internal.Keys
 {
     using System;
-    using Bradefen.Office.Client.Internal.Safety;
+    using Bradefen.Office.Client;
 
     public static class KeySizeExtensions
     {
