@@ -80,9 +80,13 @@ internal class PocoJsonSerializerStrategy : IJsonSerializerStrategy
 			return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
 		}
 		var target = Nullable.GetUnderlyingType(type) ?? type;
-		if (target == typeof(object) || target.IsEnum || target.IsInstanceOfType(value) && value is not IEnumerable || target == typeof(string))
+		if (target == typeof(string))
 		{
-			return target == typeof(string) ? Convert.ToString(value, CultureInfo.InvariantCulture) : value;
+			return Convert.ToString(value, CultureInfo.InvariantCulture);
+		}
+		if (target == typeof(object) || target.IsEnum || target.IsInstanceOfType(value) && value is not IEnumerable)
+		{
+			return value;
 		}
 		if (value is string text)
 		{
