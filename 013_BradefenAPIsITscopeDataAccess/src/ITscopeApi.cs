@@ -1,7 +1,6 @@
 using System.Net;
 
 using Bradefen.APIs.ITscopeDataAccess.Data;
-using Bradefen.APIs.ITscopeDataAccess.Data.Enums;
 using Bradefen.APIs.ITscopeDataAccess.Parser;
 
 using Bradefen.Interfaces.BL;
