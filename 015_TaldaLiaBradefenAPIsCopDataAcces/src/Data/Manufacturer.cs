@@ -1,0 +1,10 @@
+namespace TaldaLia.Bradefen.APIs.CopDataAccess.Data
+{
+    /// <summary>
+    /// Product manufacturer.
+    /// </summary>
+    public class Manufacturer
+    {
+        public string Name { get; set; }
+    }
+}
