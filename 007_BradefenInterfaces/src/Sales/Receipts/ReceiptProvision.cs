@@ -82,7 +82,7 @@ namespace Bradefen.Interfaces.Sales.Receipts
         return false;
       }
       else if (left.Receiver != right.Receiver
-        || (left.Receiver == ReceiptProvisionReceiver.Employee && right.Receiver == ReceiptProvisionReceiver.Employee && left.EmployeeI3D != right.EmployeeI3D)
+        || (left.Receiver == ReceiptProvisionReceiver.FixedEmployee && right.Receiver == ReceiptProvisionReceiver.FixedEmployee && left.EmployeeI3D != right.EmployeeI3D)
         || left.SharePercentage != right.SharePercentage
         || left.ProvisionPercentage != right.ProvisionPercentage
         || left.Source != right.Source

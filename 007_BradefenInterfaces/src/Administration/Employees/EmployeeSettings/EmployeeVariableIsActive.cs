@@ -1,4 +1,4 @@
-using Bradefen.Core.Utilities;
+using Bradefen.Core.Utils;
 using System;
 
 namespace Bradefen.Interfaces.Administration.Employees.EmployeeSettings

@@ -1,6 +1,5 @@
 using System;
-using Bradefen.Interfaces.Employees;
-using Bradefen.Interfaces.Data;
+using Bradefen.Interfaces.Administration.Employees;
 namespace Bradefen.Interfaces.Sales.BillingCenter.Contracts
 {
     /// <summary>

@@ -1,0 +1,16 @@
+namespace Bradefen.Interfaces.Sales.Receipts.PickupLists
+{
+	public partial interface IReceiptPickupListItem : ICustomerReceiptItemBase, IReceiptItemBase, IBaseEntity,
+		IReceiptItemWithOrigin,
+		IReceiptItemWithContract,
+		IReceiptItemWithBalanceItem,
+		IReceiptItemWithFormatting,
+		IReceiptItemWithDiscount,
+		IReceiptItemWithPurchaseOrderNumber,
+		IReceiptItemWithPreparationDate,
+		IReceiptItemWithDeliveryDate,
+		IReceiptItemWithRevenueAccount,
+		IReceiptItemWithBarcodes
+	{
+	}
+}

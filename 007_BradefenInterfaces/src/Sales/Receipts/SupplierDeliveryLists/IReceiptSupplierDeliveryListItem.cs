@@ -1,0 +1,16 @@
+namespace Bradefen.Interfaces.Sales.Receipts.SupplierDeliveryLists
+{
+	public partial interface IReceiptSupplierDeliveryListItem : IReceiptSupplierItemBase, IReceiptItemBase, IBaseEntity,
+		IReceiptItemWithExpenseAccount,
+		IReceiptItemWithOrigin,
+		IReceiptItemWithBarcodes,
+		IReceiptItemWithOrderItemReference,
+		IReceiptItemWithPurchaseOrderQuantity,
+		IReceiptItemWithBookedInfo,
+		IReceiptItemWithDeliveryDate,
+		IReceiptItemWithDeliveryNumber,
+		IReceiptItemWithPlannedDeliveryDate,
+		IReceiptItemWithFreightAndInsurance
+	{
+	}
+}
