@@ -157,7 +157,7 @@ namespace TaldaLia.Bradefen.Api.EbInterface
             {
                 // Only net-price and plain-text items become ListLineItems; items of any other
                 // kind are skipped, so the item list need not cover every receipt item.
-                if (item.ItemKind == ReceiptItemKind.NetPriceItem || item.ItemKind == ReceiptItemKind.PlainTextItem)
+                if (item.ItemKind == ReceiptItemKind.Article || item.ItemKind == ReceiptItemKind.Freetext)
                 {
                     DoCreateListLineItemNode(document, itemListNode, receipt, item);
                 }
