@@ -18,10 +18,10 @@ namespace TaldaLia.Bradefen.Api.EbInterface
 
         private const string DATEFORMAT = "yyyy-MM-dd";
         /// <summary>
-        /// "F" with no precision uses the culture's default of two decimals for en-US. For example,
+        /// Two decimals, fixed (the culture default of "F" varies by platform). For example,
         /// 12.5m becomes "12.50" and 3.456m becomes "3.46".
         /// </summary>
-        private const string AMOUNTFORMAT = "F";
+        private const string AMOUNTFORMAT = "F2";
 
         private const string _ebNamespace = "http://www.ebinterface.at/schema/4p3/";
 
@@ -59,12 +59,12 @@ namespace TaldaLia.Bradefen.Api.EbInterface
             // The eb prefix is declared explicitly on the root so the namespace appears once at
             // the top.
             invoiceNode.SetAttribute("xmlns:eb", _ebNamespace);
-            invoiceNode.SetAttribute("eb:GeneratingSystem", _ebNamespace, "BRADEFEN");
-            invoiceNode.SetAttribute("eb:DocumentType", _ebNamespace, receipt.ReceiptKind);
-            invoiceNode.SetAttribute("eb:InvoiceCurrency", _ebNamespace, receipt.CurrencyCode);
+            invoiceNode.SetAttribute("GeneratingSystem", _ebNamespace, "BRADEFEN");
+            invoiceNode.SetAttribute("DocumentType", _ebNamespace, receipt.ReceiptKind);
+            invoiceNode.SetAttribute("InvoiceCurrency", _ebNamespace, receipt.CurrencyCode);
 
             // The invoice language is always fixed to "ger".
-            invoiceNode.SetAttribute("eb:Language", _ebNamespace, "ger");
+            invoiceNode.SetAttribute("Language", _ebNamespace, "ger");
 
             invoiceNode.AppendChild(newDoc.CreateElement("eb:InvoiceNumber", _ebNamespace)).InnerText = receipt.ReceiptNumber;
             invoiceNode.AppendChild(newDoc.CreateElement("eb:InvoiceDate", _ebNamespace)).InnerText = receipt.ReceiptDate.ToString(DATEFORMAT);
@@ -176,7 +176,7 @@ namespace TaldaLia.Bradefen.Api.EbInterface
             // not cut to two digits.
             quantityNode.InnerText = item.Quantity.ToString(_numberCultureInfo);
             // The unit is always "STK", whatever unit the item carries.
-            quantityNode.SetAttribute("eb:Unit", _ebNamespace, "STK");
+            quantityNode.SetAttribute("Unit", _ebNamespace, "STK");
 
             listLineItemNode.AppendChild(document.CreateElement("eb:UnitPrice", _ebNamespace)).InnerText = item.NetPriceFC.ToString(AMOUNTFORMAT, _numberCultureInfo);
             // ExcludeTax is checked before the item's reverse-charge flag, so with ExcludeTax set
@@ -285,7 +285,7 @@ namespace TaldaLia.Bradefen.Api.EbInterface
             addressNode.AppendChild(countryNode);
             countryNode.InnerText = address.AddressCountry;
             // The country code goes in an attribute, and the country name is the element's text.
-            countryNode.SetAttribute("eb:CountryCode", _ebNamespace, address.AddressCountryID);
+            countryNode.SetAttribute("CountryCode", _ebNamespace, address.AddressCountryID);
 
             // Contact, email and phone are each left out when blank, so an empty element is never
             // written for them.
