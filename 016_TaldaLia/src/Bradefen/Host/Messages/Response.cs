@@ -92,19 +92,16 @@ namespace Bradefen.Host.Messages
         }
 
         /// <summary>
-        /// Only Ok and OkWithInformation count as success. Info, Error and any unlisted value all
-        /// become Failed.
+        /// Only Success and Warning count as success. Error and any unlisted value become Failed.
         /// </summary>
         protected static StatusCode DetermineStatus(ResultStatus resultStatus)
         {
             switch (resultStatus)
             {
-                case ResultStatus.Ok:
-                case ResultStatus.OkWithInformation:
+                case ResultStatus.Success:
+                case ResultStatus.Warning:
                     return StatusCode.Success;
 
-                // Info is treated as a failure, not as a success with a note.
-                case ResultStatus.Info:
                 case ResultStatus.Error:
                 default:
                     return StatusCode.Failed;
