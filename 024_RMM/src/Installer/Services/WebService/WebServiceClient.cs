@@ -1,4 +1,5 @@
 using Bradefen.Host.Messages;
+using Bradefen.Interfaces.Monitoring.PermanentToken;
 using RMM.Installer.Services.WebService.Data;
 using RMM.Shared;
 using RMM.Shared.WebService;
@@ -23,7 +24,7 @@ namespace RMM.Installer.Services.WebService
       var client = GetClient(url1, url2, proxy);
 
       var response = await client.SendRequest<object, Response<object>>("/CheckConnection", new object(), CancellationToken.None);
-      if (response.Status != Response.Success)
+      if (response.Status != StatusCode.Success)
         throw new Exception(response.Message);
     }
 
@@ -37,7 +38,7 @@ namespace RMM.Installer.Services.WebService
       var client = GetClient(url1, url2, proxy);
 
       var response = await client.SendRequest<Request<string>, Response<InstallationTokenInfoDTO>>("/GetInstallationTokenInfo", request, CancellationToken.None);
-      if (response.Status != Response.Success)
+      if (response.Status != StatusCode.Success)
         throw new Exception(response.Message);
       // Only the first item of Result is used; an empty Result makes First() throw.
       return response.Result.First();
@@ -62,7 +63,7 @@ namespace RMM.Installer.Services.WebService
 
       var client = GetClient(url1, url2, proxy);
       var response = await client.SendRequest<Request<RegisterPermanentLoginTokenRequest>, Response<string>>("/RegisterPermanentLoginToken", request, CancellationToken.None);
-      if (response.Status != Response.Success)
+      if (response.Status != StatusCode.Success)
         throw new Exception(response.Message);
       return response.Result.First();
     }

@@ -159,7 +159,7 @@ namespace RMM.Installer.Services.WindowsService
       // "N" format gives 32 hex digits without hyphens, so every run gets its own service name.
       var serviceName = Guid.NewGuid().ToString("N");
       // Handle expects exactly these arguments: "service" followed by the quoted input path.
-      var commandLine = typeof(CheckService).Assembly.Location + " service \"" + inputFile + "\"";
+      var commandLine = Environment.ProcessPath + " service \"" + inputFile + "\"";
       // sc expects a space after each "option=" as written here.
       var args = $"create {serviceName} displayName= \"{serviceName}\" binPath= \"{commandLine}\" start= auto";
 

@@ -211,9 +211,9 @@ namespace RMM.Installer.Views.Main
             this.ShowLogsCommand = new DelegateCommand(this.ShowLogs);
         }
 
-        protected override void OnActivate()
+        protected override async Task OnActivatedAsync(CancellationToken cancellationToken)
         {
-            base.OnActivate();
+            await base.OnActivatedAsync(cancellationToken);
 
             //Execute check
             this.CheckSystemCommand.Execute(null);
@@ -336,7 +336,7 @@ namespace RMM.Installer.Views.Main
                 if (installResult.Success)
                 {
                     _dialogManager.Show(Branding.Current.AgentName + " wurde erfolgreich installiert.", "Installation abgeschlossen", MessageBoxButton.OK, MessageBoxImage.Asterisk);
-                    TryClose();
+                    await TryCloseAsync();
                 }
                 else
                 {

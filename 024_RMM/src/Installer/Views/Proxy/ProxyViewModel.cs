@@ -184,12 +184,12 @@ namespace RMM.Installer.Views.Proxy
 
         private void Ok()
         {
-            TryClose(true);
+            TryCloseAsync(true);
         }
 
         private void Cancel()
         {
-            TryClose(false);
+            TryCloseAsync(false);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Bradefen.Interfaces.Monitoring.PermanentToken;
 
 namespace RMM.Installer.Services.WebService.Data
 {

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace RMM.Installer.Services.Logging
+{
+  public interface ILoggingService
+  {
+    List<string> GetAllLogs();
+  }
+}
