@@ -26,6 +26,7 @@ namespace RMM.Shared.WebService
 
         private readonly Type[] _knownTypes;
         public static string CurrentTicket;
+        internal static string PackagesUrl = "https://packages.example";
 
         public BradefenWebServiceClient(string applicationVersion, string deviceName, string url1, string url2, ProxyConfig proxy, Type[] knownTypes = null)
         {
@@ -56,7 +57,7 @@ namespace RMM.Shared.WebService
             _packagesZenvirixFactory = new HttpClientFactory(() =>
             {
                 //the package server
-                string[] urls = new[] { "https://packages.example" };
+                string[] urls = new[] { PackagesUrl };
 
                 ProxyConfig[] configs = new[] 
                 {
