@@ -105,12 +105,11 @@ namespace Bradefen.Core.Xml
             Guard.NotNull(data, nameof(data));
             Guard.NotNegativeOrZero(dataVersion, nameof(dataVersion));
 
-            // The migration keyed by the stored version is applied first, so data at version 2
-            // with current version 4 runs migrations 2 then 3; the one keyed by CurrentVersion is
-            // never run here.
+            // A migration is keyed by the version it leads to, so data at version 2 with current
+            // version 4 runs migrations 3 then 4.
             for (; dataVersion < CurrentVersion; dataVersion++)
             {
-                data = _migrations[dataVersion].Invoke(data);
+                data = _migrations[dataVersion + 1].Invoke(data);
             }
 
             return data;
