@@ -4,7 +4,7 @@ namespace Bradefen.Data.Entities.Monitoring
 
     using Bradefen.Interfaces;
     using Bradefen.Interfaces.Monitoring;
-    using Bradefen.Common.Constants;
+    using static Bradefen.Common.Constants;
     using System.Runtime.CompilerServices;
 
     /// <summary>

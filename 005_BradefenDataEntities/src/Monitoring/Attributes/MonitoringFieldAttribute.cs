@@ -1,4 +1,4 @@
-using Bradefen.Common.Constants;
+using static Bradefen.Common.Constants;
 using System;
 
 namespace Bradefen.Data.Entities.Monitoring.Attributes
