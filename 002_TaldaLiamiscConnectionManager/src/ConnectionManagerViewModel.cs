@@ -278,13 +278,13 @@ namespace TaldaLia.misc.ConnectionManager
                     // The confirmation is skipped while _isLoading is set, so that loading values
                     // does not prompt. Refresh never sets _isLoading, so Refresh can still show
                     // this prompt if stored values switch directory sign-in off while two-factor
-                    // without AD is on.
+                    // over RADIUS is on.
                     if (!_isLoading && !ActiveDirectoryAuthEnabled
-                        && TwoFactorAuthEnabled && (TwoFactorAuthType == TwoFactorAuthType.WithoutAD)
+                        && TwoFactorAuthEnabled && (TwoFactorAuthType == TwoFactorAuthType.RadiusServer)
                         && !MessageHelper.ReallyDeactivateActiveDirectoryLogin())
                     {
-                        // The user refused to turn off directory sign-in while two-factor without
-                        // AD is active, so the value is set back to true. The reset is deferred
+                        // The user refused to turn off directory sign-in while two-factor over
+                        // RADIUS is active, so the value is set back to true. The reset is deferred
                         // through Task.Run so the binding that is still writing false finishes
                         // first; setting it inside this setter would be overwritten by the pending
                         // UI update.
@@ -655,7 +655,7 @@ namespace TaldaLia.misc.ConnectionManager
                     var tmp = new LicenseView(vm);
                     tmp.ShowDialog();
                 }
-                catch (OfficeException ex) when (ex.Error == OfficeError.NoLicenseFound)
+                catch (OfficeException ex) when (ex.Error == OfficeError.LicensingManager_NoLicenseFileAvailable)
                 {
                     var message = string.Format(LocalizedStrings.ConnectionManagerViewModel_ShowLicense_Sie_haben_keine_Lizenzen_vom_Lizenzserver_bekommen__0_, Environment.NewLine) +
                                   string.Format(LocalizedStrings.ConnectionManagerViewModel_ShowLicense_Entweder_ist_der_CodeMeter_Dongle_nicht_erreichbar__oder_der_Lizenzserver_kennt_Ihre_Hardware_ID_nicht__0__1_, Environment.NewLine, Environment.NewLine) +
@@ -727,9 +727,7 @@ namespace TaldaLia.misc.ConnectionManager
                 }
 
                 var radiusClient = new RadiusClient(RadiusServerAddress, RadiusServerSecret, RadiusServerConnectionTimeoutInSeconds);
-                // The NAS identifier is passed twice. RadiusServerNasIpAddress is not used for
-                // this test.
-                await radiusClient.ValidateCredentials(vm.Username, vm.Password, RadiusServerNasIdentifier, RadiusServerNasIdentifier);
+                await radiusClient.ValidateCredentials(vm.Username, vm.Password, RadiusServerNasIdentifier, RadiusServerNasIpAddress);
                 RadiusServerConnectionStatus = true;
                 RadiusServerConnectionMessage = LocalizedStrings.ConnectionManagerViewModel_CheckRadiusServerConnection_Erfolgreich_zum_RADIUS_Server_verbunden_;
             }

@@ -17,7 +17,7 @@ public partial class EditAdditionalServiceDialog : DXWindow
     /// </summary>
     internal AdditionalServiceViewModel ViewModel => (AdditionalServiceViewModel)DataContext;
 
-    public Bradefen.BusinessLogic.Administration.WebServiceConfiguration.AdditionalService ServiceConfig => ViewModel.Model;
+    public global::Bradefen.BusinessLogic.Administration.WebServiceConfiguration.AdditionalService ServiceConfig => ViewModel.Model;
 
     public EditAdditionalServiceDialog(AdditionalServiceViewModel viewModel)
     {

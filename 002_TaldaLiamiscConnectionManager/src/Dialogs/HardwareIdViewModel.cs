@@ -36,7 +36,7 @@ public class HardwareIdViewModel : BindableBase
 	{
 		try
 		{
-			string hardwareId = HardwareIdGenerator.GetAllHardwareIds().FirstOrDefault(f => f.Type == HardwareIdType.Mac)?.ToString();
+			string hardwareId = HardwareIdGenerator.GetAllHardwareIds().FirstOrDefault(f => f.Type == HardwareIdType.WindowsV1)?.ToString();
 			return hardwareId;
 		}
 		catch
