@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Bradefen.DAO.NamedQueries;
 using NHibernate;
+using ISession = NHibernate.ISession;
 using NHibernate.Transform;
 using System;
 using System.Data;

@@ -2,6 +2,7 @@ using System;
 using Bradefen.Interfaces.BL;
 using NLog;
 using NHibernate;
+using ISession = NHibernate.ISession;
 namespace Bradefen.DAO
 {
     /// <summary>

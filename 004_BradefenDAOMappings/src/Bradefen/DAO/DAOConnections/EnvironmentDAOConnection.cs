@@ -1,6 +1,7 @@
 using System.Data.SqlClient;
 using System.Threading.Tasks;
 using NLog;
+using ILogger = NLog.ILogger;
 
 namespace Bradefen.DAO.DAOConnections;
 

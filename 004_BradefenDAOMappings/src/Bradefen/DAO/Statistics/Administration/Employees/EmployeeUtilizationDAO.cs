@@ -7,6 +7,7 @@ using Bradefen.Data.Entities;
 using Bradefen.Data.Entities.Statistics.Administration.Employees;
 using Bradefen.DAO.AdoNETDataAccess;
 using NHibernate;
+using ISession = NHibernate.ISession;
 
 namespace Bradefen.DAO.Statistics.Administration.Employees
 {

@@ -11,6 +11,7 @@ using Bradefen.Interfaces.Administration.Environment;
 using Bradefen.Interfaces.Sales.Receipts;
 using Bradefen.Interfaces.Sales.Receipts.CreditVouchers;
 using NHibernate;
+using ISession = NHibernate.ISession;
 
 namespace Bradefen.DAO.Repositories.Sales.Receipts.CreditVoucher
 {
