@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Falcon;
 using FluentNHibernate.Mapping;
 
 namespace Bradefen.DAO.Mappings.Falcon;

@@ -1,6 +1,5 @@
 using Bradefen.DAO.TemporaryEntities;
 using Bradefen.DAO.UserTypes;
-using Bradefen.Entities;
 using FluentNHibernate;
 using FluentNHibernate.Mapping;
 using NHibernate.Mapping;

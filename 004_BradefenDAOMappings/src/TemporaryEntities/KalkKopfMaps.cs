@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using FluentNHibernate.Mapping;
 using Bradefen.DAO.TemporaryEntities;
-using Bradefen.Entities;
 using Bradefen.Interfaces;
 using Bradefen.DAO.UserTypes;
 

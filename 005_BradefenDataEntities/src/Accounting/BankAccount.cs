@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Extensions;
 using Bradefen.Interfaces.Accounting;
 using System;
 using System.ComponentModel.DataAnnotations;

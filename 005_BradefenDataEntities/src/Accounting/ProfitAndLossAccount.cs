@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Extensions;
 using Bradefen.Interfaces;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;

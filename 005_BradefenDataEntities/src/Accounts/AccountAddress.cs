@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bradefen.Data.Entities.Administration.BookKeeping;
 using Bradefen.Data.Entities.Administration.Employees;
 using Bradefen.Data.Entities.Administration.MasterData;
 

@@ -1,5 +1,4 @@
 using System;
-using Bradefen.Data.Entities.Administration.Core;
 using Bradefen.Data.Entities.Administration.Employees;
 using Bradefen.Data.Entities.Administration.MasterData;
 

@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.Accounts;
-using Bradefen.Interfaces.Extensions;
 
 namespace Bradefen.Data.Entities.Accounts
 {

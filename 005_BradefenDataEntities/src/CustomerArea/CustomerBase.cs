@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Bradefen.Data.Validation;
 using System;
 using System.Runtime.Serialization;
 using Bradefen.Interfaces;

@@ -1,6 +1,5 @@
 using System;
 
-using Bradefen.Data.Entities.Sales.Orders;
 using Bradefen.Interfaces.EDI;
 
 namespace Bradefen.Data.Entities.EDI

@@ -1,5 +1,3 @@
-using Bradefen.Common.Definitions;
-using Bradefen.Data.Entities.Sales.Orders;
 using Bradefen.Interfaces.EDI;
 
 namespace Bradefen.Data.Entities.EDI

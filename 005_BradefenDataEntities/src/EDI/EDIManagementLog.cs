@@ -1,6 +1,5 @@
 using System;
 
-using Bradefen.Data.Entities.Common;
 using Bradefen.Data.Entities.Sales.Receipts;
 using Bradefen.Interfaces.EDI;
 using Bradefen.Interfaces.Sales.Receipts;

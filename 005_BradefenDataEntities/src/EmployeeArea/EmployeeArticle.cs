@@ -1,6 +1,5 @@
 using System;
 
-using Bradefen.Common.Language;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Warehousing;
 using Bradefen.Interfaces.EmployeeArea;

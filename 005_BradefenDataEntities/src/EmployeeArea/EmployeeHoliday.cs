@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Bradefen.Common.GlobalMethods;
 
 namespace Bradefen.Data.Entities.EmployeeArea
 {

@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Filters;
 using Bradefen.Interfaces.Warehousing;
 using System;
 

@@ -1,5 +1,4 @@
 using Bradefen.Data.Entities.Accounts;
-using Bradefen.Data.Entities.Locations;
 
 namespace Bradefen.Data.Entities.Accounts.AccountMigrations
 {

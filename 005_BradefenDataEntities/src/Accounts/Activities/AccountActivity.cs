@@ -1,5 +1,3 @@
-using Bradefen.Common.Extensions;
-using Bradefen.Data.Entities.Extensions;
 using Bradefen.Data.Entities.WebLinks;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Accounts.Activities;

@@ -1,5 +1,4 @@
 using Bradefen.Data.Entities;
-using Bradefen.Interfaces.DocuBoard.CustomSettings;
 
 namespace Bradefen.Data.Entities.DocuBoard.CustomSettings
 {

@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Plugins;
 
 namespace Bradefen.Data.Entities.Monitoring.Plugins
 {

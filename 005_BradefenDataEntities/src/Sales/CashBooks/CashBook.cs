@@ -1,6 +1,4 @@
 using Bradefen.Interfaces;
-using Bradefen.Interfaces.CashBooks;
-using Bradefen.Interfaces.Customer;
 using System;
 
 namespace Bradefen.Data.Entities.Sales.CashBooks

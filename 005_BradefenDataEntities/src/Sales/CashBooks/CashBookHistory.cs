@@ -1,5 +1,3 @@
-using Bradefen.Interfaces.CashBooks;
-using Bradefen.Interfaces.Customer;
 using System;
 
 namespace Bradefen.Data.Entities.Sales.CashBooks

@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.CashBooks;
 
 namespace Bradefen.Data.Entities.Sales.CashBooks
 {

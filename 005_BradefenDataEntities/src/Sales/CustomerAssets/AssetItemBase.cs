@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Bradefen.Base;
 using Bradefen.Data.Entities.Warehousing;
 using Bradefen.Data.Entities.Warehousing.StockManagement;
 using Bradefen.Interfaces.Accounts.Assets;

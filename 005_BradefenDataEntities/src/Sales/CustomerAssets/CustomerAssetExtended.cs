@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Bradefen.Data.Entities.Administration.MasterData;
 using Bradefen.Data.Entities.CustomerArea;
-using Bradefen.Data.Entities.CustomerArea.Contract;
-using Bradefen.Data.Entities.Merchandise.Calendar;
-using Bradefen.Data.Entities.Merchandise.Currency;
 using dmCore.Entities;
 using Bradefen.Interfaces;
 

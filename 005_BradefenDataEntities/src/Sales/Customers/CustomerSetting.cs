@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Bradefen.Data.Entities;
 using Newtonsoft.Json;
-using Bradefen.Core.SerializationConventions;
 
 namespace Bradefen.Data.Entities.Sales.Customers
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Bradefen.Data.Entities.Common;
 
 namespace Bradefen.Data.Entities.Statistics.StatisticsManagement
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Bradefen.Data.Entities.Common;
 
 namespace Bradefen.Data.Entities.Statistics.StatisticsManagement
 {

@@ -2,7 +2,6 @@ namespace Bradefen.DAO.TemporaryEntities
 {
     using System;
     using System.Diagnostics.CodeAnalysis;
-    using Bradefen.Data.Attributes;
     using Bradefen.Data.Entities;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace Bradefen.DAO.TemporaryEntities
 {
-    using Bradefen.Data.Attributes;
     using Bradefen.Data.Entities;
 
     /// <summary>

@@ -4,7 +4,6 @@ namespace Bradefen.DAO.TemporaryEntities
     using System.Collections.Generic;
     using System.Linq;
     using Bradefen.Core.Extensions;
-    using Bradefen.Data.Attributes;
     using Bradefen.Data.Entities;
     using Bradefen.DAO.Repositories.Sales.Receipts;
 

@@ -1,7 +1,5 @@
 using System;
 using Bradefen.Data.Entities.CustomerArea.CRM;
-using Bradefen.Data.Entities.Documentation;
-using Bradefen.Data.Entities.Helpdesk;
 using Bradefen.Interfaces.CRM.Activities;
 
 namespace Bradefen.Data.Entities.CustomerArea.CRM.Activities;

@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.Administration.AssetManagement;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.AssetManagementEvents;
 

@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Assets;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Bitlocker;

@@ -1,6 +1,4 @@
-using Bradefen.Data.Core;
 using Bradefen.Interfaces.ChangeTracking;
-using Bradefen.PermissionInfo;
 using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System.Runtime.Serialization;
 

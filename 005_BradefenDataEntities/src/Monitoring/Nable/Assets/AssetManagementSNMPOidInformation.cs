@@ -1,4 +1,3 @@
-using Bradefen.PermissionInfo;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
 {

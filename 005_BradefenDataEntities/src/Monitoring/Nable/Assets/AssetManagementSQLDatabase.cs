@@ -1,5 +1,4 @@
 using System;
-using Bradefen.Data.Core;
 using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using Bradefen.Data.Entities.Information.Users;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.ChangeTracking;
-using Bradefen.PermissionInfo;
 using System;
 using System.Collections;
 using System.Collections.Generic;

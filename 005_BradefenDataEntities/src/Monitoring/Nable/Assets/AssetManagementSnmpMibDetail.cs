@@ -1,5 +1,4 @@
 using Bradefen.Data.Entities.Information.Users;
-using Bradefen.PermissionInfo;
 using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using Bradefen.Data.Core;
-using Bradefen.PermissionInfo;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets

@@ -1,7 +1,5 @@
 using System;
-using Bradefen.Data.Core;
 using Bradefen.Data.Entities.Customers.Devices;
-using Bradefen.PermissionInfo;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
 {

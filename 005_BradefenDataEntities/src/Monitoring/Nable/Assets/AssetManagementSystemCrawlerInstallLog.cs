@@ -1,4 +1,3 @@
-using Bradefen.Data.Core;
 using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System.Runtime.Serialization;
 

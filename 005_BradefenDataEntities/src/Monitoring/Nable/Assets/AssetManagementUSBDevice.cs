@@ -1,5 +1,4 @@
 using System;
-using Bradefen.Data.Core;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets

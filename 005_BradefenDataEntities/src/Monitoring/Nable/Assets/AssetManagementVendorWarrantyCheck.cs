@@ -1,4 +1,3 @@
-using Bradefen.Data.Core;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System;

@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.Customer;
 using System;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.AssetLocks

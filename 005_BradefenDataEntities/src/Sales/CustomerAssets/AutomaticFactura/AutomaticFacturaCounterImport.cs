@@ -1,6 +1,4 @@
 using Bradefen.Interfaces;
-using Bradefen.Interfaces.Customer;
-using Bradefen.Interfaces.Sales.CustomerAssetManagement;
 using Bradefen.Interfaces.Sales.CustomerAssets;
 using System;
 

@@ -1,5 +1,3 @@
-using Bradefen.Interfaces.Customer;
-using Bradefen.Interfaces.Sales.CustomerAssetManagement;
 using Bradefen.Interfaces.Sales.CustomerAssets;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.AutomaticFactura

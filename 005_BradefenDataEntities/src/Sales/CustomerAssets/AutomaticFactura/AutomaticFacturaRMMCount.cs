@@ -1,6 +1,5 @@
 using Bradefen.Interfaces.RMMMonitoring;
 using Bradefen.Interfaces.Warehousing.ArticleManagement;
-using Bradefen.Interfaces.Warehousing.ArticleManagement.RMM;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.AutomaticFactura
 {

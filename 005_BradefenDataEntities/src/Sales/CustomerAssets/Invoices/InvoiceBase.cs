@@ -1,6 +1,5 @@
 using System;
 using Bradefen.Data.Entities.Administration.MasterData;
-using Bradefen.Data.Entities.CustomerArea.Contract;
 using Bradefen.Interfaces;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.Invoices;

@@ -1,5 +1,4 @@
 using System;
-using Bradefen.Data.Entities.CustomerArea.Contract;
 using Bradefen.Interfaces;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.Offers;

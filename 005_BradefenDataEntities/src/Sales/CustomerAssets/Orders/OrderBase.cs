@@ -1,5 +1,4 @@
 using System;
-using Bradefen.Data.Entities.CustomerArea.Contract;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Sales.CustomerAssets;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bradefen.Data.Entities.CustomerArea.Contract;
 using dmCore.Entities.Exceptions;
 using System.ComponentModel.DataAnnotations;
 using Bradefen.Data.Entities.Sales.Support.HelpdeskTimerArea;

@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.CustomerArea.Contract;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.PickupLists;
 

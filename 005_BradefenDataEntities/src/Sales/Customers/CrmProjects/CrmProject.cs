@@ -1,10 +1,8 @@
-using Bradefen.Data.Entities.Swagger;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Bradefen.Data.Entities;
 using Newtonsoft.Json;
-using Bradefen.Core.SerializationConventions;
 
 namespace Bradefen.Data.Entities.Sales.Customers.CrmProjects
 {

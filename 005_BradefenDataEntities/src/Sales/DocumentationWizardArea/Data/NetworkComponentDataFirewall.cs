@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Swagger;
 
 
 namespace Bradefen.Data.Entities.Sales.DocumentationWizardArea.Data

@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Swagger;
 using System.Collections.Generic;
 
 namespace Bradefen.Data.Entities.Sales.DocumentationWizardArea.Data

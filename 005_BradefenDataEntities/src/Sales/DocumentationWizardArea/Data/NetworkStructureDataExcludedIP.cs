@@ -1,9 +1,7 @@
-using Bradefen.Data.Entities.Swagger;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Bradefen.Data.Entities;
 using Newtonsoft.Json;
-using Bradefen.Core.SerializationConventions;
 
 namespace Bradefen.Data.Entities.Sales.DocumentationWizardArea.Data
 {

@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.Sales.Materials;
 using Bradefen.Interfaces.Sales.Receipts;
 using Bradefen.Interfaces.Sales.Receipts.CreditVouchers;
 using System;

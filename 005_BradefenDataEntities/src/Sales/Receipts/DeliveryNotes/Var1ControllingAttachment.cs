@@ -1,20 +1,12 @@
 using Bradefen.Data.Entities.Center.Hardware;
 using Bradefen.Data.Entities.Center.Security;
 using Bradefen.Data.Entities.CustomerArea;
-using Bradefen.Data.Entities.Helpdesk;
 using Bradefen.Data.Entities.Masterdata.General;
 using Bradefen.Data.Entities.Orders.RMA;
-using Bradefen.Data.Entities.Project;
-using Bradefen.Data.Entities.Sales.Warehouse;
-using Bradefen.Data.Entities.Supply;
-using Bradefen.Data.Entities.Templates;
 using Bradefen.Data.Entities.Templates.Columns;
 using Bradefen.Interfaces;
-using Bradefen.Interfaces.Humanresources;
 using Bradefen.Interfaces.Masterdata.General;
-using Bradefen.Interfaces.Sales.Orders;
 using Bradefen.Interfaces.Sales.Receipts;
-using Bradefen.Interfaces.Sales.Receipts.Invoices.Books;
 
 namespace Bradefen.Data.Entities.Sales.Receipts.DeliveryNotes;
 

@@ -4,7 +4,6 @@
 using System; 
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Sales.Receipts;
-using Bradefen.Interfaces.Sales.Receipts.MasterDataLists;
 using System.Collections.Generic;
 
 namespace Bradefen.Data.Entities.Sales.Receipts.MasterDataLists

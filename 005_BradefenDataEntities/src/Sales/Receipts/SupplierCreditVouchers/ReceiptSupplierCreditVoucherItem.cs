@@ -1,5 +1,4 @@
 using System;
-using Bradefen.Interfaces.AccountConfiguration;
 using Bradefen.Interfaces.Sales.Receipts;
 using Bradefen.Interfaces.Sales.Receipts.SupplierCreditVouchers;
 

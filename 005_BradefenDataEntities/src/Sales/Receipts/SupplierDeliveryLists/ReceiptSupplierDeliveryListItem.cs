@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using Bradefen.Interfaces.AccountConfiguration;
 using Bradefen.Interfaces.Sales.Receipts;
 using Bradefen.Interfaces.Sales.Receipts.SupplierDeliveryLists;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Bradefen.Data.Entities.Projects;
 
 // ReSharper disable once CheckNamespace
 namespace Bradefen.Data.Entities.Statistics.Administration.Employees

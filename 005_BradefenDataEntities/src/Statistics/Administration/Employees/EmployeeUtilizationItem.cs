@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Projects;
 
 // ReSharper disable once CheckNamespace
 namespace Bradefen.Data.Entities.Statistics.Administration.Employees

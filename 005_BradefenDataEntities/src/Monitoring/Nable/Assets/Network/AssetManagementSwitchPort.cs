@@ -1,5 +1,4 @@
 using System;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.Enumerations;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets.Network;
 

@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.Sales.Receipts.Offers.OfferImport;
 
 namespace Bradefen.Data.Entities.Sales.Receipts.Offers.OfferImport;
 
