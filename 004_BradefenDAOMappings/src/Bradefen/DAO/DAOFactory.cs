@@ -67,7 +67,8 @@ namespace Bradefen.DAO
         {
             return Fluently.Configure()
                 .Database(database)
-                .Mappings(m => m.FluentMappings.AddFromAssembly(typeof(DAOFactory).Assembly))
+                .Mappings(m => m.FluentMappings.AddFromAssembly(typeof(DAOFactory).Assembly)
+                    .Conventions.Add<Conventions.LazyOnlyWhenProxyableConvention>())
                 .BuildConfiguration();
         }
     }
