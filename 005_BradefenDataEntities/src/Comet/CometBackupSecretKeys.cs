@@ -1,5 +1,4 @@
 using Bradefen.Interfaces;
-using Bradefen.Interfaces.Service.Comet;
 using Bradefen.Data.Entities.CustomerArea;
 
 namespace Bradefen.Data.Entities.Comet

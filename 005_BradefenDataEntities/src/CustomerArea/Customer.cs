@@ -3,7 +3,6 @@ using System.Linq;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.CustomerArea;
 using Bradefen.Interfaces.Sales.CustomerAssets;
-using Bradefen.WebServices.Core.Helpers;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.Entities.CustomerArea

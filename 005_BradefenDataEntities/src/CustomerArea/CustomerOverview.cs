@@ -1,7 +1,6 @@
 using System;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.CustomerArea;
-using Bradefen.WebServices.Core.Helpers;
 
 namespace Bradefen.Data.Entities.CustomerArea
 {

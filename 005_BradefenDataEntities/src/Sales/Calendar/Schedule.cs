@@ -1,6 +1,5 @@
 using Bradefen.Data.Entities.EmployeeArea;
 using Bradefen.Interfaces;
-using TaldaLia.Bradefen.WebServices.Entities.Corporate.Scheduling;
 using System;
 using System.Collections.Generic;
 

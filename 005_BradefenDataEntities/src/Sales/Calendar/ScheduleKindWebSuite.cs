@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.Corporate.Scheduling;
 
 namespace Bradefen.Data.Entities.Sales.Calendar
 {

@@ -1,5 +1,4 @@
 using Bradefen.Interfaces;
-using TaldaLia.Bradefen.WebServices.Entities.Corporate.Scheduling;
 using System;
 
 namespace Bradefen.Data.Entities.Sales.Calendar

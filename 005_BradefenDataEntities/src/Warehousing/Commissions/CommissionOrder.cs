@@ -1,12 +1,8 @@
 using System;
-using Bradefen.Data.Entities.Banking.Execution;
 using Bradefen.Data.Entities.Base;
 using Bradefen.Data.Entities.Sales;
 using Bradefen.Data.Entities.Sales.Receipts;
 using Bradefen.Data.Entities.Warehousing;
-using Bradefen.Entities.Details.Warehousing.MainStorageStock;
-using Bradefen.Entities.Interfaces.Warehousing;
-using Bradefen.Entities.Parameters.Sales.Receipts;
 using Bradefen.Interfaces.Sales.Receipts;
 
 namespace Bradefen.Data.Entities.Warehousing.Commissions;

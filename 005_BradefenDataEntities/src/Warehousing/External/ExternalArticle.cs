@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Bradefen.Data.Entities.Buying.External;
 using Bradefen.Data.Entities.EDI.ArticleExport;
-using Bradefen.Entities.Parameters.Search.External;
 
 namespace Bradefen.Data.Entities.Warehousing.External;
 

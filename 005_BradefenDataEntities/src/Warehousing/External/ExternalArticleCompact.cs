@@ -1,6 +1,5 @@
 using System;
 using Bradefen.Data.Entities.Buying.External;
-using Bradefen.Entities.Parameters.Search.External;
 
 namespace Bradefen.Data.Entities.Warehousing.External;
 

@@ -1,6 +1,5 @@
 using System;
 using Bradefen.Data.Entities.CustomerArea.CRM;
-using Bradefen.Interfaces.CRM.Activities;
 
 namespace Bradefen.Data.Entities.CustomerArea.CRM.Activities;
 

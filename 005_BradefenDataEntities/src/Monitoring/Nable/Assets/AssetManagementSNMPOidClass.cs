@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.ChangeTracking;
-using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets

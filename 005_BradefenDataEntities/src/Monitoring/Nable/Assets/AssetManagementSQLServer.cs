@@ -1,5 +1,4 @@
 using System;
-using Bradefen.WebServices.Core.DataUpdate.Attributes;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
 {

@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Information.Users;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.ChangeTracking;
 using System;

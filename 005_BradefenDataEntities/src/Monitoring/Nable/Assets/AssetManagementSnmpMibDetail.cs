@@ -1,5 +1,3 @@
-using Bradefen.Data.Entities.Information.Users;
-using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

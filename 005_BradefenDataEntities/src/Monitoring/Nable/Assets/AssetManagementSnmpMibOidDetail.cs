@@ -110,7 +110,7 @@ namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
         /// Get/Set ReturnDataType
         /// </summary>
         [DataMember]
-        [DefaultValue(SnmpReturnDataTypes.NONE)]
+        [DefaultValue(SnmpReturnDataTypes.None)]
         public SnmpReturnDataTypes ReturnDataTypeI3D { get; set; }
         /// <summary>
         /// Get/Set OperatorType

@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Information.Files;
 using Bradefen.Data.WebServices.Monitoring;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -118,7 +117,7 @@ namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
         /// Get/Set ReturnDataType
         /// </summary>
         [DataMember]
-        [DefaultValue(SnmpReturnDataTypes.NONE)]
+        [DefaultValue(SnmpReturnDataTypes.None)]
         public SnmpReturnDataTypes ReturnDataTypeI3D { get; set; }
         /// <summary>
         /// Get/Set OperatorType

@@ -1,5 +1,4 @@
 using System;
-using Bradefen.Data.Entities.Customers.Devices;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
 {

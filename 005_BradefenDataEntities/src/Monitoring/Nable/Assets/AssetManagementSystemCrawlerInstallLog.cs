@@ -1,4 +1,3 @@
-using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets

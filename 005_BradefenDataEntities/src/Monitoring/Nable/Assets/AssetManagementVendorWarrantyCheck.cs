@@ -1,5 +1,4 @@
 using Bradefen.Data.WebServices.Monitoring;
-using Bradefen.WebServices.Core.DataUpdate.Attributes;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Bradefen.Data.Core.Annotations;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
 {

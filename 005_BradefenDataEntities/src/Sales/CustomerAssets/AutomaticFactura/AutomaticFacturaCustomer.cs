@@ -1,6 +1,5 @@
 using Bradefen.Core.Extensions;
 using Bradefen.Interfaces.CustomerArea;
-using Bradefen.WebServices.Data.Entities;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.AutomaticFactura
 {

@@ -1,4 +1,3 @@
-using Bradefen.Data.Entities.Masterdata.General;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Sales.Receipts;
 using Bradefen.Interfaces.Sales.Receipts.DeliveryLists;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Bradefen.Interfaces.CRM.Activities;
 using CustomClasses = Bradefen.Common.CustomClasses;
 
 namespace Bradefen.Data.Entities.CustomerArea.CRM.Activities.Mobile;

@@ -1,11 +1,5 @@
-using Bradefen.Data.Entities.Center.Hardware;
-using Bradefen.Data.Entities.Center.Security;
 using Bradefen.Data.Entities.CustomerArea;
-using Bradefen.Data.Entities.Masterdata.General;
-using Bradefen.Data.Entities.Orders.RMA;
-using Bradefen.Data.Entities.Templates.Columns;
 using Bradefen.Interfaces;
-using Bradefen.Interfaces.Masterdata.General;
 using Bradefen.Interfaces.Sales.Receipts;
 using Bradefen.Interfaces.Sales.Receipts.Invoices.Dunning;
 using System;

@@ -7,6 +7,8 @@ namespace Bradefen.Data.WebServices.Monitoring
 	/// </summary>
 	public enum SnmpOperatorTypes
 	{
+		None = 0,
+
 		[Description("< (Lower than OK/Warnung/Error)")]
 		LowerThan = 1,
 
