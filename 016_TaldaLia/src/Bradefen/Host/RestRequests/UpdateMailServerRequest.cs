@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System.ServiceModel.Web;
 using Bradefen.Data.WebServices.Sales.DocumentationWizardArea.Data;
 using Bradefen.Interfaces.Administration.Settings;
-using Bradefen.Interfaces.BradefenWebserviceProt;
-using Bradefen.Interfaces.BradefenWebsuiteEnvironment;
-using RestResult = Bradefen.Interfaces.BradefenWebsuiteEnvironment.RestResult;
 
 namespace Bradefen.Host.RestRequests
 {

@@ -1,9 +1,6 @@
 using System.ServiceModel.Web;
-using RestResult = Bradefen.Interfaces.BradefenWebsuiteEnvironment.RestResult;
 using Bradefen.Data.Entities.Monitoring.Nable;
 using Bradefen.Interfaces.Administration.Settings;
-using Bradefen.Interfaces.BradefenWebserviceProt;
-using Bradefen.Interfaces.BradefenWebsuiteEnvironment;
 
 namespace Bradefen.Host.RestRequests
 {

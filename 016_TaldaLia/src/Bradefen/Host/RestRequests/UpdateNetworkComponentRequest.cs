@@ -3,9 +3,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel.Web;
 using Bradefen.Data.WebServices.Sales.DocumentationWizardArea.Data;
 using Bradefen.Interfaces.Administration.Settings;
-using Bradefen.Interfaces.BradefenWebserviceProt;
-using Bradefen.Interfaces.BradefenWebsuiteEnvironment;
-using RestResult = Bradefen.Interfaces.BradefenWebsuiteEnvironment.RestResult;
 
 namespace Bradefen.Host.RestRequests
 {

@@ -1,9 +1,6 @@
 using Bradefen.Data.Entities.WebSuite.Administration.Settings;
 using Bradefen.Interfaces.Administration.Settings;
-using Bradefen.Interfaces.BradefenWebserviceProt;
-using Bradefen.Interfaces.BradefenWebsuiteEnvironment;
 using System.ServiceModel.Web;
-using RestResult = Bradefen.Interfaces.BradefenWebsuiteEnvironment.RestResult;
 
 namespace Bradefen.Host.RestRequests
 {

@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.BradefenReportEngine.Design;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -2,8 +2,6 @@ namespace Bradefen.Data.WebServices.CustomerArea
 {
     using TaldaLia.Bradefen.WebServices.Entities;
     using System.Runtime.Serialization;
-    using Bradefen.WebServices.BusinessLogic.Common.DataAccessLayer;
-    using Bradefen.Data.WebServices.CustomerArea.ContactReports;
 
     /// <summary>
     /// Department assigned to a contact; all members are virtual so derived types can override

@@ -2,7 +2,6 @@ using System;
 using Bradefen.Data.Entities.DocumentationArea;
 using Bradefen.Data.WebServices.Administration.Employees;
 using TaldaLia.Bradefen.WebServices.Entities;
-using TaldaLia.Bradefen.WebServices.Entities.DocumentationArea;
 
 namespace Bradefen.Data.WebServices.DocumentationArea
 {

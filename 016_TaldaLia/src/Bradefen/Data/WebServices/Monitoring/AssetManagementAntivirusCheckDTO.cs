@@ -2,16 +2,9 @@ using Bradefen.Data.WebServices.Monitoring;
 using TaldaLia.Bradefen.WebServices.Entities;
 using System;
 using System.Runtime.Serialization;
-using Bradefen.Data.Entities.Monitoring.Nable.Assessment;
 using Bradefen.Data.WebServices.Monitoring.Helper;
 using TaldaLia.Bradefen;
-using TaldaLia.Bradefen.GeneratorHelper;
-using TaldaLia.Bradefen.ORMAPI;
-using Bradefen.Data.Entities.Key;
-using TaldaLia.Bradefen.ORMAPI.Command;
 using Bradefen.Data.Entities;
-using Bradefen.Data.Entities.Monitoring.Config;
-using Bradefen.Data.Entities.SNMP;
 
 
 namespace Bradefen.Data.WebServices.Monitoring

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using TaldaLia.Bradefen.WebServices.Entities;
-using Bradefen.Interfaces.Service.MonitoringCheckService;
 
 namespace Bradefen.Data.WebServices.Monitoring
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Bradefen.Data.WebServices.Monitoring;
 using TaldaLia.Bradefen.WebServices.Entities;
-using Bradefen.Interfaces.Service.MonitoringCheckService;
 
 namespace Bradefen.Data.WebServices.Monitoring
 {

@@ -2,7 +2,6 @@ using TaldaLia.Bradefen.WebServices.Entities;
 using System;
 using System.Xml.Serialization;
 using System.Xml.Serialization;
-using Bradefen.Common.Enum.AssetManagement;
 using System.Runtime.Serialization;
 using Bradefen.Interfaces.Bitlocker;
 

@@ -41,6 +41,6 @@ namespace Bradefen.Data.WebServices.Monitoring
         [DataMember]
         public IList<AssetManagementFileSizeCheckPathDTO> FileSizeCheckPaths { get; set; }
         [DataMember]
-        public Interfaces.Monitoring.FileSizeUnit FileSizeUnitType { get; set; }
+        public FileSizeUnit FileSizeUnitType { get; set; }
     }
 }

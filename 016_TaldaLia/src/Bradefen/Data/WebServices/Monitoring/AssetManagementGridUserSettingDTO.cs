@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using TaldaLia.Bradefen.WebServices.Entities;
-using static BradefenWeb.Helper.Constants;
 
 namespace Bradefen.Data.WebServices.Monitoring
 {

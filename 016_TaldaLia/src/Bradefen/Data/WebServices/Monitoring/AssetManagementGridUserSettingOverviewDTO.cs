@@ -1,7 +1,6 @@
 using TaldaLia.Bradefen.WebServices.Entities;
 using System.Runtime.Serialization;
 using System.ServiceModel;
-using static BradefenWeb.Helper.Constants;
 
 namespace Bradefen.Data.WebServices.Monitoring
 {

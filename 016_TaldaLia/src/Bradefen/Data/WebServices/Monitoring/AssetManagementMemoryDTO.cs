@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Bradefen.Data.WebServices.MasterData;
-using Bradefen.Interfaces.MasterData;
 using Bradefen.Interfaces.Monitoring.AssetManagement;
 using TaldaLia.Bradefen.WebServices.Entities;
 

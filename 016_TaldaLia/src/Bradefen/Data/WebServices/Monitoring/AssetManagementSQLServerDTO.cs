@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using TaldaLia.Bradefen.WebServices.Entities;
-using TaldaLia.Bradefen.ORM.Entities.Monitoring.AssetManagement;
 
 namespace Bradefen.Data.WebServices.Monitoring
 {

@@ -1,7 +1,6 @@
 using Bradefen.Interfaces.Monitoring.AssetManagement;
 using TaldaLia.Bradefen.WebServices.Entities;
 using System;
-using TaldaLia.Bradefen.ORM.Entities.Monitoring.AssetManagement;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.WebServices.Monitoring

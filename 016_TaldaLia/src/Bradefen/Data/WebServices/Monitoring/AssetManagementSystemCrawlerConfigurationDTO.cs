@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.ORM.Entities.Monitoring.AssetManagement;
 using TaldaLia.Bradefen.WebServices.Entities;
 using System.ComponentModel;
 

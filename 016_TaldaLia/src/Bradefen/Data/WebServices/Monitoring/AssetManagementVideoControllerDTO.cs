@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.Monitoring.AssetManagement;
-using TaldaLia.Bradefen.ORM.Entities.Monitoring.AssetManagement;
 using TaldaLia.Bradefen.WebServices.Entities;
 using System;
 using System.Runtime.Serialization;

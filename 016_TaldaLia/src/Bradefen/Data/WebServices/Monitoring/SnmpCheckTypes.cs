@@ -14,6 +14,10 @@ namespace Bradefen.Data.WebServices.Monitoring
 		CalculatedValue = 1,
 
 		[Description("OidGetNext")]
-		OidGetNext = 2
+		OidGetNext = 2,
+
+		Equal = 3,
+
+		DataUpdateFromParent = 4
 	}
 }

@@ -3,10 +3,12 @@ using System.ComponentModel;
 namespace Bradefen.Data.WebServices.Monitoring
 {
 	/// <summary>
-	/// Numbering starts at 1, so 0 matches no operator; descriptions hold the display text.
+	/// Numbering of the operators starts at 1; None (0) is no operator; descriptions hold the display text.
 	/// </summary>
 	public enum SnmpOperatorTypes
 	{
+		None = 0,
+
 		[Description("< (Lower than OK/Warnung/Error)")]
 		LowerThan = 1,
 

@@ -1,12 +1,8 @@
 using System.ServiceModel;
 using System.Data.SqlClient;
 
-using Bradefen.Block;
-using Bradefen.Util;
 using Bradefen.Core;
-using Bradefen.Logger;
 using Bradefen.Data.WebServices.Monitoring.DocuBoardMonitoring;
-using Bradefen.Data.WebServices.Monitoring.Hardwaremonitoring;
 
 namespace Bradefen.Data.WebServices.Monitoring
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel.Web;
-using TaldaLia.Bradefen.Core.ObjectDefinition;
 using TaldaLia.Bradefen.WebServices;
 using TaldaLia.Bradefen.WebServices.Entities;
 using System.ServiceModel;

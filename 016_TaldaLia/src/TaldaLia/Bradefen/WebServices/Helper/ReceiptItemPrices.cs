@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.Sales.Receipts;
-using TaldaLia.Bradefen.WebServices.DataService;
 
 namespace TaldaLia.Bradefen.WebServices.Helper
 {

@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.Sales.Receipts;
-using TaldaLia.Bradefen.WebServices.DataService;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Bradefen.Data.WebServices.Documents;
 using TaldaLia.Bradefen.WebServices.Entities;
 
 namespace Bradefen.Data.WebServices.Administration.Login

@@ -1,5 +1,4 @@
 using TaldaLia.Bradefen.WebServices.Entities;
-using TaldaLia.Bradefen.WebServices.Entities.CustomFields;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.WebServices.Administration.MandatoryArea

@@ -2,7 +2,6 @@ using TaldaLia.Bradefen.WebServices.Entities.DataExchange.EDI;
 using Bradefen.Data.WebServices.Administration;
 using System.Data.SqlClient;
 using TaldaLia.Bradefen.WebServices.Entities;
-using TaldaLia.Bradefen.WebServices.Entities.CustomFields;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.WebServices.Administration.MasterData

@@ -1,5 +1,4 @@
 using TaldaLia.Bradefen.WebServices.Entities;
-using TaldaLia.Bradefen.WebServices.Entities.CustomFields;
 using System.Data.SqlClient;
 using System.Runtime.Serialization;
 

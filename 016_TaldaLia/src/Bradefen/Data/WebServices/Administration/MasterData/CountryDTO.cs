@@ -1,5 +1,4 @@
 using TaldaLia.Bradefen.WebServices.Entities;
-using TaldaLia.Bradefen.WebServices.Entities.CustomFields;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Administration.MasterData;
 using System;

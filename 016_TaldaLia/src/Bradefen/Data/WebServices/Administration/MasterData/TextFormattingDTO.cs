@@ -1,7 +1,6 @@
 using System;
 using TaldaLia.Bradefen.WebServices.Entities;
 using System.Data.SqlClient;
-using TaldaLia.Bradefen.WebServices.Entities.CustomFields;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.WebServices.Administration.MasterData

@@ -1,7 +1,6 @@
 namespace Bradefen.Data.WebServices.DataExchange.BookKeeping
 {
     using Bradefen.Interfaces.DataExchange.BookKeeping;
-    using Bradefen.Interfaces.Common.FileSystem.Paths;
     using System.Runtime.Serialization;
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace Bradefen.Data.WebServices.DataExchange.BookKeeping
 {
     using Bradefen.Interfaces.BL;
     using Bradefen.Interfaces.DataExchange.BookKeeping;
-    using Bradefen.Interfaces.Common.FileSystem.Paths;
     using System.Runtime.Serialization;
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.Core.Helper;
 using TaldaLia.Bradefen.WebServices.Entities;
 
 namespace Bradefen.Data.WebServices.DocuBoard.CustomerDashboard

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using Bradefen.Base.Database;
 
 using TaldaLia.Bradefen.WebServices.Entities;
 

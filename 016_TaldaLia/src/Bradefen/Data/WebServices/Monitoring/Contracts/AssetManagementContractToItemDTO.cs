@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 
-using Bradefen.Base.Database;
 using Bradefen.Interfaces;
 
 using TaldaLia.Bradefen.WebServices.Entities;

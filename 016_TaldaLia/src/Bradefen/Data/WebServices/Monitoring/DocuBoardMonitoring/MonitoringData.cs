@@ -813,7 +813,7 @@ namespace Bradefen.Data.WebServices.Monitoring.DocuBoardMonitoring
         /// has its own Page fields. IsPaging sits beside it unchecked, and PageFilter may be null.
         /// </summary>
         [DataMember]
-        public Common.PagingFilter PageFilter { get; set; }
+        public global::Bradefen.Common.PagingFilter PageFilter { get; set; }
 
         [DataMember]
         public bool IsPaging { get; set; }

@@ -12,7 +12,7 @@ public partial class MonitoringGlobalNotificationRequestDTO
     /// Used only when IsPaging is true.
     /// </summary>
     [DataMember]
-    public Common.PagingFilter PageFilter { get; set; }
+    public global::Bradefen.Common.PagingFilter PageFilter { get; set; }
 
     [DataMember]
     public bool IsPaging { get; set; }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 
-using Bradefen.Base.Database;
 
 namespace Bradefen.Data.WebServices.Monitoring.Helper
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 
-using Bradefen.Base.Database;
 
 using TaldaLia.Bradefen.WebServices.Entities;
 

@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.Monitoring.Nable.Results;
 using System.Runtime.Serialization;
 
 namespace Bradefen.Data.WebServices.Monitoring.Helper

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using Bradefen.Data.WebServices.Administration.Employees;
-using Bradefen.Data.WebServices.Administration.Contracts;
 
 namespace Bradefen.Data.WebServices.Sales.Support
 {

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using TaldaLia.Bradefen.WebServices.Entities;
 using System.Runtime.Serialization;
-using Bradefen.DebugTools;
 
 
 namespace Bradefen.Data.WebServices.Services.Workflows

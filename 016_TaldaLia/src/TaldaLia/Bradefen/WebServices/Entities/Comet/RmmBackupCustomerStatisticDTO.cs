@@ -1,4 +1,3 @@
-using Bradefen.Util;
 using System;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Comet

@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.DirectNow;
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.DirectNow

@@ -1,4 +1,3 @@
-using Bradefen.WebServices;
 using Bradefen.Data.WebServices;
 using Bradefen.Interfaces.ChecklistArea;
 using TaldaLia.Bradefen.WebServices.Entities.Gui.Profiles;

@@ -1,8 +1,4 @@
-using Bradefen.WebServices;
 using Bradefen.Data.WebServices;
-using Bradefen.Data.WebServices.Administration.UserManagement;
-using Bradefen.Data.WebServices.Common.Media;
-using Bradefen.Interfaces.Gui.Profiles;
 using Bradefen.Interfaces.ItPlaner;
 using TaldaLia.Bradefen.WebServices.Entities.Gui.Profiles;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using Bradefen.WebServices;
 using Bradefen.Common;
 using Bradefen.Data.WebServices.Administration.FileManagement;
 using Bradefen.Interfaces;

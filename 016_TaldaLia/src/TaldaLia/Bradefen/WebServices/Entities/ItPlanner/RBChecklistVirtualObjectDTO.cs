@@ -1,4 +1,3 @@
-using Bradefen.WebServices;
 using Bradefen.Common;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.ItPlaner;

@@ -1,4 +1,3 @@
-using Bradefen.WebServices;
 using Bradefen.Data.WebServices.Monitoring;
 using TaldaLia.Bradefen.WebServices.Entities.Gui.Profiles;
 using System.Runtime.Serialization;

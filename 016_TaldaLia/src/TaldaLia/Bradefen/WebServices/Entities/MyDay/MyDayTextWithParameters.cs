@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.Reports.Parameter;
 using Bradefen.Data.WebServices.Administration.Employees;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Bradefen.Data.WebServices.Sales.ProductMatrix;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ProductMatrix
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Bradefen.Data.WebServices.Sales.ProductMatrix;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ProductMatrix
 {

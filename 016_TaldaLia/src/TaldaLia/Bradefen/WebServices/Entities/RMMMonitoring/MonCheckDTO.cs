@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.DTO;
 using Bradefen.Interfaces.RMMMonitoring;
 using System;
 using System.Runtime.Serialization;

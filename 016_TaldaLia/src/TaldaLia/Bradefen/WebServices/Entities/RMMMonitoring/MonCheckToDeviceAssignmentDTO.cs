@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.DTO;
 using Bradefen.Interfaces.RMMMonitoring;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.DTO;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using Bradefen.Interfaces.DTO;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring

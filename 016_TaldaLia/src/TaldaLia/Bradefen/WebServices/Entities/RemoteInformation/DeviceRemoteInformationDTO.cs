@@ -1,4 +1,3 @@
-using Bradefen.DatabaseEntityFramework;
 using System;
 using System.Runtime.Serialization;
 

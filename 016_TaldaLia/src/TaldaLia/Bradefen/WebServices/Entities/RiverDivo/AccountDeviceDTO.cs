@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Bradefen.WebServices.Entities;
-using Bradefen.WebServices.Entities.RiverDivo;
 
 
 #nullable enable

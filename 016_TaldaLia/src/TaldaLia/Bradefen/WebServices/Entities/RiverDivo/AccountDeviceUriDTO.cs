@@ -1,5 +1,3 @@
-using Bradefen.WebServices.Entities;
-using Bradefen.WebServices.Entities.RiverDivo;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo

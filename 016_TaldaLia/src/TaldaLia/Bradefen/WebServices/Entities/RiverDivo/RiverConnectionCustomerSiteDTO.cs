@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using TaldaLia.Bradefen.WebServices.Entities.Sales.Customers;
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Bradefen.Data.WebServices.Monitoring;
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 {

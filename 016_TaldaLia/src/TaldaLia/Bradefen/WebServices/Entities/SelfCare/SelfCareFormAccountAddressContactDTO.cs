@@ -1,4 +1,3 @@
-using Bradefen.Core.WebServices;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.SelfCare

@@ -1,4 +1,3 @@
-using Bradefen.Core.WebServices;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Bradefen.Core.WebServices;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.SelfCare
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Bradefen.Data.WebServices.Administration.Customization;
 using Bradefen.Interfaces.SelfCare;
-using Bradefen.Core.WebServices;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.SelfCare
 {

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Bradefen.Interfaces.SelfCare;
-using Bradefen.Core.WebServices;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.SelfCare
 {

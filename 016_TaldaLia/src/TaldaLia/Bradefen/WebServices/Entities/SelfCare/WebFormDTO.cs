@@ -2,7 +2,6 @@ using Bradefen.Data.WebServices.Administration.Customization;
 using Bradefen.Data.WebServices.CustomerArea;
 using Bradefen.Data.WebServices.Sales.Customers;
 using Bradefen.Data.WebServices.Sales.Support;
-using Bradefen.Core.WebServices;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using Bradefen.Data.WebServices.SupRemo;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.SupRemo

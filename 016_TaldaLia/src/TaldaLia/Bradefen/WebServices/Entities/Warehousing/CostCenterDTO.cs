@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Bradefen.Interfaces.Sales.Base;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Warehousing
 {

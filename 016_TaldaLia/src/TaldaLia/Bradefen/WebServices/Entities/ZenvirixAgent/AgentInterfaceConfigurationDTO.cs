@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ZenvirixAgent
 {

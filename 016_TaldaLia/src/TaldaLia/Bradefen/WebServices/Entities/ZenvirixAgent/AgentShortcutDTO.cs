@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Bradefen.Interfaces.ZenvirixAgent;
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ZenvirixAgent
 {

@@ -3,9 +3,7 @@ using Bradefen.Data.WebServices.Mail.Templates;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Accounts.Campaigns;
 using TaldaLia.Bradefen.WebServices.Entities.Accounts.Activities;
-using TaldaLia.Bradefen.WebServices.Entities.Accounts.Addresses;
 using TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch;
-using TaldaLia.Bradefen.WebServices.Entities.Accounts.Histories;
 
 using System.Runtime.Serialization;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using TaldaLia.Bradefen.WebServices.Entities.Administration.AccountSystems;
-using TaldaLia.Bradefen.WebServices.Entities.GeneralManagement.Payment;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Administration.BookKeepingAccountSystems
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Bradefen.Interfaces.Administration.FileManagement.EDIDokumentation;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Administration.FileManagement
 {

@@ -1,4 +1,3 @@
-using Bradefen.Util;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Bradefen.Util;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports
 {

@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.DataExchange.TanssInterfaces

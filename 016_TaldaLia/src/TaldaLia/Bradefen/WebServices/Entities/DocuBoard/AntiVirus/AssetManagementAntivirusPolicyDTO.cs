@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.DocuBoard.AntiVirus;
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

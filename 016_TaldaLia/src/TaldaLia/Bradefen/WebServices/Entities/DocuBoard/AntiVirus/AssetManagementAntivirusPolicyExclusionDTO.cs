@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.DocuBoard.AntiVirus;
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.DocuBoard.AntiVirus

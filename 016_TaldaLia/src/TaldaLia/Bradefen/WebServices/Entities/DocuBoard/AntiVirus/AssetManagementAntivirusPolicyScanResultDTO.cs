@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.DocuBoard.AntiVirus;
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.Shared;
 using System;
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using Bradefen.WebServices;
 using Bradefen.Data.WebServices.Administration.FileManagement;
 using Bradefen.Interfaces.ItPlaner;
 using TaldaLia.Bradefen.WebServices.Entities.Gui.Profiles;

@@ -1,4 +1,3 @@
-using Bradefen.WebServices;
 using TaldaLia.Bradefen.WebServices.Entities.Gui.Profiles;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Bradefen.Data.WebServices.Accounting;
-using Bradefen.Data.WebServices.Activation;
 using Bradefen.Data.WebServices.Monitoring;
-using TaldaLia.Bradefen.WebServices.Entities.Api.CustomBradefenFields;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkDiscovery
 {

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.WebServices.Entities.Api.CustomBradefenFields;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Runtime.Serialization;
 using Bradefen.Interfaces;
-using TaldaLia.Bradefen.WebServices.Entities.Api.CustomBradefenFields;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap
 {

@@ -1,6 +1,5 @@
 using Bradefen.Data.Entities.Services.Workflows;
 using Bradefen.Interfaces;
-using TaldaLia.Bradefen.WebServices.Entities.ServiceManager.CreateEntityHelper;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

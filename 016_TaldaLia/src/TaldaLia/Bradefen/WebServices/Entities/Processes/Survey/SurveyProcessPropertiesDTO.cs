@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using Bradefen.Interfaces;
-using TaldaLia.Bradefen.WebServices.General.Attributes;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Processes.Survey
 {

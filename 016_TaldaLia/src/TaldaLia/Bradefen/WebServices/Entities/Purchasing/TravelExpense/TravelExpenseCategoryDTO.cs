@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Bradefen.DatabaseEntityFramework;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Purchasing.TravelExpense
 {

@@ -1,5 +1,3 @@
-using Bradefen.DatabaseEntityFramework;
-using Bradefen.Helpers;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ReportEngine.ImportExport

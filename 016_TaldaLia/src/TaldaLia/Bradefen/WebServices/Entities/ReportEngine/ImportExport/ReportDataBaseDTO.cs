@@ -1,5 +1,4 @@
 using System;
-using Bradefen.DatabaseEntityFramework;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ReportEngine.ImportExport

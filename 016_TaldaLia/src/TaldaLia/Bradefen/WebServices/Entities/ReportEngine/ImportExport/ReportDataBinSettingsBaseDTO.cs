@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Bradefen.DatabaseEntityFramework;
 using System.Drawing.Printing;
 
 using Bradefen.Interfaces.BradefenReportEngine;

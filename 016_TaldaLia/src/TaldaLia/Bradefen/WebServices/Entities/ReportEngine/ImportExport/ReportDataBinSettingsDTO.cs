@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Bradefen.DatabaseEntityFramework;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ReportEngine.ImportExport
 {

@@ -1,6 +1,5 @@
 using TaldaLia.Bradefen.WebServices.Entities.ReportEngine;
 using System.Runtime.Serialization;
-using Bradefen.DatabaseEntityFramework;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ReportEngine.ImportExport
 {

@@ -1,4 +1,3 @@
-using Bradefen.DatabaseEntityFramework;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.ReportEngine.ImportExport

@@ -1,6 +1,4 @@
-using Bradefen.Interfaces.DTO;
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.WebServices.Entities.Sales.Articles;
 
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Sales.Calendar

@@ -1,5 +1,4 @@
 #region Using Directives
-using Bradefen.Interfaces.DTO;
 using System.Runtime.Serialization;
 #endregion
 

@@ -1,6 +1,4 @@
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.WebServices.Entities.Salutations;
-using Bradefen.Interfaces.Core;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Sales.Receipts;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.WebServices.Data.Retrial;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Sales.Receipts
 {

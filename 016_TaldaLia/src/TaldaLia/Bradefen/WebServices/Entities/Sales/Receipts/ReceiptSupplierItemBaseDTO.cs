@@ -1,7 +1,6 @@
 using System.Runtime.Serialization.Formatters;
 using System.Xml.Serialization;
 using Bradefen.Interfaces;
-using TaldaLia.Bradefen.WebServices.Data.Retrial;
 using Bradefen.Data.WebServices.Administration;
 using Bradefen.Data.WebServices.Logistics;
 using System.Runtime.Serialization;

@@ -1,9 +1,6 @@
 using TaldaLia.Bradefen.WebServices.Entities.Accounts;
-using TaldaLia.Bradefen.WebServices.Entities.Documents;
-using TaldaLia.Bradefen.WebServices.Entities.Tickets;
 using System;
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.WebServices.Entities.Employees;
 using Bradefen.Interfaces;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Statistics.SaleStatistics

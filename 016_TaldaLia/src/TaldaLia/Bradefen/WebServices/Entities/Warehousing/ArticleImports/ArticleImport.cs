@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Bradefen.Data.Notification.Warehousing.ArticleImport;
-using TaldaLia.Bradefen.WebServices.Entities.Database;
-using DatabaseLibrary.DataAccess.Entities;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Warehousing.ArticleImports
 {

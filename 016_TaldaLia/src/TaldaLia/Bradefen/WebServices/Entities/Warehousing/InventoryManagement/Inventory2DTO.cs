@@ -1,4 +1,3 @@
-using Bradefen.Data.WebServices.Base;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

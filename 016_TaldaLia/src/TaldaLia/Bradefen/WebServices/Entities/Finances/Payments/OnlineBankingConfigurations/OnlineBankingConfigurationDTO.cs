@@ -1,5 +1,4 @@
 using Bradefen.Data.WebServices;
-using Bradefen.Data.WebServices.Administration.UserManagement;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using JsonSerializableAttribute = System.Text.Json.Serialization.JsonSerializableAttribute;

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Bradefen.Data.WebServices.Accounting;
-using TaldaLia.Bradefen.WebServices.Entities.Api.CustomBradefenFields;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.DTOs
 {

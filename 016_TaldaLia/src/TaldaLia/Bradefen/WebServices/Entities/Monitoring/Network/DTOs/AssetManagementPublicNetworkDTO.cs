@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using TaldaLia.Bradefen.WebServices.Entities.Api.CustomBradefenFields;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.Enumerations;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.DTOs

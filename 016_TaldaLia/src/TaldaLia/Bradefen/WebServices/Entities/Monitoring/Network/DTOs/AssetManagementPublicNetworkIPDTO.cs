@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Data.WebServices.Sales.Customers;
-using TaldaLia.Bradefen.WebServices.Entities.Api.CustomBradefenFields;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkDiscovery;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.DTOs

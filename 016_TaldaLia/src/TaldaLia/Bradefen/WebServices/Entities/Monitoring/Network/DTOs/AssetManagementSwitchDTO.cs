@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Bradefen.Data.WebServices.Sales.Customers;
-using TaldaLia.Bradefen.WebServices.Entities.Api.CustomBradefenFields;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.DTOs
 {

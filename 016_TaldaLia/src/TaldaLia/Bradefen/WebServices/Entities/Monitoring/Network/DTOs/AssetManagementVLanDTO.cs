@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Data.WebServices.Sales.Customers;
-using TaldaLia.Bradefen.WebServices.Entities.Api.CustomBradefenFields;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.Enumerations;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.DTOs

@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
 using Bradefen.Data.Entities.Services.Workflows;
 using TaldaLia.Bradefen.WebServices.Entities.Processes.Survey.Steps.Instructions;
-using TaldaLia.Bradefen.WebServices.General.Attributes;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Processes.Survey.Steps
 {

@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.Account.Properties;
 using TaldaLia.Bradefen.WebServices.Entities.Processes.Mapping;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Processes.Survey.Steps

@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.Sales.Articles;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using TaldaLia.Bradefen.WebServices.Entities.Sales.Articles;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Sales.BillingCenter.Contracts

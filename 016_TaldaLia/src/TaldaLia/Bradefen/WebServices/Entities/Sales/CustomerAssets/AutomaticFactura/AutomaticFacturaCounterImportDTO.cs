@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.CustomerArea;
-using Bradefen.Interfaces.DTO;
 using System;
 using System.Runtime.Serialization;
 

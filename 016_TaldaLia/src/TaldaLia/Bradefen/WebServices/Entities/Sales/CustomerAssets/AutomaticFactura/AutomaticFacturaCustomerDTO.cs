@@ -1,5 +1,4 @@
 using Bradefen.Interfaces.CustomerArea;
-using Bradefen.Interfaces.DTO;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Sales.CustomerAssets.AutomaticFactura

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using Bradefen.Data.Entities.Sales.Support.Rma;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Sales.Support.RmaArea
 {

@@ -1,5 +1,4 @@
 using Bradefen.Interfaces;
-using TaldaLia.Bradefen.WebServices.Entities.Tickets;
 using System.Runtime.Serialization;
 
 namespace TaldaLia.Bradefen.WebServices.Entities.Statistics.Sales.ManagementInfo

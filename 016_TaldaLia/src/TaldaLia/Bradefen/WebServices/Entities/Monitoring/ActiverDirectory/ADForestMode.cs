@@ -1,0 +1,9 @@
+namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.ActiverDirectory
+{
+    /// <summary>
+    /// Kinds of ad forest mode; the members are the ones the callers name.
+    /// </summary>
+    public enum ADForestMode
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Antivirus
+{
+    /// <summary>
+    /// Kinds of threat severity; the members are the ones the callers name.
+    /// </summary>
+    public enum ThreatSeverity
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Bitlocker.Enums
+{
+    /// <summary>
+    /// Kinds of bitlocker encryption method enum; the members are the ones the callers name.
+    /// </summary>
+    public enum BitlockerEncryptionMethodEnum
+    {
+    }
+}
