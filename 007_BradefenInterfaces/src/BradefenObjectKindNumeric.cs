@@ -316,6 +316,17 @@ namespace Bradefen.Interfaces
 
 		NetworkDiscovery = 7600147,
 
-		AgentUpdateGroup = 7600148
+		AgentUpdateGroup = 7600148,
+
+		// The receipt kinds under the names the receipt code uses
+		Offer = OfferClass,
+		OrderConfirmation = OrderClass,
+		DeliveryNote = DeliveryListClass,
+		ProofOfService = PickupListClass,
+		Invoice = InvoiceClass,
+		CreditVoucher = CreditVoucherClass,
+		Contract = ContractClass,
+		SupplierOrderConfirmation = SupplierOrder,
+		SupplierDeliveryNote = SupplierDeliveryList
 	}
 }

@@ -13,6 +13,7 @@ namespace Bradefen.Interfaces.Administration.Environment
 		OutlookAddInOld = 4,
 		BradefenNetReceiptsOld = 5,
 		BradefenNet = 6,
-		WebServices = 7
+		WebServices = 7,
+		RemoteAccess = 8
 	}
 }

@@ -146,14 +146,14 @@ namespace Bradefen.Data.WebServices.Statistics.ContractEvaluation
             {
                 switch (CalculationKind)
                 {
-                    case ContractCalculationKind.NoCalculation:
+                    case ContractCalculationKind.None:
                         return "keine Abrechnung";
-                    case ContractCalculationKind.Normal:
+                    case ContractCalculationKind.Auto:
                         // A null FirstPaidDate formats DateTime.MinValue, not an empty string. "d"
                         // is the short date pattern of the current culture, so the text depends on
                         // the thread's culture.
                         return FirstPaidDate.GetValueOrDefault().ToString("d");
-                    case ContractCalculationKind.CalculationNeeded:
+                    case ContractCalculationKind.Need:
                         return "Abrechnug nach Bedarf";
                     case ContractCalculationKind.Manual:
                         return "manuelle Abrechnung";

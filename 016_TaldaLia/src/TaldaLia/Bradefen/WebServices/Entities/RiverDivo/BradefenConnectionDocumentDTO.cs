@@ -64,7 +64,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
                 CreatedVersion = dto.CreatedVersion,
                 Version = dto.Version,
                 Attachment = dto.Attachment,
-                DocumentReferenceObjectKind = dto.DocumentReferenceObjectKind
+                DocumentReferenceObjectKind = (BradefenConnectionBradefenObjectKindNumeric)dto.DocumentReferenceObjectKind
             };
             return result;
         }

@@ -63,7 +63,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
             {
                 ModuleCustomPropertyI3D = dto.ModuleCustomPropertyI3D,
                 ObjectI3D = dto.ObjectI3D,
-                ObjectKind = dto.ObjectKind,
+                ObjectKind = (BradefenConnectionBradefenObjectKindNumeric)dto.ObjectKind,
                 Sealed = dto.Sealed,
                 ValueEncryptedString = dto.ValueEncryptedString,
                 ValueBoolean = dto.ValueBoolean,
@@ -89,7 +89,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
             {
                 ModuleCustomPropertyI3D = this.ModuleCustomPropertyI3D,
                 ObjectI3D = this.ObjectI3D,
-                ObjectKind = this.ObjectKind,
+                ObjectKind = (BradefenObjectKindNumeric)this.ObjectKind,
                 Sealed = this.Sealed,
                 ValueEncryptedString = this.ValueEncryptedString,
                 ValueBoolean = this.ValueBoolean,

@@ -55,10 +55,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 			{
 				TicketPatternI3D = dto.TicketPatternI3D,
 				SelfCareFormI3D = dto.SelfCareFormI3D,
-				ScriptKind = dto.ScriptKind,
+				ScriptKind = (BradefenConnectionSelfCareFormScriptKind)dto.ScriptKind,
 				Script = dto.Script,
 				Title = dto.Title,
-				ExecuteAs = dto.ExecuteAs,
+				ExecuteAs = (BradefenConnectionSelfCareFormScriptExecuteAs)dto.ExecuteAs,
 				TicketI3D = dto.TicketI3D,
 				SortOrder = dto.SortOrder,
 				I3D = dto.I3D
@@ -74,10 +74,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 			{
 				TicketPatternI3D = this.TicketPatternI3D,
 				SelfCareFormI3D = this.SelfCareFormI3D,
-				ScriptKind = this.ScriptKind,
+				ScriptKind = (SelfCareFormScriptKind)this.ScriptKind,
 				Script = this.Script,
 				Title = this.Title,
-				ExecuteAs = this.ExecuteAs,
+				ExecuteAs = (SelfCareFormScriptExecuteAs)this.ExecuteAs,
 				TicketI3D = this.TicketI3D,
 				SortOrder = this.SortOrder,
 				I3D = this.I3D

@@ -274,7 +274,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 				DepartmentI3D = dto.DepartmentI3D,
 				DurationInDays = dto.DurationInDays,
 				PatternCategoryName = dto.PatternCategoryName,
-				RequiredDocumentTypes = dto.RequiredDocumentTypes,
+				RequiredDocumentTypes = (BradefenConnectionRequiredDocumentTypes)dto.RequiredDocumentTypes,
 				TicketPatternType = (BradefenConnectionTicketPatternType?)dto.TicketPatternType,
 				AddressContactI3D = dto.AddressContactI3D,
 				DefaultMappingRuleType = (BradefenConnectionMappingRuleType?)dto.DefaultMappingRuleType,

@@ -18,7 +18,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts
                 {
                         get
                         {
-                                return $"{ExtendedFilterJoinClauseHelper.GetReceiptAlias(ReceiptKind, itemTable: false)}.Date";
+                                return $"{ExtendedFilterJoinClauseHelper.GetReceiptAlias(ReceiptKind, isItem: false)}.Date";
                         }
                 }
                 public override string BuildWhereClause(ExtendedFilterQuery queryInfo)

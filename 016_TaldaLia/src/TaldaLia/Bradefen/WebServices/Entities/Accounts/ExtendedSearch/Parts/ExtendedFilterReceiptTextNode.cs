@@ -20,7 +20,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts
                         get
                         {
                                 //Just internal use for queries
-                                return $"{ExtendedFilterJoinClauseHelper.GetReceiptAlias(ReceiptKind, itemTable: true)}.Text";
+                                return $"{ExtendedFilterJoinClauseHelper.GetReceiptAlias(ReceiptKind, isItem: true)}.Text";
                         }
                 }
                 /// <summary>

@@ -1,0 +1,13 @@
+namespace TaldaLia.Bradefen.WebServices.Entities.Processes.Ticket;
+
+/// <summary>
+/// Keys of the send-mail step's properties in its workflow shape, numbered from 0 like the other step maps.
+/// </summary>
+public enum TicketSendMailPropertyKind
+{
+    Body,
+    Subject,
+    ReceiverAddresses,
+    ReceiverAddressesCC,
+    ReceiverAddressesBCC
+}
