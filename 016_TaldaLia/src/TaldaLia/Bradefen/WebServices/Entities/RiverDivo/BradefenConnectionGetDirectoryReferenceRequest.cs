@@ -25,7 +25,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
             return new global::Bradefen.Host.RestRequests.GetDirectoryReferenceRequest()
             {
                 ObjectI3D = ObjectI3D,
-                ObjectKind = (BradefenObjectKindNumeric)ObjectKind,
+                ObjectKind = (global::Bradefen.Interfaces.BradefenObjectKindNumeric)ObjectKind,
                 ReferenceKind = (global::Bradefen.Data.Entities.Administration.FileManagement.DirectoryReferenceKind)ReferenceKind
             };
         }

@@ -89,7 +89,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
             {
                 ModuleCustomPropertyI3D = this.ModuleCustomPropertyI3D,
                 ObjectI3D = this.ObjectI3D,
-                ObjectKind = (BradefenObjectKindNumeric)this.ObjectKind,
+                ObjectKind = (global::Bradefen.Interfaces.BradefenObjectKindNumeric)this.ObjectKind,
                 Sealed = this.Sealed,
                 ValueEncryptedString = this.ValueEncryptedString,
                 ValueBoolean = this.ValueBoolean,

@@ -135,7 +135,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 				Column = this.Column,
 				Label = this.Label,
 				VariablesName = this.VariablesName,
-				SelfCareFormFieldType = (SelfCareFormFieldType)this.SelfCareFormFieldType,
+				SelfCareFormFieldType = (global::Bradefen.Interfaces.SelfCare.SelfCareFormFieldType)this.SelfCareFormFieldType,
 				Answer = this.Answer.ToDto(),
 				HideAnswer = this.HideAnswer,
 				IsCrypted = this.IsCrypted,

@@ -74,10 +74,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 			{
 				TicketPatternI3D = this.TicketPatternI3D,
 				SelfCareFormI3D = this.SelfCareFormI3D,
-				ScriptKind = (SelfCareFormScriptKind)this.ScriptKind,
+				ScriptKind = (global::Bradefen.Interfaces.SelfCare.SelfCareFormScriptKind)this.ScriptKind,
 				Script = this.Script,
 				Title = this.Title,
-				ExecuteAs = (SelfCareFormScriptExecuteAs)this.ExecuteAs,
+				ExecuteAs = (global::Bradefen.Interfaces.SelfCare.SelfCareFormScriptExecuteAs)this.ExecuteAs,
 				TicketI3D = this.TicketI3D,
 				SortOrder = this.SortOrder,
 				I3D = this.I3D
