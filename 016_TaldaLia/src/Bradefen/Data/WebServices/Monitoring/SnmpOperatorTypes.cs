@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace Bradefen.Data.WebServices.Monitoring
 {
 	/// <summary>
-	/// Numbering starts at 1, so 0 matches no operator; descriptions hold the display text.
+	/// Numbering of the operators starts at 1; None (0) is no operator; descriptions hold the display text.
 	/// </summary>
 	public enum SnmpOperatorTypes
 	{
