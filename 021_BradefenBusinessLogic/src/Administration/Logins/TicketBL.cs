@@ -1,0 +1,103 @@
+using Bradefen.BusinessLogic.Administration.Settings;
+using Bradefen.DAO;
+using Bradefen.Data.Entities.Ticketing;
+using Bradefen.Interfaces.Administration.Settings;
+using Bradefen.Interfaces.BL;
+using NHibernate.Linq;
+
+namespace Bradefen.BusinessLogic.Administration.Logins;
+
+/// <summary>
+/// Login tickets: a ticket is valid until its ExpiryDate (local time); each authenticated call
+/// moves the expiry <see cref="TicketLifetime"/> ahead.
+/// </summary>
+public class TicketBL : BaseBL
+{
+    /// <summary>
+    /// How long a ticket stays valid after its last use.
+    /// </summary>
+    public static readonly TimeSpan TicketLifetime = TimeSpan.FromHours(12);
+
+    public TicketBL(DAOSession session) : base(session)
+    {
+    }
+
+    /// <summary>
+    /// The ticket with this id; an error when there is none or it has expired.
+    /// </summary>
+    public async Task<Result<Ticket>> GetTicket(string ticketId)
+    {
+        if (string.IsNullOrWhiteSpace(ticketId))
+            return Result<Ticket>.AsError("No ticket given.");
+
+        var ticket = await Session.GetSession().GetAsync<Ticket>(ticketId);
+        if (ticket == null)
+            return Result<Ticket>.AsError("The ticket is invalid.");
+        if (ticket.ExpiryDate < DateTime.Now)
+            return Result<Ticket>.AsError("The ticket has expired.");
+        return Result<Ticket>.AsSuccess(ticket);
+    }
+
+    /// <summary>
+    /// Extends the ticket's validity by <see cref="TicketLifetime"/> from now.
+    /// </summary>
+    public async Task RefreshTicketExpireDate(Ticket ticket)
+    {
+        ticket.ExpiryDate = DateTime.Now.Add(TicketLifetime);
+        var session = Session.GetSession();
+        await session.SaveOrUpdateAsync(ticket);
+        await session.FlushAsync();
+    }
+
+    /// <summary>
+    /// Logs the ticket out (deletes it); an unknown id does nothing.
+    /// </summary>
+    public async Task RemoveTicket(string ticketId)
+    {
+        var session = Session.GetSession();
+        var ticket = string.IsNullOrWhiteSpace(ticketId) ? null : await session.GetAsync<Ticket>(ticketId);
+        if (ticket == null)
+            return;
+        await session.DeleteAsync(ticket);
+        await session.FlushAsync();
+    }
+
+    /// <summary>
+    /// The id of the valid ticket with the latest expiry that the device (DeviceId = its I3D) holds, or null.
+    /// </summary>
+    public Task<string> GetTicketIdByDeviceI3D(int deviceI3D)
+    {
+        var deviceId = deviceI3D.ToString();
+        var now = DateTime.Now;
+        return Session.GetSession().Query<Ticket>()
+            .Where(t => t.DeviceId == deviceId && t.ExpiryDate > now)
+            .OrderByDescending(t => t.ExpiryDate)
+            .Select(t => t.TicketId)
+            .FirstOrDefaultAsync();
+    }
+
+    /// <summary>
+    /// A valid ticket of the RMM agents' application user (setting RmmAgentAppUser): an
+    /// existing one, else a new one. Null when the setting names no user.
+    /// </summary>
+    public async Task<string> GetRMMAgentAppUserTicket()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.RmmAgentAppUser);
+        var userI3D = settings.GetInt(ApplicationSettingID.RmmAgentAppUser);
+        if (userI3D is not > 0)
+            return null;
+
+        var session = Session.GetSession();
+        var now = DateTime.Now;
+        var ticket = await session.Query<Ticket>()
+            .Where(t => t.UserI3D == userI3D && t.WebAccountI3D == null && t.MonitoringTokenI3D == null && t.ExpiryDate > now)
+            .OrderByDescending(t => t.ExpiryDate)
+            .FirstOrDefaultAsync();
+        if (ticket == null)
+        {
+            ticket = new Ticket { TicketId = Guid.NewGuid().ToString("N"), UserI3D = userI3D };
+        }
+        await RefreshTicketExpireDate(ticket);
+        return ticket.TicketId;
+    }
+}

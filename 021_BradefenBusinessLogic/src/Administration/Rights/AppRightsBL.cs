@@ -1,0 +1,39 @@
+using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Administration.Logins;
+using NHibernate.Linq;
+
+namespace Bradefen.BusinessLogic.Administration.Rights;
+
+/// <summary>
+/// Rights of application users (through their groups) and of web accounts.
+/// </summary>
+public class AppRightsBL : BaseBL
+{
+    public AppRightsBL(DAOSession session) : base(session)
+    {
+    }
+
+    /// <summary>
+    /// Whether one of the user's groups holds the right.
+    /// </summary>
+    public Task<bool> HasUserRight(int userI3D, int rightI3D)
+    {
+        var session = Session.GetSession();
+        var groupI3Ds = session.Query<AppUserMember>().Where(m => m.AppUserI3D == userI3D).Select(m => m.GroupI3D);
+        return session.Query<AppGroupRightAssignment>().AnyAsync(a => a.RightI3D == rightI3D && groupI3Ds.Contains(a.GroupI3D));
+    }
+
+    /// <summary>
+    /// Whether the web account holds the portal right; no account holds nothing.
+    /// </summary>
+    public Task<bool> HasWebAccountRight(WebAccount webAccount, int rightI3D)
+    {
+        return Task.FromResult(webAccount?.WebRights?.Any(r => r.I3D == rightI3D) ?? false);
+    }
+
+    public Task<bool> HasWebAccountRight(WebAccount webAccount, WebAccountRightsConst right)
+    {
+        return HasWebAccountRight(webAccount, (int)right);
+    }
+}
