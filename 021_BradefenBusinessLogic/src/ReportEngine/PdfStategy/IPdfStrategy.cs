@@ -1,6 +1,7 @@
 using System.IO;
 using Bradefen.Interfaces.BL;
 using FastReport;
+using Bradefen.Data.Entities.ReportEngine.DocuBoardReportEngine;
 
 namespace Bradefen.BusinessLogic.ReportEngine.PdfStategy;
 

@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using Bradefen.Core.Extensions;
 using FastReport;
+using Bradefen.Data.Entities.ReportEngine.DocuBoardReportEngine;
 
 namespace Bradefen.BusinessLogic.ReportEngine.PdfStategy;
 

@@ -1,5 +1,4 @@
 using Bradefen.BusinessLogic.Administration.Settings;
-using Bradefen.Data.Entities.Common;
 using Bradefen.Data.Entities.CustomerArea;
 using NHibernate.Util;
 using System;

@@ -1,5 +1,4 @@
 using Bradefen.Core;
-using Bradefen.Core.DependencyInjection;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using NHibernate.Linq;
 using Bradefen.DAO;
