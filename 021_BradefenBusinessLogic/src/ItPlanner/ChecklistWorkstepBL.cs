@@ -1,6 +1,9 @@
 using Bradefen.Core.Extensions;
 using Bradefen.DAO;
+using Bradefen.DAO.Interfaces;
+using Bradefen.Data.Entities.ItPlanner.Work;
 using Bradefen.Interfaces.BL;
+using Bradefen.Interfaces.HC3.ItPlanner;
 using Bradefen.Interfaces.ItPlaner;
 using TaldaLia.Bradefen.WebServices.Connections;
 using System;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Bradefen.Core;
 using Bradefen.DAO;
+using Bradefen.DAO.Repositories.ApplicationUI.Modules;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Modules;
 using Bradefen.Interfaces.BL;

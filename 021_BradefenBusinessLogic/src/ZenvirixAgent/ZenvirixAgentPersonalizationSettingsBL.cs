@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.Monitoring.PermanentToken;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
 using Bradefen.Data.Entities.ZenvirixAgent;

@@ -9,6 +9,7 @@ using Bradefen.Core.Extensions;
 using Bradefen.Core;
 using Bradefen.Data.Entities.DocuBoard.AntiVirus.Bitdefender;
 using Bradefen.DAO;
+using Bradefen.Entities.RestRequests.Antivirus;
 using Bradefen.Interfaces.BL;
 using Bradefen.Office.Client;
 using Bradefen.Office.Client.Data.Actions.Bitdefender;

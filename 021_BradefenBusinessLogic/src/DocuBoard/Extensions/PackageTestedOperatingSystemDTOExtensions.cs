@@ -2,8 +2,13 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Bradefen.Core;
+using Bradefen.Core.AppInstaller.DTOs;
 using Bradefen.Data.WebServices.DocuBoard;
+using Bradefen.Data.WebServices.DocuBoard.Custom;
+using Bradefen.Shared.Extensions.NetCore;
+using Bradefen.WebServices.Core.Entities.Updates.Core;
 using Newtonsoft.Json;
+using GarteRex.WebServices;
 using BradefenCustomDTOs = Bradefen.Data.WebServices.DocuBoard.Custom;
 
 namespace Bradefen.BusinessLogic.DocuBoard.Extensions;

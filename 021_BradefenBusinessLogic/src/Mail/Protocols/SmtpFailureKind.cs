@@ -1,4 +1,5 @@
 using System.Net.Security;
+using Bradefen.Core.Constants.Constants;
 
 namespace Bradefen.BusinessLogic.Mail.Protocols
 {

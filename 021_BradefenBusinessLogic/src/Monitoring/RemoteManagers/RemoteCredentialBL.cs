@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.Data.Entities.Monitoring.RemoteManagers;
 using Bradefen.DAO;
+using Bradefen.DAO.Repositories.Monitoring.RemoteManagers;
 
 namespace Bradefen.BusinessLogic.Monitoring.RemoteManagers
 {

@@ -1,7 +1,9 @@
 using NLog;
 using Bradefen.BusinessLogic.RiverDivo;
+using Bradefen.BusinessLogic.WebServices.Administration.Settings;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Accounts;
+using Bradefen.DAO.Repositories.Accounts;
 using System;
 using System.Collections.Generic;
 using System.Linq;

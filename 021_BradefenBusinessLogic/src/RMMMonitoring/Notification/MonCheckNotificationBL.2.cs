@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.RiverDivo;
+using Bradefen.BusinessLogic.RMMMonitoring.ServiceMode;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.CustomerArea;
@@ -29,6 +30,8 @@ using Bradefen.Core;
 using System;
 using System.Collections.Generic;
 using Bradefen.Core.Extensions;
+using Bradefen.Common.Configurations;
+using Bradefen.Common.Configurations.Manager;
 
 namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
 {

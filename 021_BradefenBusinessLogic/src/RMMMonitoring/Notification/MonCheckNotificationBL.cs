@@ -6,6 +6,8 @@ using System.Net.Http.Headers;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.Monitoring.NAble.Asset.CustomCategory;
+using Bradefen.BusinessLogic.RMMMonitoring.ServiceMode;
 using Bradefen.Core;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Cvisio;

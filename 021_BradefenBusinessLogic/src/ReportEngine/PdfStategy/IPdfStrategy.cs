@@ -1,7 +1,6 @@
 using System.IO;
 using Bradefen.Interfaces.BL;
 using FastReport;
-using Bradefen.Data.Entities.ReportEngine.DocuBoardReportEngine;
 
 namespace Bradefen.BusinessLogic.ReportEngine.PdfStategy;
 

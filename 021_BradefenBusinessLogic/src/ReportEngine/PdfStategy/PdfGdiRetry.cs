@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Text;
 using Bradefen.Core.Extensions;
 using FastReport;
-using Bradefen.Data.Entities.ReportEngine.DocuBoardReportEngine;
 
 namespace Bradefen.BusinessLogic.ReportEngine.PdfStategy;
 

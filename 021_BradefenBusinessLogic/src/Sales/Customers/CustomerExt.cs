@@ -1,4 +1,5 @@
 using Bradefen.BusinessLogic.Administration.Settings;
+using Bradefen.Data.Entities.Common;
 using Bradefen.Data.Entities.CustomerArea;
 using NHibernate.Util;
 using System;

@@ -3,11 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using AutoMapper;
 using Bradefen.BusinessLogic.WebServices;
+using Bradefen.Common.ExceptionHandler;
 using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Warehousing.StockManagement;
 using System.Linq.Expressions;
 using Bradefen.Interfaces.Repositories.Warehousing.StockManagement;
+using Bradefen.Interfaces.Repositories.Common;
+using Bradefen.DAO.Repositories.Common;
 
 namespace Bradefen.BusinessLogic.Warehousing.StockManagement
 {

@@ -1,6 +1,8 @@
 using Bradefen.BusinessLogic.WebServices;
+using Bradefen.Common.ExceptionHandler;
 using Bradefen.Core;
 using Bradefen.DAO;
+using Bradefen.DAO.Repositories.Warehousing.StockManagement;
 using Bradefen.Data.Entities.Storage;
 using Bradefen.Data.Entities.Warehousing.StockManagement;
 using Bradefen.Interfaces.Repositories.Warehousing.StockManagement;

@@ -1,4 +1,5 @@
 using AutoMapper;
+using Bradefen.BusinessLogic.DocuBoard.MonScripts;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring.JsonModels;
 using Bradefen.BusinessLogic.WebServices.CustomCategory;
 using Bradefen.DAO;

@@ -1,3 +1,5 @@
+using Bradefen.BusinessLogic.Basics.Security;
+using Bradefen.BusinessLogic.CustomCategory;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Interfaces.CustomCategory;

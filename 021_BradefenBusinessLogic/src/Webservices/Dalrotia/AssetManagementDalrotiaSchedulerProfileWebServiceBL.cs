@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.Dalrotia;
 using TaldaLia.Bradefen.WebServices.Entities.Dalrotia;
 using Bradefen.Interfaces.Dalrotia;
 using Bradefen.Data.Entities.Dalrotia;

@@ -10,7 +10,6 @@ using Bradefen.Data.Entities.DocuBoard.PackageDeployment;
 using Bradefen.Data.WebServices.DocuBoard;
 using Bradefen.DAO;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard;
-using GarteRex.Interfaces.DeployablePackages;
 
 namespace Bradefen.BusinessLogic.WebServices.DocuBoard;
 

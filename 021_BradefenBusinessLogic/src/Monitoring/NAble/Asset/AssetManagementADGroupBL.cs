@@ -1,4 +1,5 @@
 using System.Linq.Expressions;
+using Bradefen.BusinessLogic.Monitoring.NAble.Asset.ActiveDirectory;
 using Bradefen.BusinessLogic.WebServices;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;

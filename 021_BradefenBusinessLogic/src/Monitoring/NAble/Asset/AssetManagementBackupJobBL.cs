@@ -1,4 +1,5 @@
 using Bradefen.Core;
+using Bradefen.Core.DependencyInjection;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using NHibernate.Linq;
 using Bradefen.DAO;

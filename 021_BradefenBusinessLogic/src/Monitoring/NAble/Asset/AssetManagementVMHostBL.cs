@@ -1,7 +1,9 @@
 using Bradefen.BusinessLogic.Monitoring.NAble.Asset;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.DAO;
+using Bradefen.Data.Filter;
 using Bradefen.Data.Entities;
+using Bradefen.Data.FilterInterface;
 using Bradefen.Interfaces.BL;
 using System.Security.Cryptography;
 using System.Net.Mail;

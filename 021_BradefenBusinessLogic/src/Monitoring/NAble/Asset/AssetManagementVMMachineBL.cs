@@ -2,7 +2,9 @@ using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 
 using Bradefen.DAO;
 
+using Bradefen.Data.Filter;
 using Bradefen.Data.Entities;
+using Bradefen.Data.FilterInterface;
 using Bradefen.Interfaces.BL;
 using System.Security.Cryptography;
 using System.Net.Mail;

@@ -7,6 +7,7 @@ using Bradefen.BusinessLogic;
 using Bradefen.Core;
 using Bradefen.Core.Extensions;
 using Bradefen.DAO;
+using Bradefen.DAO.AdoNETDataAccess;
 using Bradefen.Data.Entities.Sales.CustomerAssets.Contracts;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Sales.CustomerAssets.Contracts;

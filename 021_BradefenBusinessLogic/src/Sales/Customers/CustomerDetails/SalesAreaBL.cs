@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
+using Bradefen.Core.Main;
 using Bradefen.Data.Entities;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Accounts;

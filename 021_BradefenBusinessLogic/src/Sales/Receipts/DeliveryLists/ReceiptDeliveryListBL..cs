@@ -1,10 +1,21 @@
 using System;
 using System.Linq;
+using Bradefen.Business.Entities.Sales.Receipts.DeliveryLists;
+using Bradefen.Data.Entities.Administration.SystemCommon;
 using Bradefen.Data.Entities.Sales.Receipts;
 using Bradefen.Data.Entities.Sales.Receipts.DeliveryLists;
 using Bradefen.Data.Entities.Sales.Receipts.Orders;
+using Bradefen.Data.Entities.Sales.Receipts.Positions;
+using Bradefen.DAO.DaoClasses.Sales.Receipts;
+using Bradefen.DAO.DaoClasses.Sales.Receipts.DeliveryLists;
+using Bradefen.DAO.DaoClasses.Sales.Receipts.Positions;
+using Bradefen.DAO.DAOs.Sales.Receipts;
 using Bradefen.DAO;
+using Bradefen.BusinessLogic.WebServices.SystemCommon;
+using Bradefen.Business.Entities.Common;
+using Bradefen.WebServices.Core.General;
 using Bradefen.Core;
+using Bradefen.DAO.DaoClasses.Sales.Receipts.Invoices;
 using Bradefen.Interfaces.Sales.Receipts;
 
 namespace Bradefen.BusinessLogic.Sales.Receipts.DeliveryLists

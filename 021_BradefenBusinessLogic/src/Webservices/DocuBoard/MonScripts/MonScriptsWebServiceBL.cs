@@ -1,4 +1,6 @@
 using AutoMapper;
+using Bradefen.BusinessLogic.DocuBoard.MonScripts;
+using Bradefen.BusinessLogic.Monitoring.NAble.Asset.CustomCategory;
 using Bradefen.BusinessLogic.WebServices.Common;
 using Bradefen.BusinessLogic.WebServices.CustomCategory;
 using Bradefen.Core;

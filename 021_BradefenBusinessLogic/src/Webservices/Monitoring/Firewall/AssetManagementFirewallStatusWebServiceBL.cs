@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.Monitoring.Firewall;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Monitoring.Firewall;

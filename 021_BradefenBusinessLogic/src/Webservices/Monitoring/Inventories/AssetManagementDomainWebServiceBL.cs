@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.Monitoring.Inventories;
 using AutoMapper;
 using Bradefen.Data.Entities.Monitoring.Inventories;
 using Bradefen.Data.WebServices.Monitoring.Inventories;

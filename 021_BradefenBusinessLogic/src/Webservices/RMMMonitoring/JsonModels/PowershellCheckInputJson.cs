@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.WebServices.ITBrain.JsonModels;
 using System.Collections.Generic;
 
 namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.JsonModels;

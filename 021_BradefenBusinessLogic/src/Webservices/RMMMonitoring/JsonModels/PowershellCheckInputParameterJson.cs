@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.WebServices.ITBrain.JsonModels;
 
 namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.JsonModels;
 

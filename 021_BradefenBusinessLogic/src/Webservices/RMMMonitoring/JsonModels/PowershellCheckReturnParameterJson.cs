@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.WebServices.ITBrain.JsonModels;
 using Bradefen.Interfaces.DocuBoard.MonScripts;
 
 namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.JsonModels;

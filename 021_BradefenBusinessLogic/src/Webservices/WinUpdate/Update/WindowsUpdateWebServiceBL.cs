@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.WinUpdate.Update;
 using Bradefen.Core;
 using Bradefen.DAO;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.DataTransferObjects;

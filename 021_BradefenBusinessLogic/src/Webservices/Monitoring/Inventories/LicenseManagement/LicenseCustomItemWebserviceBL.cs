@@ -1,9 +1,11 @@
 using Bradefen.Data.Entities.Administration.Logins;
+using Bradefen.BusinessLogic.Monitoring.Inventories.LicenseManagement;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Monitoring.Inventories.LicenseManagement;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Inventories.LicenseManagement;
 using AutoMapper;
 using Bradefen.Interfaces.Monitoring.Inventories;
+using Bradefen.Interfaces.Monitoring.Licenses;
 using Bradefen.Interfaces.BL;
 using Bradefen.Core;
 

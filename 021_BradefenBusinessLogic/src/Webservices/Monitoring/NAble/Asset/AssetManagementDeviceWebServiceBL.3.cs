@@ -1,8 +1,10 @@
 using System;
+using Bradefen.BusinessLogic.WebServices.Administration.AppGroupCustomerAdministration;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
+using Bradefen.Data.WebServices.AppGroups;
 using Bradefen.Interfaces.Bitlocker;
 using Bradefen.Interfaces.Monitoring.AssetManagement.Filters;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.Bitlocker;
@@ -10,6 +12,7 @@ using TaldaLia.Bradefen.WebServices.Entities.Monitoring;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.WebServices.DocuBoard.Bitlocker;
 using NHibernate.Criterion;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
