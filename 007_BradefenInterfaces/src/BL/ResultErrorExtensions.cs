@@ -109,4 +109,12 @@ public static class ResultErrorExtensions
 
         return result.ThrowIfError();
     }
+
+    /// <summary>
+    ///     Tells whether <paramref name="result" /> has the status Error.
+    /// </summary>
+    public static bool IsError(this Result result)
+    {
+        return result.Status == ResultStatus.Error;
+    }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using Bradefen.DAO;
-using Bradefen.DAO.Extensions;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -24,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // Any failure is returned. Every other status ends in a plain success.
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.Trigger, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, "tri_SocialMediaHelpdeskHistory");
 
-            if (result.Status == ResultStatus.Failed)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

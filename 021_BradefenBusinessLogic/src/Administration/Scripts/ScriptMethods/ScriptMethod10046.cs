@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using Bradefen.DAO;
-using Bradefen.DAO.Extensions;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -35,7 +34,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // procedure run.
                 Result result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, spName);
 
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }
@@ -44,7 +43,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // If the existence check fails, its result is returned before Data is read.
             var isTriggerExist = await ScriptHelpers.SpecialObjectExists(session, ScriptSpecialObjects.Trigger, "tri_SocialMediaCRMActivity");
 
-            if (isTriggerExist.Status == ResultStatus.Failed)
+            if (isTriggerExist.Status == ResultStatus.Error)
             {
                 return isTriggerExist;
             }
@@ -55,7 +54,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, "EnableSocialMediaCRMActivityTrigger");
 
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

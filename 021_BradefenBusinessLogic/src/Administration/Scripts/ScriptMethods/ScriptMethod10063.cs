@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using Bradefen.DAO;
-using Bradefen.DAO.Extensions;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using Bradefen.DAO;
-using Bradefen.DAO.Extensions;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods

@@ -1,6 +1,5 @@
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using Bradefen.DAO;
-using Bradefen.Entities.Administration.Scripts;
 using Bradefen.Interfaces.BL;
 using System;
 using System.Threading.Tasks;

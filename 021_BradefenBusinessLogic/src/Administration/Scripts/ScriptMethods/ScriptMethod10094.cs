@@ -36,7 +36,7 @@ internal class ScriptMethod10094 : IScriptMethod
 
             // Any status other than Done stops the step, so the second statement never runs after
             // a failed first one.
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 // Return result
                 return result;

@@ -26,14 +26,14 @@ internal class ScriptMethod10099 : IScriptMethod
 
         // Any status other than Done stops the step here, so the later statement and view are
         // never attempted.
-        if (result.Status != ResultStatus.Done)
+        if (result.Status != ResultStatus.Success)
         {
             return result;
         }
 
         result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, "CreateIndividualBookingtextColumnsIfNotExists");
 
-        if (result.Status != ResultStatus.Done)
+        if (result.Status != ResultStatus.Success)
         {
             return result;
         }

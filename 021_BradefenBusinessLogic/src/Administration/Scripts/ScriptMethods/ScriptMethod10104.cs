@@ -42,7 +42,7 @@ internal class ScriptMethod10104 : IScriptMethod
 
             // A failed drop stops the step before any object is created, so the database is left
             // without these triggers until the step is run again.
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 // Return result
                 return result;
@@ -59,7 +59,7 @@ internal class ScriptMethod10104 : IScriptMethod
         {
             var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, statementName);
 
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 return result;
             }
@@ -76,7 +76,7 @@ internal class ScriptMethod10104 : IScriptMethod
         {
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.TableFunction, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, functionName);
 
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 return result;
             }
@@ -109,7 +109,7 @@ internal class ScriptMethod10104 : IScriptMethod
         {
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, viewName);
 
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 return result;
             }
@@ -131,7 +131,7 @@ internal class ScriptMethod10104 : IScriptMethod
         {
             var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, procedureName);
 
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 return result;
             }
@@ -155,7 +155,7 @@ internal class ScriptMethod10104 : IScriptMethod
             // A failure here returns early, so some of the triggers may be left uncreated.
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.Trigger, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, triggerName);
 
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 return result;
             }

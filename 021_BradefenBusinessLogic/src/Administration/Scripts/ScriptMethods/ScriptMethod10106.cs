@@ -38,7 +38,7 @@ internal class ScriptMethod10106 : IScriptMethod
 
             // Any status other than Done stops the step, so the views after a failed one are left
             // as they were.
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 // Return result
                 return result;

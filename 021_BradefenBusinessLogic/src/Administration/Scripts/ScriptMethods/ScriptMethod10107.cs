@@ -33,7 +33,7 @@ internal class Scriptmethod10107 : IScriptMethod
 
             // The first result that is not Done is returned as is. Success is reported only when
             // every listed statement returned Done.
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 // Return result
                 return result;

@@ -40,7 +40,7 @@ internal class Scriptmethod10108 : IScriptMethod
 
             // The index statement runs only if every view returned Done. The first view that does
             // not succeed ends the step with that view's result.
-            if (viewResult.Status != ResultStatus.Done)
+            if (viewResult.Status != ResultStatus.Success)
             {
                 return viewResult;
             }
@@ -50,7 +50,7 @@ internal class Scriptmethod10108 : IScriptMethod
         // instead of success.
         var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, "CreateIndexidx_ConnectionTickets_UniqueLogin");
 
-        if (result.Status != ResultStatus.Done)
+        if (result.Status != ResultStatus.Success)
         {
             return result;
         }

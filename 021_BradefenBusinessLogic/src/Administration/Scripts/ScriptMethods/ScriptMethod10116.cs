@@ -34,7 +34,7 @@ internal class ScriptMethod10116 : IScriptMethod
 
             // Any status other than Done stops the step, so the second statement is skipped after
             // a failed first one.
-            if (result.Status != ResultStatus.Done)
+            if (result.Status != ResultStatus.Success)
             {
                 // Return result
                 return result;

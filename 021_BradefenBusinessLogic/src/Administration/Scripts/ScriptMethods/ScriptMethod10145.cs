@@ -20,7 +20,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The drop runs first; if it fails, the create is never attempted.
             var resultExecuteScriptStatement = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "DropTableAssetManagementOSFeature");
-            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement;
             }
@@ -28,7 +28,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // The create is only reached after a successful drop, so both statements must stay in
             // this order.
             var resultExecuteScriptStatement2 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateTableAssetManagementOSFeature");
-            if (resultExecuteScriptStatement2.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement2.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement2;
             }

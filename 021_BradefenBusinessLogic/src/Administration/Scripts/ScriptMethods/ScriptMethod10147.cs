@@ -23,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // The first table statement runs before any view is rebuilt, so the views below can
             // rely on its result.
             var resultExecuteScriptStatement = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "MonitoringTableManipulation1");
-            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement;
             }
@@ -36,7 +36,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach (var viewToDrop in viewsToDrop)
             {
                 var resultViewToDrop = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, viewToDrop);
-                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Failure)
+                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Error)
                 {
                     return resultViewToDrop;
                 }
@@ -44,7 +44,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // The second table statement runs only after all five views above succeeded.
             var resultExecuteScriptStatement2 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "MonitoringTableManipulation2");
-            if (resultExecuteScriptStatement2.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement2.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement2;
             }
@@ -54,7 +54,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach (var viewToDrop in viewsToDrop2)
             {
                 var resultViewToDrop = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, viewToDrop);
-                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Failure)
+                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Error)
                 {
                     return resultViewToDrop;
                 }
@@ -62,7 +62,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // The third table statement runs last, after every view has been rebuilt.
             var resultExecuteScriptStatement3 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "MonitoringTableManipulation3");
-            if (resultExecuteScriptStatement3.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement3.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement3;
             }

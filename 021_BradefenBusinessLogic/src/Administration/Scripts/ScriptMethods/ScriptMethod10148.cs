@@ -21,7 +21,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             var resultExecuteScriptStatement = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "MonitoringViewExec");
             // On failure the statement's own result is returned, and a fresh success result is
             // returned otherwise.
-            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement;
             }

@@ -20,7 +20,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             var resultExecuteScriptStatement = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "MonitoringDataManipulation");
             // A failed statement result is passed up unchanged and stops the upgrade at this step.
-            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement;
             }

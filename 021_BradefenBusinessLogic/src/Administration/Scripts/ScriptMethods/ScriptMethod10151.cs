@@ -22,7 +22,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // This first table statement must succeed before any view below is rebuilt.
             var resultExecuteScriptStatement = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "TableManipulation1");
-            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement;
             }
@@ -33,7 +33,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach(var viewToDrop in viewsToDrop)
             {
                 var resultViewToDrop = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, viewToDrop);
-                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Failure)
+                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Error)
                 {
                     return resultViewToDrop;
                 }
@@ -41,21 +41,21 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // The second table statement runs only after all six views succeeded.
             var resultExecuteScriptStatement2 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "TableManipulation2");
-            if (resultExecuteScriptStatement2.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement2.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement2;
             }
 
             // This single view is rebuilt between the second and third table statements.
             var resultViewToDrop2 = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_AssetManagementCheckStatusReportsOverview");
-            if (resultViewToDrop2.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultViewToDrop2.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultViewToDrop2;
             }
 
             // The third table statement runs only after that view has been rebuilt.
             var resultExecuteScriptStatement3 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "TableManipulation3");
-            if (resultExecuteScriptStatement3.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement3.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement3;
             }
@@ -65,7 +65,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach (var viewToDrop in viewsToDrop2)
             {
                 var resultViewToDrop = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, viewToDrop);
-                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Failure)
+                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Error)
                 {
                     return resultViewToDrop;
                 }
@@ -73,7 +73,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // The fourth table statement runs last, so it sees every earlier change.
             var resultExecuteScriptStatement4 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "TableManipulation4");
-            if (resultExecuteScriptStatement4.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement4.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement4;
             }

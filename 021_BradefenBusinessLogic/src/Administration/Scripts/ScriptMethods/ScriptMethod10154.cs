@@ -27,7 +27,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach (var viewToDrop in viewsToDrop)
             {
                 var resultViewToDrop = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, viewToDrop);
-                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Failure)
+                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Error)
                 {
                     return resultViewToDrop;
                 }

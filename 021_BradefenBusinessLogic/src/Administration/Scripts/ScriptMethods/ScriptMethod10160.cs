@@ -22,7 +22,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The table statement runs first and must succeed before any procedure statement runs.
             var resultExecuteScriptStatement = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "MonitoringTableManipulation4");
-            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement;
             }
@@ -33,7 +33,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach(var procToDrop in proceduresToDrop)
             {
                 var resultProcToDrop = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, procToDrop);
-                if (resultProcToDrop.Status == Interfaces.BL.ResultStatus.Failure)
+                if (resultProcToDrop.Status == Interfaces.BL.ResultStatus.Error)
                 {
                     return resultProcToDrop;
                 }
@@ -47,7 +47,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Each view is created or altered from its stored text, whatever the variable name
                 // says.
                 var resultViewToDrop = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, viewToDrop);
-                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Failure)
+                if (resultViewToDrop.Status == Interfaces.BL.ResultStatus.Error)
                 {
                     return resultViewToDrop;
                 }

@@ -21,7 +21,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The table statement must succeed before the views are rebuilt.
             var resultExecuteScriptStatement = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "MonitoringTableManipulation5");
-            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Failure)
+            if (resultExecuteScriptStatement.Status == Interfaces.BL.ResultStatus.Error)
             {
                 return resultExecuteScriptStatement;
             }
@@ -31,7 +31,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach (var viewToDrop in viewsToDrop)
             {
                 var resultViewCreate = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, viewToDrop);
-                if (resultViewCreate.Status == Interfaces.BL.ResultStatus.Failure)
+                if (resultViewCreate.Status == Interfaces.BL.ResultStatus.Error)
                 {
                     return resultViewCreate;
                 }

@@ -49,7 +49,7 @@ internal class ScriptMethod10214 : IScriptMethod
             Result<int> result =
                 await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2,
                     ScriptNumber, scriptName);
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 // The failing result is returned as is, so the caller sees which statement failed.
                 return result;

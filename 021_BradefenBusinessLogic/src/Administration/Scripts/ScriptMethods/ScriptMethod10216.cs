@@ -37,7 +37,7 @@ internal class ScriptMethod10216 : IScriptMethod
         {
             Result<int> sqlExecResult =
                 await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, scriptName);
-            if (sqlExecResult.Status == ResultStatus.Failure)
+            if (sqlExecResult.Status == ResultStatus.Error)
             {
                 return sqlExecResult;
             }

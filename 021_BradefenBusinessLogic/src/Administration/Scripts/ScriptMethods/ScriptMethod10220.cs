@@ -23,7 +23,7 @@ internal class ScriptMethod10220 : IScriptMethod
         Result<int> sqlExecResult =
             await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
                 "RenameCalculatedTableStructure");
-        if (sqlExecResult.Status == ResultStatus.Failure)
+        if (sqlExecResult.Status == ResultStatus.Error)
         {
             return sqlExecResult;
         }
@@ -31,7 +31,7 @@ internal class ScriptMethod10220 : IScriptMethod
         sqlExecResult =
             await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
                 "UpdateTableStructure");
-        if (sqlExecResult.Status == ResultStatus.Failure)
+        if (sqlExecResult.Status == ResultStatus.Error)
         {
             return sqlExecResult;
         }
@@ -80,7 +80,7 @@ internal class ScriptMethod10220 : IScriptMethod
                 await ScriptHelpers.CreateSpecialObjectAlterIfExists(session,
                     ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2,
                     ScriptNumber, viewName);
-            if (sqlExecResult.Status == ResultStatus.Failure)
+            if (sqlExecResult.Status == ResultStatus.Error)
             {
                 return sqlExecResult;
             }
@@ -109,7 +109,7 @@ internal class ScriptMethod10220 : IScriptMethod
                 await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.Trigger,
                     ScriptCollectionSource.SQLScriptCollection2,
                     ScriptNumber, triggerName);
-            if (sqlExecResult.Status == ResultStatus.Failure)
+            if (sqlExecResult.Status == ResultStatus.Error)
             {
                 return sqlExecResult;
             }

@@ -43,7 +43,7 @@ internal class ScriptMethod10221 : IScriptMethod
                     await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2,
                         ScriptNumber,
                         "UpdateAmountFields" + tableName);
-                if (sqlExecResult.Status == ResultStatus.Failure)
+                if (sqlExecResult.Status == ResultStatus.Error)
                 {
                     return sqlExecResult;
                 }

@@ -22,7 +22,7 @@ internal class ScriptMethod10227 : IScriptMethod
         Result<int> sqlExecResult =
             await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
                 "CleanupHeadTables");
-        if (sqlExecResult.Status == ResultStatus.Failure)
+        if (sqlExecResult.Status == ResultStatus.Error)
         {
             return sqlExecResult;
         }
@@ -44,7 +44,7 @@ internal class ScriptMethod10227 : IScriptMethod
                 await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
                     ScriptCollectionSource.SQLScriptCollection2,
                     ScriptNumber, viewName);
-            if (sqlExecResult.Status == ResultStatus.Failure)
+            if (sqlExecResult.Status == ResultStatus.Error)
             {
                 return sqlExecResult;
             }

@@ -32,7 +32,7 @@ internal class ScriptMethod10229 : IScriptMethod
                 await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.TableFunction,
                     ScriptCollectionSource.SQLScriptCollection2,
                     ScriptNumber, funcName);
-            if (sqlExecResult.Status == ResultStatus.Failure)
+            if (sqlExecResult.Status == ResultStatus.Error)
             {
                 return sqlExecResult;
             }

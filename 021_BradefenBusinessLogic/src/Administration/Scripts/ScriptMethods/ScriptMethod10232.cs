@@ -31,7 +31,7 @@ internal class ScriptMethod10232 : IScriptMethod
                 await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
                     ScriptCollectionSource.SQLScriptCollection2,
                     ScriptNumber, viewName);
-            if (sqlExecResult.Status == ResultStatus.Failure)
+            if (sqlExecResult.Status == ResultStatus.Error)
             {
                 return sqlExecResult;
             }

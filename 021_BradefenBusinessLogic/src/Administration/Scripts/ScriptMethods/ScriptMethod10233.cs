@@ -37,7 +37,7 @@ internal class ScriptMethod10233 : IScriptMethod
                 await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2,
                     ScriptNumber,
                     tableName);
-            if (sqlExecResult.Status == ResultStatus.Failure)
+            if (sqlExecResult.Status == ResultStatus.Error)
             {
                 return sqlExecResult;
             }

@@ -22,7 +22,7 @@ internal class ScriptMethod10234 : IScriptMethod
                 ScriptCollectionSource.SQLScriptCollection2,
                 ScriptNumber, "cvw_AccountSearch");
         // A failure on the account search view returns before the unpaid invoices view is touched.
-        if (sqlExecResult.Status == ResultStatus.Failure)
+        if (sqlExecResult.Status == ResultStatus.Error)
         {
             return sqlExecResult;
         }

@@ -24,7 +24,7 @@ internal class ScriptMethod10236 : IScriptMethod
                 ScriptCollectionSource.SQLScriptCollection2,
                 ScriptNumber, "cvw_EmployeeHelpdeskTimerStatistic");
         // A failure on the view returns before the function is created or altered.
-        if (sqlExecResult.Status == ResultStatus.Failure)
+        if (sqlExecResult.Status == ResultStatus.Error)
         {
             return sqlExecResult;
         }

@@ -23,7 +23,7 @@ internal class ScriptMethod10237 : IScriptMethod
                 ScriptCollectionSource.SQLScriptCollection2,
                 ScriptNumber, "cvw_BookKeepingReceiptItems");
         // A failure on the first view returns before ReceiptsCache is touched.
-        if (sqlExecResult.Status == ResultStatus.Failure)
+        if (sqlExecResult.Status == ResultStatus.Error)
         {
             return sqlExecResult;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -34,7 +33,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 Result viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, item);
                 // Only Failed aborts; any other status counts as done and the loop moves on to the
                 // next view.
-                if (viewResult.Status == ResultStatus.Failed)
+                if (viewResult.Status == ResultStatus.Error)
                     return viewResult;
             }
 

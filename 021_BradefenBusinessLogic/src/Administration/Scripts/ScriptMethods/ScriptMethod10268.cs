@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -31,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 Result viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, item);
                 // Stops at the first failed view; views already altered stay altered.
-                if (viewResult.Status == ResultStatus.Failed)
+                if (viewResult.Status == ResultStatus.Error)
                     return viewResult;
             }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
@@ -32,7 +31,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 Result viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, item);
                 // If the view fails, the caption update is skipped and the view's failure is
                 // returned.
-                if (viewResult.Status == ResultStatus.Failed)
+                if (viewResult.Status == ResultStatus.Error)
                     return viewResult;
             }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
@@ -32,7 +31,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "ChangeAccountsCreatedAndChangedFieldsFromAppUserToEmployee");
                 // A failed first statement stops the step before the update runs.
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                     return result;
             }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
@@ -31,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 Result viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, item);
                 // The first failure is returned at once, so views after it are left untouched.
-                if (viewResult.Status == ResultStatus.Failed)
+                if (viewResult.Status == ResultStatus.Error)
                     return viewResult;
             }
 

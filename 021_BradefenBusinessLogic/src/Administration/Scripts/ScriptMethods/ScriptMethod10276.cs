@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
@@ -31,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddColumnIsOnlyInternalVisibleTohlpdsk_requestsTable");
             // The view is recreated only after the statement succeeds, so it is never altered if
             // the statement fails.
-            if (result.Status == ResultStatus.Failed)
+            if (result.Status == ResultStatus.Error)
                 return result;
             // The view's result becomes the step's result.
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_Tickets");

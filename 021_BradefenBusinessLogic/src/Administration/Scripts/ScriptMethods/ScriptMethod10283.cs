@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods

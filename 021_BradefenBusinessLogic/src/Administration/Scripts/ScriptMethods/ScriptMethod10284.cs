@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -28,7 +27,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             Result result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddContractContingentLimit");
             // The views and function are skipped if the statement fails.
-            if (result.Status == ResultStatus.Failed)
+            if (result.Status == ResultStatus.Error)
                 return result;
 
             // Views are processed in this order and the loop stops at the first failure.
@@ -36,7 +35,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach (string item in createViews)
             {
                 Result viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, item);
-                if (viewResult.Status == ResultStatus.Failed)
+                if (viewResult.Status == ResultStatus.Error)
                     return viewResult;
             }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Bradefen.Common.BL;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;

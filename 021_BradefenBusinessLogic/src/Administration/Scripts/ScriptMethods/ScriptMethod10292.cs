@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -28,7 +27,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
                 // Views run in array order. The first failure is returned at once and the later
                 // views stay as they were, so a view that depends on another must come after it.
-                if (result.Status == ResultStatus.Failed) return result;
+                if (result.Status == ResultStatus.Error) return result;
                 
             }
             

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -29,7 +28,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
                 // This stops at the first failed view and returns its result. Views later in the
                 // array are not touched, so the array order is the run order.
-                if (result.Status == ResultStatus.Failed) return result;
+                if (result.Status == ResultStatus.Error) return result;
                 
             }
             

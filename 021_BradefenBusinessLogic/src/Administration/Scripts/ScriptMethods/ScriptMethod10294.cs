@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 

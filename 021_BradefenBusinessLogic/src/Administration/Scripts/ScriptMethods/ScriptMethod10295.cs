@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -25,7 +24,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // The view comes second and is skipped when the table statement fails. This order lets
             // the view rely on what that statement creates or changes.
-            if (addTableResult.Status == ResultStatus.Failed)
+            if (addTableResult.Status == ResultStatus.Error)
             {
                 return addTableResult;
             }

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -28,7 +27,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                     SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, viewName);
 
                 // The first failed view ends the step, and the remaining views are skipped.
-                if (result.Status == ResultStatus.Failed) return result;
+                if (result.Status == ResultStatus.Error) return result;
                 
             }
 

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -24,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // If that statement fails, the views are not recreated. This keeps them from being
             // rebuilt against an unchanged schema.
-            if (addSPResult.Status == ResultStatus.Failed) return addSPResult;
+            if (addSPResult.Status == ResultStatus.Error) return addSPResult;
 
             string[] views = ["ContractLists", "cvw_ContractHead"];
             foreach (var viewName in views)
@@ -33,7 +32,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                     SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, viewName);
 
                 // The first failed view stops the loop. Views after it are skipped.
-                if (result.Status == ResultStatus.Failed) return result;
+                if (result.Status == ResultStatus.Error) return result;
             }
 
             return Result.AsSuccess();

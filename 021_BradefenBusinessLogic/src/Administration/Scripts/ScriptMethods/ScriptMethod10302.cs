@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -27,7 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
                 // A failure returns immediately. Success falls through to the success result
                 // below.
-                if (result.Status == ResultStatus.Failed) return result;
+                if (result.Status == ResultStatus.Error) return result;
                 
             }
 

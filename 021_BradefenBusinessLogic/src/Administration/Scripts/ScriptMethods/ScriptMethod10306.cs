@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -26,7 +25,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                     SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, viewName);
 
                 // A failed view returns at once. Otherwise the step succeeds.
-                if (result.Status == ResultStatus.Failed) return result;
+                if (result.Status == ResultStatus.Error) return result;
                 
             }
 

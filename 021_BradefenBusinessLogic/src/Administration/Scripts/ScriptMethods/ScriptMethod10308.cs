@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -24,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // The views are skipped when the column statement fails. This order lets the views
             // select the new column.
-            if (addColumnResult.Status == ResultStatus.Failed) return addColumnResult;
+            if (addColumnResult.Status == ResultStatus.Error) return addColumnResult;
 
             string[] views = ["OfferItems", "OfferItemVersions"];
             foreach (var viewName in views)
@@ -33,7 +32,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                     SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, viewName);
 
                 // The first failed view stops the step, and the rest are left as they were.
-                if (result.Status == ResultStatus.Failed) return result;
+                if (result.Status == ResultStatus.Error) return result;
                 
             }
 

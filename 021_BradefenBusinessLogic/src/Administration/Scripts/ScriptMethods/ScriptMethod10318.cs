@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Businesslogic.Administration.Scripts.Scripts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -27,7 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
                 // The first failed view ends the step, and the second view is skipped if the first
                 // one fails.
-                if (result.Status == ResultStatus.Failed) return result;
+                if (result.Status == ResultStatus.Error) return result;
                 
             }
 

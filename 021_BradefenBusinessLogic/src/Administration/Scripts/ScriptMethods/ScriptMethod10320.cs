@@ -1,3 +1,5 @@
+using Bradefen.Interfaces.BL;
+using Bradefen.DAO;
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 {
     [ScriptMethodClass]
@@ -21,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                                                                         SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
                                                                         ScriptNumber, scriptStatement);
 
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

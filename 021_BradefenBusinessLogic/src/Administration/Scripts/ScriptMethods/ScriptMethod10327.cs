@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.BL;
 using Bradefen.DAO;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods

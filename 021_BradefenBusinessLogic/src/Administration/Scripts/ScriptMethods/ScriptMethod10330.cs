@@ -1,3 +1,5 @@
+using Bradefen.Interfaces.BL;
+using Bradefen.DAO;
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 {
     /// <summary>

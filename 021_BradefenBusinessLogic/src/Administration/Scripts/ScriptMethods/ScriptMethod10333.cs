@@ -1,3 +1,5 @@
+using Bradefen.Interfaces.BL;
+using Bradefen.DAO;
 using System;
 using System.Threading.Tasks;
 

@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.BL;
 using System;
 using System.Threading.Tasks;
 using Bradefen.DAO;
@@ -33,7 +34,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                                                                         SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
                                                                         ScriptNumber, scriptStatement);
 
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

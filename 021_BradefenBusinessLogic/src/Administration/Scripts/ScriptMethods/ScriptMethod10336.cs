@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.BL;
 using System;
 using System.Threading.Tasks;
 using Bradefen.DAO;
@@ -34,7 +35,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                                                  ScriptNumber,
                                                  scriptStatement);
 
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.BL;
 using System;
 using System.Threading.Tasks;
 using Bradefen.DAO;
@@ -30,7 +31,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
                 // A failed status from the helper is returned at once and ends the step, and later
                 // names in the list are not processed.
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

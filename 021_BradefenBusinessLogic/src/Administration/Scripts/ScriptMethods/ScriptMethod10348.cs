@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.BL;
 using System;
 using System.Threading.Tasks;
 using Bradefen.DAO;
@@ -22,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // failure before any setting is changed.
             var customerCountResult = await session.Advanced.RawSqlAccess.ExecuteScalar<int>("SELECT COUNT(*) FROM dbo.AccountCustomers");
 
-            if (customerCountResult.Status == ResultStatus.Failed)
+            if (customerCountResult.Status == ResultStatus.Error)
             {
                 return customerCountResult;
             }

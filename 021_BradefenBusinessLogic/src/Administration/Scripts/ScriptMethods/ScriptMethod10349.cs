@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.BL;
 using System;
 using System.Threading.Tasks;
 using Bradefen.DAO;

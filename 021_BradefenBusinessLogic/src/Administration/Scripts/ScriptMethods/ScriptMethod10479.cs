@@ -24,7 +24,7 @@ internal class ScriptMethod10479 : IScriptMethod
 
 		// On failure the helper's result is passed straight back, and nothing else runs in this
 		// step.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

@@ -24,7 +24,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> result = await session.Advanced.RawSqlAccess.ExecuteScalar<int>(sql, null);
             // An erroneous result stops the step before any script runs, so no schema change is
             // made.
-            if (result.Status == ResultStatus.Erroneous)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

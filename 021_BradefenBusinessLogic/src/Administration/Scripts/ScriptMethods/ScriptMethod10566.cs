@@ -30,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // On failure the first result is returned at once and the update never runs, so it is
             // never applied to columns that were not created.
-            if (result.Status == ResultStatus.FAILED)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

@@ -29,7 +29,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // Failure is returned as is; any other status becomes a plain success below, dropping
             // that result's details.
-            if (result.Status == ResultStatus.FAILED)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

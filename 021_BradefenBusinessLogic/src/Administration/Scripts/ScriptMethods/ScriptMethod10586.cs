@@ -1,7 +1,6 @@
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using System;
 using System.Collections.Generic;
-using static Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements.ScriptCollections.SqlScriptCollection3;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 {

@@ -1,5 +1,4 @@
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using static Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements.ScriptCollections.SqlScriptCollection3;
 using System;
 using System.Collections.Generic;
 

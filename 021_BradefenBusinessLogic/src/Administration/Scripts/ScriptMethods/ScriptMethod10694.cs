@@ -26,7 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // The column script runs before the view and trigger alters, so those definitions can
             // refer to the new calculated fields on the contract table.
             var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "AddCalculatedFieldsToVertrag");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }
@@ -34,19 +34,19 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // Each contract view is altered only if it already exists. Position views come before
             // head views in each group.
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "cvw_ContractPos");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }
 
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "cvw_ContractHeadVATPriceSplit");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }
 
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "cvw_ContractHead");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }
@@ -54,19 +54,19 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // The LC variants repeat the same position, VAT split and head order as the views
             // above.
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "cvw_ContractPosLC");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }
 
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "cvw_ContractHeadVATPriceSplitLC");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }
 
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "cvw_ContractHeadLC");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }
@@ -74,14 +74,14 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // The trigger is altered before ForceUpdateVertragPos runs, so any trigger firing
             // during that update uses the new definition.
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.Trigger, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "triRefreshPriceFieldsVertragPos");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }
 
             // This runs last, once the columns, views and trigger are all in place.
             result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection4, ScriptNumber, "ForceUpdateVertragPos");
-            if (result.IsFailure)
+            if (result.IsError())
             {
                 return result;
             }

@@ -25,9 +25,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             get => ScriptMethodKind.SystemData;
         }
 
-        public override Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource ScriptCollection
+        public override SqlStatements.ScriptCollectionSource ScriptCollection
         {
-            get => Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
+            get => SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
         }
 
         public override Task<Result> ExecuteScript(DAOSession session)

@@ -24,9 +24,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             get => ScriptMethodKind.TableManipulation;
         }
 
-        public override Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource ScriptCollection
+        public override SqlStatements.ScriptCollectionSource ScriptCollection
         {
-            get => Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
+            get => SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
         }
 
         public override IEnumerable<string> GetScripts()

@@ -23,9 +23,9 @@ internal class ScriptMethod10760 : BaseScriptMethod
         get => ScriptMethodKind.Script;
     }
 
-    public override Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource ScriptCollection
+    public override SqlStatements.ScriptCollectionSource ScriptCollection
     {
-        get => Scripts.ScriptMethods.SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
+        get => SqlStatements.ScriptCollectionSource.SQLScriptCollection4;
     }
 
     public override IEnumerable<string> GetScripts()

@@ -26,14 +26,14 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // runs before MonitoringUpdate06 and before the history table script.
             result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "AssetManagementCheckResultsHistoryAddOriginalValueIfNotExists");
 
-            if (result.Status == ResultStatus.Failed)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
 
             result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate06");
 
-            if (result.Status == ResultStatus.Failed)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
@@ -49,7 +49,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, table);
 
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }
@@ -78,7 +78,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, view);
 
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }
@@ -103,7 +103,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, procedure);
 
-                if (result.Status == ResultStatus.Failed)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

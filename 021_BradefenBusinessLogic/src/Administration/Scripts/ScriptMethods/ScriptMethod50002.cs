@@ -28,7 +28,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // would hand it the wrong object kind.
                 var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statementName);
 
-                if (result.Status == ResultStatus.FAILURE)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

@@ -29,7 +29,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statementName);
 
-                if (result.Status == ResultStatus.FAILURE)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

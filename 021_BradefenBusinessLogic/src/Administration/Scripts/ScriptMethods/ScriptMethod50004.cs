@@ -31,7 +31,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // another step means moving the script too.
                 var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statementName);
 
-                if (result.Status == ResultStatus.FAILURE)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

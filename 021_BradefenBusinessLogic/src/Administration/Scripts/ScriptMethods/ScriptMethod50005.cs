@@ -27,7 +27,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Create-or-alter lets this run whether or not the procedure already exists.
                 var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statementName);
 
-                if (result.Status == ResultStatus.FAILURE)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

@@ -30,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, viewName);
 
-                if (viewResult.Status == ResultStatus.FAILURE)
+                if (viewResult.Status == ResultStatus.Error)
                 {
                     return viewResult;
                 }
@@ -45,7 +45,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // this step's scripts, not from step 50005's.
                 var procedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, procedureName);
 
-                if (procedureResult.Status == ResultStatus.FAILURE)
+                if (procedureResult.Status == ResultStatus.Error)
                 {
                     return procedureResult;
                 }

@@ -23,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // failure is returned.
             var updateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate07");
 
-            if (updateResult.Status == ResultStatus.FAILURE)
+            if (updateResult.Status == ResultStatus.Error)
             {
                 return updateResult;
             }
@@ -36,7 +36,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Step 50010 recreates this same procedure again from its own scripts.
                 var procedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, procedureName);
 
-                if (procedureResult.Status == ResultStatus.FAILURE)
+                if (procedureResult.Status == ResultStatus.Error)
                 {
                     return procedureResult;
                 }

@@ -22,7 +22,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // Add missing table
             var checkResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "AddDeployableVersionEulaLogsTable");
 
-            if (checkResult.Status == ResultStatus.FAILURE)
+            if (checkResult.Status == ResultStatus.Error)
             {
                 return checkResult;
             }

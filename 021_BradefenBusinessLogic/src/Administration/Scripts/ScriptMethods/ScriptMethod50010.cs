@@ -23,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // steps.
             var updateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate08");
 
-            if (updateResult.Status == ResultStatus.FAILURE)
+            if (updateResult.Status == ResultStatus.Error)
             {
                 return updateResult;
             }
@@ -35,7 +35,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var procedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, procedureName);
 
-                if (procedureResult.Status == ResultStatus.FAILURE)
+                if (procedureResult.Status == ResultStatus.Error)
                 {
                     return procedureResult;
                 }

@@ -23,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             var checkResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "AddColumnCustomDeviceTypeToAssetManagementSNMPDetails");
 
             // A failure here is returned as is, with no further work in this step.
-            if (checkResult.Status == ResultStatus.FAILURE)
+            if (checkResult.Status == ResultStatus.Error)
             {
                 return checkResult;
             }

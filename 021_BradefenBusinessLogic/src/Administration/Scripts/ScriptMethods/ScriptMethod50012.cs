@@ -22,7 +22,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // Runs before the views. A failure here leaves both views and the procedure unchanged.
             var updateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate09");
 
-            if (updateResult.Status == ResultStatus.FAILURE)
+            if (updateResult.Status == ResultStatus.Error)
             {
                 return updateResult;
             }
@@ -40,7 +40,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, viewName);
 
-                if (viewResult.Status == ResultStatus.FAILURE)
+                if (viewResult.Status == ResultStatus.Error)
                 {
                     return viewResult;
                 }
@@ -54,7 +54,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Runs only after both views succeeded.
                 var procedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, procedureName);
 
-                if (procedureResult.Status == ResultStatus.FAILURE)
+                if (procedureResult.Status == ResultStatus.Error)
                 {
                     return procedureResult;
                 }

@@ -20,7 +20,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             var updateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate11");
 
-            if (updateResult.Status == ResultStatus.FAILURE)
+            if (updateResult.Status == ResultStatus.Error)
             {
                 return updateResult;
             }
@@ -29,7 +29,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // with that result.
             var secondUpdateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate12");
 
-            if (secondUpdateResult.Status == ResultStatus.FAILURE)
+            if (secondUpdateResult.Status == ResultStatus.Error)
             {
                 return secondUpdateResult;
             }

@@ -21,7 +21,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             var updateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate13");
 
-            if (updateResult.Status == ResultStatus.FAILURE)
+            if (updateResult.Status == ResultStatus.Error)
             {
                 return updateResult;
             }
@@ -30,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // fails.
             var secondUpdateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate14");
 
-            if (secondUpdateResult.Status == ResultStatus.FAILURE)
+            if (secondUpdateResult.Status == ResultStatus.Error)
             {
                 return secondUpdateResult;
             }
@@ -44,7 +44,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // of it under script number 50015.
                 var viewResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, viewName);
 
-                if (viewResult.Status == ResultStatus.FAILURE)
+                if (viewResult.Status == ResultStatus.Error)
                 {
                     return viewResult;
                 }
@@ -58,7 +58,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Runs only after the updates and the view all succeeded.
                 var procedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, procedureName);
 
-                if (procedureResult.Status == ResultStatus.FAILURE)
+                if (procedureResult.Status == ResultStatus.Error)
                 {
                     return procedureResult;
                 }

@@ -23,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             var checkResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "AddPortalI3DToDeployablePackageAndVersion");
 
             // Failure is returned to the caller directly.
-            if (checkResult.Status == ResultStatus.FAILURE)
+            if (checkResult.Status == ResultStatus.Error)
             {
                 return checkResult;
             }

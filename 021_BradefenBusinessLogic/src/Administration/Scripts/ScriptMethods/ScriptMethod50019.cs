@@ -19,7 +19,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // statements run.
             var updateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate15");
 
-            if (updateResult.Status == ResultStatus.FAILURE)
+            if (updateResult.Status == ResultStatus.Error)
             {
                 return updateResult;
             }
@@ -40,7 +40,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statementName);
 
-                if (result.Status == ResultStatus.FAILURE)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }
@@ -49,7 +49,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // Runs only after all ARP statements succeeded.
             var checkSoftwareUpdateAvailableResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate16");
 
-            if (checkSoftwareUpdateAvailableResult.Status == ResultStatus.FAILURE)
+            if (checkSoftwareUpdateAvailableResult.Status == ResultStatus.Error)
             {
                 return checkSoftwareUpdateAvailableResult;
             }
@@ -63,7 +63,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // this step succeeded.
                 var procedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, procedureName);
 
-                if (procedureResult.Status == ResultStatus.FAILURE)
+                if (procedureResult.Status == ResultStatus.Error)
                 {
                     return procedureResult;
                 }

@@ -28,7 +28,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
                 // Stops at the first failure, so scripts later in the array never run once one of
                 // them fails.
-                if (fooResult.Status == ResultStatus.Failed) return fooResult;
+                if (fooResult.Status == ResultStatus.Error) return fooResult;
             }
 
             return Result.AsSuccess();

@@ -25,7 +25,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             var updateScriptResult1 = await ScriptHelpers.ExecuteScriptStatement(session,
                 ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate17");
 
-            if (updateScriptResult1.Status == ResultStatus.Failed)
+            if (updateScriptResult1.Status == ResultStatus.Error)
             {
                 return updateScriptResult1;
             }
@@ -33,7 +33,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             var updateScriptResult2 = await ScriptHelpers.ExecuteScriptStatement(session,
                 ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate18");
 
-            if (updateScriptResult2.Status == ResultStatus.Failed)
+            if (updateScriptResult2.Status == ResultStatus.Error)
             {
                 return updateScriptResult2;
             }
@@ -49,7 +49,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // step run again on a database that already has the view.
                 var fooResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, 
                     ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-                if (fooResult.Status == ResultStatus.Failed)
+                if (fooResult.Status == ResultStatus.Error)
                 {
                     return fooResult;
                 }
@@ -63,7 +63,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var fooResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure,
                     ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-                if (fooResult.Status == ResultStatus.Failed)
+                if (fooResult.Status == ResultStatus.Error)
                 {
                     return fooResult;
                 }

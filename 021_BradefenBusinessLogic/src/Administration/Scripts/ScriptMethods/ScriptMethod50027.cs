@@ -28,7 +28,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
                 // A failed result is returned as it is, so its status and details reach the caller
                 // without change.
-                if (fooResult.Status == ResultStatus.Failed) return fooResult;
+                if (fooResult.Status == ResultStatus.Error) return fooResult;
             }
 
             return Result.AsSuccess();

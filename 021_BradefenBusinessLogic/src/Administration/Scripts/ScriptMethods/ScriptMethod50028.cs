@@ -30,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var fooResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
                     ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-                if (fooResult.Status == ResultStatus.Failed)
+                if (fooResult.Status == ResultStatus.Error)
                 {
                     return fooResult;
                 }
@@ -44,7 +44,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var fooResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure,
                     ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-                if (fooResult.Status == ResultStatus.Failed)
+                if (fooResult.Status == ResultStatus.Error)
                 {
                     return fooResult;
                 }

@@ -28,7 +28,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
                 // Stops at the first failed result and returns it unchanged. Otherwise the step
                 // reports success after the loop.
-                if (fooResult.Status == ResultStatus.Failed) return fooResult;
+                if (fooResult.Status == ResultStatus.Error) return fooResult;
             }
 
             return Result.AsSuccess();

@@ -24,7 +24,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate19");
 
             // Only a Failed status ends the step early; any other status counts as success.
-            if (updateScriptResult1.Status == ResultStatus.Failed)
+            if (updateScriptResult1.Status == ResultStatus.Error)
             {
                 return updateScriptResult1;
             }

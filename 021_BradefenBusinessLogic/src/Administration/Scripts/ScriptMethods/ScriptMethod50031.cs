@@ -25,7 +25,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // Only a Failed status returns early; any other outcome falls through and the step
             // reports success.
-            if (updateScriptResult1.Status == ResultStatus.Failed)
+            if (updateScriptResult1.Status == ResultStatus.Error)
             {
                 return updateScriptResult1;
             }

@@ -23,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             var updateScriptResult1 = await ScriptHelpers.ExecuteScriptStatement(session,
                 ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "UpdateItPlannerTablesToV9");
 
-            if (updateScriptResult1.Status == ResultStatus.Failed)
+            if (updateScriptResult1.Status == ResultStatus.Error)
             {
                 return updateScriptResult1;
             }

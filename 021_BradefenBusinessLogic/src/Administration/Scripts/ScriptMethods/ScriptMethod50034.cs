@@ -25,7 +25,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // A failed result is returned unchanged, so the caller gets the script's own failure
             // details.
-            if (updateScriptResult1.Status == ResultStatus.Failed)
+            if (updateScriptResult1.Status == ResultStatus.Error)
             {
                 return updateScriptResult1;
             }

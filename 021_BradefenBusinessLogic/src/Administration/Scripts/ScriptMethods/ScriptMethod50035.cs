@@ -25,7 +25,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // A failed result is returned unchanged; any other status lets the step report
             // success.
-            if (updateScriptResult1.Status == ResultStatus.Failed)
+            if (updateScriptResult1.Status == ResultStatus.Error)
             {
                 return updateScriptResult1;
             }

@@ -26,7 +26,7 @@ internal class ScriptMethod50050 : IScriptMethod
 
             // A failed statement ends the step here and its result is returned as is, so later
             // keys never run.
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

@@ -27,7 +27,7 @@ internal class ScriptMethod50051 : IScriptMethod
             var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statementKey);
 
             // Returning the failure unchanged keeps the report naming the statement that failed.
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

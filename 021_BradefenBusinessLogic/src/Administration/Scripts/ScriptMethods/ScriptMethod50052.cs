@@ -23,7 +23,7 @@ internal class ScriptMethod50052 : IScriptMethod
 
         // Stops before any alter runs, so a failure here leaves the three asset management
         // statements untouched.
-        if (result01.Status == ResultStatus.Failure)
+        if (result01.Status == ResultStatus.Error)
         {
             return result01;
         }
@@ -41,7 +41,7 @@ internal class ScriptMethod50052 : IScriptMethod
         {
             var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statementKey);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
@@ -50,7 +50,7 @@ internal class ScriptMethod50052 : IScriptMethod
         // Runs only after all three alters succeed.
         var result26 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate25");
 
-        if (result26.Status == ResultStatus.Failure)
+        if (result26.Status == ResultStatus.Error)
         {
             return result26;
         }
@@ -68,7 +68,7 @@ internal class ScriptMethod50052 : IScriptMethod
         {   
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, viewName);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
@@ -120,7 +120,7 @@ internal class ScriptMethod50052 : IScriptMethod
             // Same create-or-alter handling as the views, applied to stored procedures.
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, procedureName);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

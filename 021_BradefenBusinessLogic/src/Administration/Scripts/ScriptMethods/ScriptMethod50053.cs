@@ -25,7 +25,7 @@ internal class ScriptMethod50053 : IScriptMethod
             var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, statementKey);
 
             // Only a Failure status stops the step; any other status moves on to the next key.
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

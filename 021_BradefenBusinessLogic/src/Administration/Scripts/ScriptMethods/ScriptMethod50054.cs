@@ -20,7 +20,7 @@ internal class ScriptMethod50054 : IScriptMethod
         var result26 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate26");
 
         // The failed result is passed back unchanged, so the caller sees the failing statement.
-        if (result26.Status == ResultStatus.Failure)
+        if (result26.Status == ResultStatus.Error)
         {
             return result26;
         }

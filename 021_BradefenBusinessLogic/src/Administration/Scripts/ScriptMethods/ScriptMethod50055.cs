@@ -18,7 +18,7 @@ internal class ScriptMethod50055 : IScriptMethod
         // The statement runs before the procedure so the procedure script can rely on whatever
         // objects it creates.
         Result result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate27");
-        if (result.Status == ResultStatus.FAILURE)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -27,7 +27,7 @@ internal class ScriptMethod50055 : IScriptMethod
         foreach (string scriptName in array)
         {
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }

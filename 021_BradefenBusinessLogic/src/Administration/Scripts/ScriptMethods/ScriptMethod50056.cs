@@ -17,7 +17,7 @@ internal class ScriptMethod50056 : IScriptMethod
             // The view is altered in place when it exists, so rerunning this step does not fail on
             // an existing object.
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }

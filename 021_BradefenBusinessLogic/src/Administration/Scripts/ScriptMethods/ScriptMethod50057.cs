@@ -21,7 +21,7 @@ internal class ScriptMethod50057 : IScriptMethod
             // The table change comes first because the view and the procedures below may read the
             // altered columns.
             Result alterResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, tableName);
-            if (alterResult.Status == ResultStatus.FAILURE)
+            if (alterResult.Status == ResultStatus.Error)
             {
                 return alterResult;
             }
@@ -33,7 +33,7 @@ internal class ScriptMethod50057 : IScriptMethod
         foreach (string scriptName in alterViews)
         {
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }
@@ -45,7 +45,7 @@ internal class ScriptMethod50057 : IScriptMethod
         foreach (string scriptName in alterSPs)
         {
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }

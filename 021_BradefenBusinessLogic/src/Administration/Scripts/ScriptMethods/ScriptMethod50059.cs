@@ -23,7 +23,7 @@ internal class ScriptMethod50059 : IScriptMethod
         {
             Result alterResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, tableName);
 
-            if (alterResult.Status == ResultStatus.FAILURE)
+            if (alterResult.Status == ResultStatus.Error)
             {
                 return alterResult;
             }

@@ -21,7 +21,7 @@ internal class ScriptMethod50061 : IScriptMethod
         foreach (string scriptName in alterSPs)
         {
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }
@@ -29,7 +29,7 @@ internal class ScriptMethod50061 : IScriptMethod
 
         // This update runs only after the procedure above has been altered successfully.
         Result result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate28");
-        if (result.Status == ResultStatus.FAILURE)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }

@@ -17,7 +17,7 @@ internal class ScriptMethod50063 : IScriptMethod
     {
         // The update runs first, so the procedures are altered against the schema it produces.
         Result result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate29");
-        if (result.Status == ResultStatus.FAILURE)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -28,7 +28,7 @@ internal class ScriptMethod50063 : IScriptMethod
         foreach (string scriptName in alterSPs)
         {
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }

@@ -22,7 +22,7 @@ internal class ScriptMethod50064 : IScriptMethod
         foreach (string scriptName in array)
         {
             Result createSPResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }

@@ -20,7 +20,7 @@ internal class ScriptMethod50071 : IScriptMethod
         foreach (string scriptName in array)
         {
             Result createSPResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }

@@ -21,7 +21,7 @@ internal class ScriptMethod50072 : IScriptMethod
         foreach (string scriptName in alterTablesFirst)
         {
             Result createResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createResult.Status == ResultStatus.FAILURE)
+            if (createResult.Status == ResultStatus.Error)
             {
                 return createResult;
             }
@@ -30,7 +30,7 @@ internal class ScriptMethod50072 : IScriptMethod
         // The update runs between the table changes and the view because the view may depend on
         // both.
         Result result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate30");
-        if (result.Status == ResultStatus.FAILURE)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -41,7 +41,7 @@ internal class ScriptMethod50072 : IScriptMethod
         foreach (string scriptName in alterViews)
         {
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }
@@ -57,7 +57,7 @@ internal class ScriptMethod50072 : IScriptMethod
         foreach (string scriptName in alterSPs)
         {
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
-            if (createSPResult.Status == ResultStatus.FAILURE)
+            if (createSPResult.Status == ResultStatus.Error)
             {
                 return createSPResult;
             }

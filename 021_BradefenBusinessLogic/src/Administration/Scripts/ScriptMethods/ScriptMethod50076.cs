@@ -45,7 +45,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // this step can run on databases with or without the procedure.
                 var createScriptResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // The failed result is returned as is, so the caller sees the failure of the
                     // first object that did not apply.

@@ -43,7 +43,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // script number, so the name and number must match an entry there.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // Returning here skips the success result, so a failed table creation is never
                     // reported as done.

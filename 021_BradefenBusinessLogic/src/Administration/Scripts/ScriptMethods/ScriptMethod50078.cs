@@ -43,7 +43,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // collection, so renaming it here without renaming it there breaks the lookup.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // The failure result goes back unchanged so the caller can report which
                     // statement failed.

@@ -45,7 +45,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // collection; a mismatch in either makes the lookup fail.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // Returning the failed result stops the step before success is reported.
                     return createScriptResult;

@@ -36,7 +36,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // run against the changed table.
             var addColumnResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate31");
 
-            if (addColumnResult.Status == ResultStatus.Failed)
+            if (addColumnResult.Status == ResultStatus.Error)
             {
                 // Stopping here keeps later statements from running against a table without the
                 // new column.
@@ -52,7 +52,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // The first failing statement ends the step and its result is returned
                     // unchanged.
@@ -64,7 +64,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // procedures are altered, so moving it changes what they see.
             var numberResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate32");
 
-            if (numberResult.Status == ResultStatus.Failed)
+            if (numberResult.Status == ResultStatus.Error)
             {
                 return numberResult;
             }
@@ -84,7 +84,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Each procedure is altered if it exists and created otherwise.
                 var createProcedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createProcedureResult.Status == ResultStatus.Failed)
+                if (createProcedureResult.Status == ResultStatus.Error)
                 {
                     return createProcedureResult;
                 }

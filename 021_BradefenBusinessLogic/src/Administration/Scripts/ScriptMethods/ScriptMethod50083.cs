@@ -43,7 +43,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // collection.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // A failed recreate ends the step with that failure rather than a success
                     // result.

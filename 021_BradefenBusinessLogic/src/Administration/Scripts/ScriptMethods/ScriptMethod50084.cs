@@ -43,7 +43,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // lookup to succeed.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // The failure is passed back unchanged so the caller sees this statement's
                     // result.

@@ -43,7 +43,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // collection.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // Returning the failure stops the step before success is reported.
                     return createScriptResult;

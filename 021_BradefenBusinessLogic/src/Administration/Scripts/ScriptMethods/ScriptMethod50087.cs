@@ -45,7 +45,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Each name is looked up under this script number in the monitoring collection.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // A failure in table creation returns here, so the column statement never runs
                     // on a missing table.

@@ -65,7 +65,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // monitoring collection.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // Returning here leaves later tables, the numbered update, the view and the
                     // procedures unapplied.
@@ -77,7 +77,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // procedures are altered, so moving it changes what they see.
             var createMigrateDataScript = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate33");
 
-            if (createMigrateDataScript.Status == ResultStatus.Failed)
+            if (createMigrateDataScript.Status == ResultStatus.Error)
             {
                 // Stopping here keeps the view and procedures from being altered when the update
                 // failed.
@@ -94,7 +94,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // The view is altered when it exists and created otherwise.
                 var createScriptResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // A failed view change returns before any procedure is touched.
                     return createScriptResult;
@@ -121,7 +121,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Each procedure is altered if it exists and created otherwise.
                 var createScriptResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // The failed result goes back unchanged, identifying the first procedure that
                     // did not apply.

@@ -41,7 +41,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Name and script number must match a statement in the monitoring collection.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // The failure result is returned unchanged so the caller can report it.
                     return createScriptResult;

@@ -42,7 +42,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // collection.
                 var createScriptResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // A failed addition ends the step before success is reported.
                     return createScriptResult;

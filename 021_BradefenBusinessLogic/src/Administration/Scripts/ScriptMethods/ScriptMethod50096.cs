@@ -44,7 +44,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // The view is altered when it exists and created otherwise.
                 var createScriptResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // A failed view change returns before the procedure is touched.
                     return createScriptResult;
@@ -60,7 +60,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // The procedure is altered if it exists and created otherwise.
                 var createScriptResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, myStatement);
 
-                if (createScriptResult.Status == ResultStatus.Failed)
+                if (createScriptResult.Status == ResultStatus.Error)
                 {
                     // The failure result is returned unchanged and ends the step.
                     return createScriptResult;

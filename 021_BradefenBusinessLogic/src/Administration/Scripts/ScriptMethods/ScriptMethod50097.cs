@@ -41,7 +41,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 Result<int> CreateIndexResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, Name);
                 // The failed result goes back unchanged so the caller sees the error detail.
                 // Indexes created before the failure remain.
-                if (CreateIndexResult.Status == ResultStatus.Failed) return CreateIndexResult;
+                if (CreateIndexResult.Status == ResultStatus.Error) return CreateIndexResult;
             }
 
             // Success is reported only after every name in the array has run without a Failed

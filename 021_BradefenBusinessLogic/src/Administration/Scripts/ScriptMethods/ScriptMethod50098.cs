@@ -37,7 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> UpdateMonitoringResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate34");
             // A failed status is returned as it is, so its error detail reaches the caller and
             // this step does not report success.
-            if (UpdateMonitoringResult.Status == ResultStatus.Failed) return UpdateMonitoringResult;
+            if (UpdateMonitoringResult.Status == ResultStatus.Error) return UpdateMonitoringResult;
 
             return Result.AsSuccess();
         }

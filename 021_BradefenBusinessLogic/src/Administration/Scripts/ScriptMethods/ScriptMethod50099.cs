@@ -37,7 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> addHostColumnLastUpdate = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "NetworkscanHostColumnUpdate");
             // Returning the failed result here keeps the step from reporting success when the
             // column update did not complete.
-            if (addHostColumnLastUpdate.Status == ResultStatus.Failed) return addHostColumnLastUpdate;
+            if (addHostColumnLastUpdate.Status == ResultStatus.Error) return addHostColumnLastUpdate;
 
             // This point is reached only when the single statement finished with a status other
             // than Failed.

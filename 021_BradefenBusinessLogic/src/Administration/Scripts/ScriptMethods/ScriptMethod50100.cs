@@ -37,7 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> addHostColumnLastUpdate = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "EventlogColumnUpdate");
             // A failure is passed back unchanged, so the caller receives the helper's status and
             // error detail for step 50100.
-            if (addHostColumnLastUpdate.Status == ResultStatus.Failed) return addHostColumnLastUpdate;
+            if (addHostColumnLastUpdate.Status == ResultStatus.Error) return addHostColumnLastUpdate;
 
             // This point is reached only when the event log column statement did not fail.
             return Result.AsSuccess();

@@ -38,7 +38,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> addHostColumnLastUpdate = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "EventlogMessageColumnUpdate");
             // Any Failed status ends the step at once and is returned as received, so it cannot be
             // mistaken for success.
-            if (addHostColumnLastUpdate.Status == ResultStatus.Failed) return addHostColumnLastUpdate;
+            if (addHostColumnLastUpdate.Status == ResultStatus.Error) return addHostColumnLastUpdate;
 
             // Success here means only that the helper reported no failure for this one statement.
             return Result.AsSuccess();

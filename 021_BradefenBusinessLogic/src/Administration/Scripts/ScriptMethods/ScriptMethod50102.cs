@@ -38,7 +38,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> CreateColumnResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "NetworkScanHostCustomerI3DColumnAdd");
             // The failed result is returned as it is, so the caller receives the column-add error
             // instead of a generic success.
-            if (CreateColumnResult.Status == ResultStatus.Failed) return CreateColumnResult;
+            if (CreateColumnResult.Status == ResultStatus.Error) return CreateColumnResult;
 
             // This point is reached only when the column-add statement did not report Failed.
             return Result.AsSuccess();

@@ -38,7 +38,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> createTableLicenseAmountResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "LicenseContainerAddTableLicenses");
             // A Failed status is returned unchanged, so the caller gets the helper's error details
             // and the step stops here.
-            if (createTableLicenseAmountResult.Status == ResultStatus.Failed) return createTableLicenseAmountResult;
+            if (createTableLicenseAmountResult.Status == ResultStatus.Error) return createTableLicenseAmountResult;
 
             // Success is returned only after the license statement completes without a Failed
             // status.

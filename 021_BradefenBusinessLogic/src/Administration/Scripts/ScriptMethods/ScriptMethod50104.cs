@@ -37,7 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> AddLstUpdateColumnResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "AddLstUpdateColumnToAssetManagementTables");
             // A failure is handed back directly with its original status and detail, so this step
             // does not report success for a partial change.
-            if (AddLstUpdateColumnResult.Status == ResultStatus.Failed) return AddLstUpdateColumnResult;
+            if (AddLstUpdateColumnResult.Status == ResultStatus.Error) return AddLstUpdateColumnResult;
 
             // This point is reached only when the asset management column statement did not report
             // Failed.

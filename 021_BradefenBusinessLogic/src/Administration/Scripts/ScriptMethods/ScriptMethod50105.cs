@@ -37,7 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> createColumnResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "VMWareLastUpdateColumn");
             // Returning the failed result stops the step before success is reported and passes the
             // helper's error detail to the caller.
-            if (createColumnResult.Status == ResultStatus.Failed) return createColumnResult;
+            if (createColumnResult.Status == ResultStatus.Error) return createColumnResult;
             return Result.AsSuccess();
         }
     }

@@ -36,19 +36,19 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // the next is started.
             Result<int> updateMonitoring = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate35");
             // If update 35 fails, updates 36 and 37 are never attempted in this run.
-            if (updateMonitoring.Status == ResultStatus.Failed) return updateMonitoring;
+            if (updateMonitoring.Status == ResultStatus.Error) return updateMonitoring;
 
             // This runs only after update 35 succeeded. The variable name does not determine the
             // SQL, only the key MonitoringUpdate36 does.
             Result<int> createTableCheckHistoryResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate36");
             // A failure here returns at once, so update 37 does not run, and update 35's changes
             // remain.
-            if (createTableCheckHistoryResult.Status == ResultStatus.Failed) return createTableCheckHistoryResult;
+            if (createTableCheckHistoryResult.Status == ResultStatus.Error) return createTableCheckHistoryResult;
 
             // This is the last statement of the step. It runs only when both earlier updates
             // succeeded.
             Result<int> removeColumnCheckResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate37");
-            if (removeColumnCheckResult.Status == ResultStatus.Failed) return removeColumnCheckResult;
+            if (removeColumnCheckResult.Status == ResultStatus.Error) return removeColumnCheckResult;
 
             // Success means that all three monitoring updates finished without a Failed status.
             return Result.AsSuccess();

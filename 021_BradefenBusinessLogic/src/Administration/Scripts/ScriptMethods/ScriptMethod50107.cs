@@ -41,13 +41,13 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 Result<int> CreateTableResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, Name);
                 // A failed category statement ends the step before MonitoringUpdate38 or any
                 // procedure alter is attempted.
-                if (CreateTableResult.Status == ResultStatus.Failed) return CreateTableResult;
+                if (CreateTableResult.Status == ResultStatus.Error) return CreateTableResult;
             }
 
             // This runs only after every name in Names succeeded, and it must finish before the
             // procedures are altered.
             Result<int> updateMonitoring = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate38");
-            if (updateMonitoring.Status == ResultStatus.Failed) return updateMonitoring;
+            if (updateMonitoring.Status == ResultStatus.Error) return updateMonitoring;
 
             // These procedures are altered in array order through
             // CreateSpecialObjectAlterIfExists. The first failure skips every procedure listed
@@ -59,7 +59,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 Result<int> AlterResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SQLScriptCollectionMonitoring1, ScriptNumber, Name);
                 // Procedures earlier in the list remain altered when a later one fails, because
                 // the loop returns at once.
-                if (AlterResult.Status == ResultStatus.Failed) return AlterResult;
+                if (AlterResult.Status == ResultStatus.Error) return AlterResult;
             }
             return Result.AsSuccess();
         }

@@ -33,7 +33,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             Result<int> createColumnResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "UniteEventlogTablesIntoOne");
-            if (createColumnResult.Status == ResultStatus.Failed) return createColumnResult;
+            if (createColumnResult.Status == ResultStatus.Error) return createColumnResult;
 
             return Result.AsSuccess();
         }

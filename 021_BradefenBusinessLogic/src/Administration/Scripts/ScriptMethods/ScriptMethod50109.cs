@@ -33,7 +33,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             Result<int> createTableResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "CreateAssetManagementCustomCategoryTables");
-            if (createTableResult.Status == ResultStatus.Failed) return createTableResult;
+            if (createTableResult.Status == ResultStatus.Error) return createTableResult;
             return Result.AsSuccess();
         }
     }

@@ -33,7 +33,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             Result<int> migrateResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "ChangeColumnTypeOfCustomCategoryLayoutsAndAddTableCustomCategorySettings");
-            if (migrateResult.Status == ResultStatus.Failed) return migrateResult;
+            if (migrateResult.Status == ResultStatus.Error) return migrateResult;
             return Result.AsSuccess();
         }
     }

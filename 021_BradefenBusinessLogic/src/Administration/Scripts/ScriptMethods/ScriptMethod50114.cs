@@ -35,7 +35,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // MonitoringUpdate39 runs first. If it fails, none of the view, function or procedure
             // alters below are attempted.
             Result<int> updateMonitoringResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate39");
-            if (updateMonitoringResult.Status == ResultStatus.Failed) return updateMonitoringResult;
+            if (updateMonitoringResult.Status == ResultStatus.Error) return updateMonitoringResult;
 
             // There is one view name, so the loop below runs once. Each entry must be a key in
             // SQLScriptCollectionMonitoring1.
@@ -46,7 +46,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Views go through the View object kind. Passing the wrong kind would send the
                 // same key through a different object path.
                 Result<int> AlterResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, SQLScriptCollectionMonitoring1, ScriptNumber, ViewName);
-                if (AlterResult.Status == ResultStatus.Failed) return AlterResult;
+                if (AlterResult.Status == ResultStatus.Error) return AlterResult;
             }
 
             // cfn_GetCustomerMonitoringReport uses TableFunction, while the next call uses
@@ -54,11 +54,11 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> CreateTableFunctionResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.TableFunction, SQLScriptCollectionMonitoring1, ScriptNumber, "cfn_GetCustomerMonitoringReport");
             // A failure here returns before the scalar function and the stored procedure are
             // processed.
-            if (CreateTableFunctionResult.Status == ResultStatus.Failed) return CreateTableFunctionResult;
+            if (CreateTableFunctionResult.Status == ResultStatus.Error) return CreateTableFunctionResult;
 
             // This runs only after the view and the table function succeeded.
             Result<int> CreateScalarFunctionResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.ScalarFunction, SQLScriptCollectionMonitoring1, ScriptNumber, "cfn_GetSnmpCountByCustomer");
-            if (CreateScalarFunctionResult.Status == ResultStatus.Failed) return CreateScalarFunctionResult;
+            if (CreateScalarFunctionResult.Status == ResultStatus.Error) return CreateScalarFunctionResult;
 
 
             // The single procedure is altered last, after the view and both functions have been
@@ -70,7 +70,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 Result<int> AlterResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SQLScriptCollectionMonitoring1, ScriptNumber, Name);
                 // If this procedure fails, the objects altered earlier in this step remain in
                 // place.
-                if (AlterResult.Status == ResultStatus.Failed) return AlterResult;
+                if (AlterResult.Status == ResultStatus.Error) return AlterResult;
             }
             // Success is returned only after the update, the view, both functions and the
             // procedure all finished without a Failed status.

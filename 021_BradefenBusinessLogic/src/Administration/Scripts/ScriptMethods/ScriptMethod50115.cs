@@ -38,7 +38,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> createColumnResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "AddNameColumnToAssetManagementCustomCategorySettings");
             // A failure is returned unchanged, so the caller receives the helper's status and
             // error detail for this step.
-            if (createColumnResult.Status == ResultStatus.Failed) return createColumnResult;
+            if (createColumnResult.Status == ResultStatus.Error) return createColumnResult;
             // This point is reached only when the column-add statement did not report Failed.
             return Result.AsSuccess();
         }

@@ -35,7 +35,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             Result<int> createColumnResult = await ScriptHelpers.ExecuteScriptStatement(session, SQLScriptCollectionMonitoring1, ScriptNumber, "AddNameColumnStartJobDateTimeToPatchManagementDeployableJob");
             // The failed result is returned directly, so the step reports the helper's error
             // instead of success.
-            if (createColumnResult.Status == ResultStatus.Failed) return createColumnResult;
+            if (createColumnResult.Status == ResultStatus.Error) return createColumnResult;
             // Success is reported only after the patch management column statement completes
             // without a Failed status.
             return Result.AsSuccess();

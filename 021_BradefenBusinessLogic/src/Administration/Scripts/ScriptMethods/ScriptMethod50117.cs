@@ -41,7 +41,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 Result<int> AlterResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SQLScriptCollectionMonitoring1, ScriptNumber, Name);
                 // If the first procedure fails, the second is not attempted. If only the second
                 // fails, the first stays altered.
-                if (AlterResult.Status == ResultStatus.Failed) return AlterResult;
+                if (AlterResult.Status == ResultStatus.Error) return AlterResult;
             }
 
             // This point is reached only when both procedure alters returned a status other than

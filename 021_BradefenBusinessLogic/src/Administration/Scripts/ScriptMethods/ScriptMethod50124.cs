@@ -1,6 +1,3 @@
-using Bradefen.Common.Database;
-using Bradefen.Common.Extensions;
-using Bradefen.Common.Logging;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using NLog;

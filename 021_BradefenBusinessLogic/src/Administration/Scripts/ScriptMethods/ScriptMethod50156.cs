@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.Core.DataTypes;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -25,7 +24,7 @@ internal class ScriptMethod50156 : IScriptMethod
             ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate57");
         // Any error from the script stops the step here, so no procedure is altered on top of a
         // failed script.
-        if (scriptResult.Status == ResultStatus.ERROR)
+        if (scriptResult.Status == ResultStatus.Error)
         {
             return scriptResult;
         }
@@ -45,7 +44,7 @@ internal class ScriptMethod50156 : IScriptMethod
             var alterStoredProcResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session,
                 ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1,
                 ScriptNumber, spName);
-            if (alterStoredProcResult.Status == ResultStatus.ERROR)
+            if (alterStoredProcResult.Status == ResultStatus.Error)
             {
                 return alterStoredProcResult;
             }

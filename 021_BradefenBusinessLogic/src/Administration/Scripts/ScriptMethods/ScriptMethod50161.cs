@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.Core.DataTypes;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -33,7 +32,7 @@ internal class ScriptMethod50161 : IScriptMethod
                 ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1,
                 ScriptNumber, spName);
             // Returning here keeps the step from reporting success when the alter failed.
-            if (alterStoredProcResult.Status == ResultStatus.ERROR)
+            if (alterStoredProcResult.Status == ResultStatus.Error)
             {
                 return alterStoredProcResult;
             }

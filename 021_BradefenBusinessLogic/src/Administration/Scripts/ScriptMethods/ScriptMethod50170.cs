@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.Core.DataTypes;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -25,7 +24,7 @@ internal class ScriptMethod50170 : IScriptMethod
             ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "ChangeDataTypeOfLDalrotiaLicenseHashesColumnLicenseKeyFileHash");
         // An error result from the script is handed back unchanged, so the caller sees the
         // script's own error.
-        if (scriptResult.Status == ResultStatus.ERROR)
+        if (scriptResult.Status == ResultStatus.Error)
         {
             return scriptResult;
         }

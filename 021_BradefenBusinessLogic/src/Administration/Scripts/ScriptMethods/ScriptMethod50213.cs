@@ -22,7 +22,7 @@ internal class ScriptMethod50213 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "SetNotUpdatetMonitoringLoggingSettings");
 
 		// The failed result is passed back without being wrapped or changed.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

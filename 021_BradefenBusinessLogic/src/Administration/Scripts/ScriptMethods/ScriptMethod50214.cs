@@ -21,7 +21,7 @@ internal class ScriptMethod50214 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "AssignLoginRightsToAllGroups");
 
 		// On failure the helper's result is returned as it is, and success is not reported.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

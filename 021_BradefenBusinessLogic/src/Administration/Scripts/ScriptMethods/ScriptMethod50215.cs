@@ -22,7 +22,7 @@ internal class ScriptMethod50215 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "AddRiverSuiteRelevantRights");
 
 		// A Failed status returns the helper's result. Any other status reports success.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

@@ -22,7 +22,7 @@ internal class ScriptMethod50218 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "CreateTableTaskChecklistSuggestions");
 
 		// If this fails, the step returns the result and never reaches the success path.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

@@ -23,7 +23,7 @@ internal class ScriptMethod50219 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "CreateAK_TaskChecklistSuggestions_Status");
 
 		// Only a Failed status returns early with the helper's result.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

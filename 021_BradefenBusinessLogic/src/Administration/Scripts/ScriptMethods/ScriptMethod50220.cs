@@ -23,7 +23,7 @@ internal class ScriptMethod50220 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "CreateAK_TaskChecklistSuggestions_TaskI3D_Status");
 
 		// A failed result is returned directly, and any other status counts as success.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

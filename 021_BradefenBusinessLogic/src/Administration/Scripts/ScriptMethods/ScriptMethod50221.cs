@@ -31,7 +31,7 @@ internal class ScriptMethod50221 : IScriptMethod
 			// the loop goes on.
 			Result<int> errorResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, storedProcedure);
 
-			if (errorResult.Status == ResultStatus.Failed)
+			if (errorResult.Status == ResultStatus.Error)
 			{
 				return errorResult;
 			}

@@ -29,7 +29,7 @@ internal class ScriptMethod50222 : IScriptMethod
 			// which script entry is requested.
 			Result<int> errorResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, storedProcedure);
 
-			if (errorResult.Status == ResultStatus.Failed)
+			if (errorResult.Status == ResultStatus.Error)
 			{
 				return errorResult;
 			}

@@ -29,7 +29,7 @@ internal class ScriptMethod50223 : IScriptMethod
 			// success result below.
 			Result<int> errorResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, storedProcedure);
 
-			if (errorResult.Status == ResultStatus.Failed)
+			if (errorResult.Status == ResultStatus.Error)
 			{
 				return errorResult;
 			}

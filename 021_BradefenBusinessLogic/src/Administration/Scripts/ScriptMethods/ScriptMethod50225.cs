@@ -24,7 +24,7 @@ internal class ScriptMethod50225 : IScriptMethod
 
 		// The failed result is returned as it is. Its status decides whether the step counts as
 		// done.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

@@ -23,7 +23,7 @@ internal class ScriptMethod50226 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "DropIsSystemCrawlerUninstallingAndInstalling");
 
 		// Only a Failed status stops the step. All other statuses are reported as success.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

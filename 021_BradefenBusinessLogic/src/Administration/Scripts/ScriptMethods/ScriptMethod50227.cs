@@ -24,7 +24,7 @@ internal class ScriptMethod50227 : IScriptMethod
 
 		// A failed statement is returned unchanged. In that case the success result below is never
 		// produced.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

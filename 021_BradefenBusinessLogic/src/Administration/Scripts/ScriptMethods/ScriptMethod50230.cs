@@ -32,7 +32,7 @@ internal class ScriptMethod50230 : IScriptMethod
 
 			Result<int> errorResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, storedProcedure);
 
-			if (errorResult.Status == ResultStatus.Failed)
+			if (errorResult.Status == ResultStatus.Error)
 			{
 				return errorResult;
 			}

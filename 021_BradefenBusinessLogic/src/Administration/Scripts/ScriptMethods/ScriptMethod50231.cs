@@ -28,7 +28,7 @@ internal class ScriptMethod50231 : IScriptMethod
 			// If this fails, the step returns that result and does not report success.
 			Result<int> errorResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, storedProcedure);
 
-			if (errorResult.Status == ResultStatus.Failed)
+			if (errorResult.Status == ResultStatus.Error)
 			{
 				return errorResult;
 			}

@@ -24,7 +24,7 @@ internal class ScriptMethod50234 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "CreateAssetManagementNetworkAdapterConfiguration");
 
 		// The failed result goes back to the caller unchanged.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

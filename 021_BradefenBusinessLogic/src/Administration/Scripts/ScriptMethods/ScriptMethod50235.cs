@@ -24,7 +24,7 @@ internal class ScriptMethod50235 : IScriptMethod
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "ChangeAssetManagementNetworkAdapterConfigurationDeviceIdDatatype");
 
 		// Only a Failed status prevents the success result from being returned.
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

@@ -24,7 +24,7 @@ internal class ScriptMethod50236 : IScriptMethod
 		// requires changing this argument.
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddColumnsToAssetManagementApplicationClassificationProducts");
 
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

@@ -23,7 +23,7 @@ internal class ScriptMethod50237 : IScriptMethod
 		// A failed statement is returned at once. Any other status is treated as success.
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddExecutionTimeColumnsToAssetManagementBackupStatusChecks");
 
-		if (errorResult.Status == ResultStatus.Failed)
+		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;
 		}

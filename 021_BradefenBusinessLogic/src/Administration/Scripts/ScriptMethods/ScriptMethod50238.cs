@@ -49,7 +49,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // paired with its own number.
             var createProcedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists( session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "procGetSystemCrawlerConfiguration" );
             // Only Failed ends the step early. Any other status is treated as done.
-            if( createProcedureResult.Status == ResultStatus.Failed )
+            if( createProcedureResult.Status == ResultStatus.Error )
             {
                 // The helper's result is handed back unchanged, so the caller reports the original
                 // failure.

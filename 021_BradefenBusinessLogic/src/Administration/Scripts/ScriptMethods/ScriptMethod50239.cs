@@ -47,7 +47,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // Executes the statement CreateDsgvoHandlingInstructionsTable from the Monitoring2
             // collection under step number 50239.
             var createTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "CreateDsgvoHandlingInstructionsTable" );
-            if( createTableResult.Status == ResultStatus.Failed )
+            if( createTableResult.Status == ResultStatus.Error )
             {
                 // On failure the helper's result goes back as is, so its status and details reach
                 // the caller.

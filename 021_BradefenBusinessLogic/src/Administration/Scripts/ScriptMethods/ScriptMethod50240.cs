@@ -49,7 +49,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // CreateDsgvoHandlingInstructionsTable.
             var result = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddColumnsToDsgvoHandlingInstructionsTable" );
             // Failed is the only status that stops here. Every other status counts as success.
-            if( result.Status == ResultStatus.Failed )
+            if( result.Status == ResultStatus.Error )
             {
                 // Returned unchanged, so the first failure is what the caller reports.
                 return result;

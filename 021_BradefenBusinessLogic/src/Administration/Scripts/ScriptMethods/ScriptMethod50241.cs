@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // under step number 50241.
             var result = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddColumnsToAssetManagementBackupStatusChecks" );
             // Only a Failed status stops the step. Other statuses fall through to success.
-            if( result.Status == ResultStatus.Failed )
+            if( result.Status == ResultStatus.Error )
             {
                 // The failing result is passed back exactly as it came from the helper.
                 return result;

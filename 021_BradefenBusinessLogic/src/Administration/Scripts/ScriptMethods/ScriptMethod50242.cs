@@ -55,7 +55,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 // Each name is run from the Monitoring2 collection under step number 50242.
                 var result = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, tableToModify );
-                if( result.Status == ResultStatus.Failed )
+                if( result.Status == ResultStatus.Error )
                 {
                     // Returning here also skips the procedure below, so the procedure is only
                     // touched once both column statements have succeeded. Statements that already
@@ -72,7 +72,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             foreach( var procedureToCreate in proceduresToCreate )
             {
                 var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists( session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, procedureToCreate );
-                if( result.Status == ResultStatus.Failed )
+                if( result.Status == ResultStatus.Error )
                 {
                     return result;
                 }

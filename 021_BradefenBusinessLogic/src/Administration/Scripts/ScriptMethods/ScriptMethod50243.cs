@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // number 50243. Steps 50245 to 50248 run further StoredScheduledTasks statements under
             // their own numbers.
             var createTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "CreateStoredScheduledTasksTable" );
-            if( createTableResult.Status == ResultStatus.Failed )
+            if( createTableResult.Status == ResultStatus.Error )
             {
                 // A failed result is returned as is, so the caller sees the helper's own failure.
                 return createTableResult;

@@ -55,7 +55,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // Views go through the special-object helper with ScriptSpecialObjects.View, from
                 // the Monitoring2 collection under step number 50244.
                 var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists( session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, viewToCreate );
-                if( result.Status == ResultStatus.Failed )
+                if( result.Status == ResultStatus.Error )
                 {
                     // The first failing view ends the step, and later names in the array are not
                     // attempted.

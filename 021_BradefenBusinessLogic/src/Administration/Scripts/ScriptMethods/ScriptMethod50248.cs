@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // number 50248.
             var result = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "StoredScheduledTasksTableChangeData" );
             // Stops only on Failed. Any other status is taken as success.
-            if( result.Status == ResultStatus.Failed )
+            if( result.Status == ResultStatus.Error )
             {
                 // The helper's failure result is handed back unchanged, so its details are kept.
                 return result;

@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // collection under step number 50249.
             var createTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AssetManagementDalrotiaConfigurationAddMailOnVirusFound" );
             // Only a Failed status ends the step early. Every other status is treated as success.
-            if( createTableResult.Status == ResultStatus.Failed )
+            if( createTableResult.Status == ResultStatus.Error )
             {
                 // Passed back untouched, so the caller reports the helper's failure.
                 return createTableResult;

@@ -57,7 +57,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 // Each name is run from the Monitoring2 collection.
                 var scriptResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, script );
-                if( scriptResult.Status == ResultStatus.Failed )
+                if( scriptResult.Status == ResultStatus.Error )
                 {
                     // The first failure ends the step, and the remaining names are skipped.
                     // Statements that already ran are not undone by this method.

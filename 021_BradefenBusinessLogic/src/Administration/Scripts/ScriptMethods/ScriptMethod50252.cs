@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // number 50252. Step 50253 runs DeleteDalrotiaTemplateAssignments under its own number.
             var createTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "CreateDalrotiaTemplateAssignments" );
             // Only Failed stops here. Any other status counts as success.
-            if( createTableResult.Status == ResultStatus.Failed )
+            if( createTableResult.Status == ResultStatus.Error )
             {
                 // Returned unchanged, so the first failure is what the caller sees.
                 return createTableResult;

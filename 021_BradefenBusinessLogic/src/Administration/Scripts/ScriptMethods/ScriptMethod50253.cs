@@ -49,7 +49,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // CreateDalrotiaTemplateAssignments.
             var deleteTemplateAssignmentsResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "DeleteDalrotiaTemplateAssignments" );
             // Only Failed stops here. Any other status counts as success.
-            if( deleteTemplateAssignmentsResult.Status == ResultStatus.Failed )
+            if( deleteTemplateAssignmentsResult.Status == ResultStatus.Error )
             {
                 // Returned unchanged, so the first failure is what the caller sees.
                 return deleteTemplateAssignmentsResult;

@@ -49,7 +49,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // CreateDalrotiaConfigurationTemplatesTable.
             var deleteTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "DeleteDalrotiaConfigurationTemplatesTable" );
             // Only Failed stops here. Any other status counts as success.
-            if( deleteTableResult.Status == ResultStatus.Failed )
+            if( deleteTableResult.Status == ResultStatus.Error )
             {
                 // Returned unchanged, so the first failure is what the caller sees.
                 return deleteTableResult;

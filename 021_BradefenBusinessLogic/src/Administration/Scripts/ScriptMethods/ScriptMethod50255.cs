@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // under step number 50255. The name is the lookup key, so keep it exactly as written.
             var addColumnsToDevicesTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddTamplateFieldsToDalrotiaConfigurationsTable" );
             // Only a Failed status ends the step early. Others count as success.
-            if( addColumnsToDevicesTableResult.Status == ResultStatus.Failed )
+            if( addColumnsToDevicesTableResult.Status == ResultStatus.Error )
             {
                 // The helper's failure result is returned as is.
                 return addColumnsToDevicesTableResult;

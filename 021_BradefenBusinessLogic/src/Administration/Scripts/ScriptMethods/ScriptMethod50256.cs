@@ -49,7 +49,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // as written.
             var addColumnsToDevicesTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddTamplateI3DFieldsToDalrotiaDeviceInformationTable" );
             // Only a Failed status ends the step early. Others count as success.
-            if( addColumnsToDevicesTableResult.Status == ResultStatus.Failed )
+            if( addColumnsToDevicesTableResult.Status == ResultStatus.Error )
             {
                 // The helper's failure result is returned as is.
                 return addColumnsToDevicesTableResult;

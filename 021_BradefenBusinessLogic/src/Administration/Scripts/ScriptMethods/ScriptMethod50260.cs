@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // collection under step number 50260.
             var changeTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddPowershellCheckNameToAssetManagementPowerShellChecks" );
             // Only Failed stops the step. Any other status is taken as success.
-            if( changeTableResult.Status == ResultStatus.Failed )
+            if( changeTableResult.Status == ResultStatus.Error )
             {
                 // The helper's result is handed back unchanged, so the caller reports the original
                 // failure.

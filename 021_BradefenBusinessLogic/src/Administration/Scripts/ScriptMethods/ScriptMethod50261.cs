@@ -58,7 +58,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // procDeviceCheckStatusThroughPaging as a stored procedure under step number 50261.
             var createProcedureResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists( session, ScriptSpecialObjects.StoredProcedure, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "procDeviceCheckStatusThroughPaging" );
             // Only Failed ends the step early. Any other status is treated as done.
-            if( createProcedureResult.Status == ResultStatus.Failed )
+            if( createProcedureResult.Status == ResultStatus.Error )
             {
                 // Handed back unchanged, so the caller reports the helper's own failure.
                 return createProcedureResult;

@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // under step number 50264.
             var createTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddDalrotiaConfigurationColumnsAndNewTables" );
             // Only a Failed status stops here. Every other status is treated as success.
-            if( createTableResult.Status == ResultStatus.Failed )
+            if( createTableResult.Status == ResultStatus.Error )
             {
                 // Returned as is, so the caller sees the helper's own failure details.
                 return createTableResult;

@@ -48,7 +48,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             // number 50265.
             var changeTableResult = await ScriptHelpers.ExecuteScriptStatement( session, ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddColumnsToDalrotiaConfigurations" );
             // Only a Failed status stops here. Every other status is treated as success.
-            if( changeTableResult.Status == ResultStatus.Failed )
+            if( changeTableResult.Status == ResultStatus.Error )
             {
                 // Returned as is, so the caller sees the helper's own failure details.
                 return changeTableResult;

@@ -1,3 +1,4 @@
+using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -30,7 +31,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddReportServiceTables");
             // The caller receives the helper's own failed result, so its details are kept; other
             // statuses become success.
-            if (result.Status is ResultStatus.Failed)
+            if (result.Status is ResultStatus.Error)
             {
                 return result;
             }

@@ -1,3 +1,4 @@
+using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -36,7 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, columnName);
                 // The first Failed result is returned at once; only when every entry passes does
                 // the step report success.
-                if (result.Status is ResultStatus.Failed)
+                if (result.Status is ResultStatus.Error)
                 {
                     return result;
                 }

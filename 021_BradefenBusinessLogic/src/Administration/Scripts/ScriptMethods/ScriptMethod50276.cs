@@ -1,3 +1,4 @@
+using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -35,7 +36,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, spName);
                 // The first failed procedure returns its result and leaves later ones unprocessed;
                 // otherwise the step reports success.
-                if (result.Status is ResultStatus.Failed)
+                if (result.Status is ResultStatus.Error)
                 {
                     return result;
                 }

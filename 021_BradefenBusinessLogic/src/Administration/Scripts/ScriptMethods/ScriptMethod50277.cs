@@ -1,3 +1,4 @@
+using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -36,7 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, spName);
                 // Only a Failed status stops the loop; any other status moves on to the next name.
-                if (result.Status is ResultStatus.Failed)
+                if (result.Status is ResultStatus.Error)
                 {
                     return result;
                 }

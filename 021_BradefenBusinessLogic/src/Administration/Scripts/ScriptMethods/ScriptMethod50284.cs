@@ -1,3 +1,4 @@
+using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -28,7 +29,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "CreateOuToDeploymentRuleAssignmentTable");
             // A failed result returns unchanged; every other status is replaced by a new success.
-            if (result.Status is ResultStatus.Failed)
+            if (result.Status is ResultStatus.Error)
             {
                 return result;
             }

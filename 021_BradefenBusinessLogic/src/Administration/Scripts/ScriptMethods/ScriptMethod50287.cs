@@ -1,3 +1,4 @@
+using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -29,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "CreateNewOusToDeploymentRuleAssignmentTable");
             // Only Failed is returned as is; any other status from the helper ends as a plain
             // success.
-            if (result.Status is ResultStatus.Failed)
+            if (result.Status is ResultStatus.Error)
             {
                 return result;
             }

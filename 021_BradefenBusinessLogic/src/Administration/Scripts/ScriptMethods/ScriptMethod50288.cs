@@ -1,3 +1,4 @@
+using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -36,7 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             {
                 result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, viewName);
                 // The first failed view returns its result and the rest are skipped.
-                if (result.Status is ResultStatus.Failed)
+                if (result.Status is ResultStatus.Error)
                 {
                     return result;
                 }

@@ -1,3 +1,4 @@
+using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
@@ -29,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, ScriptNumber, "AddDalrotiaReportGroup");
             // A failed result is passed back unchanged; every other status becomes
             // Result.AsSuccess().
-            if (result.Status is ResultStatus.Failed)
+            if (result.Status is ResultStatus.Error)
             {
                 return result;
             }

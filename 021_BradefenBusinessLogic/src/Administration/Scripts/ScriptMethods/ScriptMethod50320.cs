@@ -30,7 +30,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
                 // The first faulting script ends the step at once, so later scripts in the list
                 // never run after a failure.
-                if (result.Status == ResultStatus.Fault)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

@@ -31,7 +31,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
                 // A fault is returned unchanged, so the caller sees the script's own result
                 // instead of a generic failure.
-                if (result.Status == ResultStatus.Fault)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

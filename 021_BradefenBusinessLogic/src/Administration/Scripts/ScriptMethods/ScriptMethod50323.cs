@@ -32,7 +32,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 // first one's change in place.
                 Result<int> result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring2, this.ScriptNumber, script);
 
-                if (result.Status == ResultStatus.Fault)
+                if (result.Status == ResultStatus.Error)
                 {
                     return result;
                 }

@@ -23,7 +23,7 @@ class ScriptMethod10163 : IScriptMethod
         var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2,
             ScriptNumber, "MonitoringTableManipulation6");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -47,7 +47,7 @@ class ScriptMethod10164 : IScriptMethod
         var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_SupplierCreditVoucherPos");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -69,7 +69,7 @@ class ScriptMethod10165 : IScriptMethod
         var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2,
             ScriptNumber, "CreateColumnIsBillingPartListInCustomerTables");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -99,7 +99,7 @@ class ScriptMethod10165 : IScriptMethod
         {
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, baseName);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
@@ -150,7 +150,7 @@ class ScriptMethod10167 : IScriptMethod
         {
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, baseName);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
@@ -194,7 +194,7 @@ class ScriptMethod10169 : IScriptMethod
 
         // 24: A failure is passed back unchanged. On success the helper's own result is replaced
         // by a new success result.
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -232,7 +232,7 @@ class ScriptMethod10171 : IScriptMethod
         var result = await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "ChecklistAddSortOrder");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -254,7 +254,7 @@ class ScriptMethod10172 : IScriptMethod
         var result = await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddColumnShowExportPathDialogTooBookKeepingExportTable");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -277,7 +277,7 @@ class ScriptMethod10173 : IScriptMethod
         var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.ScalarFunction,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cfn_CalculateReceiptSpecialPosition");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -307,7 +307,7 @@ class ScriptMethod10174 : IScriptMethod
         {
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, baseName);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
@@ -349,7 +349,7 @@ class ScriptMethod10176 : IScriptMethod
         var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2,
             ScriptNumber, "CreateTableDashboardContainers");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -357,7 +357,7 @@ class ScriptMethod10176 : IScriptMethod
         result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_CashBookCashOverview");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -466,7 +466,7 @@ class ScriptMethod10182 : IScriptMethod
         var result = await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateTableAssetManagementAntivirusInformationsIfNotExists");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -475,7 +475,7 @@ class ScriptMethod10182 : IScriptMethod
        result = await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "MonitoringUpdate1");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -484,7 +484,7 @@ class ScriptMethod10182 : IScriptMethod
         result = await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateTableAssetManagementCheckSnmpResultsAndAntivirusInformations");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -537,7 +537,7 @@ class ScriptMethod10184 : IScriptMethod
             var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
                 statement);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
@@ -587,7 +587,7 @@ class ScriptMethod10186 : IScriptMethod
         {
             var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, baseName);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }
@@ -626,7 +626,7 @@ class ScriptMethod10188 : IScriptMethod
     {
         var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, 
             ScriptNumber, "MonitoringUpdate10188");
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -636,7 +636,7 @@ class ScriptMethod10188 : IScriptMethod
         result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.TableFunction,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cfn_LastActionCheckResultStatusDetails");
 
-        if (result.Status == ResultStatus.Failure)
+        if (result.Status == ResultStatus.Error)
         {
             return result;
         }
@@ -656,7 +656,7 @@ class ScriptMethod10188 : IScriptMethod
             result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
                 ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, baseName);
 
-            if (result.Status == ResultStatus.Failure)
+            if (result.Status == ResultStatus.Error)
             {
                 return result;
             }

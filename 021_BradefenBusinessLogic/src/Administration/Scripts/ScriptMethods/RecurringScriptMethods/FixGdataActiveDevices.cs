@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Bradefen.BusinessLogic.DAO;
-using Bradefen.Entities.Entities;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.RecurringScriptMethods;
 

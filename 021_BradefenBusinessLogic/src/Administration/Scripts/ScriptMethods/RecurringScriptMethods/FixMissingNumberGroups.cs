@@ -1,13 +1,7 @@
 using Bradefen.BusinessLogic.Administration.Company;
 using Bradefen.DAO;
-using Bradefen.Entities;
-using Bradefen.Entities.Entities;
-using Bradefen.Interfaces.Exceptions;
-using Bradefen.JsonConverter;
 using Newtonsoft.Json;
 using Bradefen.Interfaces.BL;
-using Bradefen.BusinessLogic.DAO;
-using Bradefen.Common.Logging;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.RecurringScriptMethods;
 

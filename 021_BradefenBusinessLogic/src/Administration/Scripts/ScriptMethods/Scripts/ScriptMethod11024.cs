@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Core;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using Version = System.Version;
 

@@ -1,5 +1,4 @@
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.Util;
 using System;
 using System.Collections.Generic;
 

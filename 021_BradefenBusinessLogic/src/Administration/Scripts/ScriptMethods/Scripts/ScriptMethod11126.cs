@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.BusinessLogic.Database.Component;
-using Bradefen.BusinessLogic.Utilitys;
-using Bradefen.Framework.Exceptions;
-using Bradefen.Generic.Exceptions;
-using Bradefen.Generic.Utilities;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {

@@ -1,12 +1,8 @@
 using System;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.BusinessLogic.Administration.User;
 using Bradefen.Data.Entities;
 using Bradefen.DAO;
-using Bradefen.DAO.Factories.Administration;
-using Bradefen.Interfaces.Administration.Script;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.Query;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {

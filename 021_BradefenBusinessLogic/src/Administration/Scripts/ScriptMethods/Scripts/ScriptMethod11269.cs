@@ -1,21 +1,14 @@
 using System;
 using System.Threading.Tasks;
 using Bradefen.Data.Entities.TextModuleArea;
-using Bradefen.BusinessLogic.Administration.Licensing;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using Bradefen.BusinessLogic.Administration.Settings;
-using Bradefen.BusinessLogic.Administration.User;
 using Bradefen.Common;
 using Bradefen.Data.Entities;
 using Bradefen.DAO;
-using Bradefen.DAO.Factories.Administration;
-using Bradefen.DAO.Factories.Logging;
-using Bradefen.DAO.Factories.MailTemplate;
 using Bradefen.Interfaces;
-using Bradefen.Interfaces.Administration.Script;
 using Bradefen.Interfaces.Administration.Settings;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.Query;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {

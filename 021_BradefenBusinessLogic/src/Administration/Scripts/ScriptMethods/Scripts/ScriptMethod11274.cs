@@ -2,7 +2,6 @@ using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
 using Bradefen.DAO;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Mail.Templates;
-using Bradefen.Interfaces.WebServices;
 using NLog;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts

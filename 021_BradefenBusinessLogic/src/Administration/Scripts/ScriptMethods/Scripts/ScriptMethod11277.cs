@@ -13,7 +13,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
         {
             // Added as nullable first, despite the flag, so the existing rows can be filled before
             // the constraint is set.
-            yield return ScriptHelpers.AddColumnIfNotExists("PasswordManagerGuidelines", "AccessDataDeletable", "bit", isNotNull: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("PasswordManagerGuidelines", "AccessDataDeletable", "bit", allowNull: false);
             // Existing guidelines start with the same permission as editing, so no row gains or
             // loses rights through the new column.
             yield return "UPDATE dbo.PasswordManagerGuidelines SET AccessDataDeletable = AccessDataEditable";

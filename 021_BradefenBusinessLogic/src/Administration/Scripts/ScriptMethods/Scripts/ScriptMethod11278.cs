@@ -13,8 +13,8 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
         {
             // Both columns are added not null; the helper must supply a default for existing rows,
             // or the add fails on a filled table.
-            yield return ScriptHelpers.AddColumnIfNotExists("TicketPattern", "BlockPurchasing", "bit", isNotNull: true);
-            yield return ScriptHelpers.AddColumnIfNotExists("TicketPattern", "AttachReceipt", "bit", isNotNull: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("TicketPattern", "BlockPurchasing", "bit", allowNull: false);
+            yield return ScriptHelpers.AddColumnIfNotExists("TicketPattern", "AttachReceipt", "bit", allowNull: false);
         }
     }
 }

@@ -1,6 +1,5 @@
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.SqlStatements;
-using Bradefen.BusinessLogic.Control.Accounts;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using System;

@@ -32,7 +32,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
             // Existing rows get escalation level 0 from the default, so the NOT NULL column can be
             // added to a filled table. The exists check lets a rerun skip the step without
             // failing.
-            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_requests", "EscalationLevel", "int", false, defaultValueSql: "0");
+            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_requests", "EscalationLevel", "int", false, defaultValue: "0");
             // ALTER VIEW replaces the whole definition, so every column the view already exposed
             // is restated here along with the new EscalationLevel at the end. Dropping one from
             // this text removes it from the overview. The INNER JOIN to Kunden hides tickets whose

@@ -22,7 +22,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
         {
             // A default of 1 leaves every existing import setting switched on after the upgrade,
             // so current imports behave as before.
-            yield return ScriptHelpers.AddColumnIfNotExists("AccountArticleSpecialPricesImportSettings", "IsActiveForImport", "BIT", false, defaultValueSql: "1");
+            yield return ScriptHelpers.AddColumnIfNotExists("AccountArticleSpecialPricesImportSettings", "IsActiveForImport", "BIT", false, defaultValue: "1");
         }
     }
 }

@@ -25,15 +25,15 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
         {
             // All columns are nullable with no default, so existing log rows stay valid and simply
             // hold NULL for the new fields.
-            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "Action", "nvarchar(MAX)", field_allow_nulls: true);
-            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "LunchTimeNew", "INT", field_allow_nulls: true);
-            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "PlannedNew", "BIT", field_allow_nulls: true);
-            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "ContractI3DOld", "INT", field_allow_nulls: true);
-            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "DeviceI3DOld", "INT", field_allow_nulls: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "Action", "nvarchar(MAX)", allowNull: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "LunchTimeNew", "INT", allowNull: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "PlannedNew", "BIT", allowNull: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "ContractI3DOld", "INT", allowNull: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "DeviceI3DOld", "INT", allowNull: true);
             // Old and new article values get their own pair of columns, ArtikelI3DAlt and
             // ArtikelI3DNeu. Contract and device store only the old value here.
-            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "ArtikelI3DAlt", "INT", field_allow_nulls: true);
-            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "ArtikelI3DNeu", "INT", field_allow_nulls: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "ArtikelI3DAlt", "INT", allowNull: true);
+            yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_timer_log", "ArtikelI3DNeu", "INT", allowNull: true);
         }
     }
 }

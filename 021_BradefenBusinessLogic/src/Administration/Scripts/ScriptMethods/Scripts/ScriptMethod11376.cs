@@ -1,7 +1,4 @@
 using Bradefen.DAO;
-using Bradefen.Entities;
-using Bradefen.Entities.Administration;
-using Bradefen.Entities.Database;
 using Bradefen.Interfaces.BL;
 using System;
 using System.Threading.Tasks;

@@ -1,5 +1,4 @@
 using Bradefen.DAO;
-using Bradefen.Entities;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Bradefen.DAO.DAOClasses.Administration.Script;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {

@@ -1,4 +1,3 @@
-using Bradefen.BusinessLogic.Administration.Scripts.Base;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {

@@ -1,4 +1,3 @@
-using Bradefen.BusinessLogic.Administration.Scripts.Base;
 using System;
 using System.Collections.Generic;
 

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using Bradefen.BusinessLogic.Administration.Scripts;
-using Bradefen.BusinessLogic.Utilities;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {

@@ -20,6 +20,6 @@ internal class ScriptMethod11483 : BaseScriptMethod
 
         // CreatedAt descending lets the newest estimate per ticket be read first.
         yield return ScriptHelpers.AddIndexIfNotExists("EstimatedProgressForHelpdesks", "IX_EstimatedProgressForHelpdesks_HelpdeskI3D_CreatedAt",
-            new() { ("HelpdeskI3D", null), ("CreatedAt", OrderDirection.DESC) }, null);
+            new List<(string, OrderDirection?)> { ("HelpdeskI3D", null), ("CreatedAt", OrderDirection.DESC) }, null);
     }
 }

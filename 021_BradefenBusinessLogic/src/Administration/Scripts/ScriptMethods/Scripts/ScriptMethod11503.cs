@@ -1,4 +1,3 @@
-using Bradefen.Entities;
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,3 @@
-using Bradefen.BusinessLogic.ADSync;
-using Bradefen.DAO.Model;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts
 {

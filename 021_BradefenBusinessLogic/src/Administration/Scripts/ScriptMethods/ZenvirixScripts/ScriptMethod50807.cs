@@ -1,6 +1,4 @@
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
-using Bradefen.DAO.Model;
-using Bradefen.DAO.Model.EfModel;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts
 {

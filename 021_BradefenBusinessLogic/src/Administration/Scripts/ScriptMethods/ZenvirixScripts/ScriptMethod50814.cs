@@ -1,7 +1,4 @@
 using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods;
-using Bradefen.Core.WebServices;
-using Bradefen.DAO.Model;
-using Bradefen.DbInfrastructure;
 using System;
 using System.Collections.Generic;
 

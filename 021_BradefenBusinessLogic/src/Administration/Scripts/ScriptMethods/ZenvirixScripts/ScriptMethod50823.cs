@@ -11,8 +11,8 @@ internal class ScriptMethod50823 : BaseScriptMethod
     {
         // The three nullable int columns are added with the default value, so existing rows get
         // null and no row needs a backfill.
-        yield return ScriptHelpers.AddColumnIfNotExists("Kunden", "ExternalAccountI3D", "int", isNullable: true, default);
-        yield return ScriptHelpers.AddColumnIfNotExists("Accounts", "ExternalAccountI3D", "int", isNullable: true, default);
-        yield return ScriptHelpers.AddColumnIfNotExists("AccountCustomers", "ExternalAccountI3D", "int", isNullable: true, default);
+        yield return ScriptHelpers.AddColumnIfNotExists("Kunden", "ExternalAccountI3D", "int", allowNull: true, default);
+        yield return ScriptHelpers.AddColumnIfNotExists("Accounts", "ExternalAccountI3D", "int", allowNull: true, default);
+        yield return ScriptHelpers.AddColumnIfNotExists("AccountCustomers", "ExternalAccountI3D", "int", allowNull: true, default);
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System;
-using Bradefen.BusinessLogic.Administration.Scripts.Indexes;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts;
 

@@ -1,5 +1,4 @@
 using System.Threading.Tasks;
-using Bradefen.Common.DataHandling.Model;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Bradefen.Common.DataHandling.Model;
 using Bradefen.DAO;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts

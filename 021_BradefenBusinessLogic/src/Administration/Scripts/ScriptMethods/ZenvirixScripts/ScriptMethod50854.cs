@@ -1,3 +1,5 @@
+using Bradefen.Interfaces.BL;
+using Bradefen.DAO;
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts;
 /// <summary>
 /// Widens MonScriptParameters.DefaultValue to nvarchar(max) NULL through a helper that takes
@@ -18,7 +20,7 @@ internal class ScriptMethod50854 : BaseScriptMethod
 
         // Only a Failed status is passed on with its details; any other status is reported as
         // plain success.
-        return result.Status == ResultStatus.Failed
+        return result.Status == ResultStatus.Error
             ? result
             : Result.AsSuccess();
     }

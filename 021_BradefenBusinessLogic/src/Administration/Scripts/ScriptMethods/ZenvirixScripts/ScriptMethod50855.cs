@@ -36,7 +36,7 @@ internal class ScriptMethod50855 : BaseScriptMethod
                 var backupResult = await session.Advanced.RawSqlAccess.ExecuteNonQuery(
                     "SELECT * INTO AssetManagementCustomCategoryLayoutsBackup FROM AssetManagementCustomCategoryLayouts");
 
-                if (backupResult.Status == ResultStatus.ERROR)
+                if (backupResult.Status == ResultStatus.Error)
                 {
                     return Result.AsError($"Error creating backup table: {backupResult.Message}");
                 }
@@ -93,7 +93,7 @@ internal class ScriptMethod50855 : BaseScriptMethod
                             cmd.Parameters.Add(new SqlParameter("@I3D", layout.I3D));
                         });
 
-                    if (updateResult.Status == ResultStatus.ERROR)
+                    if (updateResult.Status == ResultStatus.Error)
                     {
                         // Stops at the first failed update; rows updated earlier stay migrated and
                         // the backup still holds their prior values.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bradefen.BusinessLogic.Classes.DataBase.SchemaUpdate;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bradefen.BusinessLogic.Classes.DataBase.SchemaUpdate;
-using Bradefen.DAO.DAO.SchemaUpdate;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts;
 

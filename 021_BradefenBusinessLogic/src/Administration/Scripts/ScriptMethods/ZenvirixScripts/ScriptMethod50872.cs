@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Bradefen.Common.Serialization;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 

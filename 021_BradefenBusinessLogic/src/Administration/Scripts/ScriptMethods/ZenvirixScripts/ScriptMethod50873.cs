@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bradefen.DAO.DAO.SchemaUpdate;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts;
 

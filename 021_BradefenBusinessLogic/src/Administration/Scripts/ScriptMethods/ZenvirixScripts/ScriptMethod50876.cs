@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
-using Bradefen.BusinessLogic.Administration.BradefenConfigDb;
 using Bradefen.Common.TextCoding;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
@@ -16,7 +15,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixSc
 /// </summary>
 internal class ScriptMethod50876 : BaseScriptMethod
 {
-	private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
+	private static readonly NLog.ILogger _logger = LogManager.GetCurrentClassLogger();
 
 	public override Version ApplicationVersion => new Version(11, 0, 2603);
 
@@ -29,7 +28,7 @@ internal class ScriptMethod50876 : BaseScriptMethod
 
 			// A missing key counts as success: nothing can be encrypted, and the script is not
 			// treated as failed.
-			if (masterKeyResult.Status == ResultStatus.Failed || string.IsNullOrWhiteSpace(masterKeyResult.Data))
+			if (masterKeyResult.Status == ResultStatus.Error || string.IsNullOrWhiteSpace(masterKeyResult.Data))
 			{
 				_logger.Warn("ScriptMethod50876: no hotline master key available, nothing to migrate for SupRemo passwords");
 				return Result.AsSuccess();
@@ -80,7 +79,7 @@ internal class ScriptMethod50876 : BaseScriptMethod
 
 				// Stops at the first failed row. Rows updated before it stay encrypted, and
 				// because of the round-trip check a rerun skips them.
-				if (updateResult.Status == ResultStatus.Failed)
+				if (updateResult.Status == ResultStatus.Error)
 					return Result.AsError($"Error encrypting SupRemo password for I3D={i3d}: {updateResult.Message}");
 			}
 

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Bradefen.Common.Serialization;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixScripts;
 
