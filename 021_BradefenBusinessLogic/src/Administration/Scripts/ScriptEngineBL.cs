@@ -51,13 +51,20 @@ public class ScriptEngineBL : BaseBL
 	public async Task<Result> ExecuteScripts(Action<string>? progress)
 	{
 		var executed = new HashSet<int>();
-		await Session.Advanced.RawSqlAccess.GetRawSqlResultReader("SELECT ScriptNumber FROM dbo.DBUpdate", async reader =>
+		try
 		{
-			while (await reader.ReadAsync())
+			await Session.Advanced.RawSqlAccess.GetRawSqlResultReader("SELECT ScriptNumber FROM dbo.DBUpdate", async reader =>
 			{
-				executed.Add(reader.GetInt32(0));
-			}
-		});
+				while (await reader.ReadAsync())
+				{
+					executed.Add(reader.GetInt32(0));
+				}
+			});
+		}
+		catch (Exception ex)
+		{
+			return Result.FromException("Reading the executed scripts failed.", ex);
+		}
 
 		foreach (var script in GetScriptsToExecute(GetScriptMethods(), executed))
 		{
