@@ -29,7 +29,7 @@ public class ProductLifecycleBL : BaseBL
             AppSettingsConst.LicenseReminderFromDate, AppSettingsConst.DaysToTolerate,
             AppSettingsConst.ShouldDifferentEmployeeBeSelected, AppSettingsConst.DifferentSelectedEmployee,
             AppSettingsConst.ShouldDifferentEmployeeBeUsedForAllLicenses,
-            AppSettingsConst.LicenseEmailTemplateBody);
+            AppSettingsConst.LicenseEmailTemplateBody).GetAwaiter().GetResult();
 
         // Missing int and decimal settings fall back to 0, so a stored 0 and an absent value read
         // the same. GetBool and GetLargeString get no fallback, so their missing-value result is
@@ -67,7 +67,7 @@ public class ProductLifecycleBL : BaseBL
             AppSettingsConst.LicenseReminderFromDate, AppSettingsConst.DaysToTolerate,
             AppSettingsConst.ShouldDifferentEmployeeBeSelected, AppSettingsConst.DifferentSelectedEmployee,
             AppSettingsConst.ShouldDifferentEmployeeBeUsedForAllLicenses,
-            AppSettingsConst.LicenseEmailTemplateBody);
+            AppSettingsConst.LicenseEmailTemplateBody).GetAwaiter().GetResult();
 
         appSettings.UpdateInt(AppSettingsConst.SpecialAgreementForLicenseeArticles,
             settings.SpecialAgreementForLicenseeArticles);
@@ -85,6 +85,6 @@ public class ProductLifecycleBL : BaseBL
             settings.LicenseEmailTemplateBody);
         // Nothing is persisted until this call. If an update above throws, none of the eight
         // values are saved by this method.
-        appSettings.SaveSettings();
+        appSettings.SaveSettings().GetAwaiter().GetResult();
     }
 }

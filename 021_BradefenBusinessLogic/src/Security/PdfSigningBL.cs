@@ -44,7 +44,7 @@ public class PdfSigningBL : BaseBL
         //Load the general settings. We dont load the certificate binary and password
         var settings = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningTsaServer, ApplicationSettingID.PdfSigningTsaServerUsername,
             ApplicationSettingID.PdfSigningTsaServerPassword, ApplicationSettingID.PdfSigningReason,
-            ApplicationSettingID.PdfSigningLocation);
+            ApplicationSettingID.PdfSigningLocation).GetAwaiter().GetResult();
 
         result.TsaServerUrl = settings.GetString(ApplicationSettingID.PdfSigningTsaServer, string.Empty);
         result.TsaServerUsername = settings.GetString(ApplicationSettingID.PdfSigningTsaServerUsername, string.Empty);
@@ -86,7 +86,7 @@ public class PdfSigningBL : BaseBL
         // them.
         var updateSettings = _appSettingsBL.GetSettingsForUpdate(ApplicationSettingID.PdfSigningTsaServer, ApplicationSettingID.PdfSigningTsaServerUsername,
             ApplicationSettingID.PdfSigningTsaServerPassword, ApplicationSettingID.PdfSigningReason,
-            ApplicationSettingID.PdfSigningLocation, ApplicationSettingID.PdfSigningCertificateBinary, ApplicationSettingID.PdfSigningCertificatePassword);
+            ApplicationSettingID.PdfSigningLocation, ApplicationSettingID.PdfSigningCertificateBinary, ApplicationSettingID.PdfSigningCertificatePassword).GetAwaiter().GetResult();
 
         // Resetting takes precedence over a newly uploaded certificate, so both cannot happen in
         // one call.
@@ -127,7 +127,7 @@ public class PdfSigningBL : BaseBL
         updateSettings.UpdateString(ApplicationSettingID.PdfSigningReason, settings.Reason);
         updateSettings.UpdateString(ApplicationSettingID.PdfSigningLocation, settings.Location);
 
-        updateSettings.SaveSettings();
+        updateSettings.SaveSettings().GetAwaiter().GetResult();
         return Result.AsSuccess();
     }
 
@@ -137,7 +137,7 @@ public class PdfSigningBL : BaseBL
     /// <returns></returns>
     public bool IsPdfSigningAvailable()
     {
-        var settings = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningCertificateBinary);
+        var settings = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningCertificateBinary).GetAwaiter().GetResult();
         var base64Certificate = settings.GetLargeString(ApplicationSettingID.PdfSigningCertificateBinary);
         // Only null counts as missing, so an empty stored value still reports a certificate while
         // DoGetCertificate then yields a null certificate.
@@ -247,7 +247,7 @@ public class PdfSigningBL : BaseBL
     {
         //Load the certificate
         var settingsCertAndPassword = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningCertificateBinary,
-            ApplicationSettingID.PdfSigningCertificatePassword);
+            ApplicationSettingID.PdfSigningCertificatePassword).GetAwaiter().GetResult();
 
         var base64Certificate = settingsCertAndPassword.GetLargeString(ApplicationSettingID.PdfSigningCertificateBinary);
 

@@ -289,7 +289,7 @@ namespace Bradefen.BusinessLogic.Warehousing
         public decimal GetArticleCalculationFactor()
         {
             var appSettingBL = new AppSettingsBL(Session);
-            var factor = appSettingBL.GetSettings(AppSettingsConst.ArticleCalculationFactor).GetDecimal(AppSettingsConst.ArticleCalculationFactor) ?? 1;
+            var factor = appSettingBL.GetSettings(AppSettingsConst.ArticleCalculationFactor).GetAwaiter().GetResult().GetDecimal(AppSettingsConst.ArticleCalculationFactor) ?? 1;
             // Rounded to three decimals with midpoints away from zero, so 1.2345 becomes 1.235.
             decimal calculatedfactor = Math.Round((decimal)factor, 3, MidpointRounding.AwayFromZero);
             // A factor of zero, including values that round to zero such as 0.0004, is replaced by

@@ -17,7 +17,6 @@ using Bradefen.Interfaces;
 using Bradefen.Interfaces.BL;
 using Bradefen.Parameter;
 using Bradefen.Util;
-using Microsoft.Exchange.WebServices.Data;
 using NHibernate.Linq;
 using System;
 using System.Collections.Generic;

@@ -89,7 +89,7 @@ public partial class ReceiptBL : BaseBL
         var mailTemplateBL = new MailTemplateBL(Session);
         MailTemplate mailTemplate = mailTemplateBL.GetMailTemplateWithAttachments(MailTemplateReferences.DocumentSignature.AcceptSigningEmployee, receipt.BranchI3D, identifier, currentUser?.Employee.I3D);
         string subject = ReplaceTextVariables(mailTemplate.Subject, receipt, currentUser);
-        string emailSubjectPrefix = _appSettingsBL.GetSettings(AppSettingsConst.GlobalEmailPrefix).GetString(AppSettingsConst.GlobalEmailPrefix);
+        string emailSubjectPrefix = _appSettingsBL.GetSettings(AppSettingsConst.GlobalEmailPrefix).GetAwaiter().GetResult().GetString(AppSettingsConst.GlobalEmailPrefix);
         if (!string.IsNullOrWhiteSpace(emailSubjectPrefix))
         {
             // Both parts are trimmed and joined with a single space, e.g. prefix " [Firma] " and
@@ -212,7 +212,7 @@ public partial class ReceiptBL : BaseBL
 
         string subject = ReplaceTextVariables(mailTemplate.Subject, receipt, currentUser);
         string subjectWithPrefix = subject;
-        string emailSubjectPrefix = _appSettingsBL.GetSettings(AppSettingsConst.GlobalEmailPrefix).GetString(AppSettingsConst.GlobalEmailPrefix);
+        string emailSubjectPrefix = _appSettingsBL.GetSettings(AppSettingsConst.GlobalEmailPrefix).GetAwaiter().GetResult().GetString(AppSettingsConst.GlobalEmailPrefix);
         if (!string.IsNullOrWhiteSpace(emailSubjectPrefix))
         {
             subjectWithPrefix = emailSubjectPrefix.Trim() + " " + subjectWithPrefix.Trim();

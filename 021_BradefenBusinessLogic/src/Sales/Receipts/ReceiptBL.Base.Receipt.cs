@@ -619,7 +619,7 @@ namespace Bradefen.BusinessLogic.Sales.Receipts
 				GetEDIInvoiceData(receiptSupplierInvoice);
 			}
 
-			int? insertSalutationAndAgreementSetting = _appSettingsBL.GetSettings(AppSettingsConst.InsertSalutationAndAgreementWhenForwarding).GetInt(AppSettingsConst.InsertSalutationAndAgreementWhenForwarding);
+			int? insertSalutationAndAgreementSetting = _appSettingsBL.GetSettings(AppSettingsConst.InsertSalutationAndAgreementWhenForwarding).GetAwaiter().GetResult().GetInt(AppSettingsConst.InsertSalutationAndAgreementWhenForwarding);
 			bool showUserDialog = insertSalutationAndAgreementSetting.GetValueOrDefault(0) == 2 && !data.IgnoreCallbacks;
 
 			TReceiptItem salutationItem = itemBL.CreateSalutationReceiptItem<TReceiptItem>(createdReceiptObject.Data.Receipt, appUser);

@@ -34,7 +34,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 var settings = _appSettingsBL.GetSettings(
                     Bradefen.Interfaces.Administration.Settings.ApplicationSettingID.Monitoring_CreateHelpdeskOfflineWorkstation,
                     Bradefen.Interfaces.Administration.Settings.ApplicationSettingID.Monitoring_CreateHelpdeskNWorkstationeworkDeviceState,
-                    Bradefen.Interfaces.Administration.Settings.ApplicationSettingID.Monitoring_CreateHelpdeskWorkstationResolveEmailNotify);
+                    Bradefen.Interfaces.Administration.Settings.ApplicationSettingID.Monitoring_CreateHelpdeskWorkstationResolveEmailNotify).GetAwaiter().GetResult();
                 // First pass: only rows with status indicator 2, which the status switch below
                 // maps to "Error".
                 foreach (var lastContact in lastConnect.Where(l => l.CheckStatusIndicator == 2))

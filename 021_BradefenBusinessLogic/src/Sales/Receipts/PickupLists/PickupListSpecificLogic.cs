@@ -689,7 +689,7 @@ public class PickupListSpecificLogic : IReceiptSpecificLogic
     {
         // The same setting key is used both to load the settings and to read the value, so the
         // global "provision required" flag applies to pickup lists too.
-        return _appSettingsBL.GetSettings(AppSettingsConst.ProvisionIsRequired)
+        return _appSettingsBL.GetSettings(AppSettingsConst.ProvisionIsRequired).GetAwaiter().GetResult()
             .GetBool(AppSettingsConst.ProvisionIsRequired);
     }
 
@@ -1002,7 +1002,7 @@ public class PickupListSpecificLogic : IReceiptSpecificLogic
     /// <inheritdoc />
     public int? GetTodoSettingForReceiptTodo(IReceiptBase receipt)
     {
-        var settings = _appSettingsBL.GetSettings(AppSettingsConst.AllAssetToDoEditorType);
+        var settings = _appSettingsBL.GetSettings(AppSettingsConst.AllAssetToDoEditorType).GetAwaiter().GetResult();
         return settings.GetInt(AppSettingsConst.AllAssetToDoEditorType);
     }
 

@@ -26,7 +26,7 @@ namespace Bradefen.BusinessLogic.Sales.Receipts.Switzerland
                 AppSettingsConst.ReceiptInvoiceEsrSwapIdsInReferenceLine,
                 AppSettingsConst.TaxActivateAdditionalBasicVatCodes,
                 AppSettingsConst.SalesToForeignCountriesTaxIdentificationNumber,
-                AppSettingsConst.PurchasesFromForeignCountriesTaxIdentificationNumber);
+                AppSettingsConst.PurchasesFromForeignCountriesTaxIdentificationNumber).GetAwaiter().GetResult();
             SwitzerlandSettingsDTO settingsDTO = new SwitzerlandSettingsDTO();
             settingsDTO.CommercialRoundCH = settingsCollection.GetBool(AppSettingsConst.CommercialRoundCH);
             // GetInt returns a nullable; .Value throws if the SwissRounding setting has no stored
@@ -57,7 +57,7 @@ namespace Bradefen.BusinessLogic.Sales.Receipts.Switzerland
                  AppSettingsConst.ReceiptInvoiceEsrSwapIdsInReferenceLine,
                  AppSettingsConst.TaxActivateAdditionalBasicVatCodes,
                  AppSettingsConst.SalesToForeignCountriesTaxIdentificationNumber,
-                 AppSettingsConst.PurchasesFromForeignCountriesTaxIdentificationNumber);
+                 AppSettingsConst.PurchasesFromForeignCountriesTaxIdentificationNumber).GetAwaiter().GetResult();
 
             updateSettingsCollection.UpdateBool(AppSettingsConst.CommercialRoundCH, settings.CommercialRoundCH);
             // The enum is stored as its integer value, so renumbering SwissRounding members
@@ -72,7 +72,7 @@ namespace Bradefen.BusinessLogic.Sales.Receipts.Switzerland
 
             // Nothing is persisted until this call; the individual Update calls only stage values
             // in the collection.
-            updateSettingsCollection.SaveSettings();
+            updateSettingsCollection.SaveSettings().GetAwaiter().GetResult();
         }
     }
 }

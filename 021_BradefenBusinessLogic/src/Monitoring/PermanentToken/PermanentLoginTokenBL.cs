@@ -1,0 +1,99 @@
+using Bradefen.DAO;
+using Bradefen.Data.Entities.Monitoring.PermanentToken;
+using Bradefen.Data.Entities.Ticketing;
+using Bradefen.Interfaces.BL;
+using Bradefen.Interfaces.Monitoring.PermanentToken;
+using NHibernate.Linq;
+
+namespace Bradefen.BusinessLogic.Monitoring.PermanentToken;
+
+/// <summary>
+/// Permanent login tokens of the monitoring agents (one per device). The server leaves requests for
+/// an agent as flags in TokenRequestType; the agent collects them with its next contact.
+/// </summary>
+public class PermanentLoginTokenBL : BaseBL
+{
+    public PermanentLoginTokenBL(DAOSession session) : base(session)
+    {
+    }
+
+    /// <summary>
+    /// The tokens matching every criterion set in the filter (an unset criterion matches all).
+    /// </summary>
+    public async Task<Result<IList<PermanentLoginToken>>> GetPermanentLoginTokens(PermanentLoginTokenFilter filter)
+    {
+        return Result<IList<PermanentLoginToken>>.AsSuccess(await Query(filter).ToListAsync());
+    }
+
+    /// <summary>
+    /// Deletes the tokens matching the filter.
+    /// </summary>
+    public async Task<Result> DeletePermanentLoginTokens(PermanentLoginTokenFilter filter)
+    {
+        await Query(filter).DeleteAsync();
+        return Result.AsSuccess();
+    }
+
+    /// <summary>
+    /// Leaves the request for the agents of the given devices (added to their pending requests).
+    /// </summary>
+    public async Task<Result> UpdateRequestType(List<Guid> deviceGuids, TokenRequestType requestType)
+    {
+        if (deviceGuids == null || deviceGuids.Count == 0)
+            return Result.AsSuccess();
+
+        var session = Session.GetSession();
+        var tokens = await Query(new PermanentLoginTokenFilter { DeviceGuids = deviceGuids }).ToListAsync();
+        foreach (var token in tokens)
+        {
+            token.TokenRequestType = (token.TokenRequestType ?? 0) | requestType;
+            await session.UpdateAsync(token);
+        }
+        await session.FlushAsync();
+        return Result.AsSuccess();
+    }
+
+    /// <summary>
+    /// Records the agent's contact (the ticket's monitoring token) and hands over its pending
+    /// requests, which are cleared; null when there are none or the ticket holds no token.
+    /// </summary>
+    public async Task<TokenRequestType?> UpdateLastContact(Ticket ticket)
+    {
+        if (ticket?.MonitoringTokenI3D == null)
+            return null;
+
+        var session = Session.GetSession();
+        var token = await session.GetAsync<PermanentLoginToken>(ticket.MonitoringTokenI3D.Value);
+        if (token == null)
+            return null;
+
+        var pending = token.TokenRequestType;
+        token.LastContact = DateTime.Now;
+        token.TokenRequestType = null;
+        await session.UpdateAsync(token);
+        await session.FlushAsync();
+        return pending;
+    }
+
+    private IQueryable<PermanentLoginToken> Query(PermanentLoginTokenFilter filter)
+    {
+        var query = Session.GetSession().Query<PermanentLoginToken>();
+        if (filter == null)
+            return query;
+        if (filter.I3D?.Count > 0)
+            query = query.Where(t => filter.I3D.Contains(t.I3D));
+        if (filter.Tokens?.Count > 0)
+            query = query.Where(t => filter.Tokens.Contains(t.Token));
+        if (filter.DeviceGuids?.Count > 0)
+            query = query.Where(t => filter.DeviceGuids.Contains(t.DeviceGuid));
+        if (filter.CustomerI3Ds?.Count > 0)
+            query = query.Where(t => filter.CustomerI3Ds.Contains(t.CustomerI3D));
+        if (filter.LastContactOlderThan.HasValue)
+            query = query.Where(t => t.LastContact < filter.LastContactOlderThan.Value);
+        if (filter.TokenApplicationType.HasValue)
+            query = query.Where(t => t.ApplicationType == filter.TokenApplicationType.Value);
+        if (filter.InstalledAfter.HasValue)
+            query = query.Where(t => t.CreatedAt > filter.InstalledAfter.Value);
+        return query;
+    }
+}

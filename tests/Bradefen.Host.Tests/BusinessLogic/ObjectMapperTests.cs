@@ -1,0 +1,23 @@
+using Bradefen.BusinessLogic.WebServices;
+
+namespace Bradefen.Host.Tests.BusinessLogic;
+
+public class ObjectMapperTests
+{
+    public class Entity { public int I3D { get; set; } public string Name { get; set; } }
+    public class EntityDTO { public int I3D { get; set; } public string Name { get; set; } }
+
+    [Fact]
+    public void Map_PairWithoutProfile_IsMappedByNameAndReportedAsInline()
+    {
+        var dto = ObjectMapper.Map<Entity, EntityDTO>(new Entity { I3D = 7, Name = "x" });
+        Assert.Equal(7, dto.I3D);
+        Assert.Equal("x", dto.Name);
+
+        var existing = new Entity();
+        Assert.Same(existing, ObjectMapper.Map(new EntityDTO { I3D = 3 }, existing));
+        Assert.Equal(3, existing.I3D);
+
+        Assert.Contains(Tuple.Create(typeof(Entity), typeof(EntityDTO)), ObjectMapper.GetInlineMappings());
+    }
+}
