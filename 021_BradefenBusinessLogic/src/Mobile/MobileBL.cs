@@ -1,25 +1,8 @@
 using System.Collections.Generic;
-using bradefen.Forms.Form.Contracts.MobileContactPerson;
-using bradefen.Forms.Form.Contracts.MobileEmployee;
-using bradefen.WebService.Data.Mobile;
-using bradefen.WebService.DataLogic.Mobile;
-using Bradefen.Common.Logic;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Mobile;
-using Bradefen.WebServices.Interfaces.Request;
-using Bradefen.WebServices.Interfaces.Contracts.Mobile;
-using Bradefen.WebServices.Interfaces.Response;
-using GarteRex.WebServices.Attributes;
 using System;
-using bradefen.WebService.Logic.Mobile;
-using Bradefen.Common.Scripts;
-using Bradefen.Common.Static;
 using System.Security.Cryptography.X509Certificates;
-using Bradefen.Common.Database;
-using Bradefen.WebService.Data.General;
-using Bradefen.WebService.DataLogic.General;
-using Bradefen.WebService.Logic.General;
-using Bradefen.WebServices.Interfaces.Contracts.General;
 using Bradefen.Common;
 
 namespace Bradefen.BusinessLogic.Mobile

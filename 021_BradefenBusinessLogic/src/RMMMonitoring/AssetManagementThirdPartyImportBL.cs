@@ -2,7 +2,6 @@ using Bradefen.BusinessLogic.Administration.Licensing;
 using Bradefen.Core.Extensions;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.RMMMonitoring;
-using Bradefen.Interfaces.Administration.Actions;
 using Bradefen.Interfaces.Administration.Logins;
 using Bradefen.Interfaces.RMMMonitoring;
 using System.Linq.Expressions;

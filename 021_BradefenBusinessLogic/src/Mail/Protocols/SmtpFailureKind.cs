@@ -1,5 +1,4 @@
 using System.Net.Security;
-using Bradefen.Core.Constants.Constants;
 
 namespace Bradefen.BusinessLogic.Mail.Protocols
 {

@@ -1,7 +1,6 @@
 using Bradefen.Core;
 using Bradefen.Data.Entities.RMMMonitoring.ConditionalAssignment;
 using Bradefen.DAO.NamedQueries;
-using Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment.Nodes;
 using Bradefen.Interfaces.RMMMonitoring.Bundle;
 using NHibernate;
 using System;

@@ -9,9 +9,6 @@ using NHibernate.Linq;
 using System.Linq;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Mail;
-using Bradefen.Data.Entities.Logging;
-using Bradefen.Data.Entities.Projects;
-using Bradefen.Data.Entities.Tickets;
 
 namespace Bradefen.BusinessLogic.Sales.Customers
 {

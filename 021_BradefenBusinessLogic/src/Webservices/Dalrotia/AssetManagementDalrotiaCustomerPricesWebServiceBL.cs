@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Bradefen.BusinessLogic.Dalrotia;
 using Bradefen.Data.Entities.Dalrotia;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;

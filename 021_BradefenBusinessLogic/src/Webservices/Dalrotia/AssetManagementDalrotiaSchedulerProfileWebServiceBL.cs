@@ -1,4 +1,3 @@
-using Bradefen.BusinessLogic.Dalrotia;
 using TaldaLia.Bradefen.WebServices.Entities.Dalrotia;
 using Bradefen.Interfaces.Dalrotia;
 using Bradefen.Data.Entities.Dalrotia;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.WebServices;
 using Bradefen.Core;
-using Bradefen.Entities.DocuBoard.ServerRack;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.ServerRack;

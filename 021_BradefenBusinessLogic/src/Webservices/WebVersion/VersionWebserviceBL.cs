@@ -1,7 +1,6 @@
 using System;
 using Bradefen.BusinessLogic.WebVersion;
 using Bradefen.DAO;
-using Bradefen.WebServices.Core.Base;
 
 namespace Bradefen.BusinessLogic.WebServices.WebVersion
 {

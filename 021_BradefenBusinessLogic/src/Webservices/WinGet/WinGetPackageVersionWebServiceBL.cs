@@ -4,7 +4,6 @@ using Bradefen.BusinessLogic.WinGet;
 using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.WinGet;
-using Bradefen.WebServices.Core.Base;
 using TaldaLia.Bradefen.WebServices.Entities.WinGet;
 
 namespace Bradefen.BusinessLogic.WebServices.WinGet

@@ -5,7 +5,6 @@ using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.WinGet;
 using Bradefen.Interfaces.BL;
-using Bradefen.WebServices.Core.Base;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard;
 using TaldaLia.Bradefen.WebServices.Entities.WinGet;
 

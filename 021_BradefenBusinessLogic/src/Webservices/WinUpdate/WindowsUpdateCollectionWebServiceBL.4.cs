@@ -4,8 +4,6 @@ using System.Net.WebSockets;
 using Bradefen.Core.Extensions;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration.Logins;
-using Bradefen.Data.Entities.Classes;
-using Bradefen.Data.Entities.Licensing;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.DataTransferObjects;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter;
 using Update = Bradefen.BusinessLogic.WebServices.WinUpdate.Update;

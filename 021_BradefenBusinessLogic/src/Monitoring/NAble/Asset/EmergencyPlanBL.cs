@@ -1,5 +1,4 @@
 using Bradefen.BusinessLogic.Administration.Settings;
-using Bradefen.BusinessLogic.Monitoring.NAble.Asset.Common;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.WebServices.Monitoring.Helper;
 using System;

@@ -1,4 +1,3 @@
-using Bradefen.BusinessLogic.Monitoring.Firewall;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Monitoring.Firewall;

@@ -1,6 +1,5 @@
 using AutoMapper;
 using TaldaLia.Bradefen.WebServices.Entities.ItPlanner.Work;
-using Bradefen.Data.Entities.ItPlanner.Work;
 
 namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration.Checklists
 {

@@ -1,4 +1,3 @@
-using Bradefen.BusinessLogic.WebServices.ITBrain.JsonModels;
 using System.Collections.Generic;
 
 namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.JsonModels;

@@ -1,4 +1,3 @@
-using Bradefen.BusinessLogic.WebServices.ITBrain.JsonModels;
 
 namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.JsonModels;
 

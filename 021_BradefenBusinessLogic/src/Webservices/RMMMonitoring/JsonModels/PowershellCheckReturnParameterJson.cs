@@ -1,4 +1,3 @@
-using Bradefen.BusinessLogic.WebServices.ITBrain.JsonModels;
 using Bradefen.Interfaces.DocuBoard.MonScripts;
 
 namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.JsonModels;

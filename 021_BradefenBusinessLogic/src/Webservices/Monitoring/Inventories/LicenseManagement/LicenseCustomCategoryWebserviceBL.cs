@@ -1,5 +1,4 @@
 using AutoMapper;
-using Bradefen.BusinessLogic.Monitoring.Inventories.LicenseManagement;
 using Bradefen.Data.Entities.Monitoring.Inventories.LicenseManagement;
 using Bradefen.DAO;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Inventories.LicenseManagement;
