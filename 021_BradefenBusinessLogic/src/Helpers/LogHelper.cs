@@ -1,4 +1,6 @@
 #nullable enable
+using NLog.Targets;
+using NLog.Targets.Wrappers;
 namespace Bradefen.BusinessLogic.Helpers;
 
 public static class LogHelper
@@ -27,7 +29,7 @@ public static class LogHelper
 
         // File names can contain layout renderers, so they are rendered with a dummy Debug event;
         // the result only matters for its directory.
-        List<string> logFileDirectories = nLogFileTargets.Select(f => f.FileName.Render(new LogEventInfo(LogLevel.Debug, string.Empty, string.Empty)))
+        List<string> logFileDirectories = nLogFileTargets.Select(f => f.FileName.Render(new NLog.LogEventInfo(NLog.LogLevel.Debug, string.Empty, string.Empty)))
                                               .Select(Path.GetDirectoryName)
                                               .ToList();
 

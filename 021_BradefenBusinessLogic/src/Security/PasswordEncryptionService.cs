@@ -17,7 +17,7 @@ namespace Bradefen.BusinessLogic.Security
     /// </summary>
     public class PasswordEncryptionService
     {
-        private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
+        private static readonly NLog.ILogger _logger = LogManager.GetCurrentClassLogger();
 
         private readonly BradefenConfigurationDbBL _bradefenConfigurationDbBL;
         private readonly AESCryptoLogic _cryptoLogic;

@@ -9,7 +9,7 @@ namespace Bradefen.BusinessLogic.Administration.Rights
 {
 	public static class AppUserRightsCache
 	{
-		private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
+		private static readonly NLog.ILogger _logger = LogManager.GetCurrentClassLogger();
 
 		private static readonly TimeSpan Duration = TimeSpan.FromSeconds(60);
 

@@ -17,7 +17,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment;
 /// </summary>
 public static class AssetNameCache
 {
-    private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
+    private static readonly NLog.ILogger _logger = LogManager.GetCurrentClassLogger();
 
     // Cache configuration
     private static readonly FusionCache _cache = new(new FusionCacheOptions

@@ -42,7 +42,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.CustomerSync
     {
         private readonly MonActivityFeedBL _monActivityFeedBl;
         private readonly AccountTypeRepository _accountTypeRepository;
-        private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
+        private static readonly NLog.ILogger _logger = LogManager.GetCurrentClassLogger();
         /// <summary>
         /// Static, so the running flag and start time are shared by every instance in the process,
         /// not held per object.

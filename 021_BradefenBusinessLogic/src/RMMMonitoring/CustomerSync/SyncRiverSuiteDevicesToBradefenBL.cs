@@ -21,7 +21,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.CustomerSync;
 
 public class SyncRiverSuiteDevicesToBradefenBL : BaseBL
 {
-    private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
+    private static readonly NLog.ILogger _logger = LogManager.GetCurrentClassLogger();
 
     private readonly AccountTypeRepository _accountTypeRepository;
     private readonly AppSettingWebServiceBL _appSettings;

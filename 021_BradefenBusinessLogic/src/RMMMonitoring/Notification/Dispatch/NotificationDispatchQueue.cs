@@ -15,7 +15,7 @@ public sealed class NotificationDispatchQueue: INotificationDispatchQueue, IShar
 	/// own reader.
 	/// </summary>
 	private const int PartitionCountConst = 4;
-	private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
+	private static readonly NLog.ILogger Logger = LogManager.GetCurrentClassLogger();
 	private readonly Channel<NotificationWorkItem>[] _partitions;
 
 	public NotificationDispatchQueue()

@@ -17,7 +17,7 @@ namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.CustomerSync
     /// </summary>
     public class BradefenLegacyCustomerSyncWebServiceBL : BaseBL
     {
-        private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
+        private static readonly NLog.ILogger _logger = LogManager.GetCurrentClassLogger();
 
         private readonly BradefenLegacyCustomerSyncBL _legacySyncBl;
 
