@@ -10,7 +10,7 @@ namespace Bradefen.BusinessLogic.Warehousing
     /// The queries read from Session.GetSession(), so the results reflect whatever that session
     /// holds, including changes not yet committed.
     /// </summary>
-    public class ArticleBL : BaseBL
+    public partial class ArticleBL : BaseBL
     {
         /// <summary>
         /// Sucht Artikel in Lieferantenpositionen, Vertragspositionen und Vertragsartpositionen

@@ -6,6 +6,7 @@ using Bradefen.Data.Filter;
 using Bradefen.Data.Entities;
 using Bradefen.Data.FilterInterface;
 using Bradefen.Interfaces.BL;
+using BL = Bradefen.Interfaces.BL;
 using System.Security.Cryptography;
 using System.Net.Mail;
 using System.Net.Mime;

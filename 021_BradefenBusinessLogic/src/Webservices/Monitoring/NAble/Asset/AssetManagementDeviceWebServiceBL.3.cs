@@ -17,7 +17,7 @@ using NHibernate.Criterion;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
 {
-    public class AssetManagementDeviceWebServiceBL : BaseBL
+    public partial class AssetManagementDeviceWebServiceBL : BaseBL
     {
         /// <summary>
         /// Das Asset Filtern
