@@ -2,7 +2,7 @@ using Bradefen.Data.Entities.Administration.Logins;
 
 namespace Bradefen.Host.Services
 {
-    public partial class BradefenRestService : Bradefen.Interfaces.IBradefenRestService, System.IDisposable
+    public partial class BradefenRestService : IBradefenRestService, System.IDisposable
     {
         public async System.Threading.Tasks.Task<Bradefen.Host.Messages.Response<bool>> FalconAgentRequired(Bradefen.Host.Messages.Request request)
         {

@@ -1,5 +1,8 @@
 using NLog;
+using System;
+using System.Runtime.InteropServices;
 using System.ServiceProcess;
+using System.Threading.Tasks;
 
 namespace Bradefen.Host.WindowsService;
 
@@ -9,6 +12,12 @@ internal static class Program {
 	/// </summary>
 	private static void Main() {
 		var logger = LogManager.GetCurrentClassLogger();
+		if (!OperatingSystem.IsWindows()) {
+			// Services run under ServiceBase on Windows only; elsewhere the host runs until Ctrl+C or SIGTERM.
+			RunUntilStopped().GetAwaiter().GetResult();
+			return;
+		}
+
 		logger.Debug("Configured logging. Starting windows service.");
 
 		var service = new BradefenService();
@@ -16,5 +25,14 @@ internal static class Program {
 		// Blocks until the service stops, so the next line logs only after shutdown.
 		ServiceBase.Run(service);
 		logger.Debug("Service started.");
+	}
+
+	private static async Task RunUntilStopped() {
+		var stopped = new TaskCompletionSource();
+		using var sigInt = PosixSignalRegistration.Create(PosixSignal.SIGINT, c => { c.Cancel = true; stopped.TrySetResult(); });
+		using var sigTerm = PosixSignalRegistration.Create(PosixSignal.SIGTERM, c => { c.Cancel = true; stopped.TrySetResult(); });
+		await BradefenHost.Instance.Start();
+		await stopped.Task;
+		await BradefenHost.Instance.Stop();
 	}
 }

@@ -1,0 +1,19 @@
+using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
+using Bradefen.Data.WebServices.Monitoring;
+using Bradefen.Host.Messages;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System.ServiceModel;
+using System.ServiceModel.Web;
+using TaldaLia.Bradefen.WebServices.Interception.Interceptors;
+
+namespace Bradefen.Host.Services;
+
+public partial interface IBradefenRestService
+{
+    [OperationContract]
+    [WebInvoke(Method = "POST", UriTemplate = "GetAllAssetManagementExMailboxPermissiones")]
+    [ServiceKnownType(nameof(KnownTypes.GetKnownTypes), typeof(KnownTypes))]
+    [Authenticate]
+    Task<Response<AssetManagementExMailboxPermissionDTO>> GetAllAssetManagementExMailboxPermissiones(Request request);
+}
