@@ -1,23 +1,17 @@
-using System;
-using System.Linq;
-using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Helpers;
 using Bradefen.Interfaces.BL;
-using Bradefen.Office.Client;
 using Bradefen.Office.Client.Licensing;
-using NLog;
 
 namespace Bradefen.BusinessLogic.Administration.Licensing;
 
 /// <summary>
-/// The web service's licence: the Office client's LicensingManager loads the licence file from the
-/// licence server (or its cache) and checks it; every check here refuses while no valid licence
-/// is loaded.
+/// The web service's licence: holds one <see cref="LicensingManager"/> (licence file from the office
+/// service, checked against its signature and this machine's hardware ids). Without a loaded, valid
+/// licence every check fails.
 /// </summary>
 public class LicenseManager
 {
-    private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
-
+    private static readonly NLog.ILogger Logger = NLog.LogManager.GetCurrentClassLogger();
     private static LicenseManager _instance;
 
     private readonly LicensingManager _licensingManager;
@@ -27,10 +21,11 @@ public class LicenseManager
         _licensingManager = licensingManager;
     }
 
-    public static LicenseManager Instance
-    {
-        get { return _instance ?? throw new InvalidOperationException("LicenseManager.Initialize has not been called."); }
-    }
+    /// <summary>
+    /// The manager set up by <see cref="Initialize"/>.
+    /// </summary>
+    public static LicenseManager Instance =>
+        _instance ?? throw new InvalidOperationException("LicenseManager.Initialize has not been called.");
 
     public static void Initialize(LicensingManagerSettings settings)
     {
@@ -38,32 +33,31 @@ public class LicenseManager
     }
 
     /// <summary>
-    /// The licence server is reached through the proxy of the web service's settings.
+    /// Settings of the web service: the office service is reached through the configured proxy.
     /// </summary>
     public static LicensingManagerSettings SettingsForWebService()
     {
-        return new LicensingManagerSettings
-        {
-            Client = OfficeClientHelper.CreateClientWithProxy()
-        };
+        return new LicensingManagerSettings { Client = OfficeClientHelper.CreateClientWithProxy() };
     }
 
     /// <summary>
-    /// A licence that can't be loaded is logged; the service then runs unlicensed.
+    /// Loads the licence; a failure is logged and leaves the service unlicensed.
     /// </summary>
     public async Task LoadLicenses()
     {
         try
         {
             await _licensingManager.LoadLicenseFile();
-            _logger.Info("Licence loaded.");
         }
-        catch (OfficeException e)
+        catch (Exception e)
         {
-            _logger.Warn(e, "No valid licence loaded: " + e.Message);
+            Logger.Warn(e, "No licence could be loaded.");
         }
     }
 
+    /// <summary>
+    /// Whether the loaded licence holds the product and it has not expired.
+    /// </summary>
     public bool HasLicense(Guid licenseGuid)
     {
         try
@@ -71,31 +65,42 @@ public class LicenseManager
             _licensingManager.HasLicense(licenseGuid);
             return true;
         }
-        catch (OfficeException)
+        catch (Exception)
         {
             return false;
         }
     }
 
-    public Result<int> GetCustomerNumber()
+    /// <summary>
+    /// The customer (company) number of the loaded licence.
+    /// </summary>
+    public Result<int?> GetCustomerNumber()
     {
         try
         {
-            var number = _licensingManager.GetCompanyNumber();
-            return number.HasValue ? Result<int>.AsSuccess(number.Value) : Result<int>.AsError("The licence holds no customer number.");
+            return Result<int?>.AsSuccess(_licensingManager.GetCompanyNumber());
         }
-        catch (OfficeException e)
+        catch (Exception e)
         {
-            return Result<int>.AsError(e.Message);
+            return Result<int?>.AsError(e.Message);
         }
     }
 
     /// <summary>
-    /// The id of this machine under which the licence is asked for.
+    /// The id of this installation that a licence is issued for: this machine's first hardware id.
     /// </summary>
     public Result<string> GetCurrentProductID()
     {
-        var hardwareId = HardwareIdGenerator.GetAllHardwareIds().FirstOrDefault();
-        return hardwareId != null ? Result<string>.AsSuccess(hardwareId.ToString()) : Result<string>.AsError("No hardware id found.");
+        try
+        {
+            var hardwareId = HardwareIdGenerator.GetAllHardwareIds().FirstOrDefault();
+            return hardwareId == null
+                ? Result<string>.AsError("Keine Hardware-ID gefunden.")
+                : Result<string>.AsSuccess(hardwareId.ToString());
+        }
+        catch (Exception e)
+        {
+            return Result<string>.AsError(e.Message);
+        }
     }
 }
