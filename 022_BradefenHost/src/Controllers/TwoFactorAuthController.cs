@@ -1,6 +1,5 @@
 using Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
 using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
-using Bradefen.WebServices.Core.Connections.Serializer;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,5 @@
 using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
 using Bradefen.Host.HelpPage.Metadata;
-using Bradefen.WebServices.Core.ClassBases;
-using Bradefen.WebServices.Core.Modules;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Routing;

@@ -1,6 +1,5 @@
 using Bradefen.Core.Extensions;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.PhyNet.Connect;
 using TaldaLia.Bradefen.WebServices.Entities.PhyNet;
 using Microsoft.AspNetCore.SignalR;
 using NLog;
