@@ -1,32 +1,59 @@
-using System;
-using System.Collections.Generic;
-using System.Linq;
-using System.Threading.Tasks;
 using AutoMapper;
 
 namespace Bradefen.BusinessLogic.WebServices;
 
 /// <summary>
-/// The one AutoMapper instance of the web service, built from the profiles in
-/// ObjectMapperConfiguration. A pair of types that no profile maps is mapped once it is met
-/// (an inline mapping): the configuration is rebuilt with it, and GetInlineMappings lists these
-/// pairs so that they can be moved into a profile.
+/// Maps between entities and web service DTOs with the AutoMapper profiles of this assembly
+/// (ObjectMapperConfiguration). A pair of types no profile maps is mapped by name ("inline") and
+/// remembered, so <see cref="GetInlineMappings"/> can report it for a profile.
 /// </summary>
 public static class ObjectMapper
 {
-    private static readonly object _lock = new object();
-    private static readonly List<(Type, Type)> _inlineMappings = new List<(Type, Type)>();
-    private static Task<IMapper> _mapper;
+    private static readonly object _lock = new();
+    private static readonly List<Tuple<Type, Type>> _inlineMappings = new();
+    private static IMapper _mapper;
 
     /// <summary>
-    /// Starts building the configuration in the background; the first Map waits for it.
+    /// Builds the mapping configuration in the background, so the first call does not wait for it.
     /// </summary>
     public static Task InitializeAsync()
     {
-        return GetMapper();
+        return Task.Run(GetMapper);
     }
 
-    public static IList<(Type, Type)> GetInlineMappings()
+    public static TDestination Map<TSource, TDestination>(TSource source)
+    {
+        return Run<TSource, TDestination>(mapper => mapper.Map<TSource, TDestination>(source));
+    }
+
+    /// <summary>
+    /// Copies <paramref name="source"/> onto the existing <paramref name="destination"/>.
+    /// </summary>
+    public static TDestination Map<TSource, TDestination>(TSource source, TDestination destination)
+    {
+        return Run<TSource, TDestination>(mapper => mapper.Map(source, destination));
+    }
+
+    /// <summary>
+    /// Adds a mapping by member names from <typeparamref name="TSource"/> to <typeparamref name="TDestination"/>.
+    /// </summary>
+    public static void CreateMap<TSource, TDestination>()
+    {
+        lock (_lock)
+        {
+            var pair = Tuple.Create(typeof(TSource), typeof(TDestination));
+            if (!_inlineMappings.Contains(pair))
+            {
+                _inlineMappings.Add(pair);
+                _mapper = null;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The type pairs that were mapped without a profile's mapping.
+    /// </summary>
+    public static List<Tuple<Type, Type>> GetInlineMappings()
     {
         lock (_lock)
         {
@@ -34,87 +61,42 @@ public static class ObjectMapper
         }
     }
 
-    /// <summary>
-    /// Adds an inline mapping from TSource to TDestination and rebuilds the configuration.
-    /// </summary>
-    public static void CreateMap<TSource, TDestination>()
-    {
-        CreateMap(typeof(TSource), typeof(TDestination));
-    }
-
-    public static TDestination Map<TDestination>(object source)
-    {
-        return Run(source?.GetType() ?? typeof(object), typeof(TDestination), m => m.Map<TDestination>(source));
-    }
-
-    public static TDestination Map<TSource, TDestination>(TSource source)
-    {
-        return Run(typeof(TSource), typeof(TDestination), m => m.Map<TSource, TDestination>(source));
-    }
-
-    public static TDestination Map<TSource, TDestination>(TSource source, TDestination destination)
-    {
-        return Run(typeof(TSource), typeof(TDestination), m => m.Map(source, destination));
-    }
-
-    private static T Run<T>(Type sourceType, Type destinationType, Func<IMapper, T> map)
+    private static TDestination Run<TSource, TDestination>(Func<IMapper, TDestination> map)
     {
         try
         {
-            return map(GetMapper().GetAwaiter().GetResult());
+            return map(GetMapper());
         }
-        catch (AutoMapperMappingException e) when (e.Types.HasValue && e.TypeMap == null && IsMissingMap(e))
+        catch (AutoMapperConfigurationException)
         {
-            // No profile maps these types: map them inline from now on, and once more now.
-            CreateMap(e.Types.Value.SourceType, e.Types.Value.DestinationType);
-            return map(GetMapper().GetAwaiter().GetResult());
+            CreateMap<TSource, TDestination>();
         }
+        catch (AutoMapperMappingException e) when (e.TypeMap == null && e.MemberMap == null)
+        {
+            // No type map for the pair: map it by member names from now on.
+            CreateMap<TSource, TDestination>();
+        }
+        return map(GetMapper());
     }
 
-    private static bool IsMissingMap(AutoMapperMappingException e)
-    {
-        return e.Message.StartsWith("Missing type map configuration", StringComparison.Ordinal);
-    }
-
-    private static Task<IMapper> GetMapper()
+    private static IMapper GetMapper()
     {
         lock (_lock)
         {
-            _mapper ??= Task.Run(BuildMapper);
+            if (_mapper == null)
+            {
+                var inline = _inlineMappings.ToList();
+                var configuration = new MapperConfiguration(cfg =>
+                {
+                    cfg.AddMaps(typeof(ObjectMapper).Assembly);
+                    foreach (var pair in inline)
+                    {
+                        cfg.CreateMap(pair.Item1, pair.Item2);
+                    }
+                });
+                _mapper = configuration.CreateMapper();
+            }
             return _mapper;
         }
-    }
-
-    private static void CreateMap(Type sourceType, Type destinationType)
-    {
-        lock (_lock)
-        {
-            if (!_inlineMappings.Contains((sourceType, destinationType)))
-            {
-                _inlineMappings.Add((sourceType, destinationType));
-            }
-
-            _mapper = Task.Run(BuildMapper);
-        }
-    }
-
-    private static IMapper BuildMapper()
-    {
-        List<(Type, Type)> inlineMappings;
-        lock (_lock)
-        {
-            inlineMappings = _inlineMappings.ToList();
-        }
-
-        var configuration = new MapperConfiguration(c =>
-        {
-            c.AddMaps(typeof(ObjectMapper).Assembly);
-            foreach (var (sourceType, destinationType) in inlineMappings)
-            {
-                c.CreateMap(sourceType, destinationType);
-            }
-        });
-
-        return configuration.CreateMapper();
     }
 }
