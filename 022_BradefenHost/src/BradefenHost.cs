@@ -167,6 +167,10 @@ public class BradefenHost
             f.AddHostedService<ZenvirixDeployablePackageSync>();
             f.AddHostedService<ZenvirixSoftwareSync>();
             f.AddHostedService<ZenvirixFalconCustomerSync>();
+            f.AddHostedService<AutoMapperMissingMappingsService>();
+            f.AddHostedService<FlushAnalyticEventsService>();
+            f.AddHostedService<RecurringScriptService>();
+            f.AddHostedService<SendEmailForUnreadMessagesService>();
         })
         .Configure(f =>
         {
