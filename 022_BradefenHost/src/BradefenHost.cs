@@ -1,5 +1,4 @@
 using Bradefen.BusinessLogic;
-using Bradefen.BusinessLogic.Administration.Environments;
 using Bradefen.BusinessLogic.Administration.Licensing;
 using Bradefen.BusinessLogic.Administration.Scripts;
 using Bradefen.BusinessLogic.Administration.Settings;
@@ -168,6 +167,10 @@ public class BradefenHost
             f.AddHostedService<ZenvirixDeployablePackageSync>();
             f.AddHostedService<ZenvirixSoftwareSync>();
             f.AddHostedService<ZenvirixFalconCustomerSync>();
+            f.AddHostedService<AutoMapperMissingMappingsService>();
+            f.AddHostedService<FlushAnalyticEventsService>();
+            f.AddHostedService<RecurringScriptService>();
+            f.AddHostedService<SendEmailForUnreadMessagesService>();
         })
         .Configure(f =>
         {
