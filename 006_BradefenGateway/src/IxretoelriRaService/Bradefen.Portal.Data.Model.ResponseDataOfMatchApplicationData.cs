@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
+using StatusCode = Bradefen.Data.WebServices.Portal.StatusCode;
 
 namespace Bradefen.Gateway.IxretoelriRaService;
 

@@ -1,3 +1,4 @@
+using dtCURRENCIES = Bradefen.Gateway.OpenTrans1_0.dtCURRENCIES;
 namespace Bradefen.Gateway.OpenTrans;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]

@@ -1,3 +1,4 @@
+using DELIVERY_DATEType = Bradefen.Gateway.OpenTrans1_0.DELIVERY_DATEType;
 namespace Bradefen.Gateway.OpenTrans {
     using System.Xml.Serialization;
 

@@ -1,3 +1,4 @@
+using dtCURRENCIES = Bradefen.Gateway.OpenTrans1_0.dtCURRENCIES;
 namespace Bradefen.Gateway.OpenTrans {
     using System.Xml.Serialization;
     using System;

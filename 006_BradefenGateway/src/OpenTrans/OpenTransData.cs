@@ -1,4 +1,4 @@
-using Bradefen.Gateway.BMEcat;
+using dtCURRENCIES = Bradefen.Gateway.OpenTrans1_0.dtCURRENCIES;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;

@@ -1,3 +1,4 @@
+using dtCURRENCIES = Bradefen.Gateway.OpenTrans1_0.dtCURRENCIES;
 #pragma warning disable 1591
 
 namespace Bradefen.Gateway.OpenTrans

@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Bradefen.Entities.Orderservice;
-using Bradefen.Entities;
-using Bradefen.Core.ErrorHandling;
 
 namespace Bradefen.Gateway.OpenTrans
 {

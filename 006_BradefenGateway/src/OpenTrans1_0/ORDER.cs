@@ -1,3 +1,5 @@
+using Bradefen.Gateway.OpenTrans1_0.Invoice;
+using Bradefen.Gateway.OpenTrans1_0.Order;
 namespace Bradefen.Gateway.OpenTrans1_0 {
     using System.Xml.Serialization;
 

@@ -1,3 +1,4 @@
+using Bradefen.Gateway.OpenTrans1_0.Order;
 namespace Bradefen.Gateway.OpenTrans1_0.Invoice {
 
     /// <remarks/>
