@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Xml.Linq;
+using Bradefen.Data.Entities.EDI;
 using Bradefen.Data.Entities.Import.Asset;
 using Bradefen.Gateway.Core;
 
