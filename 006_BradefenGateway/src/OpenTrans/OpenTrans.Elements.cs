@@ -459,7 +459,7 @@ namespace Bradefen.Gateway.OpenTrans {
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum ALLOW_OR_CHARGEType { allowance, surcharge }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum AOC_ORDER_UNITS_COUNTType { }
+    public enum AOC_ORDER_UNITS_COUNTType { @fixed, percentage }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum ARTICLE_REFERENCEType { accessories, base_product, consists_of, diff_orderunit, followup, mandatory, similar, select, sparepart, others }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
@@ -469,11 +469,11 @@ namespace Bradefen.Gateway.OpenTrans {
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum CLASSIFICATION_GROUPType { node, leaf }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum CONTACT_ROLEType1 { }
+    public enum CONTACT_ROLEType1 { administrative, commercial, special, technical }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum INVOICE_ITEMType { }
+    public enum INVOICE_ITEMType { standard }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum RFQType { }
+    public enum RFQType { standard, express, release, consignment }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum INVOICE_REFERENCEType { invoice }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
@@ -483,9 +483,9 @@ namespace Bradefen.Gateway.OpenTrans {
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum FT_VALENCY { univalent, multivalent }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum FT_DATATYPE { }
+    public enum FT_DATATYPE { boolean, date, datetime, @float, integer, @string, time }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum FVALUE_TYPE { }
+    public enum FVALUE_TYPE { approximate, exact }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum INVOICELIST_TYPE { collective_invoice }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
@@ -493,27 +493,27 @@ namespace Bradefen.Gateway.OpenTrans {
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum INVOICE_TYPE { invoice }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum MAPPING_LEVEL { }
+    public enum MAPPING_LEVEL { leaf, node }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum MAPPING_TYPE { }
+    public enum MAPPING_TYPE { exclusive, inclusive }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum MIME_PURPOSE { data_sheet, detail, icon, logo, normal, others, safety_data_sheet, thumbnail }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum MIME_PURPOSE1 { data_sheet, detail, icon, logo, normal, others, safety_data_sheet, thumbnail }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum PARAMETER_MEANING { }
+    public enum PARAMETER_MEANING { authentification, context, data, identification, operation, result }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum PART_SELECTION_TYPE { nondistinct }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum PREDEFINED_CONFIG_COVERAGE { partial }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum PRODUCT_CATEGORY { }
+    public enum PRODUCT_CATEGORY { configurable, instance, product }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum ARTICLE_CATEGORY { }
+    public enum ARTICLE_CATEGORY { article, configurable, instance }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum PRODUCT_TYPE { }
+    public enum PRODUCT_TYPE { contract, license, physical, service }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
-    public enum REMITTANCEADVICE_TYPE { }
+    public enum REMITTANCEADVICE_TYPE { complete, partial }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
     public enum STEP_INTERACTION_TYPE { force_userinput }
     [System.SerializableAttribute(), System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.bmecat.org/bmecat/2005")]
