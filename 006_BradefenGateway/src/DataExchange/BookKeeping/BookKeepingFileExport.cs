@@ -17,7 +17,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping;
 /// </summary>
 public abstract class BookKeepingFileExport : IBookKeepingExport, IDisposable
 {
-    private static readonly ILogger _logger = LogManager.GetCurrentClassLogger();
+    private static readonly NLog.ILogger _logger = LogManager.GetCurrentClassLogger();
 
     public abstract BookKeepingExportTypes ExportTyp { get; }
 
