@@ -1,9 +1,12 @@
 using System.Text;
 using System.Xml.Serialization;
+using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.EDI;
+using Bradefen.Data.Entities.Sales.CustomerAssets.Invoices;
 using Bradefen.Gateway.EDI_Also.Order;
 using Bradefen.Gateway.EDI_EGIS;
 using Bradefen.Gateway.EDI_Jaltalia;
+using Bradefen.Gateway.Export.EDI;
 using Bradefen.Gateway.Import.EDI;
 
 namespace Bradefen.Host.Tests.Gateway;
@@ -48,6 +51,17 @@ public class EdiGatewayTests
         Assert.False(result.Success);
         Assert.Null(result.Data);
         Assert.False(string.IsNullOrEmpty(result.Message));
+    }
+
+    [Fact]
+    public void InvoiceExport_IsDispatchedByGatewayKind()
+    {
+        var export = new EDIGatewayExport();
+        var invoices = new List<InvoiceCompact> { new() };
+
+        export.Export(new EDIGatewaySetting { EDIKind = EdiGatewayKind.BbgBundesbeschaffung }, invoices, new AppUser());
+        Assert.Throws<ArgumentOutOfRangeException>(() => export.Export(new EDIGatewaySetting { EDIKind = (EdiGatewayKind)99 }, invoices, new AppUser()));
+        Assert.Throws<ArgumentNullException>(() => export.Export(new EDIGatewaySetting(), invoices, null));
     }
 
     [Fact]

@@ -32,7 +32,7 @@ namespace Bradefen.Gateway.Export.EDI
             // newly added kind must be given a case here.
             switch (settings.EDIKind)
             {
-                case EdiGatewayKind.BBG:
+                case EdiGatewayKind.BbgBundesbeschaffung:
                     new BBGExport().Export(settings, invoice, user);
                     break;
 
