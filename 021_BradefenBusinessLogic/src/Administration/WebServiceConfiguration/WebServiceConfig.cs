@@ -80,4 +80,36 @@ public class WebServiceConfig
     /// Max Pool Size of the SQL connection; null keeps the driver's default.
     /// </summary>
     public int? SqlMaxPoolSize { get; set; }
+
+    /// <summary>
+    /// Takes the proxy settings of <paramref name="source"/> (an additional service follows the main web service).
+    /// </summary>
+    public void CopyProxySettingsForm(WebServiceConfig source)
+    {
+        ProxyAddress = source.ProxyAddress;
+        ProxyPort = source.ProxyPort;
+        ProxyUsername = source.ProxyUsername;
+        ProxyPassword = source.ProxyPassword;
+    }
+
+    /// <summary>
+    /// Takes the Active Directory and two-factor authentication settings of <paramref name="source"/>.
+    /// </summary>
+    public void CopyAuthSettingsFrom(WebServiceConfig source)
+    {
+        ActiveDirectoryAuthEnabled = source.ActiveDirectoryAuthEnabled;
+        ActiveDirectoryUrl = source.ActiveDirectoryUrl;
+        ActiveDirectoryName = source.ActiveDirectoryName;
+        ActiveDirectoryCertificateHash = source.ActiveDirectoryCertificateHash;
+        TwoFactorAuthEnabled = source.TwoFactorAuthEnabled;
+        TwoFactorAuthType = source.TwoFactorAuthType;
+        RadiusServerAddress = source.RadiusServerAddress;
+        RadiusServerSecret = source.RadiusServerSecret;
+        RadiusServerConnectionTimeoutInSeconds = source.RadiusServerConnectionTimeoutInSeconds;
+        RadiusServerNasIdentifier = source.RadiusServerNasIdentifier;
+        RadiusServerNasIpAddress = source.RadiusServerNasIpAddress;
+        MailTwoFactorAuthSenderAddress = source.MailTwoFactorAuthSenderAddress;
+        MailTwoFactorAuthTimeoutInSeconds = source.MailTwoFactorAuthTimeoutInSeconds;
+        TwoFactorValidDurationInDays = source.TwoFactorValidDurationInDays;
+    }
 }
