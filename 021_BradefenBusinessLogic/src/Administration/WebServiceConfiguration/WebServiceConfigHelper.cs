@@ -1,13 +1,12 @@
 using System.ComponentModel;
 using System.Reflection;
-using System.Xml.Linq;
 
 namespace Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
 
 /// <summary>
 /// Holds the web service's configuration, read from WebServiceConfig.xml next to the program
-/// (one element per setting, named after the property, plain values). A missing file or element
-/// keeps the default of <see cref="WebServiceConfig"/>.
+/// through <see cref="WebServiceConfigSerializer"/>, as the connection manager writes it. A missing
+/// or unreadable file gives the defaults of <see cref="WebServiceConfig"/>.
 /// </summary>
 public static class WebServiceConfigHelper
 {
@@ -57,50 +56,15 @@ public static class WebServiceConfigHelper
     /// <summary>
     /// Writes the current configuration back to the file.
     /// </summary>
-    public static Task SaveToFileAsync()
-    {
-        var config = Current;
-        var root = new XElement(nameof(WebServiceConfig),
-            SimpleProperties().Select(p => new XElement(p.Name, Convert.ToString(p.GetValue(config), System.Globalization.CultureInfo.InvariantCulture))));
-        if (config.AdditionalServices.Count > 0)
-        {
-            root.Add(new XElement(nameof(WebServiceConfig.AdditionalServices), config.AdditionalServices.Select(s =>
-                new XElement(nameof(AdditionalService), typeof(AdditionalService).GetProperties()
-                    .Select(p => new XElement(p.Name, Convert.ToString(p.GetValue(s), System.Globalization.CultureInfo.InvariantCulture)))))));
-        }
-        return Task.Run(() => new XDocument(root).Save(ConfigFilePath));
-    }
+    public static Task SaveToFileAsync() =>
+        new WebServiceConfigSerializer { SeparateConfigFilePath = ConfigFilePath }.SaveToFileAsync(Current);
 
     internal static WebServiceConfig LoadFromFile(string path)
     {
-        var config = new WebServiceConfig();
-        if (!File.Exists(path))
-        {
-            Logger.Warn($"{path} not found, the default configuration is used.");
-            return config;
-        }
-
-        var root = XDocument.Load(path).Root;
-        foreach (var property in SimpleProperties())
-        {
-            var element = root?.Element(property.Name);
-            // An empty element is "not set" for flags and numbers, and an empty text for strings.
-            if (element != null && TryConvert(property.PropertyType, element.Value, out var value))
-                property.SetValue(config, value);
-        }
-
-        foreach (var serviceElement in root?.Element(nameof(WebServiceConfig.AdditionalServices))?.Elements() ?? [])
-        {
-            var service = new AdditionalService();
-            foreach (var property in typeof(AdditionalService).GetProperties())
-            {
-                var element = serviceElement.Element(property.Name);
-                if (element != null && TryConvert(property.PropertyType, element.Value, out var value))
-                    property.SetValue(service, value);
-            }
-            config.AdditionalServices.Add(service);
-        }
-        return config;
+        var config = new WebServiceConfigSerializer { SeparateConfigFilePath = path }.LoadFromFile();
+        if (config == null)
+            Logger.Warn($"{path} not found or unreadable, the default configuration is used.");
+        return config ?? new WebServiceConfig();
     }
 
     private static IEnumerable<PropertyInfo> SimpleProperties() =>
