@@ -279,13 +279,13 @@ public class BradefenHost
         {
             var sqlServerBL = session.GetBL<SqlServerBL>();
             var result = await sqlServerBL.CheckDatabaseVersion();
-            if (result.Status == Bradefen.Interfaces.BL.ResultStatus.ERROR)
+            if (result.Status == Bradefen.Interfaces.BL.ResultStatus.Error)
             {
                 throw new Exception(result.Message);
             }
 
             var res1 = await sqlServerBL.CheckDatabaseMatchesWebService();
-            if (res1.Status == Bradefen.Interfaces.BL.ResultStatus.ERROR)
+            if (res1.Status == Bradefen.Interfaces.BL.ResultStatus.Error)
             {
                 throw new Exception(res1.Message);
             }

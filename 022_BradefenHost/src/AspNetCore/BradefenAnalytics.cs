@@ -26,7 +26,7 @@ public static class BradefenAnalytics
     private static int? GetDongleId()
     {
         var res = LicenseManager.Instance.GetCustomerNumber();
-        if (res.Status != ResultStatus.OK)
+        if (res.Status != ResultStatus.Success)
         {
             //Cannot get serial number
             return null;

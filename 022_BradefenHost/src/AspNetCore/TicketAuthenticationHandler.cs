@@ -54,7 +54,7 @@ namespace Bradefen.Host.AspNetCore
             using var session = new BLSession();
             var ticketBl = session.GetBL<TicketBL>();
             var ticketResult = await ticketBl.GetTicket(ticket);
-            return ticketResult.Status == Interfaces.BL.ResultStatus.OK;
+            return ticketResult.Status == Interfaces.BL.ResultStatus.Success;
         }
 
         /// <summary>

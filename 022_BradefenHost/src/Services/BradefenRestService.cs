@@ -132,7 +132,7 @@ namespace Bradefen.Host.Services
 			TicketBL ticketBl = this.Session.GetBL<TicketBL>();
 			var ticketResult = await ticketBl.GetTicket(ticketId);
 
-			if (ticketResult.Status == ResultStatus.Failure)
+			if (ticketResult.Status == ResultStatus.Error)
 			{
 				return null;
 			}

@@ -19,7 +19,7 @@ public class MasterKeyConversionService : BackgroundService
         using (var session = new BLSession())
         {
             var result = await session.GetBL<BradefenConfigurationDbBL>().SwitchConfigDBToFileStorage();
-            if (result.Status == Interfaces.BL.ResultStatus.Failure)
+            if (result.Status == Interfaces.BL.ResultStatus.Error)
                 _logger.Error("Error when moving master key from database to file storage " + result.Message);
         }
     }

@@ -280,7 +280,7 @@ namespace Bradefen.Host.AspNetCore.WcfBridge
                 using var session = new BLSession();
                 var ticketBl = session.GetBL<TicketBL>();
                 var ticketResult = await ticketBl.GetTicket(request.Ticket);
-                if (ticketResult.Status != ResultStatus.OK)
+                if (ticketResult.Status != ResultStatus.Success)
                 {
                     var response = (Host.Messages.Response)Activator.CreateInstance(_responseType);
                     response.Status = attributeInfo.ReturnFailedInsteadOfInvalidTicket
@@ -362,7 +362,7 @@ namespace Bradefen.Host.AspNetCore.WcfBridge
                 using var session = new BLSession();
                 var ticketBl = session.GetBL<TicketBL>();
                 var ticketResult = await ticketBl.GetTicket(request.Ticket);
-                if (ticketResult.Status == ResultStatus.OK)
+                if (ticketResult.Status == ResultStatus.Success)
                 {
                     LoggedInUserManager.AppUserI3D = ticketResult.Data.UserI3D.GetValueOrDefault();
                     LoggedInUserManager.Ticket = request.Ticket;

@@ -83,7 +83,7 @@ public class ZenvirixSyncBradefenCustomers : BackgroundService
                 // LoggedInUserManager.Ticket sees this agent ticket from here on.
                 LoggedInUserManager.Ticket = await ticketBl.GetRMMAgentAppUserTicket();
                 var ticketResult = await ticketBl.GetTicket(LoggedInUserManager.Ticket);
-                if (ticketResult.Status == ResultStatus.Failure)
+                if (ticketResult.Status == ResultStatus.Error)
                     continue;
 
                 AppUser? user = null;

@@ -36,7 +36,7 @@ public class ZenvirixWinGetPackageSync : BackgroundService
                     var bl = new WinGetPackageBL(session);
                     var result = await bl.SyncWinGetPackages();
 
-                    if (result.Status == Interfaces.BL.ResultStatus.Failure)
+                    if (result.Status == Interfaces.BL.ResultStatus.Error)
                     {
                         var errorMessage = $"Error Syncing WinGet Packages. {result.Message}";
                         if (result.Error?.InnerException != null)

@@ -64,12 +64,12 @@ internal class AuthenticateInterceptor : AttributeBasedInterceptor<AuthenticateA
         using (var blsession = new BLSession())
         {
             var ticketLogic = blsession.GetBL<TicketBL>();
-            var ticketResult = ticketLogic.GetTicket(request.Ticket);
+            var ticketResult = ticketLogic.GetTicket(request.Ticket).GetAwaiter().GetResult();
             if (ticketResult.IsSuccess)
             {
                 // Every authenticated call extends the ticket's lifetime, so an active client does
                 // not time out.
-                ticketLogic.RefreshTicketExpireDate(ticketResult.Data);
+                ticketLogic.RefreshTicketExpireDate(ticketResult.Data).GetAwaiter().GetResult();
                 return ticketResult.Data;
             }
 
@@ -91,7 +91,7 @@ internal class AuthenticateInterceptor : AttributeBasedInterceptor<AuthenticateA
             // Every listed right is required; one missing right denies the call.
             foreach (var right in rights)
             {
-                if (!rightsLogic.HasUserRight(ticket.UserI3D.Value, right))
+                if (!rightsLogic.HasUserRight(ticket.UserI3D.Value, right).GetAwaiter().GetResult())
                     return false;
             }
             return true;

@@ -37,7 +37,7 @@ public class LoggedInUserInterceptor : Interceptor
             return Result<Ticket>.AsError(string.Empty);
 
         using var blSession = new BLSession();
-        return blSession.GetBL<TicketBL>().GetTicket(request.Ticket);
+        return blSession.GetBL<TicketBL>().GetTicket(request.Ticket).GetAwaiter().GetResult();
     }
 
     private Request GetRequest(IInvocation invocation)

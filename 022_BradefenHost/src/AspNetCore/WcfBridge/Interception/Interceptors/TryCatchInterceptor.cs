@@ -80,14 +80,14 @@ internal class TryCatchInterceptor : Interceptor
                 return "";
             }
 
-            var ticketResult = ticketBL.GetTicket(request.Ticket);
+            var ticketResult = ticketBL.GetTicket(request.Ticket).GetAwaiter().GetResult();
 
             if (!ticketResult.IsSuccess || ticketResult.Data is null)
             {
                 return "";
             }
 
-            var user = appUserBL.GetAppUser(f => f.I3D == ticketResult.Data.UserI3D);
+            var user = appUserBL.GetAppUser(f => f.I3D == ticketResult.Data.UserI3D).GetAwaiter().GetResult();
 
             if (user is null)
             {

@@ -1,0 +1,21 @@
+using System.Threading;
+using System.Threading.Tasks;
+using Microsoft.Extensions.Hosting;
+using NLog;
+
+namespace Bradefen.Host.AspNetCore.Zenvirix;
+
+/// <summary>
+/// Registered by BradefenHost for the job "clearing monitoring device check results". No business logic for this job exists in the
+/// project, so the task logs once that it is not available and does no work.
+/// </summary>
+public class ZenvirixMonDeviceCheckResultsClear : BackgroundService
+{
+    private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
+
+    protected override Task ExecuteAsync(CancellationToken stoppingToken)
+    {
+        Logger.Warn("ZenvirixMonDeviceCheckResultsClear: the task is not available (no business logic for clearing monitoring device check results).");
+        return Task.CompletedTask;
+    }
+}
