@@ -41,7 +41,7 @@ public class ProductLifecycleBL : BaseBL
             CustomerIsLicenseeReceiver =
                 settingsCollection.GetBool(AppSettingsConst.CustomerIsLicenseeReceiver),
             LicenseReminderFromDate =
-                settingsCollection.GetDecimal(AppSettingsConst.LicenseReminderFromDate) ?? 0,
+                (double)(settingsCollection.GetDecimal(AppSettingsConst.LicenseReminderFromDate) ?? 0),
             DaysToTolerate = settingsCollection.GetInt(AppSettingsConst.DaysToTolerate) ?? 0,
             ShouldDifferentEmployeeBeSelected =
                 settingsCollection.GetBool(AppSettingsConst.ShouldDifferentEmployeeBeSelected),

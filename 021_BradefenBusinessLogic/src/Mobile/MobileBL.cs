@@ -18,21 +18,21 @@ namespace Bradefen.BusinessLogic.Mobile
 
         #endregion
 
-        public NewMobileEmployee GetMobileEmployee(int i3d)
+        public async Task<NewMobileEmployee> GetMobileEmployee(int i3d)
         {
-            return Session.GetGenericDAO<NewMobileEmployee>().GetById(i3d);
+            return await Session.GetGenericDAO<NewMobileEmployee>().GetById(i3d);
         }
 
-        public IList<NewMobileEmployee> GetMobileEmployee()
+        public async Task<IList<NewMobileEmployee>> GetMobileEmployee()
         {
             // Returns only employees whose State is 1.
-            return Session.GetGenericDAO<NewMobileEmployee>().GetList(f => f.State == 1);
+            return await Session.GetGenericDAO<NewMobileEmployee>().GetList(f => f.State == 1);
         }
 
-        public string GetContactPersonImage(int i3d)
+        public async Task<string> GetContactPersonImage(int i3d)
         {
             // An unknown i3d is not checked here. If GetById returns null, reading Picture throws.
-            byte[] dbImage = Session.GetGenericDAO<NewMobileContactPerson>().GetById(i3d).Picture;
+            byte[] dbImage = (await Session.GetGenericDAO<NewMobileContactPerson>().GetById(i3d)).Picture;
 
             if (dbImage != null)
             {

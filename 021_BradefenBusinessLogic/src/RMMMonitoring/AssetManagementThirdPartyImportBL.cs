@@ -7,6 +7,8 @@ using Bradefen.Interfaces.RMMMonitoring;
 using System.Linq.Expressions;
 
 namespace Bradefen.BusinessLogic.RMMMonitoring;
+using Core = Bradefen.Core;
+using PredicateBuilder = Bradefen.DAO.PredicateExtensions;
 
 /// <summary>
 /// Business logic for third-party asset import records on the given DAO session.
@@ -60,7 +62,7 @@ public class AssetManagementThirdPartyImportBL(DAOSession session) : BaseBL(sess
             && filter.TypeSpezifications.EmptyIfNull().IsEmpty(),
             "Filter must not be empty");
 
-        return await Session.GetGenericDAO<AssetManagementThirdPartyImport>().DeleteWithI3DReturn<AssetManagementThirdPartyImport>(CreateAssignmentFilterExpression(filter));
+        return (await Session.GetGenericDAO<AssetManagementThirdPartyImport>().DeleteWithI3DReturn<AssetManagementThirdPartyImport>(CreateAssignmentFilterExpression(filter))).ToList();
     }
 
     private Expression<Func<AssetManagementThirdPartyImport, bool>> CreateAssignmentFilterExpression(AssetManagementThirdPartyImportFilter filter)

@@ -45,7 +45,7 @@ namespace Bradefen.BusinessLogic.WinGet
         public async Task<List<WinGetPackageVersion>> GetWinGetPackageVersions()
         {
             var result = await Session.GetGenericDAO<WinGetPackageVersion>().GetEntityList();
-            return result;
+            return result.ToList();
         }
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Bradefen.BusinessLogic.WinGet
             }
 
             var result = await Session.GetGenericDAO<WinGetPackageVersion>().GetEntityList(CreateFilterExpression(filter));
-            return result;
+            return result.ToList();
         }
         #endregion
 
@@ -121,7 +121,7 @@ namespace Bradefen.BusinessLogic.WinGet
             // With no criteria set, the filter expression matches every row, so all versions are
             // deleted and all their ids returned.
             var result = await Session.GetGenericDAO<WinGetPackageVersion>().DeleteWithI3DReturn<WinGetPackageVersion>(CreateFilterExpression(filter));
-            return result;
+            return result.ToList();
         }
         #endregion
 

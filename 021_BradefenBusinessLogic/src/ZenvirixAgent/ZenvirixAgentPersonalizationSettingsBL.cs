@@ -50,7 +50,7 @@ public class ZenvirixAgentPersonalizationSettingsBL : BaseBL
         // (500, 500, 200). With no tokens, nothing is sent.
         foreach (var batch in tokens.Data.Batch(500))
         {
-            await loginTokenBl.UpdateRequestType(batch.Select(x => x.DeviceGuid).ToList(), TokenRequestType.GetPersonalization);
+            await loginTokenBl.UpdateRequestType(batch.Select(x => x.DeviceGuid).ToList(), TokenRequestType.UpdatePersonalizationSettings);
         }
     }
 }

@@ -26,6 +26,8 @@ public class UpdateSettingsCollection : SettingsCollection
 
     public void UpdateLargeString<TKey>(TKey key, string value) where TKey : struct, Enum => Update(key, v => v.LargeText = value);
 
+    public void UpdateDecimal<TKey>(TKey key, double? value) where TKey : struct, Enum => Update(key, v => v.Decimal = (decimal?)value);
+
     public void UpdateDateTime<TKey>(TKey key, DateTime? value) where TKey : struct, Enum =>
         Update(key, v => v.Text = value?.ToString("s", CultureInfo.InvariantCulture));
 

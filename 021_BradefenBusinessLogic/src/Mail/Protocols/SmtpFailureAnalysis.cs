@@ -67,10 +67,10 @@ internal class SmtpFailureAnalysis
 		if (recipientFailures.Count > 0)
 		{
 			// Permanent only when every rejection was 5xx; one non-5xx recipient makes the whole
-			// failure Transient, since a retry could still help that recipient.
+			// failure Temporary, since a retry could still help that recipient.
 			analysis.Kind = analysis.PermanentlyRejectedRecipients.Count > 0 && analysis.TemporarilyRejectedRecipients.Count == 0
 				? SmtpFailureKind.Permanent
-				: SmtpFailureKind.Transient;
+				: SmtpFailureKind.Temporary;
 
 			// Duplicate rejections are counted once, case-insensitively. Example: 3 addressed
 			// recipients and rejections for a@x and A@X give 1 distinct, so IsPartialSuccess is
@@ -87,7 +87,7 @@ internal class SmtpFailureAnalysis
 		// Not tied to a specific recipient - classify by the transport-level status code.
 		var smtpException = FindInner<SmtpException>(exception);
 		if (smtpException != null)
-			analysis.Kind = IsPermanent(smtpException.StatusCode) ? SmtpFailureKind.Permanent : SmtpFailureKind.Transient;
+			analysis.Kind = IsPermanent(smtpException.StatusCode) ? SmtpFailureKind.Permanent : SmtpFailureKind.Temporary;
 
 		return analysis;
 	}

@@ -42,7 +42,7 @@ namespace Bradefen.BusinessLogic.Monitoring.Azure
         {
             Guard.NotNull(filter, nameof(filter));
             var azureSecretKeyCredentialResultList = await Session.GetGenericDAO<AzureSecretKeyCredential>().GetEntityList(CreateFilterExpression(filter));
-            return azureSecretKeyCredentialResultList;
+            return azureSecretKeyCredentialResultList.ToList();
         }
         /// <summary>
         /// Saves an azureSecretKeyCredential
@@ -73,7 +73,7 @@ namespace Bradefen.BusinessLogic.Monitoring.Azure
 
             // Returns the I3D of each deleted row, so an empty list means nothing matched.
             var azureSecretKeyCredentialDeleted = await Session.GetGenericDAO<AzureSecretKeyCredential>().DeleteWithI3DReturn<AzureSecretKeyCredential>(CreateFilterExpression(filter));
-            return azureSecretKeyCredentialDeleted;
+            return azureSecretKeyCredentialDeleted.ToList();
         }
         #region Private Methods
         /// <summary>

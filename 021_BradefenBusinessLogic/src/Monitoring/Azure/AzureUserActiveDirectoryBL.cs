@@ -42,7 +42,7 @@ namespace Bradefen.BusinessLogic.Monitoring.Azure
         {
             Guard.NotNull(filter, nameof(filter));
             var azureUserActiveDirectoryResultList = await Session.GetGenericDAO<AzureUserActiveDirectory>().GetEntityList(CreateFilterExpression(filter));
-            return azureUserActiveDirectoryResultList;
+            return azureUserActiveDirectoryResultList.ToList();
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Bradefen.BusinessLogic.Monitoring.Azure
                 "Filter must not be empty");
 
             var azureUserActiveDirectoryDeleted = await Session.GetGenericDAO<AzureUserActiveDirectory>().DeleteWithI3DReturn<AzureUserActiveDirectory>(CreateFilterExpression(filter));
-            return azureUserActiveDirectoryDeleted;
+            return azureUserActiveDirectoryDeleted.ToList();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ public class MonCheckErrorHandlingBL : BaseBL
     public async Task<Result<List<BlacklistedMonCheckErrorMessage>>> GetBlacklistedMonCheckErrorMessages()
     {
         var result = await Session.GetGenericDAO<BlacklistedMonCheckErrorMessage>().GetList();
-        return result;
+        return result.ToList();
     }
 
     public async Task<BlacklistedMonCheckErrorMessage> GetBlacklistedMonCheckErrorMessagesById(int i3d)

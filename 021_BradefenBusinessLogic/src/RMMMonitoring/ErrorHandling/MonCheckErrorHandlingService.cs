@@ -26,7 +26,7 @@ public class MonCheckErrorHandlingService : IMonCheckErrorHandlingService, IShar
     public async Task Sync()
     {
         using var session = new DAOSession();
-        _blacklistedErrorMessages = await session.GetGenericDAO<BlacklistedMonCheckErrorMessage>().GetList();
+        _blacklistedErrorMessages = (await session.GetGenericDAO<BlacklistedMonCheckErrorMessage>().GetList()).ToList();
     }
 
     public void ValidateErrorMessages(List<MonCheckDeviceResult> deviceResults)

@@ -13,32 +13,32 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         {
         }
 
-        public AssetManagementDefaultCheckConfiguration GetAssetManagementDefaultCheckConfigurationById(int Id)
+        public async Task<AssetManagementDefaultCheckConfiguration> GetAssetManagementDefaultCheckConfigurationById(int Id)
         {
-            return Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().GetById(Id);
+            return await Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().GetById(Id);
         }
 
-        public IList<AssetManagementDefaultCheckConfiguration> GetAllAssetManagementDefaultCheckConfigurations()
+        public async Task<IList<AssetManagementDefaultCheckConfiguration>> GetAllAssetManagementDefaultCheckConfigurations()
         {
-            return Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().GetList();
+            return await Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().GetList();
         }
 
-        public AssetManagementDefaultCheckConfiguration SaveAssetManagementDefaultCheckConfiguration(AssetManagementDefaultCheckConfiguration assetManagementDefaultCheckConfiguration, bool flush)
+        public async Task<AssetManagementDefaultCheckConfiguration> SaveAssetManagementDefaultCheckConfiguration(AssetManagementDefaultCheckConfiguration assetManagementDefaultCheckConfiguration, bool flush)
         {
             // The last argument passed to SaveOrUpdate is always false here; flush is passed
             // through from the caller.
-            return Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().SaveOrUpdate(assetManagementDefaultCheckConfiguration, flush, false);
+            return await Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().SaveOrUpdate(assetManagementDefaultCheckConfiguration, flush, false);
         }
 
-        public bool DeleteAssetManagementDefaultCheckConfigurationById(int Id)
+        public async Task<bool> DeleteAssetManagementDefaultCheckConfigurationById(int Id)
         {
             // Only a positive Id reaches the data layer; zero or a negative Id returns false with
             // no lookup.
             if (Id > 0)
             {
-                var assetManagementDefaultCheckConfiguration = Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().GetById(Id);
+                var assetManagementDefaultCheckConfiguration = await Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().GetById(Id);
 
-                Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().Delete(assetManagementDefaultCheckConfiguration, false);
+                await Session.GetGenericDAO<AssetManagementDefaultCheckConfiguration>().Delete(assetManagementDefaultCheckConfiguration, false);
 
                 // True means a delete was attempted for a positive Id, not that a row was found
                 // and removed.

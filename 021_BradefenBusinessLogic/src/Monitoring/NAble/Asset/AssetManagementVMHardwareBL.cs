@@ -60,7 +60,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         /// <returns>IList<AssetManagementVMHardware></returns>
         public async Task<IList<AssetManagementVMHardware>> GetAllAssetManagementVMHardwares()
         {
-            List<AssetManagementVMHardware> result = await Session.GetGenericDAO<AssetManagementVMHardware>().GetList();
+            List<AssetManagementVMHardware> result = (await Session.GetGenericDAO<AssetManagementVMHardware>().GetList()).ToList();
             return result;
         }
 

@@ -60,7 +60,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         /// <returns>IList<AssetManagementVMHardwareDevice></returns>
         public async Task<IList<AssetManagementVMHardwareDevice>> GetAllAssetManagementVMHardwareDevices()
         {
-            List<AssetManagementVMHardwareDevice> result = await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().GetList();
+            List<AssetManagementVMHardwareDevice> result = (await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().GetList()).ToList();
             return result;
         }
 

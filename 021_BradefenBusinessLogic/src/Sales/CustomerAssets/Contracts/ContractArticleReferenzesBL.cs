@@ -33,10 +33,10 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.Contracts
         /// </summary>
         /// <returns>The retrieved contract article reference.</returns>
         /// <param name="contractArticleReferenzI3D">The contract article reference I3D of the contract article reference to be retrieved.</param>
-        public Result<ContractArticleReferenzes> ContractArticleReferenzesByI3D(int contractArticleReferenzI3D)
+        public async Task<Result<ContractArticleReferenzes>> ContractArticleReferenzesByI3D(int contractArticleReferenzI3D)
         {
             // The entity is wrapped as success even when nothing is found for the I3D.
-            var entity = Session.GetGenericDAO<ContractArticleReferenzes>().GetById(contractArticleReferenzI3D);
+            var entity = await Session.GetGenericDAO<ContractArticleReferenzes>().GetById(contractArticleReferenzI3D);
             return Result<ContractArticleReferenzes>.AsSuccess(entity);
         }
 
@@ -44,11 +44,11 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.Contracts
         /// Saves or updates a contract article reference.
         /// </summary>
         /// <param name="contractArticleReferenz">The contract article reference to be saved or updated.</param>
-        public Result<ContractArticleReferenzes> SaveOrUpdateContractArticleReferenz(ContractArticleReferenzes contractArticleReferenz)
+        public async Task<Result<ContractArticleReferenzes>> SaveOrUpdateContractArticleReferenz(ContractArticleReferenzes contractArticleReferenz)
         {
             // The returned entity is the one from the DAO, which callers should use instead of the
             // passed instance.
-            var entity = Session.GetGenericDAO<ContractArticleReferenzes>().SaveOrUpdate(contractArticleReferenz);
+            var entity = await Session.GetGenericDAO<ContractArticleReferenzes>().SaveOrUpdate(contractArticleReferenz);
             return Result<ContractArticleReferenzes>.AsSuccess(entity);
         }
 
@@ -57,10 +57,10 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.Contracts
         /// </summary>
         /// <param name="filter">The filter with different parameters to get specific contract article references.</param>
         /// <returns>The filtered list of contract article references.</returns>
-        public Result<IList<ContractArticleReferenzes>> ContractArticleReferenzesListByFilter(ContractArticleReferenzesFilter filter)
+        public async Task<Result<IList<ContractArticleReferenzes>>> ContractArticleReferenzesListByFilter(ContractArticleReferenzesFilter filter)
         {
             var filterExpr = DoCreateFilterExpression(filter);
-            var list = Session.GetGenericDAO<ContractArticleReferenzes>().GetEntityList(filterExpr);
+            var list = await Session.GetGenericDAO<ContractArticleReferenzes>().GetEntityList(filterExpr);
             return Result<IList<ContractArticleReferenzes>>.AsSuccess(list);
         }
 
@@ -68,7 +68,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.Contracts
         /// Saves or updates contract article references.
         /// </summary>
         /// <param name="contractArticleReferenzes">The list of contract article references to be saved or updated.</param>
-        public Result<IList<ContractArticleReferenzes>> SaveOrUpdateContractArticleReferenzes(IList<ContractArticleReferenzes> contractArticleReferenzes)
+        public async Task<Result<IList<ContractArticleReferenzes>>> SaveOrUpdateContractArticleReferenzes(IList<ContractArticleReferenzes> contractArticleReferenzes)
         {
             // Saved entities are collected in input order; an exception from any save stops the
             // loop with earlier items already handed to the session.
@@ -76,7 +76,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.Contracts
 
             foreach (var contractArticleReferenz in contractArticleReferenzes)
             {
-                var entity = Session.GetGenericDAO<ContractArticleReferenzes>().SaveOrUpdate(contractArticleReferenz);
+                var entity = await Session.GetGenericDAO<ContractArticleReferenzes>().SaveOrUpdate(contractArticleReferenz);
                 savedList.Add(entity);
             }
 
@@ -87,13 +87,13 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.Contracts
         /// Deletes contract article references.
         /// </summary>
         /// <param name="contractArticleReferenzes">The list of contract article references to be deleted.</param>
-        public Result DeleteContractArticleReferenzes(IList<ContractArticleReferenzes> contractArticleReferenzes)
+        public async Task<Result> DeleteContractArticleReferenzes(IList<ContractArticleReferenzes> contractArticleReferenzes)
         {
             // Each reference is deleted on its own; an exception part way leaves earlier deletions
             // in the session.
             foreach (var contractArticleReferenz in contractArticleReferenzes)
             {
-                Session.GetGenericDAO<ContractArticleReferenzes>().Delete(contractArticleReferenz);
+                await Session.GetGenericDAO<ContractArticleReferenzes>().Delete(contractArticleReferenz);
             }
 
             return Result.AsSuccess();

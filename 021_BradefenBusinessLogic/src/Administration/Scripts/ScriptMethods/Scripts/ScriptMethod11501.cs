@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Bradefen.BusinessLogic.Administration.Rights;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {
