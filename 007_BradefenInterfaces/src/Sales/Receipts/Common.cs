@@ -209,7 +209,11 @@ namespace Bradefen.Interfaces.Sales.Receipts
 		/// <summary>
 		/// Eigenschaft für eine ReceiptItem-Artikelposition, auf der nur die Versicherung einer Bestellung abgelegt wird
 		/// </summary>
-		SupplierInsuranceNoSplitArticle = 12
+		SupplierInsuranceNoSplitArticle = 12,
+		PrePaymentItem = 8,
+		DownPaymentItem = 9,
+		Calculation = 10,
+		StatementPosition = 13
 	}
 
 	/// <summary>
@@ -226,6 +230,7 @@ namespace Bradefen.Interfaces.Sales.Receipts
 		NoService = 6,
 		NoServiceOptional = 7,
 		Cargo = 50,
+		ArticleSet = 8,
 	}
 
 	/// <summary>

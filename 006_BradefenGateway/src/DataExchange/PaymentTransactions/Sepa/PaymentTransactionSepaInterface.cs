@@ -181,7 +181,7 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
                 // currency text "€". The Xml format writes Ccy as EUR unconditionally, so this
                 // check is what keeps its amounts correct.
                 if ((item.Invoice.CurrencyString ?? string.Empty).Trim() != "€"
-                    && format != PaymentTransactionInterface.Sepa_2009)
+                    && format != PaymentTransactionInterface.Sepa0080102)
                 {
                     errorMessage.AppendLine(customerInformationString + "Es können nur Rechnungen in € exportiert werden.");
                 }
@@ -243,7 +243,7 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
 
             // Any format not listed here goes to GenerateXmlSepaFile, which only supports Xml and
             // throws for anything else.
-            if (format == PaymentTransactionInterface.Sepa_2003 || format == PaymentTransactionInterface.Sepa_2009 || format == PaymentTransactionInterface.AserSmartphone)
+            if (format == PaymentTransactionInterface.Sepa0080302 || format == PaymentTransactionInterface.Sepa0080102 || format == PaymentTransactionInterface.Sepa00800102GBIC3)
             {
                 return CreateSepaFile(exportItems, paymentInformation, format, currencies);
             }
@@ -272,10 +272,10 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
             // OOFF. A bank needs the sequence type per block, so mixed items cannot share a block.
             var xml_directDebitType = new[]
             {
-                SepaDirectDebitType.FirstDirectDebit,
-                SepaDirectDebitType.BasicRequestToPay,
-                SepaDirectDebitType.LastDirectDebit,
-                SepaDirectDebitType.SingleDirectDebit
+                SepaDirectDebitType.First,
+                SepaDirectDebitType.Recurrent,
+                SepaDirectDebitType.Last,
+                SepaDirectDebitType.Single
             };
 
             foreach (var type in xml_directDebitType)
@@ -296,17 +296,17 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
 
             switch (format)
             {
-                case PaymentTransactionInterface.Xml:
+                case PaymentTransactionInterface.Sepa0080101:
                     // Xml is routed to GenerateXmlSepaFile before reaching this overload.
                     throw new Exception($"{format} should not pass here");
-                case PaymentTransactionInterface.Sepa_2003:
+                case PaymentTransactionInterface.Sepa0080302:
                     // The serializer classes carry the pain.008.001.02 namespace. The 2003 variant
                     // only differs by that identifier, so a text replacement on the finished XML
                     // switches it to pain.008.003.02.
                     content = SerializeDocument(document).Replace("pain.008.001.02", "pain.008.003.02");
                     break;
-                case PaymentTransactionInterface.Sepa_2009:
-                case PaymentTransactionInterface.AserSmartphone:
+                case PaymentTransactionInterface.Sepa0080102:
+                case PaymentTransactionInterface.Sepa00800102GBIC3:
                     content = SerializeDocument(document);
                     break;
                 default:
@@ -406,7 +406,7 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
                 },
                 LclInstrm = new LocalInstrumentSEPA
                 {
-                    Cd = paymentInformation.ExportDirectDebitType == ExportDirectDebitType.B2B ? "B2B" : "CORE"
+                    Cd = paymentInformation.ExportDirectDebitType == ExportDirectDebitType.Company ? "B2B" : "CORE"
                 },
                 SeqTp = GetSequenceType(exportItems.First().BankAccount.DirectDebitType)
             };
@@ -577,13 +577,13 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
 
             switch (directDebitType.Value)
             {
-                case SepaDirectDebitType.FirstDirectDebit:
+                case SepaDirectDebitType.First:
                     return SequenceType1Code.FRST;
-                case SepaDirectDebitType.BasicRequestToPay:
+                case SepaDirectDebitType.Recurrent:
                     return SequenceType1Code.RCUR;
-                case SepaDirectDebitType.SingleDirectDebit:
+                case SepaDirectDebitType.Single:
                     return SequenceType1Code.OOFF;
-                case SepaDirectDebitType.LastDirectDebit:
+                case SepaDirectDebitType.Last:
                     return SequenceType1Code.FNAL;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(directDebitType));
@@ -675,7 +675,7 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
         /// </summary>
         private Result<string> GenerateXmlSepaFile(PaymentTransactionInterface format, IList<PaymentTransactionExportItem> exportItems, PaymentInformation paymentInformation)
         {
-            if (format != PaymentTransactionInterface.Xml)
+            if (format != PaymentTransactionInterface.Sepa0080101)
             {
                 throw new NotImplementedException();
             }
@@ -704,10 +704,10 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
             // Unknown type are not written.
             var xml_directDebitType = new[]
                         {
-                                SepaDirectDebitType.FirstDirectDebit,
-                                SepaDirectDebitType.BasicRequestToPay,
-                                SepaDirectDebitType.LastDirectDebit,
-                                SepaDirectDebitType.SingleDirectDebit
+                                SepaDirectDebitType.First,
+                                SepaDirectDebitType.Recurrent,
+                                SepaDirectDebitType.Last,
+                                SepaDirectDebitType.Single
                             };
 
             foreach (var type in xml_directDebitType)
@@ -768,7 +768,7 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
               exportItems.Select(s => s.Invoice).Sum(s => s.AmountToPay).ToString(_numberFormatCulture);
 
             // Only the Xml format reaches this method, so Grpg is always written as MIXD.
-            if (format == PaymentTransactionInterface.Xml)
+            if (format == PaymentTransactionInterface.Sepa0080101)
             {
                 /* Grouping: Resulting XML path: Document -> Message - Root -> GrpHdr -> Grpg
                  * Code to specify whether a group of transactions is batch booked (BTCH) or single booked (SNGL).
@@ -840,7 +840,7 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
             /* LclInstrm: Resulting XML path: Document -> Message - Root -> PmtInf -> PmtTpInf -> LclInstrm -> Cd
              * Local instrument,
              */
-            localInstrumentNote.AppendChild(document.CreateElement("Cd", docNamespace)).InnerText = paymentInformation.ExportDirectDebitType == ExportDirectDebitType.B2B ? "B2B" : "CORE";
+            localInstrumentNote.AppendChild(document.CreateElement("Cd", docNamespace)).InnerText = paymentInformation.ExportDirectDebitType == ExportDirectDebitType.Company ? "B2B" : "CORE";
 
             //-----------------------------------------------------------------------------------
             // <SeqTp>: Resulting XML path: Document -> Message - Root -> PmtInf -> PmtTpInf -> SeqTp

@@ -41,7 +41,7 @@ namespace TaldaLia.Bradefen.WebServices.Helper
             bool calculateFullReceiptPrice = false)
             => new ReceiptItemForPriceCalculation(
                 item.Kind,
-                item is ICustomerReceiptItemBase customerItem ? customerItem.ArticlePositionKind : ReceiptItemArticlePositionKind.Item,
+                item is ICustomerReceiptItemBase customerItem ? customerItem.ArticlePositionKind : ReceiptItemArticlePositionKind.Default,
                 (item as IReceiptItemWithFormatting)?.Expanded,
                 precision,
                 item.BasePrice ?? 0,

@@ -36,7 +36,7 @@ namespace TaldaLia.Bradefen.WebServices.Helper
       positions.Push(0);
 
       int level = 0;
-      foreach (ReceiptItemBaseDTO item in receipt.GetReceiptItems().OrderBy(o => o.InternalPosition).Where(f => f.Kind == ReceiptItemKind.Item || f.Kind == ReceiptItemKind.PostableText))
+      foreach (ReceiptItemBaseDTO item in receipt.GetReceiptItems().OrderBy(o => o.InternalPosition).Where(f => f.Kind == ReceiptItemKind.Article || f.Kind == ReceiptItemKind.Freetext))
       {
         if (item.Has<IReceiptItemWithFormatting, int>(f => f.Indent))
         {
@@ -91,7 +91,7 @@ namespace TaldaLia.Bradefen.WebServices.Helper
       positions.Push(0);
 
       int level = 0;
-      foreach (IReceiptItemBase item in receipt.GetReceiptItems().OrderBy(o => o.InternalPosition).Where(f => f.Kind == ReceiptItemKind.Item || f.Kind == ReceiptItemKind.PostableText))
+      foreach (IReceiptItemBase item in receipt.GetReceiptItems().OrderBy(o => o.InternalPosition).Where(f => f.Kind == ReceiptItemKind.Article || f.Kind == ReceiptItemKind.Freetext))
       {
         if (item is IReceiptItemWithFormatting withFormatting)
         {
@@ -201,9 +201,9 @@ namespace TaldaLia.Bradefen.WebServices.Helper
          *
          * a head object (user specified) or a head condition (automatic code) can not be inserted into another head object / condition
          */
-        if (articleToInsert.Kind == ReceiptItemKind.PostableText)
+        if (articleToInsert.Kind == ReceiptItemKind.Freetext)
         {
-          found = articles.Any(f => f.Kind == ReceiptItemKind.PostableText);
+          found = articles.Any(f => f.Kind == ReceiptItemKind.Freetext);
           if (found)
           {
             continue;

@@ -121,7 +121,7 @@ namespace TaldaLia.Bradefen.WebServices.Helper
             // out of the totals.
             var validItemKinds = new[]
             {
-                ReceiptItemKind.ArticlePosition,
+                ReceiptItemKind.Article,
                 ReceiptItemKind.StatementPosition
             };
 
@@ -129,7 +129,7 @@ namespace TaldaLia.Bradefen.WebServices.Helper
             // Expanded value is also dropped.
             var validItemArticlePositionKinds = new[]
             {
-                ReceiptItemArticlePositionKind.Normal,
+                ReceiptItemArticlePositionKind.Default,
                 ReceiptItemArticlePositionKind.ArticleSet
             };
 

@@ -160,9 +160,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Purchasing.SupplierOrderPerBran
             {
                 switch (AssetKind)
                 {
-                    case BradefenObjectKindNumeric.CalculationAI:
+                    case BradefenObjectKindNumeric.SupplierInvoice:
                         return "Kalkulation";
-                    case BradefenObjectKindNumeric.EmployeeBillReceiptPY:
+                    case BradefenObjectKindNumeric.SupplierCreditVoucher:
                         return "Gutschrift";
                     default:
                         return "";
