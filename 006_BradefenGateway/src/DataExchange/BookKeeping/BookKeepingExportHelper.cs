@@ -4,8 +4,6 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Bradefen.Data.Entities.DataExchange.BookKeeping.Export;
-using Bradefen.Data.Entities.DataExchange.BookKeeping.Helper;
-using Bradefen.Data.Entities.DataExchange.Helper;
 using Bradefen.Data.Entities.Warehousing;
 using Bradefen.Interfaces.Accounting;
 using Bradefen.Interfaces.BL;

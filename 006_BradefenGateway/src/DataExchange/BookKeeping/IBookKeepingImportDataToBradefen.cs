@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Bradefen.Data.Entities.DataExchange.BookKeeping.Import;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DataExchange.BookKeeping;
+using Bradefen.Interfaces.DataExchange.BookKeeping.Settings.OposImports;
 
 namespace Bradefen.Gateway.DataExchange.BookKeeping
 {

@@ -6,11 +6,9 @@ using System.Linq;
 using System.Text;
 using Bradefen.Data.Entities.DataExchange.BookKeeping.Export;
 using Bradefen.Gateway.Core;
-using Bradefen.Gateway.DataExchange.Core;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DataExchange.BookKeeping;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports;
-using TaldaLia.Bradefen.WebServices.Entities.DataExchange.Imports;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.BookKeeping;
 using Bradefen.Common.CustomClasses;
 

@@ -1,5 +1,4 @@
 using Bradefen.Common.CustomClasses;
-using Bradefen.Common.Format;
 using Bradefen.Data.Entities.DataExchange.BookKeeping.Export;
 using Bradefen.Gateway.Core;
 using Bradefen.Interfaces.BL;

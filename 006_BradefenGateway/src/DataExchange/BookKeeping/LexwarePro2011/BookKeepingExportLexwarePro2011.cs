@@ -6,10 +6,7 @@ using TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports;
 using Bradefen.Common.CustomClasses;
 using Bradefen.Data.Entities.DataExchange.BookKeeping.Export;
 using Bradefen.Gateway.Core;
-using Bradefen.Gateway.Core.Helper;
 using Bradefen.Interfaces.DataExchange.BookKeeping;
-using Bradefen.Interfaces.DataExchange.BookKeeping.Settings.OposExports;
-using FileSettings.Entities.DataExchange.BookKeeping;
 
 namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
 {

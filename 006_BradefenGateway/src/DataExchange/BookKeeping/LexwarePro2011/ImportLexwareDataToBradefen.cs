@@ -5,9 +5,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DataExchange.BookKeeping;
-using Bradefen.Interfaces.DataExchange.BookKeeping.Settings.OposExports;
 using Bradefen.Interfaces.DataExchange.BookKeeping.Settings.OposImports;
-using FileSettings.Entities.DataExchange.BookKeeping;
 
 namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
 {

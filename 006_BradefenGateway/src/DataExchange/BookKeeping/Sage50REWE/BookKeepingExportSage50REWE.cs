@@ -1,11 +1,9 @@
 using Bradefen.Common.CustomClasses;
-using Bradefen.Common.Format;
 using Bradefen.Data.Entities.DataExchange.BookKeeping.Export;
 using Bradefen.Gateway.Core;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Accounting;
 using Bradefen.Interfaces.DataExchange.BookKeeping;
-using TaldaLia.Bradefen.WebServices.Entities.BaseEntities;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.BookKeeping;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports;
 using System;

@@ -1,16 +1,8 @@
-using Bradefen.Common.Base;
 using Bradefen.Common.CustomClasses;
-using Bradefen.Data.Entities.Configuration;
 using Bradefen.Data.Entities.DataExchange.BookKeeping.Export;
-using Bradefen.Data.Entities.DataExchange.CustomSearch;
 using Bradefen.Gateway.DataExchange.BookKeeping;
-using Bradefen.Gateway.DataExchange.BookKeeping.CustomInterfaces;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DataExchange.BookKeeping;
-using Bradefen.Interfaces.DataExchange.Settings;
-using Bradefen.Interfaces.Services.Core.DataExchange;
-using TaldaLia.Bradefen.WebServices.Entities.Contact.Address;
-using TaldaLia.Bradefen.WebServices.Entities.Core;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.BookKeeping;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports;
 using System;
