@@ -3,32 +3,15 @@ using Bradefen.DAO;
 using Bradefen.Data.Entities.Ticketing;
 using Bradefen.Interfaces.BL;
 using FluentNHibernate.Cfg.Db;
-using FluentNHibernate.Mapping;
 using NHibernate;
 
 namespace Bradefen.Host.Tests.BusinessLogic;
 
 /// <summary>
-/// The ticket rules the REST authentication rests on, on SQLite with a test-only mapping of Ticket.
+/// The ticket rules the REST authentication rests on, on SQLite with the program's own mapping of Ticket.
 /// </summary>
 public sealed class TicketTests : IDisposable
 {
-    private class TicketTestMap : ClassMap<Ticket>
-    {
-        public TicketTestMap()
-        {
-            Table("Tickets");
-            Id(x => x.TicketId).GeneratedBy.Assigned();
-            Map(x => x.ExpiryDate);
-            Map(x => x.DeviceId);
-            Map(x => x.ApplicationID);
-            Map(x => x.LicenseGUID);
-            Map(x => x.UserI3D);
-            Map(x => x.WebAccountI3D);
-            Map(x => x.MonitoringTokenI3D);
-        }
-    }
-
     private readonly string _file = Path.Combine(Path.GetTempPath(), $"tickets-{Guid.NewGuid():N}.db");
     private readonly ISessionFactory _sessionFactory;
 
@@ -36,7 +19,7 @@ public sealed class TicketTests : IDisposable
     {
         var configuration = FluentNHibernate.Cfg.Fluently.Configure()
             .Database(SQLiteConfiguration.Standard.UsingFile(_file))
-            .Mappings(m => m.FluentMappings.Add<TicketTestMap>())
+            .Mappings(m => m.FluentMappings.Add<Bradefen.DAO.Mappings.Ticketing.TicketMaps>())
             .BuildConfiguration();
         _sessionFactory = configuration.BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
