@@ -8,10 +8,10 @@ public class CopApiTests
     [Fact]
     public async Task GetProduct_LogsInAndParsesTheProductAnswer()
     {
-        using var server = new LocalServer(request => request.Url.AbsolutePath switch
+        using var server = new LocalServer(request => request.Path switch
         {
             "/session" => (200, "<session>S1</session>"),
-            "/products" when request.QueryString["session"] == "S1" && request.QueryString["ean"] == "4012345678901" =>
+            "/products?ean=4012345678901&session=S1" =>
                 (200, "<products><product><id>7</id><description><short>Maus</short></description><weight>85.5</weight>"
                     + "<group><name>Eingabe</name><secondaryGroup>Mäuse</secondaryGroup></group><manufacturer>Acme</manufacturer>"
                     + "<manufacturerCode>M-1</manufacturerCode><ean>4012345678901</ean><price currency=\"EUR\">12.90</price></product></products>"),

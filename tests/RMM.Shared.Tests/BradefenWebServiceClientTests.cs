@@ -18,20 +18,21 @@ public class BradefenWebServiceClientTests
         public string ValidTicket;
         public bool RejectAll;
 
-        public (int, byte[]) Handle(string method, string path, string body)
+        public (int, string) Handle(Received request)
         {
+            var (path, body) = (request.Path, request.Body);
             if (path == "/REST/Login" && body.Contains("\"LoginKind\":3") && body.Contains("\"Username\":\"perm\""))
             {
                 string ticket = "t" + ++Logins;
                 if (!RejectAll)
                     ValidTicket = ticket;
-                return LocalServer.Text("{\"Status\":0,\"Result\":[\"" + ticket + "\"]}");
+                return (200, "{\"Status\":0,\"Result\":[\"" + ticket + "\"]}");
             }
             if (path == "/REST/Data")
                 return !RejectAll && body.Contains("\"Ticket\":\"" + ValidTicket + "\"")
-                    ? LocalServer.Text("{\"Status\":0,\"Result\":[\"ok\"]}")
-                    : LocalServer.Text("{\"Status\":2,\"Message\":\"Ticket ungültig\"}");
-            return LocalServer.Text("{\"Status\":1,\"Message\":\"kaputt\"}");
+                    ? (200, "{\"Status\":0,\"Result\":[\"ok\"]}")
+                    : (200, "{\"Status\":2,\"Message\":\"Ticket ungültig\"}");
+            return (200, "{\"Status\":1,\"Message\":\"kaputt\"}");
         }
     }
 
@@ -71,11 +72,11 @@ public class BradefenWebServiceClientTests
     [Fact]
     public async Task PluginVersion_And_Download_ComeFromThePackageServer()
     {
-        using var server = new LocalServer((method, path, body) => path switch
+        using var server = new LocalServer(request => request.Path switch
         {
-            "/monitoring/plugins/7/1.0.0" => LocalServer.Text("2.3.4"),
-            "/monitoring/plugins/7/versions/2.3.4.zip" => LocalServer.Text("plugin"),
-            _ => LocalServer.Text("", 404)
+            "/monitoring/plugins/7/1.0.0" => (200, "2.3.4"),
+            "/monitoring/plugins/7/versions/2.3.4.zip" => (200, "plugin"),
+            _ => (404, "")
         });
         BradefenWebServiceClient.PackagesUrl = server.Url;
         var client = Client(DeadUrl);
@@ -91,11 +92,11 @@ public class BradefenWebServiceClientTests
     [Fact]
     public async Task AgentVersion_Download_KeepsAnExistingFile_AndUnknownVersionThrows()
     {
-        using var server = new LocalServer((method, path, body) => path switch
+        using var server = new LocalServer(request => request.Path switch
         {
-            "/monitoring/5.0" => LocalServer.Text("5.6.7"),
-            "/monitoring/agents/5.6.7.zip" => LocalServer.Text("agent"),
-            _ => LocalServer.Text("", 404)
+            "/monitoring/5.0" => (200, "5.6.7"),
+            "/monitoring/agents/5.6.7.zip" => (200, "agent"),
+            _ => (404, "")
         });
         BradefenWebServiceClient.PackagesUrl = server.Url;
         var client = Client(DeadUrl);
@@ -106,7 +107,7 @@ public class BradefenWebServiceClientTests
         await client.DownloadAgentVersion(target, version.ToString(), CancellationToken.None);
 
         Assert.Equal("agent", File.ReadAllText(target));
-        Assert.Single(server.Requests, r => r.EndsWith("5.6.7.zip"));
+        Assert.Single(server.Requests, r => r.Path.EndsWith("5.6.7.zip"));
         await Assert.ThrowsAsync<HttpRequestException>(() => client.GetAgentVersion("9.9", CancellationToken.None));
     }
 }

@@ -25,12 +25,12 @@ public class InstallerChecksTests
         public Task CheckConnection(ProxyConfig proxyConfig) => error == null ? Task.CompletedTask : Task.FromException(error);
     }
 
-    private static LocalServer WebService() => new((method, path, body) => path switch
+    private static LocalServer WebService() => new(request => request.Path switch
     {
-        "/REST/CheckConnection" => LocalServer.Text("{\"Status\":0}"),
-        "/REST/GetInstallationTokenInfo" when body.Contains("\"Data\":\"tok\"")
-            => LocalServer.Text("{\"Status\":0,\"Result\":[{\"CustomerI3D\":42,\"CustomerName\":\"Muster\\nGmbH\"}]}"),
-        _ => LocalServer.Text("{\"Status\":1,\"Message\":\"Token unbekannt\"}")
+        "/REST/CheckConnection" => (200, "{\"Status\":0}"),
+        "/REST/GetInstallationTokenInfo" when request.Body.Contains("\"Data\":\"tok\"")
+            => (200, "{\"Status\":0,\"Result\":[{\"CustomerI3D\":42,\"CustomerName\":\"Muster\\nGmbH\"}]}"),
+        _ => (200, "{\"Status\":1,\"Message\":\"Token unbekannt\"}")
     });
 
     [Fact]

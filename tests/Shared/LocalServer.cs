@@ -3,7 +3,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 
-namespace Bradefen.Office.Client.Tests;
+namespace Bradefen.Tests.Shared;
 
 public record Received(string Method, string Path, NameValueCollection Headers, string Body);
 
@@ -11,7 +11,7 @@ public record Received(string Method, string Path, NameValueCollection Headers, 
 /// A small HTTP server on 127.0.0.1 that records each request and answers it with the given
 /// function.
 /// </summary>
-internal sealed class LocalServer : IDisposable
+public sealed class LocalServer : IDisposable
 {
     private readonly HttpListener _listener = new();
     private readonly Func<Received, (int Status, string Body)> _answer;
