@@ -1,3 +1,4 @@
+using Bradefen.Data.Entities.Falcon;
 using FluentNHibernate.Mapping;
 
 namespace Bradefen.DAO.Mappings.Falcon;

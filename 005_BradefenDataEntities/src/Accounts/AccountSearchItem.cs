@@ -13,7 +13,7 @@ namespace Bradefen.Data.Entities.Accounts
     /// </summary>
     public class AccountSearchItem : BaseEntity, IAccountSearchItem
     {
-        public virtual AccountType AccountType { get; set; }
+        public virtual Bradefen.Interfaces.Accounts.AccountType AccountType { get; set; }
         /// <summary>
         /// Not initialised, so it is null until filled.
         /// </summary>
@@ -98,6 +98,8 @@ namespace Bradefen.Data.Entities.Accounts
         public virtual int? SalesAreaI3D { get; set; }
         public virtual string SalesAreaCaption { get; set; }
         public virtual string FreeText01 { get; set; }
+        public virtual Bradefen.Common.GeoInfo GeoInfo { get; set; }
+        public virtual Bradefen.Interfaces.Administration.Documents.Dsgvo.OrderProcessingContractState? AccountOrderProcessingContractState { get; set; }
         public virtual DateTime? CustomerCreatedDate { get; set; }
         public virtual DateTime? CustomerChangedDate { get; set; }
         public virtual DateTime? ChangedDate { get; set; }

@@ -102,6 +102,8 @@ namespace Bradefen.Data.Entities.Accounts
         public virtual int? SalesAreaI3D { get; set; }
         public virtual string SalesAreaCaption { get; set; }
         public virtual string FreeText01 { get; set; }
+        public virtual Bradefen.Common.GeoInfo GeoInfo { get; set; }
+        public virtual Bradefen.Interfaces.Administration.Documents.Dsgvo.OrderProcessingContractState? AccountOrderProcessingContractState { get; set; }
         public virtual DateTime? CustomerCreatedDate { get; set; }
         public virtual DateTime? CustomerChangedDate { get; set; }
         public virtual DateTime? ChangedDate { get; set; }

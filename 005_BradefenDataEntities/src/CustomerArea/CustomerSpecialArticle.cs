@@ -16,7 +16,7 @@ namespace Bradefen.Data.Entities.CustomerArea
 
         public virtual Demand Demand { get; set; }
 
-        public virtual HelpdeskTimerArea.SettlementType SettlementType { get; set; }
+        public virtual Sales.Support.HelpdeskTimerArea.SettlementType SettlementType { get; set; }
 
         /// <summary>
         /// Whole-number factor applied together with Price. Price is a double, not a decimal.

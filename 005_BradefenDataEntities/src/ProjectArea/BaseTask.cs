@@ -34,6 +34,13 @@ namespace Bradefen.Data.Entities.ProjectArea
         }
 
         /// <summary>
+        /// Kind of a task; no caller names a member.
+        /// </summary>
+        public enum Types
+        {
+        }
+
+        /// <summary>
         /// Protected so only derived task types can be created.
         /// </summary>
         protected BaseTask()

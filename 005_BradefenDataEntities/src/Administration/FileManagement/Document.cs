@@ -1,4 +1,4 @@
-using TaldaLia.Bradefen.WebServices.Entities.Administration.FileManagement;
+using TaldaLia.Bradefen.WebServices.Entities.Mail.Templates;
 using System;
 using System.Runtime.Serialization;
 using Bradefen.Data.Entities.EmployeeArea;

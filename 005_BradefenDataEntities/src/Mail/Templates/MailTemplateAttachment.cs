@@ -1,6 +1,6 @@
 using System;
 using Bradefen.Interfaces;
-using TaldaLia.Bradefen.WebServices.Entities.Administration.FileManagement;
+using TaldaLia.Bradefen.WebServices.Entities.Mail.Templates;
 
 namespace Bradefen.Data.Entities.Mail.Templates
 {

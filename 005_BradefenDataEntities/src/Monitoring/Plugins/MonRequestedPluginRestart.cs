@@ -1,4 +1,4 @@
-
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Plugins;
 namespace Bradefen.Data.Entities.Monitoring.Plugins
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using Bradefen.Data.Entities.Administration.FileManagement;
+using Directory = Bradefen.Data.Entities.Administration.FileManagement.Directory;
 using Bradefen.Data.Entities.Administration.MasterData;
 using Bradefen.Data.Entities.EmployeeArea;
 using Bradefen.Interfaces;

@@ -5,7 +5,7 @@ using Bradefen.Interfaces.DataExchange.BookKeeping;
 namespace Bradefen.Data.Entities.Sales.CustomerAssets;
 
 [Serializable]
-public abstract class CustomerAsset<T> : AssetBase<T> where T : SalesPosition
+public abstract class CustomerAsset<T> : AssetBase<T> where T : Bradefen.Interfaces.Accounts.Assets.IAssetItemDisplayBase
 {
     #region Properties
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Bradefen.Data.Entities.Administration.MasterData;
 using Bradefen.Data.Entities.CustomerArea;
-using dmCore.Entities;
 using Bradefen.Interfaces;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets;
@@ -12,7 +11,7 @@ namespace Bradefen.Data.Entities.Sales.CustomerAssets;
 /// </summary>
 [Serializable]
 
-public abstract class CustomerAssetExtended<T> : CustomerAsset<T> where T : AssetItemBase
+public abstract class CustomerAssetExtended<T> : CustomerAsset<T> where T : Bradefen.Interfaces.Accounts.Assets.IAssetItemDisplayBase
 {
     #region Fields for Orders
 

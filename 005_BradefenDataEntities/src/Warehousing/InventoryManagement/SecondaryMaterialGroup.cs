@@ -100,7 +100,7 @@ namespace Bradefen.Data.Entities.Warehousing.InventoryManagement
         /// The interface setter casts to VariableAttributes, so passing any other implementation
         /// throws InvalidCastException.
         /// </summary>
-        IVariableAttributes ISecondaryMaterialGroup.VarAttributes
+        Bradefen.Interfaces.Warehousing.IVariableAttributes ISecondaryMaterialGroup.VarAttributes
         {
             get => VarAttributes;
             set => VarAttributes = (VariableAttributes)value;

@@ -82,7 +82,8 @@ namespace Bradefen.Common
         {
             GFI,
             Nable,
-            Invenigate
+            Invenigate,
+            Text
         }
 
         #endregion

@@ -1,4 +1,4 @@
-
+using TaldaLia.Bradefen.WebServices.Entities.DataExchange.EDI;
 namespace Bradefen.Data.Entities.DataExchange.EDI.Mappings
 {
     /// <summary>

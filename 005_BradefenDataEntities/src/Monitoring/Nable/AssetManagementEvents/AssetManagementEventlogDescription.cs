@@ -1,4 +1,4 @@
-
+using TaldaLia.Bradefen.WebServices.Entities.Administration.AssetManagement;
 namespace Bradefen.Data.Entities.Monitoring.Nable.AssetManagementEvents;
 
 /// <summary>

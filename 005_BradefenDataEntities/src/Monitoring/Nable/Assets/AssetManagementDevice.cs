@@ -11,7 +11,7 @@ namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
     /// <summary>
     /// Change tracking for this entity records only the properties marked TrackChanges.
     /// </summary>
-    [ChangeTrackingConfiguration(KnownObjectKind.AM_DEVICE_SVR)]
+    [ChangeTrackingConfiguration(BradefenObjectKindNumeric.AssetManagementDeviceClass)]
     public class AssetManagementDevice : Bradefen.Data.Entities.BaseEntity
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
     /// <summary>
     /// Class to maintain the device snmp details
     /// </summary>
-    [ChangeTrackingConfiguration(BradefenObjectKindNumeric.AssetManagement_SNMPDetail)]
+    [ChangeTrackingConfiguration(BradefenObjectKindNumeric.AssetManagementSNMPDevices)]
     public class AssetManagementSNMPDetail : BaseEntity
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Bradefen.Data.Entities.Monitoring.Nable.Assets
     /// Host records take part in change tracking; only properties marked TrackChanges are compared
     /// when a host is updated.
     /// </summary>
-    [ChangeTrackingConfiguration(BradefenObjectKindNumeric.VirtualMachineHost)]
+    [ChangeTrackingConfiguration(BradefenObjectKindNumeric.AssetManagementVMWareHosts)]
     public class AssetManagementVMHost : BaseEntity
     {
         /// <summary>

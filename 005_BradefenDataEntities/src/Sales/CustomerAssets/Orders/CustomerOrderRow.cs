@@ -1,4 +1,3 @@
-using dmCore.Entities;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.Orders;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using dmCore.Entities.Exceptions;
 using System.ComponentModel.DataAnnotations;
 using Bradefen.Data.Entities.Sales.Support.HelpdeskTimerArea;
 

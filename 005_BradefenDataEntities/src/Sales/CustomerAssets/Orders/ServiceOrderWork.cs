@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using dmCore.Entities;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.Orders;
 

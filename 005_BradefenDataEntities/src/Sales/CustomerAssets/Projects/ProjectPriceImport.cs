@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using dmCore.Entities;
 using Bradefen.Data.Entities.Gateway;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.Projects;

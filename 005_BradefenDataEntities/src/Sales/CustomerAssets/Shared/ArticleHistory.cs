@@ -1,5 +1,4 @@
 using System;
-using dmCore.Entities;
 
 namespace Bradefen.Data.Entities.Sales.CustomerAssets.Shared;
 

@@ -1,4 +1,4 @@
-
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Bitlocker.Enums;
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets.Bitlocker;
 
 /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Network.Enumerations;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets.Network;
 

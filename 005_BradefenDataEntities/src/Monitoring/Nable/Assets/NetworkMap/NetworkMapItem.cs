@@ -1,6 +1,6 @@
 using System;
 using System.Drawing;
-using TaldaLia.Bradefen.WebServices.Entities;
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap;
 
 namespace Bradefen.Data.Entities.Monitoring.Nable.Assets.NetworkMap;
 

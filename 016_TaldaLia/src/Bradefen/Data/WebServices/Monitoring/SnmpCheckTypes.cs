@@ -18,6 +18,8 @@ namespace Bradefen.Data.WebServices.Monitoring
 
 		Equal = 3,
 
-		DataUpdateFromParent = 4
+		DataUpdateFromParent = 4,
+
+		NONE = -1
 	}
 }
