@@ -52,10 +52,10 @@ namespace Bradefen.DAO.Mappings.EDI
 
             // Not.KeyUpdate stops NHibernate from issuing a separate update of the foreign key on
             // the child rows, so each child must carry EDIInvoiceItemsI3D when it is inserted.
-            HasMany(reference => reference.EDIReceiptItemsToOrder).KeyColumn("EDIInvoiceItemsI3D")
+            HasMany<EDIInvoiceItemsToOrder>(reference => reference.EDIReceiptItemsToOrder).KeyColumn("EDIInvoiceItemsI3D")
                 .Not.KeyUpdate();
 
-            HasMany(reference => reference.Barcodes).KeyColumn("EDIInvoiceItemsI3D")
+            HasMany<EDIInvoiceBarcodes>(reference => reference.Barcodes).KeyColumn("EDIInvoiceItemsI3D")
                 .Not.KeyUpdate();
         }
 

@@ -8,5 +8,7 @@ public class EmployeeCompactMaps : EmployeeBaseMaps<EmployeeCompact>
     {
         // Only read: the employee itself is written through the full employee mapping.
         ReadOnly();
+        Map(employee => employee.RemainingDaysOfVacation).Column("Resturlaub");
+        Map(employee => employee.VacationEntitlement).Column("Urlaubsanspruch");
     }
 }

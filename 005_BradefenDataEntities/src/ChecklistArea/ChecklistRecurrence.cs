@@ -68,7 +68,7 @@ namespace Bradefen.Data.Entities.ChecklistArea
             {
                 switch (DailyOption)
                 {
-                    case ChecklistRecurrenceDailyOption.EveryNDays:
+                    case ChecklistRecurrenceDailyOption.EverySetDay:
                         if (DailySeed == null)
                         {
                             throw new Exception("The property DailySeed is not set");
@@ -78,7 +78,7 @@ namespace Bradefen.Data.Entities.ChecklistArea
                         // 08:00 to Thu 08:00.
                         lastStartDateTime = lastStartDateTime.AddDays(DailySeed.Value);
                         break;
-                    case ChecklistRecurrenceDailyOption.EveryWeekday:
+                    case ChecklistRecurrenceDailyOption.EveryWorkday:
                         // The next business day after the last start; which days count is decided
                         // by AddBusinessDays.
                         lastStartDateTime = lastStartDateTime.AddBusinessDays(1);
@@ -149,7 +149,7 @@ namespace Bradefen.Data.Entities.ChecklistArea
 
             switch (MonthlyOption)
             {
-                case ChecklistRecurrenceMonthlyOption.EveryDayFromMonth:
+                case ChecklistRecurrenceMonthlyOption.StaticDay:
 
                     //// set to first day of last month
                     indexDate = new DateTime(lastStartDateTime.Year, lastStartDateTime.Month, 1, lastStartDateTime.Hour, lastStartDateTime.Minute, lastStartDateTime.Second);

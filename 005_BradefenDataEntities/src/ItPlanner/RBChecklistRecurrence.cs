@@ -98,7 +98,7 @@ namespace Bradefen.Data.Entities.ItPlanner
         {
             switch (DailyOption)
             {
-                case ChecklistRecurrenceDailyOption.EveryXDays:
+                case ChecklistRecurrenceDailyOption.EverySetDay:
 
                     // Throws rather than falling back to a default interval.
                     if (!DailySeed.HasValue)
@@ -144,7 +144,7 @@ namespace Bradefen.Data.Entities.ItPlanner
 
             switch (MonthlyOption)
             {
-                case ChecklistRecurrenceMonthlyOption.Day:
+                case ChecklistRecurrenceMonthlyOption.StaticDay:
 
                     // Starts from day 1 of the same month and keeps the time of day. The new
                     // DateTime has Kind Unspecified.
@@ -173,7 +173,7 @@ namespace Bradefen.Data.Entities.ItPlanner
                         lastStartDateTime = nextStartDate.AddDays(MonthlyDayFromMonth.Value - 1);
                     }
                     break;
-                case ChecklistRecurrenceMonthlyOption.DaySeed:
+                case ChecklistRecurrenceMonthlyOption.VariableDay:
                     break;
                 default:
                     break;

@@ -263,24 +263,24 @@ namespace Bradefen.Data.Entities.Warehousing
         /// Computed on every read from the stored price, CurrencyFactor and Precision, with no
         /// discount; nothing is cached.
         /// </summary>
-        public virtual double CalculatedNetPrice1 => CalculationUtils.CalculateNetPrice(this.Price1, this.CurrencyFactor, discount: 0, this.Precision);
+        public virtual double CalculatedNetPrice1 => CalculationUtils.CalculateNetPrice(this.Price1, this.CurrencyFactor, rabate: 0, this.Precision);
 
-        public virtual double CalculatedNetPrice2 => CalculationUtils.CalculateNetPrice(this.Price2, this.CurrencyFactor, discount: 0, this.Precision);
+        public virtual double CalculatedNetPrice2 => CalculationUtils.CalculateNetPrice(this.Price2, this.CurrencyFactor, rabate: 0, this.Precision);
 
-        public virtual double CalculatedNetPrice3 => CalculationUtils.CalculateNetPrice(this.Price3, this.CurrencyFactor, discount: 0, this.Precision);
+        public virtual double CalculatedNetPrice3 => CalculationUtils.CalculateNetPrice(this.Price3, this.CurrencyFactor, rabate: 0, this.Precision);
 
-        public virtual double CalculatedNetPrice4 => CalculationUtils.CalculateNetPrice(this.Price4, this.CurrencyFactor, discount: 0, this.Precision);
+        public virtual double CalculatedNetPrice4 => CalculationUtils.CalculateNetPrice(this.Price4, this.CurrencyFactor, rabate: 0, this.Precision);
 
         /// <summary>
         /// Gross prices also use TaxRate, which is 0 for an article without a VAT record.
         /// </summary>
-        public virtual double CalculatedGrossPrice1 => CalculationUtils.CalculateGrossPrice(this.Price1, this.CurrencyFactor, this.TaxRate, discount: 0, this.Precision);
+        public virtual double CalculatedGrossPrice1 => CalculationUtils.CalculateGrossPrice(this.Price1, this.CurrencyFactor, this.TaxRate, rabate: 0, this.Precision);
 
-        public virtual double CalculatedGrossPrice2 => CalculationUtils.CalculateGrossPrice(this.Price2, this.CurrencyFactor, this.TaxRate, discount: 0, this.Precision);
+        public virtual double CalculatedGrossPrice2 => CalculationUtils.CalculateGrossPrice(this.Price2, this.CurrencyFactor, this.TaxRate, rabate: 0, this.Precision);
 
-        public virtual double CalculatedGrossPrice3 => CalculationUtils.CalculateGrossPrice(this.Price3, this.CurrencyFactor, this.TaxRate, discount: 0, this.Precision);
+        public virtual double CalculatedGrossPrice3 => CalculationUtils.CalculateGrossPrice(this.Price3, this.CurrencyFactor, this.TaxRate, rabate: 0, this.Precision);
 
-        public virtual double CalculatedGrossPrice4 => CalculationUtils.CalculateGrossPrice(this.Price4, this.CurrencyFactor, this.TaxRate, discount: 0, this.Precision);
+        public virtual double CalculatedGrossPrice4 => CalculationUtils.CalculateGrossPrice(this.Price4, this.CurrencyFactor, this.TaxRate, rabate: 0, this.Precision);
 
         /// <summary>
         /// The customer must not be null, as its PriceList is read directly.

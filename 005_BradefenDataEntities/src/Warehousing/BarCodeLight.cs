@@ -46,33 +46,33 @@ namespace Bradefen.Data.Entities.Warehousing
 
             switch (key)
             {
-                case (int)BarcodeState.Neu:
+                case (int)BarcodeState.InStock:
                     return "offen";
-                case (int)BarcodeState.InAuftrag:
+                case (int)BarcodeState.InOrder:
                     return "in Auftrag";
-                case (int)BarcodeState.InLieferschein:
+                case (int)BarcodeState.InDeliveryList:
                     return "in Lieferschein";
-                case (int)BarcodeState.InRechnung:
+                case (int)BarcodeState.InInvoice:
                     return "in Rechnung";
-                case (int)BarcodeState.InReparatur:
+                case (int)BarcodeState.InRepairInput:
                     return "in Reparatur";
-                case (int)BarcodeState.InRuecksendung:
+                case (int)BarcodeState.InSendBack:
                     return "in Rücksendung";
-                case (int)BarcodeState.InHelpdesk:
+                case (int)BarcodeState.InRequest:
                     return "in Helpdesk";
-                case (int)BarcodeState.InStammblatt:
+                case (int)BarcodeState.InMasterDataList:
                     return "in Stammblatt";
-                case (int)BarcodeState.BeiInventurVerloren:
+                case (int)BarcodeState.LostAtStocktaking:
                     return "bei Inventur verloren gegangen";
-                case (int)BarcodeState.Ersatzartikel:
+                case (int)BarcodeState.ReplacementArticle:
                     return "Ersatzartikel";
-                case (int)BarcodeState.Ausgetauscht:
+                case (int)BarcodeState.ExchangedArticle:
                     return "ausgetauscht";
-                case (int)BarcodeState.Deaktiviert:
+                case (int)BarcodeState.Deactivated:
                     return "deaktiviert";
-                case (int)BarcodeState.Ausgebucht:
+                case (int)BarcodeState.ManuallyBookedOut:
                     return "manuell ausgebucht";
-                case (int)BarcodeState.StockJob:
+                case (int)BarcodeState.InStockOrder:
                     return "in Lagerauftrag";
                 default:
                     return "";

@@ -37,5 +37,21 @@ namespace Bradefen.Core.Extensions
         {
             return self.Date.AddDays(1).AddMilliseconds(-1);
         }
+
+        /// <summary>
+        /// Moves by the given number of business days (Monday to Friday), skipping Saturdays and
+        /// Sundays; a negative number moves back.
+        /// </summary>
+        public static DateTime AddBusinessDays(this DateTime self, int days)
+        {
+            int step = Math.Sign(days);
+            for (int left = Math.Abs(days); left > 0;)
+            {
+                self = self.AddDays(step);
+                if (self.DayOfWeek != DayOfWeek.Saturday && self.DayOfWeek != DayOfWeek.Sunday)
+                    left--;
+            }
+            return self;
+        }
     }
 }

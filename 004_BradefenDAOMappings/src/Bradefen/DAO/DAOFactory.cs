@@ -69,6 +69,7 @@ namespace Bradefen.DAO
                 .Database(database)
                 .Mappings(m => m.FluentMappings.AddFromAssembly(typeof(DAOFactory).Assembly)
                     .Conventions.Add<Conventions.LazyOnlyWhenProxyableConvention>())
+                .ExposeConfiguration(UserTypes.TruncatedStringType.ApplyLengths)
                 .BuildConfiguration();
         }
     }

@@ -25,7 +25,7 @@ namespace Bradefen.Data.Entities.Mail.Templates
                 return folderKind;
             }
             // Reached only when the id text does not parse at all.
-            return MailTemplateFolderKind.ROOT;
+            return MailTemplateFolderKind.RootFolder;
         }
     }
 }

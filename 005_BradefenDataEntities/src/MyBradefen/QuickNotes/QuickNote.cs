@@ -15,8 +15,8 @@ public class QuickNote : DBEntity, INotifyPropertyChanged
     /// </summary>
     public QuickNote()
     {
-        // Defaults to OTHER so that a new note always has a category.
-        QuickNoteCategory = QuickNoteCategory.OTHER;
+        // Defaults to Note so that a new note always has a category.
+        QuickNoteCategory = QuickNoteCategory.Note;
         State = 1;
     }
 

@@ -104,9 +104,9 @@ namespace Bradefen.Data.Entities.Sales.CustomerAssets
                         return "Vertrag";
                     }
 
-                // StampSheets exists only in BradefenObjectKindNumeric, so this overload covers one
+                // MasterDataListClass (Stammblatt) exists only in BradefenObjectKindNumeric, so this overload covers one
                 // kind more than the AssetKindEnum overload.
-                case BradefenObjectKindNumeric.StampSheets:
+                case BradefenObjectKindNumeric.MasterDataListClass:
                     {
                         return "Stammblatt";
                     }

@@ -31,7 +31,7 @@ public abstract class DeliveryListBase : CustomerAssetExtended<DeliveryListItem>
     {
         // Set here so that no subclass has to remember it; the base may rely on this value to tell
         // asset kinds apart.
-        AssetKindOa = Bradefen.Interfaces.BradefenObjectKindNumeric.DeliveryList;
+        AssetKindOa = Bradefen.Interfaces.BradefenObjectKindNumeric.DeliveryListClass;
     }
     /// <summary>
     /// Set when the delivery note was closed by a return process rather than by normal billing.

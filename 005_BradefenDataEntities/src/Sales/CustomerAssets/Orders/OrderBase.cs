@@ -11,7 +11,7 @@ public abstract class OrderBase : CustomerAssetExtended<OrderItem>
 	/// </summary>
 	public OrderBase()
 	{
-		AssetKindOa = BradefenObjectKindNumeric.Order;
+		AssetKindOa = BradefenObjectKindNumeric.OrderClass;
 	}
 
 	#region Definition

@@ -92,7 +92,7 @@ public class ContractItemsContingent : BaseEntity
     {
         get
         {
-            if (AssetKind == BradefenObjectKindNumeric.ReceiptReturns || AssetKind == BradefenObjectKindNumeric.ReceiptCreditVoucher)
+            if (AssetKind == BradefenObjectKindNumeric.RMA || AssetKind == BradefenObjectKindNumeric.CreditVoucherClass)
             {
                 return -1 * _quantity;
             }

@@ -27,7 +27,7 @@ namespace Bradefen.Data.Entities.Sales.Receipts.ContractLists
         /// <summary>
         /// Belegart
         /// </summary>
-        public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.SalesContract;
+        public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.ContractClass;
 
         /// <summary>
         /// Possen im Beleg

@@ -262,7 +262,7 @@ public class ReceiptCreditVoucher : ReceiptBase, IReceiptCreditVoucher
     {
         get
         {
-            return BradefenObjectKindNumeric.ReceiptCreditVoucher;
+            return BradefenObjectKindNumeric.CreditVoucherClass;
         }
     }
 

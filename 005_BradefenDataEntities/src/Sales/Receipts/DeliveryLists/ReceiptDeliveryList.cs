@@ -130,7 +130,7 @@ public class ReceiptDeliveryList : ReceiptBase, IReceiptDeliveryList, ICustomerR
 	{
 		get
 		{
-			return BradefenObjectKindNumeric.DeliveryBill;
+			return BradefenObjectKindNumeric.DeliveryListClass;
 		}
 	}
 	

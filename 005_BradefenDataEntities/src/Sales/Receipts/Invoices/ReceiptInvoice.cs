@@ -88,7 +88,7 @@ namespace Bradefen.Data.Entities.Sales.Receipts.Invoices
         public virtual int? DownPaymentForOrderI3D{ get; set; }
 
         /// <inheritdoc/>
-        public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.ReceiptInvoice;
+        public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.InvoiceClass;
 
         /// <inheritdoc/>           
         public override IEnumerable<IReceiptItemBase> GetReceiptItems()

@@ -154,7 +154,7 @@ public class ReceiptOffer : ReceiptBase, IReceiptOffer
 
     #region IReceiptBase Member
 
-    public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.RECEIPT_OFFER;
+    public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.OfferClass;
 
     /// <summary>
     /// Returns a copy of the list, so changes to the result leave Items unchanged.

@@ -153,7 +153,7 @@ public class ReceiptOrder : ReceiptBase, IReceiptOrder
     /// <summary>
     /// Fixed kind that tells callers working through ReceiptBase that this receipt is an order.
     /// </summary>
-    public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.RECEIPT_ORDER;
+    public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.OrderClass;
 
     /// <summary>
     /// Returns a new list, so adding to or removing from the result leaves Items unchanged; the

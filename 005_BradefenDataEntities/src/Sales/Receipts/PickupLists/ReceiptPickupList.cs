@@ -66,7 +66,7 @@ namespace Bradefen.Data.Entities.Sales.Receipts.PickupLists
 
         public virtual int? CampaignI3D { get; set; }
 
-        public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.ReceiptPickupList;
+        public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.PickupListClass;
 
         public override IEnumerable<IReceiptItemBase> GetReceiptItems()
         {

@@ -32,7 +32,7 @@ public class ReceiptSupplierCreditVoucher : ReceiptBase, IReceiptSupplierCreditV
 
     public override BradefenObjectKindNumeric ReceiptKind
     {
-        get { return BradefenObjectKindNumeric.ReceiptSupplierCreditVoucher; }
+        get { return BradefenObjectKindNumeric.SupplierCreditVoucher; }
     }
 
     public ReceiptSupplierCreditVoucher()

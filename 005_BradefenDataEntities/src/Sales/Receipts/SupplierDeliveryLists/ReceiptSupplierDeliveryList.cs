@@ -32,7 +32,7 @@ public class ReceiptSupplierDeliveryList : ReceiptBase, IReceiptSupplierDelivery
 
     public virtual string? SupplierPaymentConditionText { get; set; }
 
-    public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.ReceiptSupplierDeliveryList;
+    public override BradefenObjectKindNumeric ReceiptKind => BradefenObjectKindNumeric.SupplierDeliveryList;
 
     public virtual bool LateBooking { get; set; }
 

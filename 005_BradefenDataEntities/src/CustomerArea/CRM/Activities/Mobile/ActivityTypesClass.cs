@@ -14,16 +14,16 @@ public class ActivityTypesClass
         IList<CustomClasses.CustomClass> list = new List<CustomClasses.CustomClass>();
         // The ids 0 to 8 are written by hand and not read from the enum, so reordering or
         // renumbering ActivityTypes leaves these ids unchanged.
-        list.Add(new CustomClasses.CustomClass(0, GetTypeCaption(ActivityTypes.PhoneNote)));
+        list.Add(new CustomClasses.CustomClass(0, GetTypeCaption(ActivityTypes.PhoneNode)));
         list.Add(new CustomClasses.CustomClass(1, GetTypeCaption(ActivityTypes.Appointment)));
         list.Add(new CustomClasses.CustomClass(2, GetTypeCaption(ActivityTypes.VisitReport)));
-        list.Add(new CustomClasses.CustomClass(3, GetTypeCaption(ActivityTypes.Notes)));
-        list.Add(new CustomClasses.CustomClass(4, GetTypeCaption(ActivityTypes.Word)));
+        list.Add(new CustomClasses.CustomClass(3, GetTypeCaption(ActivityTypes.Note)));
+        list.Add(new CustomClasses.CustomClass(4, GetTypeCaption(ActivityTypes.OfficeWord)));
 
         if (withAdditionalTypes)
         {
-            list.Add(new CustomClasses.CustomClass(5, GetTypeCaption(ActivityTypes.Excel)));
-            list.Add(new CustomClasses.CustomClass(6, GetTypeCaption(ActivityTypes.PowerPoint)));
+            list.Add(new CustomClasses.CustomClass(5, GetTypeCaption(ActivityTypes.OfficeExcel)));
+            list.Add(new CustomClasses.CustomClass(6, GetTypeCaption(ActivityTypes.OfficePowerPoint)));
             list.Add(new CustomClasses.CustomClass(7, GetTypeCaption(ActivityTypes.Mail)));
             list.Add(new CustomClasses.CustomClass(8, GetTypeCaption(ActivityTypes.Mailing)));
         }
@@ -39,10 +39,10 @@ public class ActivityTypesClass
     {
         switch (type)
         {
-            case ActivityTypes.AllItems:
+            case ActivityTypes.None:
                 return "Alle Elemente";
 
-            case ActivityTypes.PhoneNote:
+            case ActivityTypes.PhoneNode:
                 return "Telefonnotiz";
 
             case ActivityTypes.Appointment:
@@ -51,16 +51,16 @@ public class ActivityTypesClass
             case ActivityTypes.VisitReport:
                 return "Besuchsbericht";
 
-            case ActivityTypes.Notes:
+            case ActivityTypes.Note:
                 return "Notiz";
 
-            case ActivityTypes.Word:
+            case ActivityTypes.OfficeWord:
                 return "Word";
 
-            case ActivityTypes.Excel:
+            case ActivityTypes.OfficeExcel:
                 return "Excel";
 
-            case ActivityTypes.PowerPoint:
+            case ActivityTypes.OfficePowerPoint:
                 return "PowerPoint";
 
             case ActivityTypes.Mail:

@@ -21,5 +21,5 @@ public class OfferImportXml
 
     public bool OnlyNewAndAddImport { get; set; }
 
-    public ImportKinds Kind => ImportKinds.Xml;
+    public ImportKinds Kind => ImportKinds.XML;
 }

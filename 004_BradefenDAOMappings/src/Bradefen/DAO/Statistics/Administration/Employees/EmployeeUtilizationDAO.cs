@@ -102,7 +102,7 @@ namespace Bradefen.DAO.Statistics.Administration.Employees
 
                 // Only working or half-working days read helpdesk and service order time. Other
                 // days keep their hour and amount fields at their defaults.
-                if (item.DayStatus == WorkingDayStatus.Working || item.DayStatus == WorkingDayStatus.HalfWorking)
+                if (item.DayStatus == WorkingDayStatus.WorkingDay || item.DayStatus == WorkingDayStatus.HalfDayVacation)
                 {
                     DoWriteHelpdeskInformations(item, employeeI3D, counter);
                     DoWriteServiceOrderInformations(item, employeeI3D, counter);
@@ -292,7 +292,7 @@ namespace Bradefen.DAO.Statistics.Administration.Employees
                     // day.
                     if (!string.IsNullOrEmpty(holidayName))
                     {
-                        item.DayStatus = WorkingDayStatus.Holiday;
+                        item.DayStatus = WorkingDayStatus.PublicHoliday;
                     }
                     else
                     {
@@ -319,15 +319,15 @@ namespace Bradefen.DAO.Statistics.Administration.Employees
                     // working day.
                     if (item.DayStatus == null)
                     {
-                        item.DayStatus = WorkingDayStatus.Working;
+                        item.DayStatus = WorkingDayStatus.WorkingDay;
                     }
 
-                    if (item.DayStatus == WorkingDayStatus.Working)
+                    if (item.DayStatus == WorkingDayStatus.WorkingDay)
                     {
                         item.TargetAmount = reader.AsDecimal("varFloat1", Decimal.Zero);
                         item.TargetHours = reader.AsDecimal("varFloat2", Decimal.Zero);
                     }
-                    else if (item.DayStatus == WorkingDayStatus.HalfWorking)
+                    else if (item.DayStatus == WorkingDayStatus.HalfDayVacation)
                     {
                         // A half-working day gets half of each daily target. Example: 800 and 8
                         // become 400 and 4.
