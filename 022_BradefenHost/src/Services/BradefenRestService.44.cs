@@ -6,35 +6,20 @@ using Bradefen.BusinessLogic.WebServices.Administration.Settings.SettingGroups;
 using Bradefen.BusinessLogic.WebServices.ZenvirixAgent;
 using Bradefen.BusinessLogic.WebServices.TwoFactorAuthenticator;
 using Bradefen.Data.Lists;
-using Bradefen.Host.Extensions;
 using Bradefen.Host.Messages;
-using Bradefen.Host.Messages.ZenvirixAgent;
-using Bradefen.Host.Messages.ZenvirixAgent.DcsPortal.RemoteControl;
-using Bradefen.Host.Messages.RMMMonitoring.V2;
-using Bradefen.Host.Messages.Tool;
 using Bradefen.Interfaces.AgentSidValidation;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.RMMMonitoring.V2;
 using Bradefen.Interfaces.ZenvirixAgent;
-using Bradefen.Interfaces.ZenvirixAgent.DcsPortal.RemoteControl;
-using Bradefen.WebServices.Core.SOAP.Base;
 using Bradefen.Interfaces.RMMMonitoring;
 using System.Threading.Tasks;
-using Bradefen.Host.Services.Logic;
-using Bradefen.BusinessLogic.Documents.WordSupport;
-using Bradefen.Interfaces.BL.Documents.WordSupport;
 using Bradefen.Interfaces.DocuBoard.MonScripts;
 using System.Collections.Concurrent;
 using System.IO;
-using TaldaLia.Bradefen.WebServices.Entities.WebDeskApplication.PatchManagement;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring;
-using Bradefen.BusinessLogic.WebServices.RMMMonitoring.PatchManagement;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ConditionalAssignment;
 using TaldaLia.Bradefen.WebServices.RestRequests.RMMMonitoring;
-using Bradefen.BusinessLogic.WebServices.RMMMonitoring.PatchManagement.ConditionalAssignment;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.DirectNow;
-using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.PatchManagement.Patching;
 
 namespace Bradefen.Host.Services;
 
@@ -152,7 +137,7 @@ public partial class BradefenRestService : IBradefenRestService, IDisposable
             .SelectMany(x => x.ConditionalAssignments)
             .Any(x => x.CustomerI3D == null);
 
-        if (requestHasGlobalAssignments && !await user.User.HasUserRight(UserRightID.RMMMonitoring_AllowPatchAssignmentEditOnGlobalCustomer))
+        if (requestHasGlobalAssignments && !await user.User.HasUserRight(UserRightsConst.RiverSuiteCommonRights.RIVERSUITE_SHOW_CONDITIONAL_ASSIGNMET_GLOBAL_CUSTOMER))
         {
             return Response<RMMAgentUpdateGroupDTO>.AsFailure("Sie benötigen das Recht 'Globalen Kunden in regelbasierten Zuweisungen anzeigen' um globale Zuweisungen zu erstellen.", StatusCode.AccessError);
         }

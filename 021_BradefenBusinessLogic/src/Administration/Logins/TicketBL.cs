@@ -1,6 +1,9 @@
+using Bradefen.BusinessLogic.Administration.Rights;
 using Bradefen.BusinessLogic.Administration.Settings;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Ticketing;
+using Bradefen.Interfaces.Administration.Connections;
+using Bradefen.Interfaces.Administration.Logins;
 using Bradefen.Interfaces.Administration.Settings;
 using Bradefen.Interfaces.BL;
 using NHibernate.Linq;
@@ -36,6 +39,44 @@ public class TicketBL : BaseBL
         if (ticket.ExpiryDate < DateTime.Now)
             return Result<Ticket>.AsError("The ticket has expired.");
         return Result<Ticket>.AsSuccess(ticket);
+    }
+
+    /// <summary>
+    /// Logs in (<see cref="UsersBL.AuthenticateAppUser"/>) for the application with this licence
+    /// GUID and stores a new ticket for the login, the device and the application; its id. A user
+    /// needs the right the application requires and must not hold the one it disallows.
+    /// </summary>
+    public async Task<Result<string>> GetTicket(string username, string password, WebLoginType loginKind, string application, string device, string appVersion)
+    {
+        var kind = ApplicationKind.IsLicenseGuidValid(application) ? ApplicationKind.GetKindByLicenseGuid(application) : null;
+        if (kind == null)
+            return Result<string>.AsError("Application-ID unbekannt oder nicht im richtigen Format.");
+
+        var login = await new UsersBL(Session).AuthenticateAppUser(username, password, loginKind, device, null, application, appVersion);
+        if (login.Status != ResultStatus.Success)
+            return Result<string>.AsError(login.Message);
+
+        if (login.Data.User != null)
+        {
+            var rights = new AppRightsBL(Session);
+            if (kind.RequiredRight is int required && !await rights.HasUserRight(login.Data.User.I3D, required))
+                return Result<string>.AsError($"Der Benutzer hat kein Recht zur Anmeldung an {kind.Name}.");
+            if (kind.DisallowingRight is int disallowing && await rights.HasUserRight(login.Data.User.I3D, disallowing))
+                return Result<string>.AsError($"Der Benutzer darf sich nicht an {kind.Name} anmelden.");
+        }
+
+        var ticket = new Ticket
+        {
+            TicketId = Guid.NewGuid().ToString("N"),
+            UserI3D = login.Data.User?.I3D,
+            WebAccountI3D = login.Data.WebAccount?.I3D,
+            MonitoringTokenI3D = login.Data.MonitoringTokenI3D,
+            DeviceId = device,
+            LicenseGUID = application,
+            ApplicationID = kind.Id
+        };
+        await RefreshTicketExpireDate(ticket);
+        return Result<string>.AsSuccess(ticket.TicketId);
     }
 
     /// <summary>

@@ -17,6 +17,19 @@ public class TicketWebServiceBL : BaseBL
     }
 
     /// <summary>
+    /// The token that clients encrypt their application id with (environment variable
+    /// BRADEFEN_WEBSERVICETOKEN, at least 21 characters); empty when none is set, so that only
+    /// plain application ids are taken.
+    /// </summary>
+    public Result<string> GetWebServiceToken()
+    {
+        var token = Environment.GetEnvironmentVariable("BRADEFEN_WEBSERVICETOKEN") ?? string.Empty;
+        if (token.Length > 0 && token.Length < 21)
+            return Result<string>.AsError("The web service token must have at least 21 characters.");
+        return Result<string>.AsSuccess(token);
+    }
+
+    /// <summary>
     /// The connections open now: every ticket that has not expired, with its application, device
     /// and the name of the application user who holds it. Only a logged-in caller gets them.
     /// </summary>

@@ -1,6 +1,8 @@
+using Bradefen.BusinessLogic.Administration.Rights;
 using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.EmployeeArea;
 using Bradefen.Data.WebServices.Administration;
 using Bradefen.Data.WebServices.Administration.Employees;
@@ -57,16 +59,53 @@ public class AppRightsWebserviceBL : BaseBL
     }
 
     /// <summary>
-    /// The rights the user holds through any of his groups, each once.
+    /// The rights the user holds through any of his groups, each once; null when the user does not exist.
     /// </summary>
-    public async Task<Result<List<AppRightPreviewDTO>>> GetRightsFromCurrentUser(int userI3D)
+    public async Task<List<AppRightPreviewDTO>> GetRightsFromCurrentUser(int userI3D)
     {
         var user = await Session.GetGenericDAO<AppUser>().GetById(userI3D);
-        if (user == null)
-            return Result<List<AppRightPreviewDTO>>.AsError("The user does not exist.");
+        return user?.Groups.SelectMany(g => g.Rights).GroupBy(r => r.I3D).Select(r => ToPreview(r.First())).ToList();
+    }
 
-        var rights = user.Groups.SelectMany(g => g.Rights).GroupBy(r => r.I3D).Select(r => ToPreview(r.First())).ToList();
-        return Result<List<AppRightPreviewDTO>>.AsSuccess(rights);
+    /// <summary>
+    /// The RiverSuite rights: the RiverSuite module rights and the common RiverSuite rights with
+    /// everything below them.
+    /// </summary>
+    public async Task<Result<List<AppRightPreviewDTO>>> GetRiversuiteRelevantRights()
+    {
+        var roots = new[] { UserRightsConst.Riversuite.ID, UserRightsConst.RiverSuiteCommonRights.ID };
+        var rights = await Session.GetGenericDAO<AppRight>().GetEntityList();
+        bool IsRelevant(AppRight right)
+        {
+            for (var current = right; current != null; current = current.Parent)
+                if (roots.Contains(current.I3D))
+                    return true;
+            return false;
+        }
+        return Result<List<AppRightPreviewDTO>>.AsSuccess(rights.Where(IsRelevant).Select(ToPreview).ToList());
+    }
+
+    /// <summary>
+    /// Gives the default group, the administrator group, every right back that it lacks. Only an
+    /// administrator may do so.
+    /// </summary>
+    public async Task<Result> ResetDefaultRightGroups(LoggedInUser loggedInUser)
+    {
+        if (loggedInUser?.User == null || !loggedInUser.User.IsAdmin())
+            return Result.AsError("Only an administrator can reset the default right groups.");
+
+        var groupBL = new Bradefen.BusinessLogic.Administration.Rights.AppUserGroupBL(Session);
+        var adminGroup = (await Session.GetGenericDAO<AppGroup>().GetEntityList()).FirstOrDefault(groupBL.IsAdministratorGroup);
+        if (adminGroup == null)
+            return Result.AsError("The administrator group does not exist.");
+
+        var held = adminGroup.Rights.Select(r => r.I3D).ToHashSet();
+        foreach (var right in await Session.GetGenericDAO<AppRight>().GetEntityList())
+        {
+            if (!held.Contains(right.I3D))
+                await AssignGroupToRight(adminGroup.I3D, right.I3D);
+        }
+        return Result.AsSuccess();
     }
 
     public async Task<Result<AppGroupDTO>> CreateRightGroup(AppUser user, string name)
