@@ -150,4 +150,5 @@ public class Result
     public int? MessageCode { get; protected set; }
     public Exception? Error { get; protected set; }
     public ResultStatus Status { get; protected set; }
+    public bool IsSuccess => Status == ResultStatus.Success;
 }

@@ -44,7 +44,7 @@ internal class LoggingInterceptor : Interceptor
     {
         // Read on every call, so the setting can change without a restart; a missing or unparsable
         // value means off.
-        string setting = ConfigurationManager.AppSettings["veryDetailedWebServiceLogging"];
+        string setting = System.Configuration.ConfigurationManager.AppSettings["veryDetailedWebServiceLogging"];
         bool contains = bool.TryParse(setting, out contains) ? contains : false;
         return contains;
     }

@@ -27,21 +27,21 @@ public class TrimDataFromResponseInterceptor :
         var response = (Response)invocation.ReturnValue;
 
         // Without a request nothing is trimmed.
-        TrimResponse trimResponse = request?.TrimResponse ?? TrimResponse.None;
+        TrimResponse trimResponse = request?.TrimResponse ?? TrimResponse.NoTrimming;
         var ticket = (request?.Ticket?.Shorten(10)).Substitute("-");
 
         logger.Trace($"{trimResponse} for response (Ticket: {ticket})");
 
         switch (trimResponse)
         {
-            case TrimResponse.None:
+            case TrimResponse.NoTrimming:
                 return;
 
-            case TrimResponse.TrimToIdAndINameAndISetNameIfPossible:
+            case TrimResponse.TrimToOnlyI3D:
                 TrimEverythingButId(response);
                 return;
 
-            case TrimResponse.TrimEverything:
+            case TrimResponse.RemoveEverything:
                 TrimEverything(response);
                 return;
         }
