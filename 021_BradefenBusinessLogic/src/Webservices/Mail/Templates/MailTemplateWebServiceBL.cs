@@ -71,6 +71,7 @@ public class MailTemplateWebServiceBL : BaseBL
     /// The active template for the object kind (and sub kind) that fits best: one for the object
     /// itself before one for the account before one for the branch before a general one; the
     /// user's personal template before a shared one of the same fit. An error when none fits.
+    /// Customer and supplier don't narrow the choice: a template names neither.
     /// </summary>
     public async Task<Result<MailTemplateDTO>> GetMailTemplate(LoggedInUser loggedInUser, BradefenObjectKindNumeric objectKind, int? subObjectKind, int? objectId,
         int? branchI3D, int? accountI3D, int? customerI3D, int? supplierI3D)
