@@ -1,4 +1,5 @@
 using Bradefen.BusinessLogic;
+using Bradefen.BusinessLogic.Administration.Environments;
 using Bradefen.BusinessLogic.Administration.Licensing;
 using Bradefen.BusinessLogic.Administration.Scripts;
 using Bradefen.BusinessLogic.Administration.Settings;

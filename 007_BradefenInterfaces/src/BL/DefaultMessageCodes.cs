@@ -37,6 +37,9 @@ public static class DefaultMessageCodes
     public static readonly int Canceled = 10010;
     public static readonly int Reseted = 10011;
     public static readonly int InvalidConfiguration = 10012;
+    public static readonly int DirectNowPlusConnectionFaildSameConnectionIds = 10013;
+    public static readonly int DirectNowPlusConnectionFailedInitiator = 10014;
+    public static readonly int DirectNowPlusConnectionFailedTarget = 10015;
     public static readonly int NoRmmBackupConfigured = 21420;
     public static readonly int HasSpecialRole = 120844;
 }

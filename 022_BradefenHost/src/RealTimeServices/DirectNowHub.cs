@@ -66,7 +66,7 @@ public class DirectNowHub : BradefenHub<DirectNowHub, IDirectNowClient>
 
         var response = await service.GetDirectNowConnectionsFromCurrentUser(request);
 
-        if (response.Status == StatusCode.Error)
+        if (response.Status == StatusCode.Failed)
         {
             throw new Exception(response.Message);
         }

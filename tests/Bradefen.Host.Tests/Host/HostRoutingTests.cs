@@ -1,5 +1,10 @@
 using System.Net;
+using System.ServiceModel;
+using System.ServiceModel.Web;
 using Bradefen.Host.AspNetCore;
+using Bradefen.Host.HelpPage;
+using Bradefen.Host.HelpPage.Metadata;
+using Bradefen.Host.Messages;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.TestHost;
@@ -15,7 +20,11 @@ public class HostRoutingTests
         .Configure(b =>
         {
             b.UseRouting();
-            b.UseEndpoints(routes => routes.MapBradefenWelcomePage());
+            b.UseEndpoints(routes =>
+            {
+                routes.MapBradefenWelcomePage();
+                routes.MapBradefenHelpPage();
+            });
             b.UseMissingEndpointMiddleware();
         }));
 
@@ -40,5 +49,27 @@ public class HostRoutingTests
         Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
         var file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "Zenvirix", "Zenvirix Web-Service", "MissingEndpoints.txt");
         Assert.Contains("POST " + path, File.ReadAllLines(file));
+    }
+
+    public interface IHelpTestService
+    {
+        [OperationContract]
+        [WebInvoke(Method = "POST", UriTemplate = "Ping")]
+        Task<Response> Ping(Request request);
+
+        Task<Response> NotAnOperation(Request request);
+    }
+
+    [Fact]
+    public async Task HelpPage_IsServedAndListsTheContractsOperations()
+    {
+        using var server = CreateServer();
+        var overview = await server.CreateClient().GetStringAsync("/Help");
+        var method = await server.CreateClient().GetStringAsync("/REST/Help?method=Ping");
+
+        Assert.Contains("GetWebServiceMethodList", overview);
+        Assert.Contains("GetWebServiceMethodDetails", method);
+        var listed = Assert.Single(WebServiceMetadataFactory.Get<IHelpTestService>().Methods);
+        Assert.Equal(("Ping", "/Ping"), (listed.Name, listed.UriTemplate));
     }
 }

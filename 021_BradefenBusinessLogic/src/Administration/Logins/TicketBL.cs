@@ -1,6 +1,8 @@
 using Bradefen.BusinessLogic.Administration.Settings;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Ticketing;
+using Bradefen.Interfaces.Administration.Connections;
+using Bradefen.Interfaces.Administration.Logins;
 using Bradefen.Interfaces.Administration.Settings;
 using Bradefen.Interfaces.BL;
 using NHibernate.Linq;
@@ -99,5 +101,40 @@ public class TicketBL : BaseBL
         }
         await RefreshTicketExpireDate(ticket);
         return ticket.TicketId;
+    }
+
+    /// <summary>
+    /// Deletes every ticket whose expiry has passed.
+    /// </summary>
+    public async Task DeleteExpiredTickets()
+    {
+        var session = Session.GetSession();
+        var now = DateTime.Now;
+        await session.Query<Ticket>().Where(t => t.ExpiryDate < now).DeleteAsync();
+    }
+
+    /// <summary>
+    /// The valid tickets the employee (application user) holds.
+    /// </summary>
+    public async Task<List<Ticket>> GetTicketForEmployee(int employeeI3D)
+    {
+        var now = DateTime.Now;
+        return await Session.GetSession().Query<Ticket>()
+            .Where(t => t.UserI3D == employeeI3D && t.ExpiryDate > now)
+            .ToListAsync();
+    }
+
+    /// <summary>
+    /// The valid tickets of logins with this application.
+    /// </summary>
+    public async Task<Result<List<ConnectionTicket>>> GetTicketsByApplicationKind(ApplicationKind applicationKind)
+    {
+        var now = DateTime.Now;
+        var tickets = await Session.GetSession().Query<Ticket>()
+            .Where(t => t.ApplicationID == applicationKind.Id && t.ExpiryDate > now)
+            .ToListAsync();
+        return Result<List<ConnectionTicket>>.AsSuccess(tickets
+            .Select(t => new ConnectionTicket { TicketID = t.TicketId, Application = t.LicenseGUID, Device = t.DeviceId })
+            .ToList());
     }
 }

@@ -573,6 +573,7 @@ public enum AppSettingsConst
     HelpdeskTimerStartTimeFormat = 1543,
 
     IsDomainLoginMandatory = 1544,
+    EnableActiveDirectoryIntegration = 2009,
 
     TicketTimeRecordingSetCalculableForPlannedTime = 1545,
 

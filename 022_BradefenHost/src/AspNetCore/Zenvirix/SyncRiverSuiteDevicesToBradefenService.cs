@@ -25,8 +25,8 @@ public class SyncRiverSuiteDevicesToBradefenService : BackgroundService
             bool syncEnabled;
             using (var checkSession = new DAOSession())
             {
-                var settings = await new AppSettingsBL(checkSession).GetSettings(ApplicationSettingID.EnableBradefenWebServiceSynchronization);
-                syncEnabled = settings.GetBool(ApplicationSettingID.EnableBradefenWebServiceSynchronization, false);
+                var settings = await new AppSettingsBL(checkSession).GetSettings(ApplicationSettingID.BradefenCustomerSyncEnabled);
+                syncEnabled = settings.GetBool(ApplicationSettingID.BradefenCustomerSyncEnabled, false);
             }
 
             if (!syncEnabled)

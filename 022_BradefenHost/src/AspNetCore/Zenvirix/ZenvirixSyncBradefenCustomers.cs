@@ -36,15 +36,15 @@ public class ZenvirixSyncBradefenCustomers : BackgroundService
             {
                 var appSettingsBl = new BusinessLogic.Administration.Settings.AppSettingsBL(checkSession);
                 var settings =
-                    await appSettingsBl.GetSettings(ApplicationSettingID.EnableBradefenWebServiceSynchronization);
-                syncEnabled = settings.GetBool(ApplicationSettingID.EnableBradefenWebServiceSynchronization, false);
+                    await appSettingsBl.GetSettings(ApplicationSettingID.BradefenCustomerSyncEnabled);
+                syncEnabled = settings.GetBool(ApplicationSettingID.BradefenCustomerSyncEnabled, false);
 
                 if (syncEnabled)
                 {
-                    var lastSync = await appSettingsBl.GetSettings(ApplicationSettingID.BradefenSystemsLastSuccessfullSync);
+                    var lastSync = await appSettingsBl.GetSettings(ApplicationSettingID.LastBradefenCustomerSyncDate);
                     // A missing or minimum-value last-success timestamp marks the first run, which
                     // waits for the next midnight slot instead of the regular hour.
-                    firstStart = (lastSync.GetDateTime(ApplicationSettingID.BradefenSystemsLastSuccessfullSync, DateTime.MinValue) ?? DateTime.MinValue) ==
+                    firstStart = (lastSync.GetDateTime(ApplicationSettingID.LastBradefenCustomerSyncDate, DateTime.MinValue) ?? DateTime.MinValue) ==
                                  DateTime.MinValue;
                 }
             }
@@ -66,9 +66,9 @@ public class ZenvirixSyncBradefenCustomers : BackgroundService
             {
                 var appSettingsBl = new BusinessLogic.Administration.Settings.AppSettingsBL(session);
                 var bradefenApiSetting =
-                    await appSettingsBl.GetSettings(ApplicationSettingID.BradefenWebServiceTestUrl);
+                    await appSettingsBl.GetSettings(ApplicationSettingID.BradefenWebServiceUrl);
                 var bradefenApiUrl =
-                    bradefenApiSetting.GetString(ApplicationSettingID.BradefenWebServiceTestUrl, string.Empty);
+                    bradefenApiSetting.GetString(ApplicationSettingID.BradefenWebServiceUrl, string.Empty);
 
                 if (string.IsNullOrWhiteSpace(bradefenApiUrl))
                 {

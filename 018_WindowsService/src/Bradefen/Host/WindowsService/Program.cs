@@ -31,7 +31,13 @@ internal static class Program {
 		var stopped = new TaskCompletionSource();
 		using var sigInt = PosixSignalRegistration.Create(PosixSignal.SIGINT, c => { c.Cancel = true; stopped.TrySetResult(); });
 		using var sigTerm = PosixSignalRegistration.Create(PosixSignal.SIGTERM, c => { c.Cancel = true; stopped.TrySetResult(); });
-		await BradefenHost.Instance.Start();
+		try {
+			await BradefenHost.Instance.Start();
+		} catch (Exception ex) {
+			// As the service's OnStart: a failed start is logged and the host stopped.
+			LogManager.GetCurrentClassLogger().Error(ex, "Start error: " + ex.Message);
+			stopped.TrySetResult();
+		}
 		await stopped.Task;
 		await BradefenHost.Instance.Stop();
 	}
