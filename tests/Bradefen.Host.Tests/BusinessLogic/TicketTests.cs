@@ -50,6 +50,19 @@ public sealed class TicketTests : IDisposable
         Assert.Null(await bl.GetTicketIdByDeviceI3D(42));
     }
 
+    [Fact]
+    public async Task DeleteExpiredTickets_KeepsTheValidOnes_WhichTheEmployeeHolds()
+    {
+        using var session = new DAOSession(_sessionFactory);
+        var bl = new TicketBL(session);
+
+        await bl.DeleteExpiredTickets();
+
+        Assert.Equal(["valid"], (await bl.GetTicketForEmployee(1)).Select(t => t.TicketId));
+        using var raw = _sessionFactory.OpenSession();
+        Assert.Null(raw.Get<Ticket>("expired"));
+    }
+
     public void Dispose()
     {
         _sessionFactory.Dispose();
