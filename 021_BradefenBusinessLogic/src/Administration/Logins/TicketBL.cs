@@ -141,4 +141,39 @@ public class TicketBL : BaseBL
         await RefreshTicketExpireDate(ticket);
         return ticket.TicketId;
     }
+
+    /// <summary>
+    /// Deletes every ticket whose expiry has passed.
+    /// </summary>
+    public async Task DeleteExpiredTickets()
+    {
+        var session = Session.GetSession();
+        var now = DateTime.Now;
+        await session.Query<Ticket>().Where(t => t.ExpiryDate < now).DeleteAsync();
+    }
+
+    /// <summary>
+    /// The valid tickets the employee (application user) holds.
+    /// </summary>
+    public async Task<List<Ticket>> GetTicketForEmployee(int employeeI3D)
+    {
+        var now = DateTime.Now;
+        return await Session.GetSession().Query<Ticket>()
+            .Where(t => t.UserI3D == employeeI3D && t.ExpiryDate > now)
+            .ToListAsync();
+    }
+
+    /// <summary>
+    /// The valid tickets of logins with this application.
+    /// </summary>
+    public async Task<Result<List<ConnectionTicket>>> GetTicketsByApplicationKind(ApplicationKind applicationKind)
+    {
+        var now = DateTime.Now;
+        var tickets = await Session.GetSession().Query<Ticket>()
+            .Where(t => t.ApplicationID == applicationKind.Id && t.ExpiryDate > now)
+            .ToListAsync();
+        return Result<List<ConnectionTicket>>.AsSuccess(tickets
+            .Select(t => new ConnectionTicket { TicketID = t.TicketId, Application = t.LicenseGUID, Device = t.DeviceId })
+            .ToList());
+    }
 }
