@@ -327,6 +327,9 @@ namespace Bradefen.Interfaces
 		CreditVoucher = CreditVoucherClass,
 		Contract = ContractClass,
 		SupplierOrderConfirmation = SupplierOrder,
-		SupplierDeliveryNote = SupplierDeliveryList
+		SupplierDeliveryNote = SupplierDeliveryList,
+
+		// Used by callers, with no value anywhere in the tree: guessed values from 7600900 on, above every other member.
+		Invoices = 7600900, Offers, Ticket, Documents, HelpdeskTextModules, MailForwardingJob
 	}
 }

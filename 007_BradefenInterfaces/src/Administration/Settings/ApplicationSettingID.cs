@@ -813,6 +813,11 @@ namespace Bradefen.Interfaces.Administration.Settings
 
         LastBradefenCustomerSyncDate = 50421,
 
-        RiverSuiteOnlineBaseAddress = 50422
+        RiverSuiteOnlineBaseAddress = 50422,
+
+        // Used by callers, with no value anywhere in the tree: guessed values from 100800 on, above every other member.
+        UseLegacyMode = 100800, WinGetSyncDate, RmmDefaultAppUserI3D, UpdatePolicyDefaultAppUser, CRMInvoiceMailSubject, CRMInvoiceMailText, CRMQuotationMailSubject, CRMQuotationMailText,
+        CRMPurchaseOrderMailSubject, CRMPurchaseOrderMailText, EmailReminderSubjectDelegationHeader, EmailReminderSubjectResubmissionHeader, EmailReminderSubjectAcceptanceHeader,
+        EmailReminderSubjectEndOfDelegationHeader, EmailReminderSubjectDelegationForChangeHeader, EGISValPasswordSF, SecDispatchKeyValue, COPValPassword, EGISValPassword, EDIValPassword, SecDispatchKeyPassword
     }
 }

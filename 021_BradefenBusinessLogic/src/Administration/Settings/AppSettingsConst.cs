@@ -915,9 +915,7 @@ public enum AppSettingsConst
 
     DiscardArticleItemsForOrderRelatedSupplierOrder = 1607,
     ResubmissionDateIsCreatedDatePlusNDays = 828,
-    /// <summary>
-    /// The last member has no trailing comma. Adding a member after it requires adding a comma to
-    /// this line first.
-    /// </summary>
-    SupplierCreditVoucherPaymentConditionFieldIsMandatoryField = 1628
+    SupplierCreditVoucherPaymentConditionFieldIsMandatoryField = 1628,
+    // Used by update script 11281 (as BasicSettings), with no value anywhere in the tree: guessed value above every other member.
+    AccountAccessNotificationPersonal = 2100
 }

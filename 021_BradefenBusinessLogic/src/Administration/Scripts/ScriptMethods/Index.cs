@@ -23,12 +23,12 @@ public class Index
         CustomIndexName = null;
     }
 
-    public Index(string tableName, string[] columns, string[]? includeColumns = null, string? whereClause = null, string? customIndexName = null)
+    public Index(string tableName, string[] columnsGroup, string[]? columnsInclude = null, string? whereExpression = null, string? customIndexName = null)
     {
         TableName = tableName;
-        Columns = columns;
-        IncludeColumns = includeColumns ?? [];
-        WhereClause = whereClause;
+        Columns = columnsGroup;
+        IncludeColumns = columnsInclude ?? [];
+        WhereClause = whereExpression;
         CustomIndexName = customIndexName;
     }
 

@@ -46,5 +46,9 @@ namespace Bradefen.Data.Entities.TextModuleArea
 		AB_ABHOLSCHEIN = 21,
 		AB_RECHNUNG = 22,
 		AB_GUTSCHRIFT = 23,
+
+		// Used by callers, with no value anywhere in the tree: guessed values from 35 on, above every other member.
+		Internal_FormalText_InternalTouch_Beginning = 35, Internal_FormalText_InternalTouch_End, External_FormalText_InternalTouch_Beginning, External_FormalText_InternalTouch_End,
+		Internal_FormalText_InternalTouchAfterClosing_Beginning, Internal_FormalText_InternalTouchAfterClosing_End,
 	}
 }

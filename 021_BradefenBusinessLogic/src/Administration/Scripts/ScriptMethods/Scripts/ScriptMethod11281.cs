@@ -3,6 +3,7 @@ using Bradefen.DAO;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Mail.Templates;
+using BasicSettings = Bradefen.BusinessLogic.Administration.Settings.AppSettingsConst;
 
 namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {

@@ -39,8 +39,8 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
             AppSettingsBL settingsBL = new AppSettingsBL(session);
             //copying passwords to new seettings
             SettingsCollection oldPasswords = await settingsBL.GetSettings(AppSettingsConst.CopSettings,
-                AppSettingsConst.EgisPassword,
-                ID.EGISValPasswordSF, ID.SecDispatchKeyValue);
+                AppSettingsConst.EgisPassword);
+            SettingsCollection oldIdPasswords = await settingsBL.GetSettings(ID.EGISValPasswordSF, ID.SecDispatchKeyValue);
 
             // The current values are read separately from the update collection so that the blank
             // checks see the state before this script changed anything.
@@ -52,7 +52,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 
             if (string.IsNullOrWhiteSpace(newPasswords.GetString(ID.COPValPassword, string.Empty)))
             {
-                newPasswordsUpdate.UpdateString(ID.COPValPassword, CryptoControl.EncryptToString(oldPasswords.GetText(AppSettingsConst.CopSettings)));
+                newPasswordsUpdate.UpdateString(ID.COPValPassword, CryptoControl.EncryptToString(oldPasswords.GetString(AppSettingsConst.CopSettings)));
             }
 
             if (string.IsNullOrWhiteSpace(newPasswords.GetString(ID.EGISValPassword, string.Empty)))
@@ -62,12 +62,12 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 
             if (string.IsNullOrWhiteSpace(newPasswords.GetString(ID.EDIValPassword, string.Empty)))
             {
-                newPasswordsUpdate.UpdateString(ID.EDIValPassword, CryptoControl.EncryptToString(oldPasswords.GetString(ID.EGISValPasswordSF, string.Empty)));
+                newPasswordsUpdate.UpdateString(ID.EDIValPassword, CryptoControl.EncryptToString(oldIdPasswords.GetString(ID.EGISValPasswordSF, string.Empty)));
             }
 
             if (string.IsNullOrWhiteSpace(newPasswords.GetString(ID.SecDispatchKeyPassword, string.Empty)))
             {
-                newPasswordsUpdate.UpdateString(ID.SecDispatchKeyPassword, CryptoControl.EncryptToString(oldPasswords.GetString(ID.SecDispatchKeyValue, string.Empty)));
+                newPasswordsUpdate.UpdateString(ID.SecDispatchKeyPassword, CryptoControl.EncryptToString(oldIdPasswords.GetString(ID.SecDispatchKeyValue, string.Empty)));
             }
 
             // The new settings are saved before the old ones are cleared, so the old values are
