@@ -42,11 +42,11 @@ public class PdfSigningBL : BaseBL
         result.HasCertificate = IsPdfSigningAvailable();
 
         //Load the general settings. We dont load the certificate binary and password
-        var settings = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningTsaServer, ApplicationSettingID.PdfSigningTsaServerUsername,
+        var settings = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningTsaServerUrl, ApplicationSettingID.PdfSigningTsaServerUsername,
             ApplicationSettingID.PdfSigningTsaServerPassword, ApplicationSettingID.PdfSigningReason,
             ApplicationSettingID.PdfSigningLocation).GetAwaiter().GetResult();
 
-        result.TsaServerUrl = settings.GetString(ApplicationSettingID.PdfSigningTsaServer, string.Empty);
+        result.TsaServerUrl = settings.GetString(ApplicationSettingID.PdfSigningTsaServerUrl, string.Empty);
         result.TsaServerUsername = settings.GetString(ApplicationSettingID.PdfSigningTsaServerUsername, string.Empty);
         result.TsaServerPassword = settings.GetString(ApplicationSettingID.PdfSigningTsaServerPassword, string.Empty);
 
@@ -84,15 +84,15 @@ public class PdfSigningBL : BaseBL
 
         // All seven settings are loaded for update together so that one SaveSettings call writes
         // them.
-        var updateSettings = _appSettingsBL.GetSettingsForUpdate(ApplicationSettingID.PdfSigningTsaServer, ApplicationSettingID.PdfSigningTsaServerUsername,
+        var updateSettings = _appSettingsBL.GetSettingsForUpdate(ApplicationSettingID.PdfSigningTsaServerUrl, ApplicationSettingID.PdfSigningTsaServerUsername,
             ApplicationSettingID.PdfSigningTsaServerPassword, ApplicationSettingID.PdfSigningReason,
-            ApplicationSettingID.PdfSigningLocation, ApplicationSettingID.PdfSigningCertificateBinary, ApplicationSettingID.PdfSigningCertificatePassword).GetAwaiter().GetResult();
+            ApplicationSettingID.PdfSigningLocation, ApplicationSettingID.PdfSigningCertificate, ApplicationSettingID.PdfSigningCertificatePassword).GetAwaiter().GetResult();
 
         // Resetting takes precedence over a newly uploaded certificate, so both cannot happen in
         // one call.
         if (resetCertificate)
         {
-            updateSettings.UpdateLargeString(ApplicationSettingID.PdfSigningCertificateBinary, null);
+            updateSettings.UpdateLargeString(ApplicationSettingID.PdfSigningCertificate, null);
             updateSettings.UpdateLargeString(ApplicationSettingID.PdfSigningCertificatePassword, null);
         }
         else if (certificate != null)
@@ -101,7 +101,7 @@ public class PdfSigningBL : BaseBL
             // on text; DoGetCertificate reverses these two steps in the opposite order.
             var base64Certificate = Convert.ToBase64String(certificate);
             base64Certificate = _cryptoLogic.EncryptText(base64Certificate);
-            updateSettings.UpdateLargeString(ApplicationSettingID.PdfSigningCertificateBinary, base64Certificate);
+            updateSettings.UpdateLargeString(ApplicationSettingID.PdfSigningCertificate, base64Certificate);
 
             // The certificate password is only written together with a new certificate, so a
             // changed password without a new certificate is not saved.
@@ -109,7 +109,7 @@ public class PdfSigningBL : BaseBL
             updateSettings.UpdateString(ApplicationSettingID.PdfSigningCertificatePassword, encryptedPassword);
         }
         
-        updateSettings.UpdateString(ApplicationSettingID.PdfSigningTsaServer, settings.TsaServerUrl);
+        updateSettings.UpdateString(ApplicationSettingID.PdfSigningTsaServerUrl, settings.TsaServerUrl);
         updateSettings.UpdateString(ApplicationSettingID.PdfSigningTsaServerUsername, settings.TsaServerUsername);
 
         // A blank TSA password clears the stored one instead of keeping it, so the client has to
@@ -137,8 +137,8 @@ public class PdfSigningBL : BaseBL
     /// <returns></returns>
     public bool IsPdfSigningAvailable()
     {
-        var settings = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningCertificateBinary).GetAwaiter().GetResult();
-        var base64Certificate = settings.GetLargeString(ApplicationSettingID.PdfSigningCertificateBinary);
+        var settings = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningCertificate).GetAwaiter().GetResult();
+        var base64Certificate = settings.GetLargeString(ApplicationSettingID.PdfSigningCertificate);
         // Only null counts as missing, so an empty stored value still reports a certificate while
         // DoGetCertificate then yields a null certificate.
         return base64Certificate != null;
@@ -246,10 +246,10 @@ public class PdfSigningBL : BaseBL
     private void DoGetCertificate(out byte[] certificate, out string? certPassword)
     {
         //Load the certificate
-        var settingsCertAndPassword = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningCertificateBinary,
+        var settingsCertAndPassword = _appSettingsBL.GetSettings(ApplicationSettingID.PdfSigningCertificate,
             ApplicationSettingID.PdfSigningCertificatePassword).GetAwaiter().GetResult();
 
-        var base64Certificate = settingsCertAndPassword.GetLargeString(ApplicationSettingID.PdfSigningCertificateBinary);
+        var base64Certificate = settingsCertAndPassword.GetLargeString(ApplicationSettingID.PdfSigningCertificate);
 
         // Blank stored data yields a null certificate rather than a decryption attempt.
         if (!string.IsNullOrWhiteSpace(base64Certificate))

@@ -23,6 +23,14 @@ namespace Bradefen.BusinessLogic.Administration.Rights
         }
 
         /// <summary>
+        /// The same check for a right named by an enum member, answered synchronously.
+        /// </summary>
+        public static bool HasUserRight<TRight>(this AppUser CurrUser, TRight right) where TRight : struct, Enum
+        {
+            return CurrUser.HasUserRight(Convert.ToInt32(right)).GetAwaiter().GetResult();
+        }
+
+        /// <summary>
         /// Unlike HasUserRight, exceptions from these overloads reach the caller.
         /// </summary>
         public async static Task<bool> HasWebRight(this WebAccount webAccount,
