@@ -9,7 +9,7 @@ using Bradefen.Core.Extensions;
 using Bradefen.Core;
 using Bradefen.Data.Entities.DocuBoard.AntiVirus.Bitdefender;
 using Bradefen.DAO;
-using Bradefen.Entities.RestRequests.Antivirus;
+
 using Bradefen.Interfaces.BL;
 using Bradefen.Office.Client;
 using Bradefen.Office.Client.Data.Actions.Bitdefender;
@@ -67,7 +67,7 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
         }
         public async Task<Result> DeleteCompany(BitdefenderCompanyDTO companyToDelete)
         {
-            Guard.NotNullOrWhiteSpace(companyToDelete.CompanyId);
+            Guard.NotNullOrWhiteSpace(companyToDelete.CompanyId, nameof(companyToDelete.CompanyId));
 
             GenericDAO<BitdefenderCompany> session =
                 Session.GetGenericDAO<BitdefenderCompany>();
@@ -483,7 +483,7 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
                 PackageName = "Licensed Installation [" + companyParams.Name + "]",
                 Description = "Default Installation",
                 Language = language,
-                ProductType = AssignedProductType.EPS
+                ProductType = AssignedProductType.EndpointSecurity
             };
 
             // Defaults must be applied first because ModifyCustomerPackage writes into the Modules
@@ -543,18 +543,18 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
         {
             // The indexer throws when the office service omits any of these installation types, so
             // every link type must be present.
-            installPck.InstallLinkWindows = package.InstallationLinks[PackageInstallationType.Downloader];
-            installPck.InstallLinkLinux = package.InstallationLinks[PackageInstallationType.LinuxDownloader];
-            installPck.InstallLinkMac = package.InstallationLinks[PackageInstallationType.MacDownloader];
-            installPck.InstallLinkMacArm = package.InstallationLinks[PackageInstallationType.MacDownloaderArm];
-            installPck.FullKitWindowsX32 = package.InstallationLinks[PackageInstallationType.SetupWindowsX32];
-            installPck.FullKitWindowsX64 = package.InstallationLinks[PackageInstallationType.SetupWindowsX64];
-            installPck.FullKitWindowsArm64 = package.InstallationLinks[PackageInstallationType.SetupWindowsArm64];
-            installPck.FullKitLinuxX32 = package.InstallationLinks[PackageInstallationType.SetupLinuxX32];
-            installPck.FullKitLinuxX64 = package.InstallationLinks[PackageInstallationType.SetupLinuxX64];
-            installPck.FullKitLinuxArm64 = package.InstallationLinks[PackageInstallationType.SetupLinuxArm64];
-            installPck.FullKitMac = package.InstallationLinks[PackageInstallationType.SetupMac];
-            installPck.FullKitMacArm64 = package.InstallationLinks[PackageInstallationType.SetupMacArm];
+            installPck.InstallLinkWindows = package.InstallationLinks[PackageInstallationType.InstallLinkWindows];
+            installPck.InstallLinkLinux = package.InstallationLinks[PackageInstallationType.InstallLinkLinux];
+            installPck.InstallLinkMac = package.InstallationLinks[PackageInstallationType.InstallLinkMac];
+            installPck.InstallLinkMacArm = package.InstallationLinks[PackageInstallationType.InstallLinkMacArm];
+            installPck.FullKitWindowsX32 = package.InstallationLinks[PackageInstallationType.FullKitWindowsX32];
+            installPck.FullKitWindowsX64 = package.InstallationLinks[PackageInstallationType.FullKitWindowsX64];
+            installPck.FullKitWindowsArm64 = package.InstallationLinks[PackageInstallationType.FullKitWindowsArm64];
+            installPck.FullKitLinuxX32 = package.InstallationLinks[PackageInstallationType.FullKitLinuxX32];
+            installPck.FullKitLinuxX64 = package.InstallationLinks[PackageInstallationType.FullKitLinuxX64];
+            installPck.FullKitLinuxArm64 = package.InstallationLinks[PackageInstallationType.FullKitLinuxArm64];
+            installPck.FullKitMac = package.InstallationLinks[PackageInstallationType.FullKitMac];
+            installPck.FullKitMacArm64 = package.InstallationLinks[PackageInstallationType.FullKitMacArm64];
             installPck.LastModified = DateTime.Now;
         }
 

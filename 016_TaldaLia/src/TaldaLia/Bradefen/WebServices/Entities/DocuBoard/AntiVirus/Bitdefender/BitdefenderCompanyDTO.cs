@@ -13,6 +13,8 @@ namespace TaldaLia.Bradefen.WebServices.Entities.DocuBoard.AntiVirus.Bitdefender
         {
             Office,
             WebService,
+            // Used by BitdefenderBL, with no value anywhere in the tree: guessed values after the others.
+            Bitdefender, Database,
         }
 
         #region Properties
