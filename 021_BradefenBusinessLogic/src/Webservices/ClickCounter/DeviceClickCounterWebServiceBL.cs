@@ -1,7 +1,5 @@
 using TaldaLia.Bradefen.WebServices.Entities.ClickCounter;
-using Bradefen.Entities.Managers;
 using Bradefen.BusinessLogic.ClickCounter;
-using Bradefen.BusinessLogic.Mapping;
 using Bradefen.Data.Entities.ClickCounter;
 using Bradefen.Data.Entities.Administration.Logins;
 using System.Collections.Generic;

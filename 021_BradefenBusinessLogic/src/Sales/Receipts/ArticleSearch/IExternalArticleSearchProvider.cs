@@ -1,17 +1,11 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Bradefen.Core.Logging;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Sales.Receipts.Articles;
-using Bradefen.Data.Entities.Sales.Receipts.Articles.ExternalAPIResponseDataHelper;
-using Bradefen.Data.Entities.Sales.Receipts.Articles.ExternalAPIResponseDataHelper.PCParts;
 using Bradefen.DAO;
-using Bradefen.DAO.DaoCorrectors;
-using Bradefen.Helper.HashHelper;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Accounts;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.Repositories.Sales.Receipts.Articles;
 using Bradefen.Interfaces.Sales.Receipts;
 using JetBrains.Annotations;
 using NHibernate.Criterion;

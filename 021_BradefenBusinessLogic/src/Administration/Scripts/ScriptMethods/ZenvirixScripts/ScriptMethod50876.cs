@@ -1,6 +1,7 @@
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
+using Bradefen.BusinessLogic.Administration.BradefenConfigDb;
 using Bradefen.Common.TextCoding;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
