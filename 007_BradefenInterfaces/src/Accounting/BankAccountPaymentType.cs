@@ -15,6 +15,7 @@ namespace Bradefen.Interfaces.Accounting
 		Vesr = 77,
 		Iban = 78,
 		SepaDirectDebitBasic = 79,
-		SepaDirectDebitCompany = 80
+		SepaDirectDebitCompany = 80,
+		INT = 81, SWIFT = 82, Transitory = 83, PostfinanceWithIBAN = 84
 	}
 }

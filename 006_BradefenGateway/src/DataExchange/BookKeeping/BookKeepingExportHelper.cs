@@ -26,7 +26,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
         /// when the receipt has no items, an item lacks a P&amp;L account, or the rounded totals
         /// cannot be reconciled.
         /// </summary>
-        public Result<IList<BookKeepingExportAccountSplitDTO>> GetPositionsThroughSplit(IBookKeepingReceipt receipt, BookKeepingExportConfiguration configuration, bool onlyStockArticle)
+        public Result<IList<BookKeepingExportAccountSplitDTO>> GetPositionsThroughSplit(IBookKeepingReceipt receipt, BookKeepingExportConfiguration configuration, bool onlyStockArticle = false)
         {
             if (!receipt.Items.Any())
             {
@@ -38,7 +38,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
             // item without an account still blocks the stock export.
             if (receipt.Items.Any(f => f.ProfitAndLossAccount == 0))
             {
-                var kontoCaption = receipt.Type == BookKeepingReceiptKind.Issue || receipt.Type == BookKeepingReceiptKind.IssueCredit ? "Aufwandskonto" : "Erlöskonto";
+                var kontoCaption = receipt.Type == BookKeepingReceiptKind.SupplierInvoice || receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher ? "Aufwandskonto" : "Erlöskonto";
                 var caption = GetReceiptCaptionWithNumber(receipt);
                 var message = string.Empty;
                 foreach (var item in receipt.Items.Where(f => f.ProfitAndLossAccount == 0))
@@ -175,7 +175,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
             // purchase values rather than the invoiced amount.
             if (!onlyStockArticle)
             {
-                var receiptIsReceivable = receipt.Type == BookKeepingReceiptKind.Receivable || receipt.Type == BookKeepingReceiptKind.ReceivableCredit;
+                var receiptIsReceivable = receipt.Type == BookKeepingReceiptKind.Invoice || receipt.Type == BookKeepingReceiptKind.CreditVoucher;
                 
                 var profitAndLossAccount = receiptIsReceivable
                     ? configuration.CustomerBookingAdjustmentRevenueAccount ?? 0
@@ -490,7 +490,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
 
                 var taxCode = vat.TaxCode;
 
-                if (receipt.Type == BookKeepingReceiptKind.Issue || receipt.Type == BookKeepingReceiptKind.IssueCredit)
+                if (receipt.Type == BookKeepingReceiptKind.SupplierInvoice || receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
                 {
                     if (!string.IsNullOrWhiteSpace(vat.PurchaseTaxCode))
                     {
@@ -639,12 +639,15 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
             return referenceNumber;
         }
 
-        public string CreateBookingTextCsvFormat(IBookKeepingReceipt receipt, BookKeepingExportConfiguration configuration, bool addQuotes = true, int length = 0, bool ignoreQuotesLength = true)
+        /// <summary>
+        /// With replaceCommaWithDot (the default) every comma of the text becomes a dot.
+        /// </summary>
+        public string CreateBookingTextCsvFormat(IBookKeepingReceipt receipt, BookKeepingExportConfiguration configuration, bool addQuotes = true, int length = 0, bool ignoreQuotesLength = true, bool replaceCommaWithDot = true)
         {
             bool useIndividualBookingText;
             string individualBookingText;
 
-            if (receipt.Type == BookKeepingReceiptKind.Receivable || receipt.Type == BookKeepingReceiptKind.ReceivableCredit)
+            if (receipt.Type == BookKeepingReceiptKind.Invoice || receipt.Type == BookKeepingReceiptKind.CreditVoucher)
             {
                 useIndividualBookingText = configuration.UseIndividualBookingTextForCustomerReceipts;
                 individualBookingText = configuration.IndividualBookingTextForCustomerReceipts;
@@ -657,7 +660,8 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
 
             if (!useIndividualBookingText)
             {
-                return CreateDefaultBookingTextCsvFormat(receipt, addQuotes, length, ignoreQuotesLength);
+                var defaultText = CreateDefaultBookingTextCsvFormat(receipt, addQuotes, length, ignoreQuotesLength);
+                return replaceCommaWithDot ? defaultText.Replace(",", ".") : defaultText;
             }
 
             string bookingText = individualBookingText ?? string.Empty;
@@ -672,7 +676,8 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
                 .Replace("@@VarField1@@", receipt.VariableTextField1)
                 .Replace(Environment.NewLine, " ").Replace(";", " ").Replace("\"", " ").Replace("  ", " ");
 
-            return FormatStringForCsvFile(bookingText, addQuotes, length, ignoreQuotesLength);
+            var text = FormatStringForCsvFile(bookingText, addQuotes, length, ignoreQuotesLength);
+            return replaceCommaWithDot ? text.Replace(",", ".") : text;
         }
 
         /// <summary>
@@ -722,16 +727,16 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
 
             switch (receipt.Type)
             {
-                case BookKeepingReceiptKind.Receivable:
+                case BookKeepingReceiptKind.Invoice:
                     caption = "Rechnung";
                     break;
-                case BookKeepingReceiptKind.ReceivableCredit:
+                case BookKeepingReceiptKind.CreditVoucher:
                     caption = "Gutschrift";
                     break;
-                case BookKeepingReceiptKind.Issue:
+                case BookKeepingReceiptKind.SupplierInvoice:
                     caption = "Li-Rechnung";
                     break;
-                case BookKeepingReceiptKind.IssueCredit:
+                case BookKeepingReceiptKind.SupplierCreditVoucher:
                     caption = "Li-Gutschrift";
                     break;
                 default:

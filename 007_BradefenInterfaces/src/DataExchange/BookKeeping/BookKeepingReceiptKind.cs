@@ -8,6 +8,7 @@ namespace Bradefen.Interfaces.DataExchange.BookKeeping
         Invoice = 1,
         CreditVoucher = 2,
         SupplierInvoice = 3,
-        SupplierCreditVoucher = 4
+        SupplierCreditVoucher = 4,
+        CorrectureInvoice = 5, CorrectureCreditMemo = 6
     }
 }

@@ -96,12 +96,12 @@ namespace Bradefen.Data.Entities.DataExchange.BookKeeping.Export
         /// Customer and supplier flags test disjoint kinds, so both are never true at once. Any
         /// other BookKeepingReceiptKind leaves both false.
         /// </summary>
-        bool IBookKeepingReceipt.IsCustomerReceipt => Type == BookKeepingReceiptKind.Invoice || Type == BookKeepingReceiptKind.CreditNote;
+        bool IBookKeepingReceipt.IsCustomerReceipt => Type == BookKeepingReceiptKind.Invoice || Type == BookKeepingReceiptKind.CreditVoucher;
         /// <summary>
         /// Adding a new supplier-side kind to BookKeepingReceiptKind requires extending this check,
         /// or such receipts will be reported as neither customer nor supplier.
         /// </summary>
-        bool IBookKeepingReceipt.IsSupplierReceipt => Type == BookKeepingReceiptKind.SupplierInvoice || Type == BookKeepingReceiptKind.SupplierCreditNote;
+        bool IBookKeepingReceipt.IsSupplierReceipt => Type == BookKeepingReceiptKind.SupplierInvoice || Type == BookKeepingReceiptKind.SupplierCreditVoucher;
         public virtual int? DirectoryI3D { get; set; }
 
         public virtual int? DeliveryAdressI3D { get; set; }

@@ -23,7 +23,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 		{
 			get
 			{
-				return BookKeepingExportTypes.AbacusBusinesssoftware;
+				return BookKeepingExportTypes.Abacus;
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 
 				// Any status other than Successfull counts as a failure. Warnings therefore also
 				// land in FailedList, and that record is left out of the file.
-				if (createdAccountValue.Status != ResultStatus.Successfull)
+				if (createdAccountValue.Status != ResultStatus.Success)
 				{
 					exportFile.FailedList.Add(account, createdAccountValue.Message);
 					continue;
@@ -644,7 +644,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 
 			// The AdditionalDetail block is written only for the two Postfinance payment kinds.
 			// Other kinds get a BeneficiaryAccount without it.
-			if (account.BankPaymentKind == BankAccountPaymentType.Postfinance || account.BankPaymentKind == BankAccountPaymentType.PostfinanceWithIBAN)
+			if (account.BankPaymentKind == BankAccountPaymentType.PostAccount || account.BankPaymentKind == BankAccountPaymentType.PostfinanceWithIBAN)
 			{
 				var additionalDetailNode = doc.CreateElement("AdditionalDetail");
 				additionalDetailNode.Attributes.Append(doc.CreateAttribute("mode"));
@@ -888,7 +888,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 			string version = string.Empty;
 			// A single customer invoice or customer credit note in the set makes the whole task
 			// DEBI "Belege" 2018.00. Otherwise the task is KRED "Document" 2015.00.
-			if (receipts.Any(f => f.Type == BookKeepingReceiptKind.CustomerInvoice || f.Type == BookKeepingReceiptKind.CustomerCreditNote))
+			if (receipts.Any(f => f.Type == BookKeepingReceiptKind.Invoice || f.Type == BookKeepingReceiptKind.CreditVoucher))
 			{
 				application = "DEBI";
 				transactionId = "Belege";
@@ -925,14 +925,14 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 			foreach (var receipt in receipts)
 			{
 				Result<XmlElement> createdReceiptValue;
-				if (receipt.Type == BookKeepingReceiptKind.CustomerInvoice || receipt.Type == BookKeepingReceiptKind.CustomerCreditNote)
+				if (receipt.Type == BookKeepingReceiptKind.Invoice || receipt.Type == BookKeepingReceiptKind.CreditVoucher)
 					createdReceiptValue = CreateCustomerReceiptXmlNode(receipt, doc, setting, userSettings, roundAmountsForAbacus);
 				else
 					createdReceiptValue = CreateSupplierReceiptXmlNode(receipt, doc, setting, userSettings, roundAmountsForAbacus);
 
 				// As with addresses, warnings count as failures, so the receipt is listed and left
 				// out of the file.
-				if (createdReceiptValue.Status != ResultStatus.Successfull)
+				if (createdReceiptValue.Status != ResultStatus.Success)
 				{
 					exportFile.FailedList.Add(receipt, createdReceiptValue.Message);
 					continue;
@@ -989,7 +989,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 
 			XmlElement documentCodeNode = doc.CreateElement("DocumentCode");
 			// "R" is written for a customer invoice and "G" for a customer credit note.
-			documentCodeNode.InnerText = receipt.Type == BookKeepingReceiptKind.CustomerInvoice ? "R" : "G";
+			documentCodeNode.InnerText = receipt.Type == BookKeepingReceiptKind.Invoice ? "R" : "G";
 			documentNode.AppendChild(documentCodeNode);
 
 			XmlElement customerNumberNode = doc.CreateElement("CustomerNumber");
@@ -1021,7 +1021,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 			// Credit notes send PaymentOrderProcedure "0" instead of the configured procedure. The
 			// supplier credit note check has no effect here, because only customer receipts reach
 			// this method.
-			var isOtherPaymentMethod = receipt.Type == BookKeepingReceiptKind.CustomerCreditNote || receipt.Type == BookKeepingReceiptKind.SupplierCreditNote;
+			var isOtherPaymentMethod = receipt.Type == BookKeepingReceiptKind.CreditVoucher || receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher;
 
 			XmlElement paymentOrderProcedureNode = doc.CreateElement("PaymentOrderProcedure");
 			paymentOrderProcedureNode.InnerText = isOtherPaymentMethod ? "0" : settings.PaymentOrderProcedure.ToString();
@@ -1164,7 +1164,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 			{
 				Result<IList<TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports.BookKeepingExportAccountSplitDTO>> splittedItemsResult = BookKeepingExportHelper.Instance.GetPositionsThroughSplit(receipt, settings, false);
 
-				if (splittedItemsResult.Status != ResultStatus.Successfull)
+				if (splittedItemsResult.Status != ResultStatus.Success)
 				{
 					if (splittedItemsResult.Status == ResultStatus.Error)
 					{
@@ -1209,7 +1209,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 						{
 							var createdreceiptItem = CreateCustomerReceiptItemXMLElement(receipt, accountSplit, costCentreSplit, doc, settings, itemCounter, roundAmountsForAbacus);
 
-							if (createdreceiptItem.Status != ResultStatus.Successfull)
+							if (createdreceiptItem.Status != ResultStatus.Success)
 							{
 								return Result<XmlElement>.FromResult(createdreceiptItem);
 							}
@@ -1223,7 +1223,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 					{
 						var createdreceiptItem = CreateCustomerReceiptItemXMLElement(receipt, accountSplit, null, doc, settings, itemCounter, roundAmountsForAbacus);
 
-						if (createdreceiptItem.Status != ResultStatus.Successfull)
+						if (createdreceiptItem.Status != ResultStatus.Success)
 						{
 							return Result<XmlElement>.FromResult(createdreceiptItem);
 						}
@@ -1587,7 +1587,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 			}
 
 
-			if (receipt.Type == BookKeepingReceiptKind.SupplierCreditNote)
+			if (receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
 			{
 				XmlElement paymentTripleNode = doc.CreateElement("StatusIdentification");
 				paymentTripleNode.InnerText = "OFFEN";
@@ -1640,7 +1640,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 			{
 				Result<IList<TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports.BookKeepingExportAccountSplitDTO>> splittedItemsResult = BookKeepingExportHelper.Instance.GetPositionsThroughSplit(receipt, settings, false);
 
-				if (splittedItemsResult.Status != ResultStatus.Successfull)
+				if (splittedItemsResult.Status != ResultStatus.Success)
 				{
 					if (splittedItemsResult.Status == ResultStatus.Error)
 					{
@@ -1663,7 +1663,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 						{
 							var createdreceiptItem = CreateSupplierReceiptItemXMLElement(receipt, accountSplit, costCentreSplit, doc, settings, itemCounter);
 
-							if (createdreceiptItem.Status != ResultStatus.Successfull)
+							if (createdreceiptItem.Status != ResultStatus.Success)
 							{
 								return Result<XmlElement>.FromResult(createdreceiptItem);
 							}
@@ -1677,7 +1677,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 					{
 						var createdreceiptItem = CreateSupplierReceiptItemXMLElement(receipt, accountSplit, null, doc, settings, itemCounter);
 
-						if (createdreceiptItem.Status != ResultStatus.Successfull)
+						if (createdreceiptItem.Status != ResultStatus.Success)
 						{
 							return Result<XmlElement>.FromResult(createdreceiptItem);
 						}

@@ -29,7 +29,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Addison
         /// <summary>
         /// Der konkrete Exporttyp.
         /// </summary>
-        public Bradefen.Data.Entities.DataExchange.BookKeeping.Export.BookKeepingExportTypes ExportTyp => Data.Entities.DataExchange.BookKeeping.Export.BookKeepingExportTypes.BookKeepingExportTypeAddison;
+        public Bradefen.Data.Entities.DataExchange.BookKeeping.Export.BookKeepingExportTypes ExportTyp => Data.Entities.DataExchange.BookKeeping.Export.BookKeepingExportTypes.Addison;
 
         /// <summary>
         /// Der Export der Kundenstammdaten wird von dieser Schnittstelle nicht unterstützt.
@@ -275,7 +275,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Addison
                 item.Append(grossAmount <= decimal.Zero ? grossAmount * -1 : 0);//23 Haben Betrag 
                 item.Append(delimiter);
             }
-            else if (receipt.Type == BookKeepingReceiptKind.CreditMemo || receipt.Type == BookKeepingReceiptKind.CorrectureCreditMemo)
+            else if (receipt.Type == BookKeepingReceiptKind.CreditVoucher || receipt.Type == BookKeepingReceiptKind.CorrectureCreditMemo)
             {
                 item.Append(grossAmount <= decimal.Zero ? grossAmount * -1 : 0);                                                        //22 Soll Betrag
                 item.Append(delimiter);
@@ -516,7 +516,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Addison
                 line.Append(grossAmount <= decimal.Zero ? grossAmount * -1 : 0);//23 Haben Betrag 
                 line.Append(delimiter);
             }
-            else if (item.Type == BookKeepingReceiptKind.CreditMemo || item.Type == BookKeepingReceiptKind.CorrectureCreditMemo)
+            else if (item.Type == BookKeepingReceiptKind.CreditVoucher || item.Type == BookKeepingReceiptKind.CorrectureCreditMemo)
             {
                 line.Append(grossAmount <= decimal.Zero ? grossAmount * -1 : 0);//22 Soll Betrag
                 line.Append(delimiter);

@@ -26,7 +26,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXmlOnline
         /// Create...BookingDataLine call.
         /// </summary>
         string strCaption;
-        public BookKeepingExportTypes ExportTyp => BookKeepingExportTypes.DatevXmlOnline2012;
+        public BookKeepingExportTypes ExportTyp => BookKeepingExportTypes.DatevXmlOnline;
 
         /// <summary>
         /// Address export is not offered by this format; callers always get an unsuccessful result

@@ -32,9 +32,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Europa3000
         {
             get
             {
-                // The reported type is AbacusXML even though this class writes the europa3000
-                // format.
-                return BookKeepingExportTypes.AbacusXML;
+                return BookKeepingExportTypes.Europa3000;
             }
         }
 

@@ -18,7 +18,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.GDI
         /// </summary>
         public static readonly string Dataheader = "[GDI-Fibu]" + Environment.NewLine + "[ANSI]";
 
-        public override BookKeepingExportTypes ExportTyp => BookKeepingExportTypes.GDIFibu;
+        public override BookKeepingExportTypes ExportTyp => BookKeepingExportTypes.GDI;
 
         public override IBookKeepingExportFileGeneratorResult<IBookKeepingAddress> GetCustomerData(IList<IBookKeepingAddress> dataList, BookKeepingExportConfiguration settings, BookKeepingExportUserSettings userSettings, BookKeepingExportCustomInterfaceSettings customInterfaceSettings = null, IList<BookKeepingExportCustomInterfaceColumn> customInterfaceColumns = null, IList<IBookKeepingAddress> dataListWithoutRevenues = null)
         {
@@ -46,7 +46,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.GDI
                 // lines at all, so the file only holds complete bookings; the result is still
                 // marked successful.
                 var splitResult = BookKeepingExportHelper.Instance.GetPositionsThroughSplit(receipt, setting, false);
-                if (!splitResult.Status.Equals(Interfaces.BL.ResultStatus.Successful))
+                if (!splitResult.Status.Equals(Interfaces.BL.ResultStatus.Success))
                 {
                     bookKeepingReceiptExportFileGeneratorResult.FailedList.Add(receipt, splitResult.Message);
                     continue;
@@ -68,7 +68,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.GDI
 
                 // The same supplier test is repeated inside the header generator; both must agree
                 // so header and split lines carry matching signs.
-                var isSupplierReceipt = receipt.Type == BookKeepingReceiptKind.SupplierReceipt || receipt.Type == BookKeepingReceiptKind.SupplierReceiptVoucher;
+                var isSupplierReceipt = receipt.Type == BookKeepingReceiptKind.SupplierInvoice || receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher;
                 foreach (var accountSplit in splitResult.Data)
                 {
                     // Each cost centre gets its own counter-account line with the cost centre's
@@ -103,15 +103,15 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.GDI
         private string GenerateBookKeepingDataLine(IBookKeepingReceipt receipt, BookKeepingExportConfiguration setting)
         {
             var datasetLine = "";
-            var isSupplierReceipt = receipt.Type.Equals(BookKeepingReceiptKind.SupplierReceipt)
-                                    || receipt.Type.Equals(BookKeepingReceiptKind.SupplierReceiptVoucher);
+            var isSupplierReceipt = receipt.Type.Equals(BookKeepingReceiptKind.SupplierInvoice)
+                                    || receipt.Type.Equals(BookKeepingReceiptKind.SupplierCreditVoucher);
 
             //Buchhaltungsnummer
             AddItem(ref datasetLine, "[Bu]=", receipt.AddressBookKeepingNumber);
 
             //Buchungsart 
-            if (receipt.Type == BookKeepingReceiptKind.CustomerReceipt ||
-                receipt.Type == BookKeepingReceiptKind.SupplierReceipt)
+            if (receipt.Type == BookKeepingReceiptKind.Invoice ||
+                receipt.Type == BookKeepingReceiptKind.SupplierInvoice)
             {
                 AddItem(ref datasetLine, "<Art>=", "R"); //Rechnung
             }

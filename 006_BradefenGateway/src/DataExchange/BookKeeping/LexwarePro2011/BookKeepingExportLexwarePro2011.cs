@@ -19,7 +19,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
         
         public override BookKeepingExportTypes ExportTyp
         {
-            get { return BookKeepingExportTypes.LexwarePro; }
+            get { return BookKeepingExportTypes.LexwarePro2011; }
         }
 
         public override IBookKeepingExportFileGeneratorResult<IBookKeepingAddress> GetCustomerData(IList<IBookKeepingAddress> dataList, BookKeepingExportConfiguration settings, BookKeepingExportUserSettings userSettings, BookKeepingExportCustomInterfaceSettings customInterfaceSettings = null, IList<BookKeepingExportCustomInterfaceColumn> customInterfaceColumns = null, IList<IBookKeepingAddress> dataListWithoutRevenues = null)
@@ -220,7 +220,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
             {
                 BookKeepingReceipt receipt = new BookKeepingReceipt()
                 {
-                    Type = data.Type == 1 ? BookKeepingReceiptKind.CustomerInvoice : BookKeepingReceiptKind.CustomerCredit,
+                    Type = data.Type == 1 ? BookKeepingReceiptKind.Invoice : BookKeepingReceiptKind.CreditVoucher,
                     Number = data.Number,
                     AddressName = customerName,
                     ExternalReceiptNumber = string.Empty,
@@ -254,7 +254,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
             {
                 BookKeepingReceipt receipt = new BookKeepingReceipt()
                 {
-                    Type = data.Type == 1 ? BookKeepingReceiptKind.SupplierInvoice : BookKeepingReceiptKind.SupplierCredit,
+                    Type = data.Type == 1 ? BookKeepingReceiptKind.SupplierInvoice : BookKeepingReceiptKind.SupplierCreditVoucher,
                     Number = data.Number,
                     AddressName = customerName,
                     ExternalReceiptNumber = data.InvoiceNumber,
@@ -590,7 +590,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
         /// protect them here. Truncation happens before quoting, so the quotes are not counted in
         /// length.
         /// </summary>
-        private void AddItem(ref string dataLine, string value, int length, bool withQuotes, bool addSemicolon = true)
+        private void AddItem(ref string dataLine, string value, int length, bool withQuotes = true, bool addSemicolon = true)
         {
             string temp = value;
             if (temp == null)

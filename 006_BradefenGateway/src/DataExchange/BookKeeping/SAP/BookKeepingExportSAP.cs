@@ -18,7 +18,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
 
         public override BookKeepingExportTypes ExportTyp
         {
-            get { return BookKeepingExportTypes.Sap; }
+            get { return BookKeepingExportTypes.SAP; }
         }
 
         #endregion
@@ -209,8 +209,8 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
                 }
                 else if (i == 3)
                 {
-                    if (receipt.Type == BookKeepingReceiptKind.Purchases ||
-                        receipt.Type == BookKeepingReceiptKind.PurchaseCN)
+                    if (receipt.Type == BookKeepingReceiptKind.SupplierInvoice ||
+                        receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
                     {
                         // Dates use the short "d" pattern of the current thread culture, not the
                         // de-DE culture used for amounts.
@@ -223,8 +223,8 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
                 }
                 else if (i == 4)
                 {
-                    if (receipt.Type == BookKeepingReceiptKind.Purchases ||
-                        receipt.Type == BookKeepingReceiptKind.PurchaseCN)
+                    if (receipt.Type == BookKeepingReceiptKind.SupplierInvoice ||
+                        receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
                     {
                         lineData.Append(BookKeepingExportHelper.Instance.FormatStringForCsvFile(receipt.ExternalReceiptDate.Value.ToString("d"), true, 10, true));
                     }
@@ -239,23 +239,23 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
                     {
                         lineData.Append("DR");  //debitor invoice
                     }
-                    else if (receipt.Type == BookKeepingReceiptKind.Credit)
+                    else if (receipt.Type == BookKeepingReceiptKind.CreditVoucher)
                     {
                         lineData.Append("DG");  //debitor creditnote
                     }
-                    else if (receipt.Type == BookKeepingReceiptKind.Purchases)
+                    else if (receipt.Type == BookKeepingReceiptKind.SupplierInvoice)
                     {
                         lineData.Append("KR");     //creditor invoice
                     }
-                    else if (receipt.Type == BookKeepingReceiptKind.PurchaseCN)
+                    else if (receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
                     {
                         lineData.Append("KG");     //creditor creditnote
                     }
                 }
                 else if (i == 6)
                 {
-                    if (receipt.Type == BookKeepingReceiptKind.Purchases ||
-                        receipt.Type == BookKeepingReceiptKind.PurchaseCN)
+                    if (receipt.Type == BookKeepingReceiptKind.SupplierInvoice ||
+                        receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
                     {
                         // Purchase receipts carry the supplier's receipt number. Sales receipts
                         // carry their own number.
@@ -319,15 +319,15 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
                         {
                             type = 1;
                         }
-                        else if (receipt.Type == BookKeepingReceiptKind.Credit)
+                        else if (receipt.Type == BookKeepingReceiptKind.CreditVoucher)
                         {
                             type = 11;
                         }
-                        else if (receipt.Type == BookKeepingReceiptKind.Purchases)
+                        else if (receipt.Type == BookKeepingReceiptKind.SupplierInvoice)
                         {
                             type = 31;
                         }
-                        else if (receipt.Type == BookKeepingReceiptKind.PurchaseCN)
+                        else if (receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
                         {
                             type = 32;
                         }
@@ -335,11 +335,11 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
                     else
                     {
                         //Positionen
-                        if (receipt.Type == BookKeepingReceiptKind.Invoice || receipt.Type == BookKeepingReceiptKind.PurchaseCN)
+                        if (receipt.Type == BookKeepingReceiptKind.Invoice || receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
                         {
                             type = 50;
                         }
-                        else if (receipt.Type == BookKeepingReceiptKind.Credit || receipt.Type == BookKeepingReceiptKind.Purchases)
+                        else if (receipt.Type == BookKeepingReceiptKind.CreditVoucher || receipt.Type == BookKeepingReceiptKind.SupplierInvoice)
                         {
                             type = 40;
                         }
@@ -362,7 +362,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
 
                     // Credit notes of both kinds are exported with a negative sign on the header
                     // and on every item.
-                    if (receipt.Type == BookKeepingReceiptKind.Credit || receipt.Type == BookKeepingReceiptKind.PurchaseCN)
+                    if (receipt.Type == BookKeepingReceiptKind.CreditVoucher || receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
                     {
                         amountFc *= -1;
                     }
@@ -437,7 +437,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
             }
             // Purchase receipts need the external number and date used in columns 3, 4 and 6.
             // Other receipts need only their own date.
-            if (receipt.Type == BookKeepingReceiptKind.Purchases || receipt.Type == BookKeepingReceiptKind.PurchaseCN)
+            if (receipt.Type == BookKeepingReceiptKind.SupplierInvoice || receipt.Type == BookKeepingReceiptKind.SupplierCreditVoucher)
             {
                 if (string.IsNullOrWhiteSpace(receipt.ExternalReceiptNumber))
                 {

@@ -26,7 +26,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
         {
             get
             {
-                return BookKeepingExportTypes.Sage50REWE;
+                return BookKeepingExportTypes.Sage50Rewe;
             }
         }
 
@@ -655,7 +655,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
 
                 // An ESR-type account is written with its IBAN and anything else with its account
                 // number. A blank value adds no tag, because AddTagItem skips empty strings.
-                if (firstAccount.PaymentType == BankAccountPaymentType.ESR)
+                if (firstAccount.PaymentType == BankAccountPaymentType.Iban)
                 {
                     string iban = firstAccount.Iban;
 
@@ -1245,7 +1245,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
 
             switch (paymentType)
             {
-                case (int)BankAccountPaymentType.BankTransfer:          //Bankverbindung
+                case (int)BankAccountPaymentType.BankAccount:          //Bankverbindung
                     tmpPaymentType = 0;
                     break;
                 case (int)BankAccountPaymentType.INT:           //S37
@@ -1257,7 +1257,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
                 case (int)BankAccountPaymentType.Transitory:            //Transitokonto
                     tmpPaymentType = 3;
                     break;
-                case (int)BankAccountPaymentType.ESR:           //IBAN
+                case (int)BankAccountPaymentType.Iban:           //IBAN
                     tmpPaymentType = 9;
                     break;
                 default:

@@ -24,7 +24,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SchillingAS400
         {
             get
             {
-                return Bradefen.Data.Entities.DataExchange.BookKeeping.Export.BookKeepingExportTypes.SchillingAS400;
+                return Bradefen.Data.Entities.DataExchange.BookKeeping.Export.BookKeepingExportTypes.Schilling;
             }
         }
 

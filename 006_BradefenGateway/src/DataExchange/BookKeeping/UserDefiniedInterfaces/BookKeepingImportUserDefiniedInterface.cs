@@ -48,7 +48,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
             try
             {
                 var fileFormat = importInterface.ImportInterface.FileFormat;
-                if (fileFormat == OposImportFileFormat.Csv || fileFormat == OposImportFileFormat.Txt)
+                if (fileFormat == OposImportFileFormat.Csv || fileFormat == OposImportFileFormat.Text)
                 {
                     var parseResult = ParseTextFile(fileData, importInterface, out file);
                     if (parseResult.Status == ResultStatus.Error)
@@ -168,7 +168,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                 case OposImportColumnSeparator.Tabulator:
                     columns = ParseRowWithDelimiter(fileRow, Convert.ToChar(9));
                     break;
-                case OposImportColumnSeparator.ColumnLength:
+                case OposImportColumnSeparator.FieldLength:
                     var parseResult = ParseRowWithColumnLength(fileRowIndex, expectedRowLength, fileRow, importInterface.Columns);
                     if (parseResult.Status != ResultStatus.Success)
                     {
@@ -184,7 +184,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
             // RowIndex holds the 1-based file line so that warnings can name it. Because it sits
             // at position 0, every file column is shifted by one.
             table.Columns.Add("RowIndex", typeof(int));
-            if (importInterface.ImportInterface.ColumnIdentification == OposImportColumnIdentification.FirstRow)
+            if (importInterface.ImportInterface.ColumnIdentification == OposImportColumnIdentification.ColumnName)
             {
                 foreach (var column in importInterface.Columns)
                 {
@@ -228,7 +228,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                 case OposImportColumnSeparator.Tabulator:
                     columns = ParseRowWithDelimiter(fileRow, Convert.ToChar(9));
                     break;
-                case OposImportColumnSeparator.ColumnLength:
+                case OposImportColumnSeparator.FieldLength:
                     var parseResult = ParseRowWithColumnLength(fileRowIndex, expectedRowLength, fileRow, importInterface.Columns);
                     if (parseResult.Status != ResultStatus.Success)
                     {
@@ -389,7 +389,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
 
             // A SollBetrag value is negated here. The caller negates it again, so the net sign is
             // the file's own sign.
-            if (column.BradefenColumn == OposImportBradefenColumnKind.SollBetrag)
+            if (column.BradefenColumn == OposImportBradefenColumnKind.DebitAmount)
             {
                 value *= -1;
             }
@@ -406,14 +406,14 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
             IBookKeepingImportData data = new BookKeepingImportData();
             foreach (var column in importInterface.Columns)
             {
-                if (column.BradefenColumn == OposImportBradefenColumnKind.NichtZuordnen)
+                if (column.BradefenColumn == OposImportBradefenColumnKind.None)
                 {
                     continue;
                 }
 
                 var rowNumber = (int)row["RowIndex"];
                 string columnValue;
-                if (importInterface.ImportInterface.ColumnIdentification == OposImportColumnIdentification.FirstRow)
+                if (importInterface.ImportInterface.ColumnIdentification == OposImportColumnIdentification.ColumnName)
                 {
                     // With a header row, values are looked up by file column name. Otherwise they
                     // are looked up by ColumnIndex + 1 to skip RowIndex.
@@ -428,11 +428,11 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                 {
                     // An empty amount counts as 0. An empty date or document number skips the row,
                     // and any other empty field is left unset.
-                    if (column.BradefenColumn == OposImportBradefenColumnKind.Betrag || column.BradefenColumn == OposImportBradefenColumnKind.SollBetrag || column.BradefenColumn == OposImportBradefenColumnKind.HabenBetrag)
+                    if (column.BradefenColumn == OposImportBradefenColumnKind.Amount || column.BradefenColumn == OposImportBradefenColumnKind.DebitAmount || column.BradefenColumn == OposImportBradefenColumnKind.CreditAmount)
                     {
                         columnValue = "0";
                     }
-                    else if (column.BradefenColumn == OposImportBradefenColumnKind.Datum || column.BradefenColumn == OposImportBradefenColumnKind.Belegnummer)
+                    else if (column.BradefenColumn == OposImportBradefenColumnKind.Date || column.BradefenColumn == OposImportBradefenColumnKind.ReceiptNumber)
                     {
                         return Result<IBookKeepingImportData>.AsWarning(null, $"Zeile {rowNumber}: Wird ignoriert. Kein Wert für Pflichtfeld {column.FileColumnName} vorhanden.");
                     }
@@ -444,7 +444,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
 
                 switch (column.BradefenColumn)
                 {
-                    case OposImportBradefenColumnKind.Belegnummer:
+                    case OposImportBradefenColumnKind.ReceiptNumber:
 
                         if (!int.TryParse(columnValue.Trim(), out var billNumber))
                         {
@@ -454,7 +454,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                         data.Billnumber = billNumber;
 
                         break;
-                    case OposImportBradefenColumnKind.HabenBetrag:
+                    case OposImportBradefenColumnKind.CreditAmount:
 
                         var givenHaben = ParsePriceColumn(columnValue, importInterface.ImportInterface.DecimalSymbol, column);
                         if (givenHaben != null)
@@ -469,7 +469,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                         }
 
                         break;
-                    case OposImportBradefenColumnKind.SollBetrag:
+                    case OposImportBradefenColumnKind.DebitAmount:
 
                         var givenSoll = ParsePriceColumn(columnValue, importInterface.ImportInterface.DecimalSymbol, column);
                         if (givenSoll != null)
@@ -482,7 +482,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                         }
 
                         break;
-                    case OposImportBradefenColumnKind.Betrag:
+                    case OposImportBradefenColumnKind.Amount:
 
                         var givenValue = ParsePriceColumn(columnValue, importInterface.ImportInterface.DecimalSymbol, column);
                         if (givenValue != null)
@@ -504,7 +504,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                         }
 
                         break;
-                    case OposImportBradefenColumnKind.Kundenkonto:
+                    case OposImportBradefenColumnKind.Account:
 
                         if (!int.TryParse(columnValue, out var account))
                         {
@@ -514,12 +514,12 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                         data.Account = account;
 
                         break;
-                    case OposImportBradefenColumnKind.Buchungstext:
+                    case OposImportBradefenColumnKind.BookingText:
 
                         data.BookKeepingText = columnValue;
 
                         break;
-                    case OposImportBradefenColumnKind.Gegenkonto:
+                    case OposImportBradefenColumnKind.ContraAccount:
 
                         if (!int.TryParse(columnValue, out var contraAccount))
                         {
@@ -529,7 +529,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                         data.ContraAccount = contraAccount;
 
                         break;
-                    case OposImportBradefenColumnKind.Datum:
+                    case OposImportBradefenColumnKind.Date:
 
                         try
                         {
