@@ -4,6 +4,7 @@ using Bradefen.Data.Entities.Ticketing;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Monitoring.PermanentToken;
 using NHibernate.Linq;
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring.PermanentToken;
 
 namespace Bradefen.BusinessLogic.Monitoring.PermanentToken;
 
@@ -73,6 +74,47 @@ public class PermanentLoginTokenBL : BaseBL
         await session.UpdateAsync(token);
         await session.FlushAsync();
         return pending;
+    }
+
+    /// <summary>
+    /// Registers the agent of a device with a valid installation token and gives back its new permanent
+    /// token; a device that registers again for the same application gets a new token in its existing record.
+    /// </summary>
+    public async Task<Result<string>> RegisterPermanentLoginToken(RegisterPermanentLoginTokenRequest request)
+    {
+        var installationToken = await new InstallationTokenBL(Session).GetInstallationTokenInfo(request?.InstallationToken);
+        if (installationToken.Status != ResultStatus.Success)
+            return Result<string>.FromResult(installationToken);
+
+        var session = Session.GetSession();
+        var token = await session.Query<PermanentLoginToken>()
+            .FirstOrDefaultAsync(t => t.DeviceGuid == request.DeviceGuid && t.ApplicationType == request.TokenApplicationType)
+            ?? new PermanentLoginToken { DeviceGuid = request.DeviceGuid, ApplicationType = request.TokenApplicationType };
+        token.Token = Convert.ToHexString(System.Security.Cryptography.RandomNumberGenerator.GetBytes(32));
+        token.CustomerI3D = installationToken.Data.CustomerI3D;
+        token.CustomerSiteI3D = installationToken.Data.CustomerSiteI3D;
+        token.CreatedAt = DateTime.Now;
+        await session.SaveOrUpdateAsync(token);
+        await session.FlushAsync();
+        return Result<string>.AsSuccess(token.Token);
+    }
+
+    /// <summary>
+    /// The device and customer of a permanent token; NoTokenFound when the token is unknown.
+    /// </summary>
+    public async Task<Result<PermanentLoginTokenInfoDTO>> GetPermanentLoginTokenInfo(string token)
+    {
+        var permanentToken = await Query(new PermanentLoginTokenFilter { Tokens = new List<string> { token } }).FirstOrDefaultAsync();
+        if (permanentToken == null)
+            return Result<PermanentLoginTokenInfoDTO>.AsSuccess(new PermanentLoginTokenInfoDTO { NoTokenFound = true });
+
+        return Result<PermanentLoginTokenInfoDTO>.AsSuccess(new PermanentLoginTokenInfoDTO
+        {
+            DeviceGuid = permanentToken.DeviceGuid,
+            CustomerI3D = permanentToken.CustomerI3D,
+            CustomerSiteI3D = permanentToken.CustomerSiteI3D,
+            CreatedAt = permanentToken.CreatedAt
+        });
     }
 
     private IQueryable<PermanentLoginToken> Query(PermanentLoginTokenFilter filter)
