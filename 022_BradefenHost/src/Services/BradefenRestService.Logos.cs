@@ -1,5 +1,4 @@
 using Bradefen.BusinessLogic.WebServices.Logos;
-using Bradefen.Host.Extensions;
 using Bradefen.Host.Messages;
 using TaldaLia.Bradefen.WebServices.Entities.Logos;
 
