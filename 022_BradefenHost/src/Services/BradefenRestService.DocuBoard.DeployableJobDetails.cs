@@ -38,7 +38,7 @@ namespace Bradefen.Host.Services
                 return Response<PagingList<DeployableJobDTO>>.FromBLResult(blResult);
             }
 
-            return Response<PagingList<DeployableJobDTO>>.AsFailure("Es gab keine Antwort gefunden", StatusCode.Fault);
+            return Response<PagingList<DeployableJobDTO>>.AsFailure("Es gab keine Antwort gefunden", StatusCode.Failed);
         }
 
         /// <summary>

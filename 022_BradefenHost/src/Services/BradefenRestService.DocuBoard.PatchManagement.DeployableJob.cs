@@ -60,7 +60,7 @@ namespace Bradefen.Host.Services
 
             if (loggedInUser.IsMonitoringTokenLogin)
             {
-                return Response<PatchManagementDeployableJobDTO>.AsFailure("", StatusCode.Fault);
+                return Response<PatchManagementDeployableJobDTO>.AsFailure("", StatusCode.Failed);
             }
 
             var blResult = await Session.GetBL<PatchManagementDeployableJobWebServiceBL>().SaveOrUpdateDeployableJobList(request.Data, currentAppUser, loggedInUser);

@@ -58,7 +58,7 @@ public partial class BradefenRestService
         var user = await GetLoggedInUserByTicket(request.Ticket);
         if (user.IsMonitoringTokenLogin)
         {
-            return Response<AssetManagementBitlockerInformationDTO>.AsFailure("", StatusCode.Forbidden);
+            return Response<AssetManagementBitlockerInformationDTO>.AsFailure("", StatusCode.AccessError);
         }
 
         var information = await Session.GetBL<AssetManagementBitlockerInformationWebServiceBL>()
@@ -134,7 +134,7 @@ public partial class BradefenRestService
 
         if (!hasAccessRight)
         {
-            return Response<CustomRiverSuiteDesignSettingsDTO>.AsFailure("You do not have the necessary right to change custom RiverSuite logo", StatusCode.Forbidden);
+            return Response<CustomRiverSuiteDesignSettingsDTO>.AsFailure("You do not have the necessary right to change custom RiverSuite logo", StatusCode.AccessError);
         }
         
         var information = await Session.GetBL<CustomRiverSuiteSettingsWebServiceBL>().SaveOrUpdateCustomRiverSuiteDesignSettings(request.Data, user);

@@ -28,7 +28,7 @@ public partial class BradefenRestService
     {
         var loggedInUser = await GetLoggedInUserByTicket(filter.Ticket);
         if (loggedInUser.IsMonitoringTokenLogin)
-            return Response<InstallationTokenInfoDTO>.AsFailure("", StatusCode.Forbidden);
+            return Response<InstallationTokenInfoDTO>.AsFailure("", StatusCode.AccessError);
 
 
         var result = await Session.GetBL<InstallationTokenBL>()
@@ -71,7 +71,7 @@ public partial class BradefenRestService
     {
         var loggedInUser = await GetLoggedInUserByTicket(request.Ticket);
         if (loggedInUser.IsMonitoringTokenLogin)
-            return Response<PermanentLoginTokenDTO>.AsFailure("", StatusCode.Forbidden);
+            return Response<PermanentLoginTokenDTO>.AsFailure("", StatusCode.AccessError);
 
         var tokens = await Session.GetBL<PermanentLoginTokenWebServiceBL>()
             .GetPermanentLoginTokens(request.Data);
