@@ -1,11 +1,8 @@
 using Bradefen.BusinessLogic;
 using Bradefen.BusinessLogic.WebServices.DocuBoard;
-using Bradefen.BusinessLogic.WebServices.DocuBoard.Documentation;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.PackageDeployment;
-using Bradefen.BusinessLogic.WebServices.DocuBoard.PackageDeployment.DeploymentRules;
 using Bradefen.BusinessLogic.WebServices.Monitoring.Inventories;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.Partners;
-using Bradefen.BusinessLogic.WebServices.Monitoring.Processes;
 using Bradefen.Data.WebServices.CustomerArea;
 using Bradefen.Data.WebServices.DocuBoard.PackageDeployment.DeploymentRules;
 using Bradefen.Data.WebServices.Monitoring.Inventories;

@@ -2,52 +2,22 @@ using Bradefen.BusinessLogic;
 using Bradefen.BusinessLogic.CustomerArea;
 using Bradefen.BusinessLogic.DocuBoard;
 using Bradefen.BusinessLogic.WebServices;
-using Bradefen.BusinessLogic.WebServices.Accounts;
-using Bradefen.BusinessLogic.WebServices.Accounts.HotlineArea;
 using Bradefen.BusinessLogic.WebServices.ChangeTracking;
 using Bradefen.BusinessLogic.WebServices.CustomerArea;
 using Bradefen.BusinessLogic.WebServices.DocuBoard;
-using Bradefen.BusinessLogic.WebServices.DocuBoard.AutomationManagment;
-using Bradefen.BusinessLogic.WebServices.DocuBoard.CustomerDashboard;
-using Bradefen.BusinessLogic.WebServices.DocuBoard.Office;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.PackageDeployment;
-using Bradefen.BusinessLogic.WebServices.ERP;
 using Bradefen.BusinessLogic.WebServices.Monitoring;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Configuration;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Device;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Device.AutomationManagement;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Device.AvailableWindowsUpdate;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Device.InstalledWindowsUpdate;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Device.PrinterJobs;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Device.SoftwareInventory;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Device.UserSessions;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Licences;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Licences.AutodeskLicences;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Licences.MicrosoftLicences;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Partner;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Ping;
-using Bradefen.BusinessLogic.WebServices.Monitoring.Settings;
-using Bradefen.BusinessLogic.WebServices.Security;
-using Bradefen.BusinessLogic.WebServices.TimeTracking;
 using Bradefen.Common;
-using Bradefen.Common.Templates;
 using Bradefen.Core.Extensions;
 using Bradefen.Core.IO;
-using Bradefen.CustomLogic;
 using Bradefen.DAO;
-using Bradefen.DAO.DataAccessObject.Administration.Logins;
-using Bradefen.DAO.QueryGeneration;
 using Bradefen.Data;
 using Bradefen.Data.Entities;
 using Bradefen.Data.Entities.Administration;
-using Bradefen.Data.Entities.Administration.Licences;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.CustomerArea;
 using Bradefen.Data.Entities.Monitoring;
-using Bradefen.Data.Movests;
-using Bradefen.Data.NAble;
-using Bradefen.Data.Types.Config;
 using Bradefen.Data.WebServices.Accounts.HotlineArea;
 using Bradefen.Data.WebServices.ChangeTracking;
 using Bradefen.Data.WebServices.CustomerArea;
@@ -56,28 +26,12 @@ using Bradefen.Data.WebServices.DocuBoard.CustomerDashboard;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Data.WebServices.Monitoring.Contracts;
 using Bradefen.Data.WebServices.Monitoring.Helper;
-using Bradefen.DocuboardDAO.DataAccessObject.DocuBoard.CustomerDashboard;
-using Bradefen.Entities.WebServices.ERP.Finance;
-using Bradefen.Exceptions;
-using Bradefen.Host.Accessors;
 using Bradefen.Host.Messages;
 using Bradefen.Host.RestRequests;
-using Bradefen.Host.RestRequests.Accounts;
-using Bradefen.Host.RestRequests.Monitoring;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.BL.ERP;
-using Bradefen.Interfaces.Change;
 using Bradefen.Interfaces.ChangeTracking;
-using Bradefen.Interfaces.DocuBoard.AutomationManagment;
 using Bradefen.Interfaces.DocuBoard.PackageDeployment;
-using Bradefen.Interfaces.Monitoring.Common.RMM;
-using Bradefen.Interfaces.Monitoring.NAble.BradefenRest;
-using Bradefen.Interfaces.Monitoring.NAble.BradefenRest.Assets.AssetInventory;
-using Bradefen.Interfaces.Monitoring.NAble.REST.RAM;
 using Bradefen.Office.Client;
-using Bradefen.Office.Client.Accessors.Monitoring.NAble;
-using Bradefen.Office.Client.Models.Customer;
-using Bradefen.Office.Client.Models.Customer.Person;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
@@ -94,7 +48,7 @@ public partial interface IBradefenRestService
     [WebInvoke(Method = "POST", UriTemplate = "SaveOrUpdateSecurityIssues")]
     [ServiceKnownType(nameof(KnownTypes.GetKnownTypes), typeof(KnownTypes))]
     [Authenticate]
-    Task<Response<AssetManagementSecurityIssueDTO>> SaveOrUpdateSecurityIssues(Request<AssetManagementSecurityIssueDTO> request);
+    Task<Response<AssetManagementSecurityIssueDTO>> SaveOrUpdateSecurityIssues(Request<AssetManagementSecurityIssueDTO[]> request);
 
     [OperationContract]
     [WebInvoke(Method = "POST", UriTemplate = "GetSecurityIssues")]
@@ -106,7 +60,7 @@ public partial interface IBradefenRestService
     [WebInvoke(Method = "POST", UriTemplate = "DeleteSecurityIssues")]
     [ServiceKnownType(nameof(KnownTypes.GetKnownTypes), typeof(KnownTypes))]
     [Authenticate]
-    Task<Response> DeleteSecurityIssues(Request<int> request);
+    Task<Response> DeleteSecurityIssues(Request<int[]> request);
 
     [OperationContract]
     [WebInvoke(Method = "POST", UriTemplate = "DeleteDeviceFromIssuesByFilter")]
@@ -190,7 +144,7 @@ public partial interface IBradefenRestService
     [WebInvoke(Method = "POST", UriTemplate = "SaveAssetManagementSNMPOidInformations")]
     [ServiceKnownType(nameof(KnownTypes.GetKnownTypes), typeof(KnownTypes))]
     [Authenticate]
-    Task<Response> SaveAssetManagementSNMPOidInformations(Request<AssetManagementSNMPOidInformationDTO> request);
+    Task<Response> SaveAssetManagementSNMPOidInformations(Request<AssetManagementSNMPOidInformationDTO[]> request);
 
     [OperationContract]
     [WebInvoke(Method = "POST", UriTemplate = "GetChangeLogs")]

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic;
-using Bradefen.BusinessLogic.WebServices.Administration.User;
-using Bradefen.BusinessLogic.WebServices.DocuBoard.WindowsUpdates;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.WindowsUpdates;
 using Bradefen.BusinessLogic.WebServices.ServerRack;
 using Bradefen.Data.Entities.Administration.Logins;
