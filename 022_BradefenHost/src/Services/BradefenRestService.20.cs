@@ -1,24 +1,12 @@
 using System;
 using System.Threading.Tasks;
 using Bradefen.Host.Messages;
-using Bradefen.Host.CommandQueue;
-using Bradefen.BusinessLogic.Commands;
 using Bradefen.BusinessLogic;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
-using Bradefen.Messaging.Commands.Middleware;
 using System.Collections.Generic;
-using Bradefen.Interfaces.Converters;
-using Bradefen.BusinessLogic.Converter;
-using Bradefen.BusinessLogic.Helper;
-using Bradefen.Entities;
-using Bradefen.Data.Documents;
-using Bradefen.DataAccess;
-using Bradefen.Data.DTO.Ldap;
 using Bradefen.Data.WebServices;
 using Bradefen.Data.WebServices.Monitoring;
-using Bradefen.Data.WebServices.Monitoring.Kaspersky;
 using Bradefen.Data.Lists;
-using Bradefen.Connectors.Monitoring.Kaspersky.Interfaces;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.Host.Services
