@@ -4,6 +4,7 @@ using Bradefen.BusinessLogic.Administration.Rights;
 using Bradefen.BusinessLogic.WebServices.Administration.Logins;
 using Bradefen.BusinessLogic.WebServices.Dalrotia;
 using Bradefen.BusinessLogic.WebServices.DocuBoard;
+using Bradefen.BusinessLogic.WebServices.Mail.Templates;
 using Bradefen.BusinessLogic.WebServices.WebVersion;
 using Bradefen.Host.Messages;
 using Bradefen.Host.RestRequests;
