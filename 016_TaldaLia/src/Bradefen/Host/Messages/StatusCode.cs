@@ -11,6 +11,8 @@ namespace Bradefen.Host.Messages
 
         Failed,
 
-        InvalidTicket
+        InvalidTicket,
+
+        Duplicate
     }
 }
