@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
-using Bradefen.BusinessLogic.Monitoring.NAble.Asset;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.WebServices.Monitoring;
@@ -11,45 +9,46 @@ using Bradefen.Interfaces.BL;
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
 {
     /// <summary>
-    /// Maps the directory objects of AssetManagementADContactBL to their DTOs for remote clients, on the same session.
+    /// Reads and deletes the contacts of the directory for remote clients.
     /// </summary>
-    public class AssetManagementADContactWebServiceBL : BaseBL
+    public class AssetManagementADContactWebServiceBL : AssetManagementItemWebServiceBL<AssetManagementADContact, AssetManagementADContactDTO>
     {
-        private readonly AssetManagementADContactBL _bl;
-
         public AssetManagementADContactWebServiceBL(DAOSession session) : base(session)
         {
-            _bl = new AssetManagementADContactBL(session);
         }
 
         /// <summary>
-        /// The objects that match the filter (one page of them when it asks for paging), in
-        /// <see cref="AssetManagementADChildResponseDTO.Contacts"/>, with the count of all matches.
+        /// The objects that match every value the filter sets (0, null, empty: not restricted), one
+        /// page of them when it asks for paging, in <see cref="AssetManagementADChildResponseDTO.Contacts"/>.
         /// </summary>
         public async Task<AssetManagementADChildResponseDTO> GetAssetManagementADContactByFilter(AssetManagementADChildFilter filter)
         {
             filter ??= new AssetManagementADChildFilter();
-            var (entries, count) = await _bl.GetAssetManagementADContactByFilter(filter.I3D, filter.CustomerI3D, filter.CustomerSiteI3D,
-                filter.OrganizationalUnitI3D, filter.Objectguid, filter.IsPaging, filter.Page, filter.EntriesPerPage, filter.SortDescending);
+            int i3D = filter.I3D, customerI3D = filter.CustomerI3D;
+            int? siteI3D = filter.CustomerSiteI3D, unitI3D = filter.OrganizationalUnitI3D;
+            string objectGuid = filter.Objectguid;
+            var (items, count) = await GetDTOPage(f => (i3D <= 0 || f.I3D == i3D) && (customerI3D <= 0 || f.CustomerI3D == customerI3D)
+                    && (siteI3D == null || f.CustomerSiteI3D == siteI3D)
+                    && (unitI3D == null || unitI3D <= 0 || f.OrganizationalUnitI3D == unitI3D)
+                    && (string.IsNullOrEmpty(objectGuid) || f.Objectguid == objectGuid),
+                filter.IsPaging, filter.Page, filter.EntriesPerPage, filter.SortDescending);
 
             return new AssetManagementADChildResponseDTO
             {
                 TotalRecords = count,
                 CurrentPage = filter.Page,
                 EntriesPerPage = filter.EntriesPerPage,
-                Contacts = ToDTOs(entries)
+                Contacts = items
             };
         }
 
-        public async Task<List<AssetManagementADContactDTO>> GetAllAssetManagementADContacts() => ToDTOs(await _bl.GetAllAssetManagementADContacts());
+        public Task<List<AssetManagementADContactDTO>> GetAllAssetManagementADContacts() => GetDTOList();
 
-        public async Task<List<AssetManagementADContactDTO>> GetAllAssetManagementADContactByCustomer(int customerI3D) => ToDTOs(await _bl.GetAllAssetManagementADContactByCustomer(customerI3D));
+        public Task<List<AssetManagementADContactDTO>> GetAllAssetManagementADContactByCustomer(int customerI3D) =>
+            GetDTOList(f => f.CustomerI3D == customerI3D);
 
-        public Task<Result> DeleteAssetManagementADContactById(int i3D) => _bl.DeleteAssetManagementADContactById(i3D);
+        public Task<Result> DeleteAssetManagementADContactById(int i3D) => Delete(f => f.I3D == i3D);
 
-        public Task<Result> DeleteAssetManagementADContactFromCustomer(int customerI3D) => _bl.DeleteAssetManagementADContactFromCustomer(customerI3D);
-
-        private static List<AssetManagementADContactDTO> ToDTOs(IEnumerable<AssetManagementADContact> entries) =>
-            (entries ?? []).Select(ObjectMapper.Map<AssetManagementADContact, AssetManagementADContactDTO>).ToList();
+        public Task<Result> DeleteAssetManagementADContactFromCustomer(int customerI3D) => Delete(f => f.CustomerI3D == customerI3D);
     }
 }
