@@ -13,6 +13,8 @@ namespace Bradefen.Host.Messages
 
         InvalidTicket,
 
-        AccessError
+        AccessError,
+
+        NotFound
     }
 }
