@@ -13,8 +13,10 @@ namespace Bradefen.Host.Messages
 
         InvalidTicket,
 
+        AccessError,
+
         Duplicate,
 
-        AccessError
+        NotFound
     }
 }
