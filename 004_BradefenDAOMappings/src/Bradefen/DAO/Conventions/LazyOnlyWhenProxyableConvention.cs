@@ -10,11 +10,10 @@ namespace Bradefen.DAO.Conventions
     /// </summary>
     public class LazyOnlyWhenProxyableConvention : IClassConvention
     {
-        private static readonly DynProxyTypeValidator _validator = new DynProxyTypeValidator();
-
         public void Apply(IClassInstance instance)
         {
-            var errors = _validator.ValidateType(instance.EntityType);
+            // A validator per call: it collects its errors in itself, so one shared between threads mixes them up.
+            var errors = new DynProxyTypeValidator().ValidateType(instance.EntityType);
             if (errors != null && errors.Count > 0)
             {
                 instance.Not.LazyLoad();
