@@ -22,7 +22,10 @@ public sealed class AppSettingsTests : IDisposable
             .Database(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
         session.CreateSQLQuery("create table Stammdat (I3D int primary key, Wert int, WertText text, WertMemo text, WertNum numeric)").ExecuteUpdate();
-        session.CreateSQLQuery("create table ApplicationSettings (I3D int primary key, Text text, Value int, ValueText text, LargeValueText text, ValueDecimal numeric)").ExecuteUpdate();
+        // ApplicationSettings as the program's mapping of AppSetting creates it.
+        session.CreateSQLQuery(FluentNHibernate.Cfg.Fluently.Configure().Database(SQLiteConfiguration.Standard.UsingFile(_file))
+            .Mappings(m => m.FluentMappings.Add<DAO.Mappings.Administration.Settings.AppSettingMaps>()).BuildConfiguration()
+            .GenerateSchemaCreationScript(new NHibernate.Dialect.SQLiteDialect()).Single()).ExecuteUpdate();
         session.CreateSQLQuery("insert into Stammdat (I3D, WertText) values (:id, 'old')").SetParameter("id", (int)AppSettingsConst.GlobalEmailPrefix).ExecuteUpdate();
     }
 

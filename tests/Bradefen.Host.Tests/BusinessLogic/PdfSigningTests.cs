@@ -23,7 +23,7 @@ public sealed class PdfSigningTests : IDisposable
         _sessionFactory = FluentNHibernate.Cfg.Fluently.Configure()
             .Database(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
-        session.CreateSQLQuery("create table ApplicationSettings (I3D int primary key, Value int, ValueText text, LargeValueText text, ValueDecimal numeric)").ExecuteUpdate();
+        session.CreateSQLQuery("create table ApplicationSettings (I3D int primary key, ValueInt int, ValueText text, ValueLargeText text, ValueDecimal numeric)").ExecuteUpdate();
     }
 
     [Fact]
@@ -41,7 +41,7 @@ public sealed class PdfSigningTests : IDisposable
         using var certificate = new CertificateRequest("CN=Signer", rsa, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
             .CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
         var crypto = new AESCryptoLogic();
-        session.GetSession().CreateSQLQuery("insert into ApplicationSettings (I3D, LargeValueText) values (:id, :value)")
+        session.GetSession().CreateSQLQuery("insert into ApplicationSettings (I3D, ValueLargeText) values (:id, :value)")
             .SetParameter("id", (int)ApplicationSettingID.PdfSigningCertificate)
             .SetParameter("value", crypto.EncryptText(Convert.ToBase64String(certificate.Export(X509ContentType.Pfx, "pw")))).ExecuteUpdate();
         session.GetSession().CreateSQLQuery("insert into ApplicationSettings (I3D, ValueText) values (:id, :value)")

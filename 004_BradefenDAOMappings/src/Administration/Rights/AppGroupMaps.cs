@@ -3,8 +3,7 @@ using Bradefen.Data.Entities.Administration;
 namespace Bradefen.DAO.Mappings.Administration.Rights
 {
     /// <summary>
-    /// A right group (table Sichgrup); its rights through Sichtrus (Gruppe, Recht). The members (Sichmemb) are
-    /// reached through <see cref="AppUserMember"/>: the user table has no mapping here, so Users is not mapped.
+    /// A right group (table Sichgrup); its rights through Sichtrus (Gruppe, Recht), its users through Sichmemb (Gruppe, Benutzer).
     /// </summary>
     public class AppGroupMaps : BaseMaps<AppGroup>
     {
@@ -13,6 +12,7 @@ namespace Bradefen.DAO.Mappings.Administration.Rights
             Table("Sichgrup");
             Map(g => g.Name).Column("Name");
             Map(g => g.Status).Column("Status").Nullable();
+            HasManyToMany(g => g.Users).Table("Sichmemb").ParentKeyColumn("Gruppe").ChildKeyColumn("Benutzer").Inverse().LazyLoad();
             HasManyToMany(g => g.Rights).Table("Sichtrus").ParentKeyColumn("Gruppe").ChildKeyColumn("Recht").LazyLoad();
         }
     }

@@ -6,7 +6,7 @@ namespace Bradefen.BusinessLogic.Administration.Settings;
 /// Reads and writes the program's settings. Keys of <see cref="AppSettingsConst"/> are the rows of
 /// table Stammdat (I3D = key; Wert, WertText, WertMemo, WertNum), keys of
 /// <see cref="Interfaces.Administration.Settings.ApplicationSettingID"/> the rows of table
-/// ApplicationSettings (I3D = key; Value, ValueText, LargeValueText, ValueDecimal).
+/// ApplicationSettings (I3D = key; ValueInt, ValueText, ValueLargeText, ValueDecimal).
 /// </summary>
 public class AppSettingsBL : BaseBL
 {
@@ -36,7 +36,7 @@ public class AppSettingsBL : BaseBL
     private static (string Table, string Number, string Text, string LargeText, string Decimal) Columns(bool basicSettings) =>
         basicSettings
             ? ("Stammdat", "Wert", "WertText", "WertMemo", "WertNum")
-            : ("ApplicationSettings", "Value", "ValueText", "LargeValueText", "ValueDecimal");
+            : ("ApplicationSettings", "ValueInt", "ValueText", "ValueLargeText", "ValueDecimal");
 
     private async Task<IDictionary<int, SettingValue>> Load<TKey>(TKey[] keys) where TKey : struct, Enum
     {

@@ -1,0 +1,72 @@
+using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Ticketing;
+using Bradefen.Host.Messages;
+using Bradefen.Host.RestRequests;
+using Bradefen.Host.Services;
+using Bradefen.Interfaces.Administration.Connections;
+using Bradefen.Interfaces.Administration.Logins;
+using FluentNHibernate.Cfg.Db;
+using NHibernate;
+using NHibernate.Linq;
+
+namespace Bradefen.Host.Tests.Host;
+
+/// <summary>
+/// The REST Login on the program's own mappings (users in Sichbenu, tickets in ConnectionTickets); SQLite stands in for SQL Server.
+/// </summary>
+public sealed class LoginTests : IDisposable
+{
+    private readonly string _file = Path.Combine(Path.GetTempPath(), $"login-{Guid.NewGuid():N}.db");
+    private readonly ISessionFactory _sessionFactory;
+
+    public LoginTests()
+    {
+        var configuration = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file));
+        _sessionFactory = configuration.BuildSessionFactory();
+        // The two tables as their mappings create them.
+        using var session = _sessionFactory.OpenSession();
+        foreach (var create in FluentNHibernate.Cfg.Fluently.Configure().Database(SQLiteConfiguration.Standard.UsingFile(_file))
+                     .Mappings(m => m.FluentMappings.Add<DAO.Mappings.Ticketing.TicketMaps>()
+                         .Add<DAO.Mappings.Administration.Rights.AppUserMaps>().Add<DAO.Mappings.EmployeeArea.EmployeeCompactMaps>()
+                         .Add<DAO.Mappings.Administration.Rights.AppGroupMaps>().Add<DAO.Mappings.Administration.Rights.AppRightMaps>())
+                     .BuildConfiguration().GenerateSchemaCreationScript(new NHibernate.Dialect.SQLiteDialect())
+                     .Where(s => s.StartsWith("create table Sichbenu ") || s.StartsWith("create table ConnectionTickets ")))
+            session.CreateSQLQuery(create).ExecuteUpdate();
+        session.Save(new AppUser { Name = "anna", Password = "secret" });
+        session.Flush();
+        // The service opens its sessions on the server's session factory.
+        typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
+    }
+
+    private static async Task<Response<string>> Login(string password)
+    {
+        using var service = new BradefenRestService();
+        return await service.Login(new Request<LoginRequest> { Data = new LoginRequest
+        {
+            Username = "anna", Password = password, LoginKind = WebLoginType.User, Application = LicenseGuids.Bradefen.ToString(), Device = "pc1"
+        } });
+    }
+
+    [Fact]
+    public async Task Login_GivesAStoredTicketForTheRightPassword_AndRefusesAWrongOne()
+    {
+        var refused = await Login("wrong");
+        Assert.Equal(StatusCode.Failed, refused.Status);
+
+        var response = await Login("secret");
+        Assert.Equal(StatusCode.Success, response.Status);
+        using var session = _sessionFactory.OpenSession();
+        var ticket = session.Get<Ticket>(Assert.Single(response.Result));
+        Assert.Equal(session.Query<AppUser>().Single(u => u.Name == "anna").I3D, ticket.UserI3D);
+        Assert.Equal("pc1", session.Query<AppUser>().Single().LoginMachine);
+    }
+
+    public void Dispose()
+    {
+        typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, null);
+        _sessionFactory.Dispose();
+        System.Data.SQLite.SQLiteConnection.ClearAllPools();
+        File.Delete(_file);
+    }
+}
