@@ -156,7 +156,7 @@ public class BradefenHost
             f.AddHostedService<ZenvirixMonDeviceCheckResultsClear>();
             f.AddHostedService<ZenvirixInstallationTokenClearService>();
             f.AddHostedService<CleanObsoleteMaintenanceModesTask>();
-            // Not in the build yet (its business logic is missing): f.AddHostedService<CleanOldPatchInstallationHistoryService>();
+            f.AddHostedService<CleanOldPatchInstallationHistoryService>();
             // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixSupremoTimeLineData>();
             f.AddHostedService<MonCheckErrorHandlingBackgroundService>();
             // Not in the build yet (its business logic is missing): f.AddHostedService<Activate2FaForCometUserAccounts>();

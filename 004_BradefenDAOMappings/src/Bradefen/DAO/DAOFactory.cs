@@ -70,6 +70,7 @@ namespace Bradefen.DAO
                 .Mappings(m => m.FluentMappings.AddFromAssembly(typeof(DAOFactory).Assembly)
                     .Conventions.Add<Conventions.LazyOnlyWhenProxyableConvention>())
                 .ExposeConfiguration(UserTypes.TruncatedStringType.ApplyLengths)
+                .ExposeConfiguration(NamedQueries.NamedSqlQueries.Apply)
                 .BuildConfiguration();
         }
     }

@@ -9,6 +9,7 @@ using System.Linq.Expressions;
 using Bradefen.DAO.UserTypes;
 using NHibernate.Criterion;
 using System.Linq;
+using System.Threading.Tasks;
 
 namespace Bradefen.DAO
 {
@@ -382,6 +383,17 @@ namespace Bradefen.DAO
 
             IQuery query = GetIQuery(QueryEnum, namedQueryParameters);
             return query.ExecuteUpdate();
+        }
+
+        /// <summary>
+        /// Executes the named update query with the value as its one positional parameter.
+        /// </summary>
+        /// <returns>Number of rows affected</returns>
+        public Task<int> ExecuteUpdateQuery(Enum QueryEnum, int parameter)
+        {
+            IQuery query = GetIQuery(QueryEnum);
+            query.SetParameter(0, parameter);
+            return query.ExecuteUpdateAsync();
         }
         #endregion
         /// <summary>
