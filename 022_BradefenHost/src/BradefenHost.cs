@@ -164,7 +164,7 @@ public class BradefenHost
             // Not in the build yet (its business logic is missing): f.AddHostedService<SyncRiverSuiteDevicesToBradefenService>();
             // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixWinGetPackageSync>();
             f.AddHostedService<ZenvirixGDataStatisticsService>();
-            // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixTwinverifyStatisticsService>();
+            f.AddHostedService<ZenvirixTwinverifyStatisticsService>();
             f.AddHostedService<ZenvirixDeployablePackageSync>();
             f.AddHostedService<ZenvirixSoftwareSync>();
             f.AddHostedService<ZenvirixFalconCustomerSync>();
