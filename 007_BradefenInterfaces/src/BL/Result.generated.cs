@@ -61,6 +61,9 @@ public class Result
     public static Result AsSuccess()
         => new Result { Status = ResultStatus.Success };
 
+    public static Result AsError()
+        => new Result { Status = ResultStatus.Error };
+
     public static Result AsSuccess(string message)
         => new Result { Status = ResultStatus.Success, Message = message };
 

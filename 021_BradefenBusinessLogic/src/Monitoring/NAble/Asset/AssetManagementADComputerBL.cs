@@ -54,7 +54,7 @@ public class AssetManagementADComputerBL : BaseBL
                                                && (string.IsNullOrEmpty(objectGuid) || f.Objectguid.Equals(objectGuid)));
             // Ordered by I3D, descending by default. Pages are 1-based: page 2 with 50 entries per
             // page skips 50 rows and returns rows 51 to 100.
-            List<AssetManagementADComputer> pagingDbEntries = await Session.GetGenericDAO<AssetManagementADComputer>().GetPageList(
+            IList<AssetManagementADComputer> pagingDbEntries = await Session.GetGenericDAO<AssetManagementADComputer>().GetPageList(
                 f => (id <= 0 || f.I3D == id) && (customerId <= 0 || f.CustomerI3D == customerId) 
                                                && (customerSiteI3D == null || f.CustomerSiteI3D == customerSiteI3D) 
                                                && (organizationalUnitId == null || organizationalUnitId != null && organizationalUnitId.Value <= 0 || f.OrganizationalUnitI3D == organizationalUnitId)
@@ -105,7 +105,7 @@ public class AssetManagementADComputerBL : BaseBL
     /// <returns>The AssetManagementADComputers as IList of AssetManagementADComputer</returns>
     public async Task<IList<AssetManagementADComputer>> GetAllAssetManagementADComputers()
     {
-        List<AssetManagementADComputer> dbEntries = await Session.GetGenericDAO<AssetManagementADComputer>().GetList();
+        IList<AssetManagementADComputer> dbEntries = await Session.GetGenericDAO<AssetManagementADComputer>().GetList();
         return dbEntries;
     }
 
