@@ -3,11 +3,12 @@ using System.Threading.Tasks;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.WebServices.Monitoring;
+using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
 {
     /// <summary>
-    /// Reads the inventoried IP ranges of DHCP server subnets for remote clients.
+    /// Reads and saves the inventoried IP ranges of DHCP server subnets for remote clients.
     /// </summary>
     public class AssetManagementDHCPServerSubnetIPRangeWebServiceBL : AssetManagementItemWebServiceBL<AssetManagementDHCPServerSubnetIPRange, AssetManagementDHCPServerSubnetIPRangeDTO>
     {
@@ -16,5 +17,11 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
         }
 
         public Task<List<AssetManagementDHCPServerSubnetIPRangeDTO>> GetAllAssetManagementDHCPServerSubnetIPRanges() => GetDTOList();
+
+        public Task<List<AssetManagementDHCPServerSubnetIPRangeDTO>> GetAllAssetManagementDHCPServerSubnetIPRangeByServerSubnetInfo(int serverSubnetInfoI3D) =>
+            GetDTOList(f => f.ServerSubnetInfoI3D == serverSubnetInfoI3D);
+
+        public Task<Result<AssetManagementDHCPServerSubnetIPRangeDTO>> SaveAssetManagementDHCPServerSubnetIPRange(AssetManagementDHCPServerSubnetIPRangeDTO item) =>
+            SaveDTOResult(item);
     }
 }
