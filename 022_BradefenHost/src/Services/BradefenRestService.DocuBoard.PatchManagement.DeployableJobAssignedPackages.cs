@@ -5,7 +5,6 @@ using Bradefen.Data.Lists;
 using Bradefen.Data.WebServices.DocuBoard.PackageDeployment;
 using Bradefen.Data.WebServices.DocuBoard.PackageDeployment.Scheduler;
 using Bradefen.Host.Messages;
-using Bradefen.Host.Security;
 using Bradefen.Interfaces.DocuBoard.PackageDeployment;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.PackageDeployment.Scheduler;
 using TaldaLia.Bradefen.WebServices.RestRequests.Deployment;
