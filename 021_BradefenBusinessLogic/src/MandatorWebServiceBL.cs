@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Administration.MandatoryArea;
+using Bradefen.BusinessLogic.WebServices;
+using Bradefen.Data.WebServices.Administration.MandatoryArea;
+
+namespace Bradefen.BusinessLogic;
+
+/// <summary>
+/// The mandators (companies) of the installation for remote clients; the current one is the one marked Default.
+/// </summary>
+public class MandatorWebServiceBL : BaseBL
+{
+    public MandatorWebServiceBL(DAOSession session) : base(session)
+    {
+    }
+
+    /// <summary>
+    /// The logo (first picture) of the current mandator; null when there is none.
+    /// </summary>
+    public async Task<byte[]> GetLogoFromCurrentMandator(AppUser appUser)
+    {
+        return (await GetCurrentMandator())?.PictureOne;
+    }
+
+    public async Task<MandatoryDTO> GetMandatoryData()
+    {
+        var mandator = await GetCurrentMandator();
+        return mandator == null ? null : ToDTO<MandatoryDTO>(mandator);
+    }
+
+    public async Task<List<MandatoryExtendedDTO>> GetAllMandatoryExtended()
+    {
+        var mandators = await Session.GetGenericDAO<MandatoryExtended>().GetList();
+        return mandators.Select(ToDTO<MandatoryExtendedDTO>).ToList();
+    }
+
+    // The entity spells the homepage "Hompage", so that one field is copied by hand.
+    private static T ToDTO<T>(MandatoryExtended mandator) where T : MandatoryDTO
+    {
+        var dto = ObjectMapper.Map<MandatoryExtended, T>(mandator);
+        dto.Homepage = mandator.Hompage;
+        return dto;
+    }
+
+    private async Task<MandatoryExtended> GetCurrentMandator()
+    {
+        return (await Session.GetGenericDAO<MandatoryExtended>().GetList(m => m.Default == 1)).FirstOrDefault();
+    }
+}
