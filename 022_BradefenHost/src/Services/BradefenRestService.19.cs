@@ -1,21 +1,9 @@
 using System;
 using System.Threading.Tasks;
-using Bradefen.Application;
 using Bradefen.BusinessLogic;
-using Bradefen.BusinessLogic.BradefenEx;
-using Bradefen.BusinessLogic.Entitlements;
-using Bradefen.BusinessLogic.Impl;
-using Bradefen.BusinessLogic.Setup;
-using Bradefen.BusinessLogic.WebServices.Core;
-using Bradefen.Data.Resources.Generated;
-using Bradefen.Data.WebServices.BradefenEx;
 using Bradefen.Data.WebServices.Monitoring;
-using Bradefen.Entities;
-using Bradefen.Entities.BradefenEx;
-using Bradefen.Entities.Core;
 using Bradefen.Host.Messages;
 using Bradefen.Interfaces.BL;
-using Bradefen.Sql;
 namespace Bradefen.Host.Services
 {
     public partial class BradefenRestService : IBradefenRestService, IDisposable
