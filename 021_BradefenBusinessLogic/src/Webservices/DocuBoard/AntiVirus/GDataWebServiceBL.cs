@@ -2,18 +2,23 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.DocuBoard.AntiVirus;
 using Bradefen.Core;
 using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.DocuBoard.AntiVirus;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
+using Bradefen.Data.Entities.Monitoring.Nable.Assets.Antivirus;
 using Bradefen.Interfaces.BL;
 using NHibernate.Linq;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.AntiVirus;
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Antivirus;
 
 namespace Bradefen.BusinessLogic.WebServices.DocuBoard.AntiVirus;
 
 /// <summary>
-/// G DATA business accounts of the customers and the counts of devices active under them.
+/// G DATA business accounts of the customers, the devices active under them, the antivirus
+/// information of the devices and the requests to whitelist a URL for the web content control.
 /// </summary>
 public class GDataWebServiceBL : BaseBL
 {
@@ -71,6 +76,78 @@ public class GDataWebServiceBL : BaseBL
             LastMonthCounts = Count(activeDevices.Where(d => d.Timestamp < thisMonth), deviceClasses),
             ThisMonthCounts = Count(activeDevices.Where(d => d.Timestamp >= thisMonth), deviceClasses)
         };
+    }
+
+    /// <summary>
+    /// Records that the device was active (under the business account) at the given time.
+    /// </summary>
+    public async Task SaveActiveDevice(AntivirusActiveDeviceDTO activeDevice, LoggedInUser loggedInUser)
+    {
+        Guard.NotNull(activeDevice, nameof(activeDevice));
+
+        await Session.GetGenericDAO<AntivirusActiveDevice>().SaveOrUpdate(ObjectMapper.Map<AntivirusActiveDeviceDTO, AntivirusActiveDevice>(activeDevice));
+    }
+
+    /// <summary>
+    /// A device has one information entry: the one stored for the device is updated, else one is added.
+    /// </summary>
+    public async Task SaveAntivirusDeviceInformation(AntivirusDeviceInformationDTO information)
+    {
+        Guard.NotNull(information, nameof(information));
+
+        var dao = Session.GetGenericDAO<AntivirusDeviceInformation>();
+        var entity = await dao.GetEntity(i => i.DeviceI3D == information.DeviceI3D) ?? new AntivirusDeviceInformation();
+        var i3D = entity.I3D;
+        ObjectMapper.Map(information, entity);
+        entity.I3D = i3D;
+        await dao.SaveOrUpdate(entity);
+    }
+
+    public Task DeleteAntivirusDeviceInformation(int deviceI3D)
+    {
+        return new GDataBL(Session).DeleteAntivirusDeviceInformation(deviceI3D);
+    }
+
+    /// <summary>
+    /// The whitelist requests still open.
+    /// </summary>
+    public Task<int> GetOpenActionsCount()
+    {
+        return Session.GetGenericDAO<GDataWebContentControlWhitelistRequest>().GetCountOfRecords(r => r.Status == GDataWebContentControlWhitelistRequestStatus.Open);
+    }
+
+    /// <summary>
+    /// A filter list or status left null does not restrict by that field.
+    /// </summary>
+    public async Task<List<GDataWebContentControlWhitelistRequestDTO>> GetWebContentControlWhitelistRequests(GDataWebContentControlWhitelistRequestFilter filter)
+    {
+        var query = Session.GetGenericDAO<GDataWebContentControlWhitelistRequest>().Query();
+        if (filter?.I3Ds != null) query = query.Where(r => filter.I3Ds.Contains(r.I3D));
+        if (filter?.DeviceI3Ds != null) query = query.Where(r => filter.DeviceI3Ds.Contains(r.DeviceI3D));
+        if (filter?.Status != null) query = query.Where(r => r.Status == filter.Status.Value);
+
+        var requests = await query.ToListAsync();
+        return ObjectMapper.Map<List<GDataWebContentControlWhitelistRequest>, List<GDataWebContentControlWhitelistRequestDTO>>(requests);
+    }
+
+    /// <summary>
+    /// Saves the requests; one the logged-in user saves is recorded under that user, a new one
+    /// without a time gets the current time.
+    /// </summary>
+    public async Task<List<GDataWebContentControlWhitelistRequestDTO>> SaveOrUpdateWebContentControlWhitelistRequests(List<GDataWebContentControlWhitelistRequestDTO> requests, LoggedInUser loggedInUser)
+    {
+        var dao = Session.GetGenericDAO<GDataWebContentControlWhitelistRequest>();
+        var result = new List<GDataWebContentControlWhitelistRequestDTO>();
+        foreach (var dto in requests ?? new List<GDataWebContentControlWhitelistRequestDTO>())
+        {
+            var entity = ObjectMapper.Map<GDataWebContentControlWhitelistRequestDTO, GDataWebContentControlWhitelistRequest>(dto);
+            entity.UserI3D = loggedInUser?.UserI3D ?? dto.UserI3D;
+            entity.CreatedAt = dto.CreatedAt ?? DateTime.Now;
+
+            var saved = await dao.SaveOrUpdate(entity);
+            result.Add(ObjectMapper.Map<GDataWebContentControlWhitelistRequest, GDataWebContentControlWhitelistRequestDTO>(saved));
+        }
+        return result;
     }
 
     private static List<GDataActiveDeviceAccountsCounts> Count(IEnumerable<AntivirusActiveDevice> activeDevices, Dictionary<int, string> deviceClasses)

@@ -35,11 +35,6 @@ public class MonActivityFeedWebServiceBL : BaseBL
 
     public async Task<Result<PagingList<MonActivityFeedDTO>>> GetFeedsPagedByFilter(MonActivityFeedPagingRequest request, LoggedInUser loggedInUser)
     {
-        if (request?.Filter == null || request.EntriesPerPage <= 0 || request.Page < 0)
-        {
-            return Result<PagingList<MonActivityFeedDTO>>.AsError("A filter, a page and a positive number of entries per page are needed.");
-        }
-
         var query = Query(request.Filter);
         var count = await query.CountAsync();
         var feeds = await query.OrderByDescending(f => f.CreatedAt)

@@ -5,5 +5,6 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Antivirus
     /// </summary>
     public enum GDataWebContentControlWhitelistRequestStatus
     {
+        Open
     }
 }
