@@ -47,10 +47,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Antivirus
         public String ThreatGUID { get; set; }
 
         [DataMember()]
-        public ThreadTask? ThreadTask { get; set; }
+        public ThreatTask? ThreadTask { get; set; }
 
         [DataMember()]
-        public ThreadTaskStatus? ThreadTaskStatus { get; set; }
+        public ThreatTaskStatus? ThreadTaskStatus { get; set; }
 
         [DataMember()]
         public DateTime? LastActionTime { get; set; }
@@ -89,9 +89,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Antivirus
         /// filter can match only one task and one task status at a time.
         /// </summary>
         [DataMember()]
-        public ThreadTask? ThreadTask { get; set; }
+        public ThreatTask? ThreadTask { get; set; }
 
         [DataMember()]
-        public ThreadTaskStatus? ThreadTaskStatus { get; set; }
+        public ThreatTaskStatus? ThreadTaskStatus { get; set; }
     }
 }
