@@ -23,9 +23,7 @@ public sealed class AppSettingsTests : IDisposable
         using var session = _sessionFactory.OpenSession();
         session.CreateSQLQuery("create table Stammdat (I3D int primary key, Wert int, WertText text, WertMemo text, WertNum numeric)").ExecuteUpdate();
         // ApplicationSettings as the program's mapping of AppSetting creates it.
-        session.CreateSQLQuery(FluentNHibernate.Cfg.Fluently.Configure().Database(SQLiteConfiguration.Standard.UsingFile(_file))
-            .Mappings(m => m.FluentMappings.Add<DAO.Mappings.Administration.Settings.AppSettingMaps>()).BuildConfiguration()
-            .GenerateSchemaCreationScript(new NHibernate.Dialect.SQLiteDialect()).Single()).ExecuteUpdate();
+        Dao.MappedTables.Create(session, _file, ["ApplicationSettings"], typeof(DAO.Mappings.Administration.Settings.AppSettingMaps));
         session.CreateSQLQuery("insert into Stammdat (I3D, WertText) values (:id, 'old')").SetParameter("id", (int)AppSettingsConst.GlobalEmailPrefix).ExecuteUpdate();
     }
 

@@ -23,7 +23,8 @@ public sealed class PdfSigningTests : IDisposable
         _sessionFactory = FluentNHibernate.Cfg.Fluently.Configure()
             .Database(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
-        session.CreateSQLQuery("create table ApplicationSettings (I3D int primary key, ValueInt int, ValueText text, ValueLargeText text, ValueDecimal numeric)").ExecuteUpdate();
+        // ApplicationSettings as the program's mapping of AppSetting creates it.
+        Dao.MappedTables.Create(session, _file, ["ApplicationSettings"], typeof(DAO.Mappings.Administration.Settings.AppSettingMaps));
     }
 
     [Fact]

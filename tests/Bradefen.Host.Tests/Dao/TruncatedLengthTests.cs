@@ -18,11 +18,8 @@ public sealed class TruncatedLengthTests : IDisposable
         var configuration = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file));
         using var sessionFactory = configuration.BuildSessionFactory();
         // The table as its mapping creates it (the program's configuration on SQLite, the DDL from that mapping alone).
-        var create = FluentNHibernate.Cfg.Fluently.Configure().Database(SQLiteConfiguration.Standard.UsingFile(_file))
-            .Mappings(m => m.FluentMappings.Add<DAO.Mappings.TemporaryEntities.AufPosMaps>()).BuildConfiguration()
-            .GenerateSchemaCreationScript(new NHibernate.Dialect.SQLiteDialect()).Single(s => s.StartsWith("create table AufPos "));
         using (var session = sessionFactory.OpenSession())
-            session.CreateSQLQuery(create).ExecuteUpdate();
+            MappedTables.Create(session, _file, ["AufPos"], typeof(DAO.Mappings.TemporaryEntities.AufPosMaps));
 
         int id;
         using (var session = new DAOSession(sessionFactory))

@@ -26,13 +26,9 @@ public sealed class LoginTests : IDisposable
         _sessionFactory = configuration.BuildSessionFactory();
         // The two tables as their mappings create them.
         using var session = _sessionFactory.OpenSession();
-        foreach (var create in FluentNHibernate.Cfg.Fluently.Configure().Database(SQLiteConfiguration.Standard.UsingFile(_file))
-                     .Mappings(m => m.FluentMappings.Add<DAO.Mappings.Ticketing.TicketMaps>()
-                         .Add<DAO.Mappings.Administration.Rights.AppUserMaps>().Add<DAO.Mappings.EmployeeArea.EmployeeCompactMaps>()
-                         .Add<DAO.Mappings.Administration.Rights.AppGroupMaps>().Add<DAO.Mappings.Administration.Rights.AppRightMaps>())
-                     .BuildConfiguration().GenerateSchemaCreationScript(new NHibernate.Dialect.SQLiteDialect())
-                     .Where(s => s.StartsWith("create table Sichbenu ") || s.StartsWith("create table ConnectionTickets ")))
-            session.CreateSQLQuery(create).ExecuteUpdate();
+        Dao.MappedTables.Create(session, _file, ["Sichbenu", "ConnectionTickets"], typeof(DAO.Mappings.Ticketing.TicketMaps),
+            typeof(DAO.Mappings.Administration.Rights.AppUserMaps), typeof(DAO.Mappings.EmployeeArea.EmployeeCompactMaps),
+            typeof(DAO.Mappings.Administration.Rights.AppGroupMaps), typeof(DAO.Mappings.Administration.Rights.AppRightMaps));
         session.Save(new AppUser { Name = "anna", Password = "secret" });
         session.Flush();
         // The service opens its sessions on the server's session factory.
