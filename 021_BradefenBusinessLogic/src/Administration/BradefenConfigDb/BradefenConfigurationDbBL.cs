@@ -55,8 +55,17 @@ public class BradefenConfigurationDbBL : BaseBL
         if (string.IsNullOrWhiteSpace(fromConfigDb.Data))
             return Result.AsSuccess();
 
-        await File.WriteAllTextAsync(MasterKeyFilePath, new AESCryptoLogic().EncryptText(fromConfigDb.Data));
+        await SetHotlineMasterKey(fromConfigDb.Data);
         return Result.AsSuccess();
+    }
+
+    /// <summary>
+    /// Stores the master key, encrypted, in its file.
+    /// </summary>
+    public async Task SetHotlineMasterKey(string masterKey)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(MasterKeyFilePath)!);
+        await File.WriteAllTextAsync(MasterKeyFilePath, new AESCryptoLogic().EncryptText(masterKey));
     }
 
     public async Task<Result<string>> EncryptWithMasterKey(string text)

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Administration.BradefenConfigDb;
-using Bradefen.Common.TextCoding;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Interfaces.BL;
@@ -56,8 +55,7 @@ public class BradefenConfigurationDbWebServiceBL : BaseBL
 
     public async Task<Result> SetHotlineMasterKey(LoggedInUser loggedInUser, string masterKey)
     {
-        Directory.CreateDirectory(StorageFolder);
-        await File.WriteAllTextAsync(BradefenConfigurationDbBL.MasterKeyFilePath, new AESCryptoLogic().EncryptText(masterKey));
+        await new BradefenConfigurationDbBL(Session).SetHotlineMasterKey(masterKey);
         return Result.AsSuccess();
     }
 }
