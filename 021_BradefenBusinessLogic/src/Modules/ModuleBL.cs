@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Bradefen.Core;
 using Bradefen.DAO;
-using Bradefen.DAO.Repositories.ApplicationUI.Modules;
+using Bradefen.DAO.Repositories.ApplicationUI;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Modules;
 using Bradefen.Interfaces.BL;
@@ -26,7 +26,7 @@ namespace Bradefen.BusinessLogic.Modules
         /// </summary>
         public void DoCreateMissingInternalModulesInDB(List<ModuleClass> modules)
         {
-            var dbModules = Session.GetGenericDAO<Module>().GetList(f => f.Internal == true);
+            var dbModules = Session.GetGenericDAO<Module>().GetList(f => f.Internal == true).GetAwaiter().GetResult();
             // A module counts as present when an internal module with the same GUID exists,
             // compared case-insensitively; modules already in the database are never updated.
             var missingModules = modules.Where(f => dbModules.Any(d => d.ModuleGuid.Equals(f.ModuleGuid, StringComparison.OrdinalIgnoreCase)) == false).ToList();
@@ -43,7 +43,7 @@ namespace Bradefen.BusinessLogic.Modules
 
                 // Each new module is passed to SaveOrUpdate on its own, so with N missing modules
                 // there are N save calls.
-                Session.GetGenericDAO<Module>().SaveOrUpdate(newModule);
+                Session.GetGenericDAO<Module>().SaveOrUpdate(newModule).GetAwaiter().GetResult();
             }
         }
 
@@ -54,7 +54,7 @@ namespace Bradefen.BusinessLogic.Modules
         {
             // Favorites belong to the user's employee, so users sharing one employee share the
             // same favorites.
-            return Session.GetGenericDAO<ModuleFavorite>().GetList(f => f.Employee == currentUser.Employee).Select(s => s.Module).ToList();
+            return Session.GetGenericDAO<ModuleFavorite>().GetList(f => f.Employee == currentUser.Employee).GetAwaiter().GetResult().Select(s => s.Module).ToList();
         }
 
         public IList<Module> GetModules()
@@ -89,7 +89,7 @@ namespace Bradefen.BusinessLogic.Modules
 
             // Any status other than SUCCESS is replaced by a generic error, so the repository's
             // own message is dropped.
-            if(result.Status != ResultStatus.SUCCESS)
+            if(result.Status != ResultStatus.Success)
             {
                 return Result.AsError("Der Favorite konnte nicht geändert werden.");
             }

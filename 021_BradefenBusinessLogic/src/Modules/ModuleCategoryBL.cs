@@ -22,22 +22,22 @@ namespace Bradefen.BusinessLogic.Modules
         {
             // Matching uses Contains, so a short name such as "Sales" can also hit a longer
             // category name containing it. GetEntity is expected to return a single match.
-            return Session.GetGenericDAO<ModuleCategory>().GetEntity(f => f.Name.Contains(name));
+            return Session.GetGenericDAO<ModuleCategory>().GetEntity(f => f.Name.Contains(name)).GetAwaiter().GetResult();
         }
 
         public void CreateInternalCategories()
         {
-            // Only these categories are seeded. Ticket, Automatisation, Production and
-            // QualityManagement have display texts but are not created here.
+            // Only these categories are seeded. Ticket, Automate, Production and
+            // QM have display texts but are not created here.
             var categories = new List<BradefenModuleCategory>
             {
-                BradefenModuleCategory.Purchase, BradefenModuleCategory.Sales, BradefenModuleCategory.Accounting,
-                BradefenModuleCategory.Administration, BradefenModuleCategory.MasterData, BradefenModuleCategory.DataExchange,
-                BradefenModuleCategory.Controlling, BradefenModuleCategory.LogisticsInventory, BradefenModuleCategory.MyBradefen,
-                BradefenModuleCategory.ListCategoryPassword
+                BradefenModuleCategory.Purchasing, BradefenModuleCategory.Sales, BradefenModuleCategory.Billing,
+                BradefenModuleCategory.Administration, BradefenModuleCategory.BaseData, BradefenModuleCategory.DataExchange,
+                BradefenModuleCategory.Controlling, BradefenModuleCategory.Logistic, BradefenModuleCategory.MyBradefen,
+                BradefenModuleCategory.PasswordManager
             };
 
-            var dbModuleCategories = Session.GetGenericDAO<ModuleCategory>().GetList(f => f.Internal == true);
+            var dbModuleCategories = Session.GetGenericDAO<ModuleCategory>().GetList(f => f.Internal == true).GetAwaiter().GetResult();
             // The stored Name is the enum member's ToString() value, compared case-insensitively.
             // Renaming an enum member therefore creates a second category on the next run.
             var missingModuleCategories = categories.Where(f => dbModuleCategories.FirstOrDefault(x => string.Compare(x.Name, f.ToString(), StringComparison.OrdinalIgnoreCase) == 0) == null).ToList();
@@ -53,12 +53,12 @@ namespace Bradefen.BusinessLogic.Modules
 
                     // Saving without the immediate flush lets all new categories go out together
                     // in the single FlushChanges below.
-                    Session.GetGenericDAO<ModuleCategory>().SaveOrUpdate(moduleCategory, false, false);
+                    Session.GetGenericDAO<ModuleCategory>().SaveOrUpdate(moduleCategory, false, false).GetAwaiter().GetResult();
                 }
 
                 // Flushing happens only when something was added, so a run with nothing missing
                 // writes nothing.
-                Session.FlushChanges();
+                Session.FlushChanges().GetAwaiter().GetResult();
             }
         }
 
@@ -66,7 +66,7 @@ namespace Bradefen.BusinessLogic.Modules
         {
             switch (category)
             {
-                case BradefenModuleCategory.Purchase:
+                case BradefenModuleCategory.Purchasing:
                     return "Einkauf";
                 case BradefenModuleCategory.Ticket:
                     return "Ticket";
@@ -74,25 +74,25 @@ namespace Bradefen.BusinessLogic.Modules
                     return "Vertrieb";
                 case BradefenModuleCategory.Administration:
                     return "Administration";
-                case BradefenModuleCategory.MasterData:
+                case BradefenModuleCategory.BaseData:
                     return "Stammdaten";
                 case BradefenModuleCategory.Controlling:
                     return "Controlling/Auswertung";
                 case BradefenModuleCategory.DataExchange:
                     return "Datenaustausch";
-                case BradefenModuleCategory.LogisticsInventory:
+                case BradefenModuleCategory.Logistic:
                     return "Logistik";
                 case BradefenModuleCategory.MyBradefen:
                     return "MyBradefen";
-                case BradefenModuleCategory.Accounting:
+                case BradefenModuleCategory.Billing:
                     return "Abrechnung";
-                case BradefenModuleCategory.ListCategoryPassword:
+                case BradefenModuleCategory.PasswordManager:
                     return "Passwort Manager";
-                case BradefenModuleCategory.Automatisation:
+                case BradefenModuleCategory.Automate:
                     return "Automatisierung";
                 case BradefenModuleCategory.Production:
                     return "Produktion";
-                case BradefenModuleCategory.QualityManagement:
+                case BradefenModuleCategory.QM:
                     return "Qualitätsmanagement";
                 default:
                     // Any new enum member that is created as a category needs a case here, or

@@ -1,5 +1,4 @@
 using Bradefen.BusinessLogic.Administration.Settings;
-using Bradefen.Data.Entities.Common;
 using Bradefen.Data.Entities.CustomerArea;
 using NHibernate.Util;
 using System;
@@ -41,7 +40,7 @@ namespace Bradefen.BusinessLogic.Sales.Customers
 
             if (address.PrintContactPerson)
             {
-                var contactFullName = contact.ContactFullNameWithSalutation();
+                var contactFullName = contact.DisplayText;
                 if (!string.IsNullOrWhiteSpace(contactFullName))
                 {
                     result.AppendLine(contactFullName);

@@ -17,7 +17,7 @@ public partial class ReceiptBL : BaseBL
             // An ID of zero or below means no customer is assigned, so no lookup is made.
             if (customerReceiptBase.CustomerI3D > 0)
             {
-                Bradefen.Data.Entities.CustomerArea.CustomerCompact customer = this.Session.GetGenericDAO<Bradefen.Data.Entities.CustomerArea.CustomerCompact>().GetById(customerReceiptBase.CustomerI3D);
+                Bradefen.Data.Entities.CustomerArea.CustomerCompact customer = this.Session.GetGenericDAO<Bradefen.Data.Entities.CustomerArea.CustomerCompact>().GetById(customerReceiptBase.CustomerI3D).GetAwaiter().GetResult();
                 // A null match code becomes empty, so callers never receive null.
                 return customer.Matchcode ?? string.Empty;
             }

@@ -18,13 +18,13 @@ namespace Bradefen.BusinessLogic.Services.Workflows
 		{
 			// Returns the I3D after saving. With flushChanges false, the write may still be
 			// pending in the session.
-			return Session.GetGenericDAO<WorkflowShapeBinding>().SaveOrUpdate(binding, flushChanges).I3D;
+			return Session.GetGenericDAO<WorkflowShapeBinding>().SaveOrUpdate(binding, flushChanges).GetAwaiter().GetResult().I3D;
 		}
 
 		public Result<WorkflowShapeBinding> GetWorkflowShapeBindingByI3D(int bindingI3D)
 		{
 			WorkflowShapeBinding binding = Session.GetGenericDAO<WorkflowShapeBinding>()
-				.GetById(bindingI3D);
+				.GetById(bindingI3D).GetAwaiter().GetResult();
 
 			if (binding == null)
 			{
@@ -42,7 +42,7 @@ namespace Bradefen.BusinessLogic.Services.Workflows
 				if (filter.ProcessI3D.HasValue)
 				{
 					bindings = Session.GetGenericDAO<WorkflowShapeBinding>()
-						.GetList(f => f.WorkflowProcessI3D == filter.ProcessI3D.Value);
+						.GetList(f => f.WorkflowProcessI3D == filter.ProcessI3D.Value).GetAwaiter().GetResult();
 				}
 			}
 
@@ -64,7 +64,7 @@ namespace Bradefen.BusinessLogic.Services.Workflows
 			else
 			{
 				bindings = Session.GetGenericDAO<WorkflowShapeBinding>()
-					.GetList(expression);
+					.GetList(expression).GetAwaiter().GetResult();
 			}
 
 			return bindings;
@@ -76,13 +76,13 @@ namespace Bradefen.BusinessLogic.Services.Workflows
 			GenericDAO<WorkflowShapeBinding> dao = Session.GetGenericDAO<WorkflowShapeBinding>();
 
 			//First query: ReferenceFromI3D == processI3D AND ReferenceFromKind == 1 AND ReferenceToKind == 2
-			IList<WorkflowShapeBinding> kind1 = dao.GetList(f => f.ReferenceFromI3D == processI3D && f.ReferenceFromKind == 1 && f.ReferenceToKind == 2);
+			IList<WorkflowShapeBinding> kind1 = dao.GetList(f => f.ReferenceFromI3D == processI3D && f.ReferenceFromKind == 1 && f.ReferenceToKind == 2).GetAwaiter().GetResult();
 
 			List<WorkflowShapeBinding> bindings = kind1.ToList();
 			//Loop through the result: For each binding, get a list where ReferenceFromI3D == binding.ReferenceToI3D
 			for (int i = 0; i != bindings.Count; i++)
 			{
-				IList<WorkflowShapeBinding> kind2 = dao.GetList(f => f.ReferenceFromI3D == bindings[i].ReferenceToI3D && f.ReferenceFromKind == 2);
+				IList<WorkflowShapeBinding> kind2 = dao.GetList(f => f.ReferenceFromI3D == bindings[i].ReferenceToI3D && f.ReferenceFromKind == 2).GetAwaiter().GetResult();
 				foreach (WorkflowShapeBinding binding in kind2)
 				{
 					// Checking by I3D stops a binding from being added twice, which also ends the
@@ -136,7 +136,7 @@ namespace Bradefen.BusinessLogic.Services.Workflows
 			Result<WorkflowShapeBinding> existingBinding = GetWorkflowShapeBindingByI3D(binding.I3D);
 			// If the binding no longer exists, nothing is deleted and the lookup message is passed
 			// on.
-			if (existingBinding.Status == ResultStatus.ERROR)
+			if (existingBinding.Status == ResultStatus.Error)
 			{
 				return Result<bool>.AsError(existingBinding.Message);
 			}
@@ -147,7 +147,7 @@ namespace Bradefen.BusinessLogic.Services.Workflows
 			// The shape list is read before this delete and again after it, so the difference
 			// shows which shapes dropped out of the process. Passing true flushes the delete so
 			// the second read sees it.
-			Session.GetGenericDAO<WorkflowShapeBinding>().Delete(existingBinding.Data, true);
+			Session.GetGenericDAO<WorkflowShapeBinding>().Delete(existingBinding.Data, true).GetAwaiter().GetResult();
 
 			IList<WorkflowShape> currentShapes = new WorkflowShapeBL(Session)
 				.GetWorkflowShapesFromProcess(process.I3D, false);

@@ -1,4 +1,3 @@
-using Bradefen.DAO.TradePool;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using AutoMapper;
 using Bradefen.BusinessLogic.WebServices;
-using Bradefen.Common.ExceptionHandler;
 using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Warehousing.StockManagement;
 using System.Linq.Expressions;
 using Bradefen.Interfaces.Repositories.Warehousing.StockManagement;
-using Bradefen.Interfaces.Repositories.Common;
-using Bradefen.DAO.Repositories.Common;
 
 namespace Bradefen.BusinessLogic.Warehousing.StockManagement
 {
@@ -35,7 +32,7 @@ namespace Bradefen.BusinessLogic.Warehousing.StockManagement
         public StorageArea GetStorageAreaByI3D(int i3D)
         {
             Guard.NotNegativeOrZero(i3D, "i3D");
-            return Session.GetGenericDAO<StorageArea>().GetById(i3D);
+            return Session.GetGenericDAO<StorageArea>().GetById(i3D).GetAwaiter().GetResult();
         }
 
         /// <summary>
@@ -45,7 +42,7 @@ namespace Bradefen.BusinessLogic.Warehousing.StockManagement
         /// <returns>The list of storage areas</returns>
         public IList<StorageArea> GetStorageAreas(Expression<Func<StorageArea, bool>> expression)
         {
-            var list = Session.GetGenericDAO<StorageArea>().GetList(expression);
+            var list = Session.GetGenericDAO<StorageArea>().GetList(expression).GetAwaiter().GetResult();
 
             var _storagePlaceBL = new StoragePlaceBL(Session);
 
@@ -120,7 +117,7 @@ namespace Bradefen.BusinessLogic.Warehousing.StockManagement
         {
             Guard.NotNull(storageArea, "storageArea");
 
-            return Session.GetGenericDAO<StorageArea>().SaveOrUpdate(storageArea, true, false);
+            return Session.GetGenericDAO<StorageArea>().SaveOrUpdate(storageArea, true, false).GetAwaiter().GetResult();
         }
     }
 }

@@ -1,8 +1,7 @@
 using Bradefen.BusinessLogic.WebServices;
-using Bradefen.Common.ExceptionHandler;
 using Bradefen.Core;
 using Bradefen.DAO;
-using Bradefen.DAO.Repositories.Warehousing.StockManagement;
+using Bradefen.DAO.Repositories.Warehousing;
 using Bradefen.Data.Entities.Storage;
 using Bradefen.Data.Entities.Warehousing.StockManagement;
 using Bradefen.Interfaces.Repositories.Warehousing.StockManagement;
@@ -36,7 +35,7 @@ namespace Bradefen.BusinessLogic.Warehousing.StockManagement
         public StoragePlace GetStoragePlaceByI3D(int i3D)
         {
             Guard.NotNegativeOrZero(i3D, "i3D");
-            return Session.GetGenericDAO<StoragePlace>().GetById(i3D);
+            return Session.GetGenericDAO<StoragePlace>().GetById(i3D).GetAwaiter().GetResult();
         }
 
         /// <summary>
@@ -84,7 +83,7 @@ namespace Bradefen.BusinessLogic.Warehousing.StockManagement
                 {
                     // The lookup matches SecondaryStock.I3D against the location's StorageI3D; a
                     // missing row leaves whatever GetEntity returns for no match.
-                    storageLocation.SecondaryStock = Session.GetGenericDAO<SecondaryStock>().GetEntity(x => x.I3D == storageLocation.StorageI3D);
+                    storageLocation.SecondaryStock = Session.GetGenericDAO<SecondaryStock>().GetEntity(x => x.I3D == storageLocation.StorageI3D).GetAwaiter().GetResult();
                 }
             }
 

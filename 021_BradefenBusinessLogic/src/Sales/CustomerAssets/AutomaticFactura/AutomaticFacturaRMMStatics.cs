@@ -75,12 +75,12 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
             {
                 switch (article.WorkUnitRounding)
                 {
-                    case WorkUnitRounding.Up:
+                    case WorkUnitRounding.RoundUp:
                     {
                         overridenCalc = Math.Ceiling(overridenCalc);
                         overridenCount = Math.Ceiling(overridenCount);
                     } break;
-                    case WorkUnitRounding.Down:
+                    case WorkUnitRounding.RoundDown:
                     {
                         overridenCalc = Math.Floor(overridenCalc);
                         overridenCount = Math.Floor(overridenCount);

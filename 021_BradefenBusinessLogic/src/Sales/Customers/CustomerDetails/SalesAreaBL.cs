@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Bradefen.Core.Main;
 using Bradefen.Data.Entities;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Accounts;
@@ -29,7 +28,7 @@ namespace Bradefen.BusinessLogic.Sales.Customers.CustomerDetails
         public IList<SalesArea> LoadAllSalesAreas()
         {
             // Sorting by Name happens in memory after the full list is loaded.
-            return Session.GetGenericDAO<SalesArea>().GetList().OrderBy(f => f.Name).ToList();
+            return Session.GetGenericDAO<SalesArea>().GetList().GetAwaiter().GetResult().OrderBy(f => f.Name).ToList();
         }
 
         /// <summary>
@@ -38,7 +37,7 @@ namespace Bradefen.BusinessLogic.Sales.Customers.CustomerDetails
         /// <param name="appUser">The app user</param>
         public Result<IList<SalesArea>> GetSalesAreas(AppUser appUser)
         {
-            List<SalesArea> list = Session.GetGenericDAO<SalesArea>().GetEntityList();
+            List<SalesArea> list = Session.GetGenericDAO<SalesArea>().GetEntityList().GetAwaiter().GetResult().ToList();
             return Result<IList<SalesArea>>.AsSuccess(list);
         }
 
@@ -49,7 +48,7 @@ namespace Bradefen.BusinessLogic.Sales.Customers.CustomerDetails
         /// <param name="salesAreas">The sales areas</param>
         public Result UpdateSalesAreas(AppUser appUser, IList<SalesArea> salesAreas)
         {
-            List<SalesArea> salesAreasFromDatabase = Session.GetGenericDAO<SalesArea>().GetEntityList();
+            List<SalesArea> salesAreasFromDatabase = Session.GetGenericDAO<SalesArea>().GetEntityList().GetAwaiter().GetResult().ToList();
             foreach (SalesArea salesAreaFromDatabase in salesAreasFromDatabase)
             {
                 // Entries are matched by I3D; a submitted entry with no stored match is treated as
@@ -88,18 +87,18 @@ namespace Bradefen.BusinessLogic.Sales.Customers.CustomerDetails
         {
             // When no stored area has this I3D, the submitted object is saved as a new area
             // instead.
-            SalesArea salesAreaFromDatabase = Session.GetGenericDAO<SalesArea>().GetEntity(salesAreaUpdate => salesAreaUpdate.I3D == salesArea.I3D);
+            SalesArea salesAreaFromDatabase = Session.GetGenericDAO<SalesArea>().GetEntity(salesAreaUpdate => salesAreaUpdate.I3D == salesArea.I3D).GetAwaiter().GetResult();
             SalesArea returnSalesArea;
 
             if (salesAreaFromDatabase != null)
             {
                 salesAreaFromDatabase.Name = salesArea.Name;
                 salesAreaFromDatabase.FullName = salesArea.FullName;
-                returnSalesArea = Session.GetGenericDAO<SalesArea>().SaveOrUpdate(salesAreaFromDatabase, true, false);
+                returnSalesArea = Session.GetGenericDAO<SalesArea>().SaveOrUpdate(salesAreaFromDatabase, true, false).GetAwaiter().GetResult();
             }
             else
             {
-                returnSalesArea = Session.GetGenericDAO<SalesArea>().Save(salesArea);
+                returnSalesArea = Session.GetGenericDAO<SalesArea>().Save(salesArea).GetAwaiter().GetResult();
             }
 
             // Returns the I3D of the saved entity, so a newly inserted area reports its assigned
@@ -125,13 +124,13 @@ namespace Bradefen.BusinessLogic.Sales.Customers.CustomerDetails
 
         public SalesArea LoadSalesArea(System.Linq.Expressions.Expression<Func<SalesArea, bool>> expression)
         {
-            SalesArea loadSalesArea = this.Session.GetGenericDAO<SalesArea>().GetEntity(expression);
+            SalesArea loadSalesArea = this.Session.GetGenericDAO<SalesArea>().GetEntity(expression).GetAwaiter().GetResult();
             return loadSalesArea;
         }
         
         public SalesArea SaveSalesArea(SalesArea salesArea)
         {
-            return this.Session.GetGenericDAO<SalesArea>().SaveOrUpdate(salesArea, true, false);
+            return this.Session.GetGenericDAO<SalesArea>().SaveOrUpdate(salesArea, true, false).GetAwaiter().GetResult();
         }
     }
 }

@@ -1,21 +1,10 @@
 using System;
 using System.Linq;
-using Bradefen.Business.Entities.Sales.Receipts.DeliveryLists;
-using Bradefen.Data.Entities.Administration.SystemCommon;
 using Bradefen.Data.Entities.Sales.Receipts;
 using Bradefen.Data.Entities.Sales.Receipts.DeliveryLists;
 using Bradefen.Data.Entities.Sales.Receipts.Orders;
-using Bradefen.Data.Entities.Sales.Receipts.Positions;
-using Bradefen.DAO.DaoClasses.Sales.Receipts;
-using Bradefen.DAO.DaoClasses.Sales.Receipts.DeliveryLists;
-using Bradefen.DAO.DaoClasses.Sales.Receipts.Positions;
-using Bradefen.DAO.DAOs.Sales.Receipts;
 using Bradefen.DAO;
-using Bradefen.BusinessLogic.WebServices.SystemCommon;
-using Bradefen.Business.Entities.Common;
-using Bradefen.WebServices.Core.General;
 using Bradefen.Core;
-using Bradefen.DAO.DaoClasses.Sales.Receipts.Invoices;
 using Bradefen.Interfaces.Sales.Receipts;
 
 namespace Bradefen.BusinessLogic.Sales.Receipts.DeliveryLists
@@ -46,10 +35,10 @@ namespace Bradefen.BusinessLogic.Sales.Receipts.DeliveryLists
         /// <returns>True if delivery list is part of order with down payment, otherwise false.</returns>
         public bool CheckIfDeliveryListIsPartOfOrderWithDownPayments(ReceiptDeliveryList receiptDeliveryList)
         {
-            // Only items whose origin kind is Receipt carry an origin receipt I3D that can point
-            // at an order, so other items are left out. Distinct keeps the list short, because it
+            // Only items taken over from an order carry an origin receipt I3D that points at an
+            // order, so other items are left out. Distinct keeps the list short, because it
             // is sent to the database as an IN list.
-            var originReceiptI3Ds = receiptDeliveryList.Items.Where(f => f.OriginKind == ReceiptItemOrigin.Receipt).Select(f => f.OriginReceiptI3D).Distinct().ToList();
+            var originReceiptI3Ds = receiptDeliveryList.Items.Where(f => f.OriginKind == ReceiptItemOrigin.Order).Select(f => f.OriginReceiptI3D).Distinct().ToList();
             // The null check comes first so that invoices which are not down-payment invoices
             // never match. If the delivery list has no receipt-origin items, the list is empty and
             // the query finds nothing.

@@ -56,6 +56,8 @@ namespace Bradefen.BusinessLogic.WebServices.Sales.Receipts.DataAndResults
 		[EnumMember]
 		ReceiptUserState = 22,
 		[EnumMember]
-		Email = 23
+		Email = 23,
+		[EnumMember]
+		UnknownError = 24
 	}
 }
