@@ -411,7 +411,7 @@ namespace Bradefen.BusinessLogic.MassUpdate
                     item.ExecutedAt = DateTime.Now;
                     _articleLogBL.WriteLog(article.I3D,
                         logText: $"Anpassung durch Bulkchanger {massUpdateTemplate.Caption}, {item.ExecutedAt}",
-                        logKind: ArticleLogKind.BulkChanger, user: loggedInUser.User);
+                        logKind: ArticleLogKind.Bulkchanger, user: loggedInUser.User);
 
                     item.ExecutedByI3D = loggedInUser.User.Employee.I3D;
                     item.ExecutedAt = DateTime.Now;

@@ -114,7 +114,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 							parentParticle.ParentArticle.Price1.ToString(),
 							vk1.ToString(),
 							0,
-							ArticleLogKind.Price1,
+							ArticleLogKind.SellPrice1,
 							loggedInUser.User
 						);
 					}
@@ -128,7 +128,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 							parentParticle.ParentArticle.Price2.ToString(),
 							vk2.ToString(),
 							0,
-							ArticleLogKind.Price2,
+							ArticleLogKind.SellPrice2,
 							loggedInUser.User
 						);
 					}
@@ -142,7 +142,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 							parentParticle.ParentArticle.Price3.ToString(),
 							vk3.ToString(),
 							0,
-							ArticleLogKind.Price3,
+							ArticleLogKind.SellPrice3,
 							loggedInUser.User
 						);
 					}
@@ -156,7 +156,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 							parentParticle.ParentArticle.Price4.ToString(),
 							vk4.ToString(),
 							0,
-							ArticleLogKind.Price4,
+							ArticleLogKind.SellPrice4,
 							loggedInUser.User
 						);
 					}

@@ -37,7 +37,7 @@ if (Math.Abs (article.Price1 - calculatedPrices.Price1) > 0.001)
 {
 new ArticleLogBL (Session).WriteLog (article.I3D, materialGroup.WarehouseI3D
                 , "VK1 (Warengruppenverwaltung)", article.Price1.ToString (), $"{ calculatedPrices.Price1 }"
-                , 0, ArticleLogKind.StandardPriceChanged, currentUser);
+                , 0, ArticleLogKind.SellPrice1, currentUser);
 
 article.Price1 = calculatedPrices.Price1;
 }
@@ -46,7 +46,7 @@ if (Math.Abs (article.Price2 - calculatedPrices.Price2) > 0.001)
 {
 new ArticleLogBL (Session).WriteLog (article.I3D, materialGroup.WarehouseI3D
                 , "VK2 (Warengruppenverwaltung)", article.Price2.ToString (), $"{ calculatedPrices.Price2 }"
-                , 0, ArticleLogKind.Price2Changed, currentUser);
+                , 0, ArticleLogKind.SellPrice2, currentUser);
 
 article.Price2 = calculatedPrices.Price2;
 }
@@ -55,7 +55,7 @@ if (Math.Abs (article.Price3 - calculatedPrices.Price3) > 0.001)
 {
 new ArticleLogBL (Session).WriteLog (article.I3D, materialGroup.WarehouseI3D
                 , "VK3 (Warengruppenverwaltung)", article.Price3.ToString (), $"{ calculatedPrices.Price3 }"
-                , 0, ArticleLogKind.Price3Changed, currentUser);
+                , 0, ArticleLogKind.SellPrice3, currentUser);
 
 article.Price3 = calculatedPrices.Price3;
 }
@@ -64,7 +64,7 @@ if (Math.Abs (article.Price4 - calculatedPrices.Price4) > 0.001)
 {
 new ArticleLogBL (Session).WriteLog (article.I3D, materialGroup.WarehouseI3D
                 , "VK4 (Warengruppenverwaltung)", article.Price4.ToString (), $"{ calculatedPrices.Price4 }"
-                , 0, ArticleLogKind.Price4Changed, currentUser);
+                , 0, ArticleLogKind.SellPrice4, currentUser);
 
 article.Price4 = calculatedPrices.Price4;
 }
@@ -75,7 +75,7 @@ if (article.MinPrice != calculatedPrices.MinPrice)
 {
 new ArticleLogBL (Session).WriteLog (article.I3D, materialGroup.WarehouseI3D
                 , "Mindestpreis (Warengruppenverwaltung)", article.MinPrice.ToString (), $"{ calculatedPrices.MinPrice }"
-                , 0, ArticleLogKind.MinPriceChanged, currentUser);
+                , 0, ArticleLogKind.MinPrice, currentUser);
 
 article.MinPrice = calculatedPrices.MinPrice;
 }
@@ -84,7 +84,7 @@ if (Math.Abs (article.EVP - calculatedPrices.EVP) > 0.001m)
 {
 new ArticleLogBL (Session).WriteLog (article.I3D, materialGroup.WarehouseI3D
                 , "EVP (Warengruppenverwaltung)", article.EVP.ToString (), $"{ calculatedPrices.EVP }"
-                , 0, ArticleLogKind.EVPChanged, currentUser);
+                , 0, ArticleLogKind.EVP, currentUser);
 
 article.EVP = calculatedPrices.EVP;
 }
@@ -189,7 +189,7 @@ if (article.ScanBarcode != Convert.ToBoolean (materialGroup.ScanBarcode))
 {
 new ArticleLogBL (Session).WriteLog (article.I3D, materialGroup.WarehouseI3D
                 , "SN bei Warenabgang (Warengruppenverwaltung)", article.ScanBarcode ? "an" : "aus", materialGroup.ScanBarcode == 1 ? "an" : "aus"
-                , 0, ArticleLogKind.SnChanged, currentUser);
+                , 0, ArticleLogKind.SerialNumberAtOutflow, currentUser);
 
 article.ScanBarcode = Convert.ToBoolean (materialGroup.ScanBarcode);
 }
@@ -211,7 +211,7 @@ if (article.ChangeStock != Convert.ToBoolean (materialGroup.Debiting))
 {
 new ArticleLogBL (Session).WriteLog (article.I3D, materialGroup.WarehouseI3D
                 , "Abbuchung (Warengruppenverwaltung)", article.ChangeStock ? "an" : "aus", materialGroup.Debiting == 1 ? "an" : "aus"
-                , 0, ArticleLogKind.StockChanged, currentUser);
+                , 0, ArticleLogKind.DebigEntry, currentUser);
 
 article.ChangeStock = Convert.ToBoolean (materialGroup.Debiting);
 }
