@@ -1,3 +1,4 @@
+using Bradefen.DAO.TradePool;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
