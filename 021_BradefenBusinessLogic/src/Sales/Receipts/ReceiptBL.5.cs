@@ -1,4 +1,6 @@
 using TaldaLia.Bradefen.WebServices.Entities.Accounts;
+using Bradefen.BusinessLogic.Generic;
+using Bradefen.BusinessLogic.WebServices.Accounts;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.CustomerArea;
 using Bradefen.Data.Entities.Warehousing;

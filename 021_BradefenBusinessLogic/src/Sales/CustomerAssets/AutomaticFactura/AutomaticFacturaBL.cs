@@ -1,15 +1,28 @@
+using Bradefen.Core.LogicFactory;
 using Bradefen.Data.Entities;
+using Bradefen.Data.Entities.Sales.Assets;
+using Bradefen.Data.Entities.Sales.CustomerAssets.Assets;
 using Bradefen.Data.Entities.Sales.CustomerAssets.AutomaticFactura;
 using Bradefen.Data.Entities.Sales.CustomerAssets.Contracts;
 using Bradefen.Data.Entities.Sales.Receipts.ContractLists;
+using Bradefen.Data.Entities.Sales.Receipts.InvoiceLists;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Bradefen.BusinessLogic.Sales.Receipts.Internal;
 using Bradefen.Core;
+using Bradefen.Dao.Sales.Assets.SpecificConfig.NetworkTrafficChanger;
 using Bradefen.DAO;
 using Bradefen.DAO.NamedQueries;
+using Bradefen.Entities.Sales.CustomerAssets.Assets.SpecificConfig.NetworkTrafficChanger;
+using Bradefen.Log;
+using Bradefen.Entities.Sales.CustomerAssets.Assets;
+using Bradefen.Entities.Sales.Orders.Contracts;
+using Bradefen.Entities.Sales.Receipts.ContractLists;
+using Bradefen.Entities.Sales.Receipts.Invoices;
+using Bradefen.Entities.Sales.Receipts.Invoices.Custom;
 using Bradefen.Interfaces.Sales.BillingCenter.Contracts;
+using Bradefen.Interfaces.Sales.BillingCenter.InvoiceItems;
 using NHibernate;
 
 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq.Expressions;
+using Bradefen.BusinessLogic.Sales.CashBooks;
 using Bradefen.BusinessLogic.Sales.CustomerAssets;
 using Bradefen.Core;
 using Bradefen.DAO;
@@ -8,6 +9,7 @@ using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Sales.CustomerAssets.CreditVouchers;
 using Bradefen.Data.Lists;
 using Bradefen.Interfaces.BL;
+using Bradefen.Interfaces.Sales.CustomerAssets.CreditVouchers;
 
 namespace Bradefen.BusinessLogic.Sales.CustomerAssets.CreditVouchers
 {
