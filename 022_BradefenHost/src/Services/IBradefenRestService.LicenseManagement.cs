@@ -2,7 +2,6 @@ using System.Threading.Tasks;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Host.Messages;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Inventories.LicenseManagement;
-using Bradefen.ORM;
 using Bradefen.BusinessLogic.WebServices.Monitoring.Inventories.LicenseManagement;
 using TaldaLia.Bradefen.WebServices.RestRequests;
 using Bradefen.Interfaces.BL;

@@ -29,16 +29,15 @@ namespace Bradefen.BusinessLogic.WebServices.Dalrotia
         /// <returns>List of AssetManagementCrawlerJob</returns>
         public async Task<Result<IList<AssetManagementCrawlerJobDTO>>> GetCrawlerJobs(AssetManagementCrawlerJobFilter filter)
         {
-            // The business result is checked for NeedsConfirmation before its data is mapped.
+            // The business result is checked for an error before its data is mapped.
             var result = await _crawlerJobBL.GetCrawlerJobs(filter);
-            if (result.Status == NeedsConfirmation)
+            if (result.Status == Error)
             {
-                // A NeedsConfirmation result is passed on with its status and without data, so the
-                // caller can confirm and call again.
+                // An error result is passed on with its status and without data.
                 return Result<IList<AssetManagementCrawlerJobDTO>>.FromResult(result);
             }
 
-            // Every other status, including failures, is returned as success with mapped data;
+            // Every other status is returned as success with mapped data;
             // mapping into a new list gives a list even when no jobs match.
             return Result<IList<AssetManagementCrawlerJobDTO>>.AsSuccess(
                     ObjectMapper.Map(result.Data, new List<AssetManagementCrawlerJobDTO>()));
@@ -62,9 +61,9 @@ namespace Bradefen.BusinessLogic.WebServices.Dalrotia
             else
             {
                 var getData = await _crawlerJobBL.GetCrawlerJob(job.I3D);
-                // Only NeedsConfirmation stops the save here; other statuses go on with whatever
+                // Only an error stops the save here; other statuses go on with whatever
                 // data the load returned.
-                if (getData.Status == NeedsConfirmation)
+                if (getData.Status == Error)
                 {
                     return Result<int>.FromResult(getData);
                 }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.Dalrotia;
 using Bradefen.Data.Entities.Dalrotia;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using TaldaLia.Bradefen.WebServices.Entities.Dalrotia;
 using Bradefen.Interfaces.Dalrotia;
+using Bradefen.BusinessLogic.Dalrotia;
 using Bradefen.Data.Entities.Dalrotia;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;

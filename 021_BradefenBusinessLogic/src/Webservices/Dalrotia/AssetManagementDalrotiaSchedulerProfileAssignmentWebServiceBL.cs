@@ -1,5 +1,6 @@
 using TaldaLia.Bradefen.WebServices.Entities.Dalrotia;
 using Bradefen.Interfaces.Dalrotia;
+using Bradefen.BusinessLogic.Dalrotia;
 using Bradefen.Data.Entities.Dalrotia;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;

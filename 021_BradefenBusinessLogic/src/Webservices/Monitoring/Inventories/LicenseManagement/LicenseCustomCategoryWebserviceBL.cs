@@ -3,7 +3,7 @@ using Bradefen.Data.Entities.Monitoring.Inventories.LicenseManagement;
 using Bradefen.DAO;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Inventories.LicenseManagement;
 using Bradefen.Interfaces.Monitoring.Inventories;
-using Bradefen.BusinessLogic;
+using Bradefen.BusinessLogic.Monitoring.Inventories.LicenseManagement;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.Inventories.LicenseManagement;
 

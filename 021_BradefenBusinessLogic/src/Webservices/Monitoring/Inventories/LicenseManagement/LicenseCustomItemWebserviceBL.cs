@@ -5,7 +5,6 @@ using Bradefen.Data.Entities.Monitoring.Inventories.LicenseManagement;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Inventories.LicenseManagement;
 using AutoMapper;
 using Bradefen.Interfaces.Monitoring.Inventories;
-using Bradefen.Interfaces.Monitoring.Licenses;
 using Bradefen.Interfaces.BL;
 using Bradefen.Core;
 
