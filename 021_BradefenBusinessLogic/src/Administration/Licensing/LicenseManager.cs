@@ -87,6 +87,36 @@ public class LicenseManager
     }
 
     /// <summary>
+    /// How many licences of the product the loaded licence holds.
+    /// </summary>
+    public Result<int?> GetLicenseCount(Guid licenseGuid)
+    {
+        try
+        {
+            return Result<int?>.AsSuccess(_licensingManager.GetLicenseCount(licenseGuid));
+        }
+        catch (Exception e)
+        {
+            return Result<int?>.AsError(e.Message);
+        }
+    }
+
+    /// <summary>
+    /// The loaded licence file as text.
+    /// </summary>
+    public Result<string> GetLicenseFile()
+    {
+        try
+        {
+            return Result<string>.AsSuccess(_licensingManager.GetLicenseFile());
+        }
+        catch (Exception e)
+        {
+            return Result<string>.AsError(e.Message);
+        }
+    }
+
+    /// <summary>
     /// The id of this installation that a licence is issued for: this machine's first hardware id.
     /// </summary>
     public Result<string> GetCurrentProductID()
