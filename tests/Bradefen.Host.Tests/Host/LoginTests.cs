@@ -29,7 +29,7 @@ public sealed class LoginTests : IDisposable
         Dao.MappedTables.Create(session, _file, ["Sichbenu", "ConnectionTickets"], typeof(DAO.Mappings.Ticketing.TicketMaps),
             typeof(DAO.Mappings.Administration.Rights.AppUserMaps), typeof(DAO.Mappings.EmployeeArea.EmployeeCompactMaps),
             typeof(DAO.Mappings.Administration.Rights.AppGroupMaps), typeof(DAO.Mappings.Administration.Rights.AppRightMaps));
-        session.Save(new AppUser { Name = "anna", Password = "secret" });
+        session.Save(new AppUser { Name = "anna", Password = "secret", PasswordMinLength = 6 });
         session.Flush();
         // The service opens its sessions on the server's session factory.
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
@@ -56,6 +56,19 @@ public sealed class LoginTests : IDisposable
         var ticket = session.Get<Ticket>(Assert.Single(response.Result));
         Assert.Equal(session.Query<AppUser>().Single(u => u.Name == "anna").I3D, ticket.UserI3D);
         Assert.Equal("pc1", session.Query<AppUser>().Single().LoginMachine);
+    }
+
+    [Fact]
+    public async Task ChangePassword_RefusesOneShorterThanTheUsersMinimum_AndTheNewOneLogsIn()
+    {
+        var ticket = Assert.Single((await Login("secret")).Result);
+        using var service = new BradefenRestService();
+
+        Assert.Equal(StatusCode.Failed, (await service.ChangePassword(new Request<string> { Ticket = ticket, Data = "short" })).Status);
+        Assert.Equal(StatusCode.Success, (await service.ChangePassword(new Request<string> { Ticket = ticket, Data = "longer secret" })).Status);
+
+        Assert.Equal(StatusCode.Failed, (await Login("secret")).Status);
+        Assert.Equal(StatusCode.Success, (await Login("longer secret")).Status);
     }
 
     public void Dispose()
