@@ -1,9 +1,7 @@
 using Bradefen.Core.Extensions;
 using Bradefen.DAO;
-using Bradefen.DAO.Interfaces;
 using Bradefen.Data.Entities.ItPlanner.Work;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.HC3.ItPlanner;
 using Bradefen.Interfaces.ItPlaner;
 using TaldaLia.Bradefen.WebServices.Connections;
 using System;
@@ -25,7 +23,7 @@ namespace Bradefen.BusinessLogic.ItPlanner
         public async Task<RBChecklistWorkstep> SaveOrUpdateChecklistWorkstep(RBChecklistWorkstep workstep)
         {
             // Attaches a possibly detached step to the current session before saving it.
-            workstep = await this.Session.GetGenericDAO<RBChecklistWorkstep>().ReAttach(workstep);
+            await this.Session.GetGenericDAO<RBChecklistWorkstep>().ReAttach(workstep);
 
             return await this.Session.GetGenericDAO<RBChecklistWorkstep>().SaveOrUpdate(workstep, true, false);
         }
@@ -119,7 +117,7 @@ namespace Bradefen.BusinessLogic.ItPlanner
             
             foreach (var sourceWorkstep in sourceWorksteps)
             {
-                var workstepCopy = sourceWorkstep.Clone(KnownTypes.GetKnownTypes(null).ToArray());
+                var workstepCopy = CopyExtensions.Clone(sourceWorkstep, KnownTypes.GetKnownTypes(null).ToArray());
                 // Zero makes Save insert a new row instead of overwriting the source step.
                 workstepCopy.I3D = 0;
                 workstepCopy.WorkplanI3D = destinationWorkplanI3D;

@@ -1,4 +1,5 @@
 using AutoMapper;
+using Bradefen.Data.Entities.ItPlanner.Work;
 using TaldaLia.Bradefen.WebServices.Entities.ItPlanner.Work;
 
 namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration.Checklists

@@ -1,4 +1,5 @@
 using AutoMapper;
+using Bradefen.Data.Entities.ItPlanner.Work;
 using TaldaLia.Bradefen.WebServices.Entities.ItPlanner.Work;
 
 namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration.Checklists
@@ -11,7 +12,7 @@ namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration.Checklist
         public ChecklistWorkstepConfiguration()
         {
             CreateMap<RBChecklistWorkstep, RBChecklistWorkstepDTO>();
-            CreateMap<RBChecklistWorkstepDTO, RBChecklistWorkplan>();
+            CreateMap<RBChecklistWorkstepDTO, RBChecklistWorkstep>();
         }
     }
 }
