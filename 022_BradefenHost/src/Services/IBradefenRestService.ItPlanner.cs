@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.Host.Messages;
 using Bradefen.BusinessLogic.WebServices.ItPlanner;
-using Bradefen.ORM;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.ChecklistArea;
 using TaldaLia.Bradefen.WebServices.Entities.ItPlanner;
