@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Bradefen.Core.Data;
-using Bradefen.Entities.DAO;
 using Bradefen.Interfaces.RMMMonitoring.Bundle;
 using NLog;
 using ZiggyCreatures.Caching.Fusion;

@@ -1,7 +1,6 @@
 using Bradefen.Core;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities;
-using Bradefen.Data.Entities.Domain;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
 using Bradefen.Data.WebServices.Monitoring.Helper;
@@ -10,11 +9,8 @@ using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Common;
 using Bradefen.Interfaces.ItPlaner;
 using Bradefen.Interfaces.Monitoring.PermanentToken;
-using Bradefen.BusinessLogic.RMMMonitoring.ActivityFeed;
 using Bradefen.BusinessLogic.Monitoring.PermanentToken;
 using TaldaLia.Bradefen.WebServices.Entities.Filter;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Customers;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Group;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper;
 using TaldaLia.Bradefen.WebServices.RestRequests;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.WindowsUpdates;
@@ -26,13 +22,10 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
-using WebServiceBalance.Extensions;
-using Bradefen.DAO.Extensions;
 using Bradefen.Data.Entities.RMMMonitoring.ActivityFeed;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Interfaces;
-using Bradefen.Data.Entities.Customers;
 
 namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Bradefen.BusinessLogic.Monitoring.NAble.Asset.Common;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.DAO;
@@ -11,6 +10,7 @@ using Bradefen.Interfaces.BL;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring;
 using NHibernate;
 using NHibernate.Linq;
+using ISession = NHibernate.ISession;
 
 namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 {
@@ -217,7 +217,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                     (string.IsNullOrEmpty(searchValue) || f.ShortName!.Contains(searchValue)) && 
                     (deviceI3Ds == null || deviceI3Ds.Contains(f.I3D)));
 
-                result = await Session.GetGenericDAO<AssetManagementDevice>().GetPageList(f => 
+                result = [.. await Session.GetGenericDAO<AssetManagementDevice>().GetPageList(f => 
                     (customerI3D == 0 || f.CustomerI3D == customerI3D) && 
                     (customerSiteI3D == null || f.CustomerSiteI3D == customerSiteI3D) && 
                     (deviceIds == null || deviceIds.Contains(f.DeviceId)) && 
@@ -225,7 +225,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                     (systemCrawlerNeedToUnInstall == null || f.SystemCrawlerNeedToUnInstall == systemCrawlerNeedToUnInstall) && 
                     (string.IsNullOrEmpty(searchValue) || f.ShortName!.Contains(searchValue)) && 
                     (deviceI3Ds == null || deviceI3Ds.Contains(f.I3D)), 
-                    sortOrderColumn, sortDescending, (page - 1) * entriesPerPage, entriesPerPage);
+                    sortOrderColumn, sortDescending, (page - 1) * entriesPerPage, entriesPerPage)];
             }
             else
             {

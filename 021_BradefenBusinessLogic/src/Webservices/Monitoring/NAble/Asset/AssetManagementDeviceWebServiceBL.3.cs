@@ -1,10 +1,8 @@
 using System;
-using Bradefen.BusinessLogic.WebServices.Administration.AppGroupCustomerAdministration;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
-using Bradefen.Data.WebServices.AppGroups;
 using Bradefen.Interfaces.Bitlocker;
 using Bradefen.Interfaces.Monitoring.AssetManagement.Filters;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.Bitlocker;

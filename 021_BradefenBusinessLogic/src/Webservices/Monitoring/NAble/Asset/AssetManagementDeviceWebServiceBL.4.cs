@@ -1,33 +1,21 @@
 using Bradefen.BusinessLogic.Helpers.WMI;
 using Bradefen.BusinessLogic.WebServices.Dalrotia;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.AntiVirus;
-using Bradefen.BusinessLogic.WebServices.DocuBoard.Misc;
 using Bradefen.BusinessLogic.WebServices.Monitoring.Firewall;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.Antivirus;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.Hypervisor;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.MemoryArray;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.UpdatesPatches;
 using Bradefen.Common.Debugging;
-using Bradefen.Common.Extensions;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.WebServices.DocuBoard.AntiVirus;
 using Bradefen.Data.WebServices.DocuBoard.Misc;
-using Bradefen.Data.WebServices.Firewall;
 using Bradefen.Data.WebServices.Monitoring;
-using Bradefen.Data.WebServices.Products.ProductPlatform;
-using Bradefen.Data.WebServices.Virtualization;
 using Bradefen.Interfaces.BL;
-using TaldaLia.Bradefen.WebServices.Entities.Antivirus;
 using TaldaLia.Bradefen.WebServices.Entities.Dalrotia;
-using TaldaLia.Bradefen.WebServices.Entities.CloudConnect.Vsa;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Antivirus;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Firewall;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Hypervisor;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.MemoryArray;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.NAble.Asset.BackupDevices;
-using TaldaLia.Bradefen.WebServices.Messages.Monitoring;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
 {

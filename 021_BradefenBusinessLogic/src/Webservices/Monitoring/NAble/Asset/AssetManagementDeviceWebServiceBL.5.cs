@@ -1,11 +1,8 @@
 using Bradefen.BusinessLogic.Helpers.WMI;
-using Bradefen.BusinessLogic.Misc.User;
 using Bradefen.BusinessLogic.WebServices.Dalrotia;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.AntiVirus;
-using Bradefen.BusinessLogic.WebServices.DocuBoard.Misc;
 using Bradefen.BusinessLogic.WebServices.Monitoring.Firewall;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.Antivirus;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.Firewall;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.MemoryArray;
 using Bradefen.BusinessLogic.WebServices.WinUpdate;
 using Bradefen.Common.Debugging;
@@ -15,15 +12,12 @@ using Bradefen.Data.WebServices.DocuBoard.AntiVirus;
 using Bradefen.Data.WebServices.DocuBoard.Misc;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Data.WebServices.Monitoring.Helper;
-using Bradefen.Data.WebServices.WinUpdate.Helper;
-using Bradefen.DAO.WebServices.Dalrotia;
 using Bradefen.Interfaces.Dalrotia;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DocuBoard.AntiVirus;
 using Bradefen.Interfaces.DocuBoard.Misc;
 using Bradefen.Interfaces.Monitoring.AssetManagement.Filters;
 using Bradefen.Interfaces.Monitoring.Firewall;
-using Bradefen.Interfaces.User;
 using System;
 using System.Collections.Generic;
 using System.DirectoryServices.Protocols;
@@ -41,7 +35,6 @@ using TaldaLia.Bradefen.WebServices.Entities.Monitoring.MemoryArray;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.DataTransferObjects;
 using TaldaLia.Bradefen.WebServices.Messages;
 using NLog;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helpers;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 

@@ -1,7 +1,5 @@
 using AutoMapper;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Snmps;
-using Bradefen.BusinessLogic.Monitoring.NAble.Asset.NetworkMap;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets.NetworkMap;
 using Bradefen.DAO;
