@@ -137,7 +137,7 @@ namespace Bradefen.Core
         /// The minimum itself is rejected, unlike NotLessThan, which accepts it.
         /// </summary>
         [DebuggerStepThrough]
-        public static void NotLessOrEqualThan(double argument, double minimum, string argumentName, string message = null)
+        public static void NotLessOrEqualThan(double argument, double minimum, [System.Runtime.CompilerServices.CallerArgumentExpression(nameof(argument))] string argumentName = null, string message = null)
         {
             if (argument <= minimum)
             {

@@ -1,9 +1,6 @@
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Monitoring;
-using Bradefen.BusinessLogic.WebServices.Dalrotia;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.Helper;
-using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.NetworkMaps;
 using Bradefen.Host.Messages;
 using TaldaLia.Bradefen.WebServices.Entities.Dalrotia;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper;
@@ -16,6 +13,7 @@ using AssetManagementSoCustomerDTO = TaldaLia.Bradefen.WebServices.Entities.Moni
 using NetworkMapViewDTO = TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapViewDTO;
 using AssetManagementCrawlerJobDTO = TaldaLia.Bradefen.WebServices.Entities.Dalrotia.AssetManagementCrawlerJobDTO;
 using NetworkMapViewFilter = TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapViewFilter;
+using AssetManagementServiceFilter = TaldaLia.Bradefen.WebServices.Entities.Monitoring.AssetManagementServiceFilter;
 using AssetManagementServiceDTO = Bradefen.Data.WebServices.Monitoring.AssetManagementServiceDTO;
 using AssetManagementDeviceShortFilter = Bradefen.Data.WebServices.Monitoring.Helper.AssetManagementDeviceShortFilter;
 using System.ServiceModel;

@@ -137,11 +137,12 @@ namespace Bradefen.DAO
         }
 
         /// <summary>
-        /// Reassociates a detached entity with the session without reading or locking its row.
+        /// Reassociates a detached entity with the session without reading or locking its row; returns the entity.
         /// </summary>
-        public Task ReAttach(T entity)
+        public async Task<T> ReAttach(T entity)
         {
-            return Session.LockAsync(entity, LockMode.None);
+            await Session.LockAsync(entity, LockMode.None);
+            return entity;
         }
 
         #endregion

@@ -56,7 +56,7 @@ public class AssetManagementADBuiltInDomainBL : BaseBL
             // The page is ordered by I3D, newest first by default, and skips (page - 1) *
             // entriesPerPage rows. For example, page 3 with 20 entries per page skips 40 rows and
             // returns rows 41 to 60. Pages are therefore 1-based.
-            List<AssetManagementADBuiltInDomain> pagingDbEntries = await Session.GetGenericDAO<AssetManagementADBuiltInDomain>().GetPageList(
+            IList<AssetManagementADBuiltInDomain> pagingDbEntries = await Session.GetGenericDAO<AssetManagementADBuiltInDomain>().GetPageList(
                 f => (id <= 0 || f.I3D == id) && (customerId <= 0 || f.CustomerI3D == customerId) 
                                                && (customerSiteI3D == null || f.CustomerSiteI3D == customerSiteI3D) 
                                                && (organizationalUnitId == null || organizationalUnitId != null && organizationalUnitId.Value <= 0 || f.OrganizationalUnitI3D == organizationalUnitId)
@@ -109,7 +109,7 @@ public class AssetManagementADBuiltInDomainBL : BaseBL
     /// <returns>The AssetManagementADBuiltInDomains as IList of AssetManagementADBuiltInDomain</returns>
     public async Task<IList<AssetManagementADBuiltInDomain>> GetAllAssetManagementADBuiltInDomains()
     {
-        List<AssetManagementADBuiltInDomain> dbEntries = await Session.GetGenericDAO<AssetManagementADBuiltInDomain>().GetList();
+        IList<AssetManagementADBuiltInDomain> dbEntries = await Session.GetGenericDAO<AssetManagementADBuiltInDomain>().GetList();
         return dbEntries;
     }
 

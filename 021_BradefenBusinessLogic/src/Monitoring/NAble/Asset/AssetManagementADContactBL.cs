@@ -52,7 +52,7 @@ public class AssetManagementADContactBL : BaseBL
                                                && (string.IsNullOrEmpty(objectGuid) || f.Objectguid.Equals(objectGuid)));
             // Sorted by I3D, descending by default, and 1-based. Page 1 skips 0 rows; page 4 with
             // 10 entries per page skips 30 rows.
-            List<AssetManagementADContact> pagingDbEntries = await Session.GetGenericDAO<AssetManagementADContact>().GetPageList(
+            IList<AssetManagementADContact> pagingDbEntries = await Session.GetGenericDAO<AssetManagementADContact>().GetPageList(
                 f => (id <= 0 || f.I3D == id) && (customerId <= 0 || f.CustomerI3D == customerId) 
                                                && (customerSiteI3D == null || f.CustomerSiteI3D == customerSiteI3D) 
                                                && (organizationalUnitId == null || organizationalUnitId != null && organizationalUnitId.Value <= 0 || f.OrganizationalUnitI3D == organizationalUnitId)
@@ -103,7 +103,7 @@ public class AssetManagementADContactBL : BaseBL
     /// <returns>The AssetManagementADContacts as IList of AssetManagementADContact</returns>
     public async Task<IList<AssetManagementADContact>> GetAllAssetManagementADContacts()
     {
-        List<AssetManagementADContact> dbEntries = await Session.GetGenericDAO<AssetManagementADContact>().GetList();
+        IList<AssetManagementADContact> dbEntries = await Session.GetGenericDAO<AssetManagementADContact>().GetList();
         return dbEntries;
     }
 

@@ -263,47 +263,47 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 // stays null rather than empty.
                 switch (assetManagementADSaveFilter.Type)
                 {
-                    case ADTypes.ADBuiltInDomain:
+                    case ADTypes.BuiltInDomain:
                         if (assetManagementADSaveFilter.BuiltInDomains?.Count > 0)
                             await SaveOrUpdateBuiltInDomainDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         break;
 
-                    case ADTypes.ADComputer:
+                    case ADTypes.Computer:
                         if (assetManagementADSaveFilter.Computers?.Count > 0)
                             await SaveOrUpdateComputerDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         break;
 
-                    case ADTypes.ADContact:
+                    case ADTypes.Contact:
                         if (assetManagementADSaveFilter.Contacts?.Count > 0)
                             await SaveOrUpdateContactDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         break;
 
-                    case ADTypes.ADForeignSecurityPrincipal:
+                    case ADTypes.ForeignSecurityPrincipal:
                         if (assetManagementADSaveFilter.ForeignSecurityPrincipals?.Count > 0)
                             await SaveOrUpdateForeignSecurityPrincipalDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         break;
 
-                    case ADTypes.ADGroup:
+                    case ADTypes.Group:
                         if (assetManagementADSaveFilter.Groups?.Count > 0)
                             await SaveOrUpdateGroupDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         break;
 
-                    case ADTypes.ADInetOrgPerson:
+                    case ADTypes.InetOrgPerson:
                         if (assetManagementADSaveFilter.InetOrgPersons?.Count > 0)
                             await SaveOrUpdateInetOrgPersonDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         break;
 
-                    case ADTypes.ADUser:
+                    case ADTypes.User:
                         if (assetManagementADSaveFilter.Users?.Count > 0)
                             await SaveOrUpdateUserDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         break;
 
-                    case ADTypes.ADVolume:
+                    case ADTypes.Volume:
                         if (assetManagementADSaveFilter.Volumes?.Count > 0)
                             await SaveOrUpdateVolumeDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         break;
 
-                    case ADTypes.ALL:
+                    case ADTypes.All:
                         if (assetManagementADSaveFilter.BuiltInDomains?.Count > 0)
                             await SaveOrUpdateBuiltInDomainDetails(assetManagementADSaveFilter, flush, returnADSaveFilter);
                         if (assetManagementADSaveFilter.Computers?.Count > 0)

@@ -1,5 +1,4 @@
 using Bradefen.Core;
-using Bradefen.Core.DependencyInjection;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using NHibernate.Linq;
 using Bradefen.DAO;
@@ -143,7 +142,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
                     countOfRecords = await _backupJobsDAO.GetCountOfRecords();
 
-                    var result = await _backupJobsDAO.GetPageList(f => f.I3D, sortDescending, (page - 1) * entriesPerPage, entriesPerPage);
+                    var result = await _backupJobsDAO.GetPageList(null, f => f.I3D, sortDescending, (page - 1) * entriesPerPage, entriesPerPage);
                     return (result, countOfRecords);
                 }
                 else if (filter != null)
@@ -152,7 +151,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                     {
                         countOfRecords = await _backupJobsDAO.GetCountOfRecords();
 
-                        var result = await _backupJobsDAO.GetPageList(f => f.I3D, sortDescending, (page - 1) * entriesPerPage, entriesPerPage);
+                        var result = await _backupJobsDAO.GetPageList(null, f => f.I3D, sortDescending, (page - 1) * entriesPerPage, entriesPerPage);
                         return (result, countOfRecords);
                     }
                     else if (filter.Status.HasValue && !filter.StartDate.HasValue )
@@ -321,7 +320,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             }
         }
 
-        private async Task<List<AssetManagementBackupJob>> GetBackupJobsForProduct(int customerI3D, BackupProduct product, string version)
+        private async Task<IList<AssetManagementBackupJob>> GetBackupJobsForProduct(int customerI3D, BackupProduct product, string version)
         {
             var result = await Session.GetGenericDAO<AssetManagementBackupJob>().GetEntityList(f => f.CustomerI3D == customerI3D && f.Product == product && f.ProductVersion == version);
 

@@ -3,6 +3,7 @@ using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Interfaces.Monitoring.Nable.Assets;
 using System.Linq;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 
 namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 {
@@ -12,16 +13,16 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         {
         }
 
-        public AssetManagementBackupStatusCheck GetAssetManagementBackupStatusCheckById(int Id)
+        public async Task<AssetManagementBackupStatusCheck> GetAssetManagementBackupStatusCheckById(int Id)
         {
-            AssetManagementBackupStatusCheck result = Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetById(Id);
+            AssetManagementBackupStatusCheck result = await Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetById(Id);
             if (result != null)
             {
                 // The stored job name takes precedence, and the job table is read only when it is
                 // missing.
                 if (result.BackupJobName == null)
                 {
-                    result.BackupJobName = Session.GetGenericDAO<AssetManagementBackupJob>().GetEntity(k => k.JobId == result.BackupJobId)?.Name;
+                    result.BackupJobName = (await Session.GetGenericDAO<AssetManagementBackupJob>().GetEntity(k => k.JobId == result.BackupJobId))?.Name;
                 }
                 // The enum is filled from the raw type id on every load and is not range-checked.
                 result.BackupProductValue = (BackupProduct)result.BackupTypeI3D;
@@ -29,13 +30,13 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             return result;
         }
 
-        public bool CheckBackupStatusCheckExists(int id, int backupTypeId, string backupJobId, int checkTypeId, int deviceId)
+        public async Task<bool> CheckBackupStatusCheckExists(int id, int backupTypeId, string backupJobId, int checkTypeId, int deviceId)
         {
             // An empty or null job id always returns false without querying, since there is no job
             // to compare against.
             if (!string.IsNullOrEmpty(backupJobId))
             {
-                var checkConfigurationList = Session.GetGenericDAO<AssetManagementCheckConfiguration>().GetList(f => f.CheckType == checkTypeId && f.DeviceId == deviceId);
+                var checkConfigurationList = await Session.GetGenericDAO<AssetManagementCheckConfiguration>().GetList(f => f.CheckType == checkTypeId && f.DeviceId == deviceId);
 
                 if (checkConfigurationList != null && checkConfigurationList.Any())
                 {
@@ -52,7 +53,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
                     if (checkIdList.Any())
                     {
-                        var backupChechList = Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetList(f => checkIdList.Contains(f.I3D));
+                        var backupChechList = await Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetList(f => checkIdList.Contains(f.I3D));
                         if (backupChechList != null && backupChechList.Any())
                         {
                             // A match needs the same backup type and the same job id, compared
@@ -69,17 +70,17 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             return false;
         }
 
-        public IList<AssetManagementBackupStatusCheck> GetAllAssetManagementBackupStatusChecks()
+        public async Task<IList<AssetManagementBackupStatusCheck>> GetAllAssetManagementBackupStatusChecks()
         {
-            return Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetList();
+            return await Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetList();
         }
 
-        public IList<AssetManagementBackupStatusCheck> GetAssetManagementBackupStatusCheckByBackupTypeId(int backupTypeId)
+        public async Task<IList<AssetManagementBackupStatusCheck>> GetAssetManagementBackupStatusCheckByBackupTypeId(int backupTypeId)
         {
-            return Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetList(f => f.BackupTypeI3D == backupTypeId);
+            return await Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetList(f => f.BackupTypeI3D == backupTypeId);
         }
 
-        public AssetManagementBackupStatusCheck SaveAssetManagementBackupStatusCheck(AssetManagementBackupStatusCheck assetManagementBackupStatusCheck, bool flush)
+        public async Task<AssetManagementBackupStatusCheck> SaveAssetManagementBackupStatusCheck(AssetManagementBackupStatusCheck assetManagementBackupStatusCheck, bool flush)
         {
             // Without a server and database name nothing is saved and null is returned, so callers
             // must handle a null result.
@@ -93,19 +94,19 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             // job has this id, the name stays null.
             if (assetManagementBackupStatusCheck.BackupJobName == null)
             {
-                assetManagementBackupStatusCheck.BackupJobName = Session.GetGenericDAO<AssetManagementBackupJob>().GetEntity(k => k.JobId == assetManagementBackupStatusCheck.BackupJobId)?.Name;
+                assetManagementBackupStatusCheck.BackupJobName = (await Session.GetGenericDAO<AssetManagementBackupJob>().GetEntity(k => k.JobId == assetManagementBackupStatusCheck.BackupJobId))?.Name;
             }
 
-            return Session.GetGenericDAO<AssetManagementBackupStatusCheck>().SaveOrUpdate(assetManagementBackupStatusCheck, flush, false);
+            return await Session.GetGenericDAO<AssetManagementBackupStatusCheck>().SaveOrUpdate(assetManagementBackupStatusCheck, flush, false);
         }
 
-        public bool DeleteAssetManagementBackupStatusCheckById(int Id)
+        public async Task<bool> DeleteAssetManagementBackupStatusCheckById(int Id)
         {
             // Ids of zero or below return false without touching the store.
             if (Id > 0)
             {
-                var assetManagementBackupStatusCheck = Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetById(Id);
-                Session.GetGenericDAO<AssetManagementBackupStatusCheck>().Delete(assetManagementBackupStatusCheck, false);
+                var assetManagementBackupStatusCheck = await Session.GetGenericDAO<AssetManagementBackupStatusCheck>().GetById(Id);
+                await Session.GetGenericDAO<AssetManagementBackupStatusCheck>().Delete(assetManagementBackupStatusCheck, false);
                 return true;
             }
             return false;

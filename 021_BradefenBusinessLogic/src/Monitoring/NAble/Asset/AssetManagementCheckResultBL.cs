@@ -5,7 +5,6 @@ using Bradefen.BusinessLogic.Sales.Support;
 using Bradefen.Data.Entities.CustomerArea.Support;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.WebServices.Monitoring;
-using Bradefen.WebServices.Core.Monitoring;
 
 namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 {

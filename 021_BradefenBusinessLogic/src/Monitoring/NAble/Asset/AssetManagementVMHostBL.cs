@@ -1,9 +1,7 @@
 using Bradefen.BusinessLogic.Monitoring.NAble.Asset;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.DAO;
-using Bradefen.Data.Filter;
 using Bradefen.Data.Entities;
-using Bradefen.Data.FilterInterface;
 using Bradefen.Interfaces.BL;
 using BL = Bradefen.Interfaces.BL;
 using System.Security.Cryptography;
@@ -68,7 +66,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
         public async Task<IList<AssetManagementVMHost>> GetAllAssetManagementVMHosts()
         {
-            List<AssetManagementVMHost> assetManagementVMHosts = await Session.GetGenericDAO<AssetManagementVMHost>().GetList();
+            IList<AssetManagementVMHost> assetManagementVMHosts = await Session.GetGenericDAO<AssetManagementVMHost>().GetList();
 
             return assetManagementVMHosts;
         }
@@ -94,7 +92,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             // Stamped with local server time on every save, whether the record is new or existing.
             assetManagementVMHost.LastUpdate = DateTime.Now;
 
-            AssetManagementVMHost assetManagementDevice = await Session.GetGenericDAO<AssetManagementVMHost>().SaveOrUpdate(assetManagementVMHost, flush, fKeysUsingIdentifier: false);
+            AssetManagementVMHost assetManagementDevice = await Session.GetGenericDAO<AssetManagementVMHost>().SaveOrUpdate(assetManagementVMHost, flush);
 
             return assetManagementDevice;
         }
@@ -139,17 +137,17 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 AssetManagementVMHost? vmHost = await Session.GetGenericDAO<AssetManagementVMHost>().GetById(id);
 
 
-                List<AssetManagementVMMachine> virtMachines = await Session.GetGenericDAO<AssetManagementVMMachine>().GetEntityList(f => f.VirtualMachineHostI3D == vmHost.I3D);
+                IList<AssetManagementVMMachine> virtMachines = await Session.GetGenericDAO<AssetManagementVMMachine>().GetEntityList(f => f.VirtualMachineHostI3D == vmHost.I3D);
 
                 foreach (AssetManagementVMMachine virtMaschien in virtMachines)
                 {
-                    List<AssetManagementVMHardware> hardware = await Session.GetGenericDAO<AssetManagementVMHardware>().GetEntityList(f => f.VirtualMachineI3D == virtMaschien.I3D);
+                    IList<AssetManagementVMHardware> hardware = await Session.GetGenericDAO<AssetManagementVMHardware>().GetEntityList(f => f.VirtualMachineI3D == virtMaschien.I3D);
 
                     // All devices of every hardware record are removed in this pass, before any
                     // hardware row is deleted in the next loop.
                     foreach (AssetManagementVMHardware virtHard in hardware)
                     {
-                        List<AssetManagementVMHardwareDevice> hardbackdevice = await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().GetEntityList(f => f.VirtualMachineHardwareI3D == virtHard.I3D);
+                        IList<AssetManagementVMHardwareDevice> hardbackdevice = await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().GetEntityList(f => f.VirtualMachineHardwareI3D == virtHard.I3D);
                         foreach (AssetManagementVMHardwareDevice harddev in hardbackdevice)
                         {
                             await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().Delete(harddev, true);
@@ -161,7 +159,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                         await Session.GetGenericDAO<AssetManagementVMHardware>().Delete(virtHard, true);
                     }
 
-                    List<AssetManagementVMSnapshot> snapshots = await Session.GetGenericDAO<AssetManagementVMSnapshot>().GetEntityList(f => f.VirtualMachineI3D == virtMaschien.I3D);
+                    IList<AssetManagementVMSnapshot> snapshots = await Session.GetGenericDAO<AssetManagementVMSnapshot>().GetEntityList(f => f.VirtualMachineI3D == virtMaschien.I3D);
                     foreach (AssetManagementVMSnapshot snap in snapshots)
                     {
                         await Session.GetGenericDAO<AssetManagementVMSnapshot>().Delete(snap, true);

@@ -2,9 +2,7 @@ using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 
 using Bradefen.DAO;
 
-using Bradefen.Data.Filter;
 using Bradefen.Data.Entities;
-using Bradefen.Data.FilterInterface;
 using Bradefen.Interfaces.BL;
 using BL = Bradefen.Interfaces.BL;
 using System.Security.Cryptography;
@@ -50,7 +48,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
         public async Task<IList<AssetManagementVMMachine>> GetAllAssetManagementVMMachines()
         {
-            List<AssetManagementVMMachine> assetManagementVMMachines = await Session.GetGenericDAO<AssetManagementVMMachine>().GetList();
+            IList<AssetManagementVMMachine> assetManagementVMMachines = await Session.GetGenericDAO<AssetManagementVMMachine>().GetList();
 
             return assetManagementVMMachines;
         }
@@ -94,7 +92,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             // Local server time, refreshed on every save.
             assetManagementVMMachine.LastUpdate = DateTime.Now;
 
-            AssetManagementVMMachine assetManagementDevice = await Session.GetGenericDAO<AssetManagementVMMachine>().SaveOrUpdate(assetManagementVMMachine, flush, fKeysUsingIdentifier: false);
+            AssetManagementVMMachine assetManagementDevice = await Session.GetGenericDAO<AssetManagementVMMachine>().SaveOrUpdate(assetManagementVMMachine, flush);
 
             return assetManagementDevice;
         }
