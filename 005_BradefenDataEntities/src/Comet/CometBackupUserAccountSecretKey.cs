@@ -7,7 +7,7 @@ namespace Bradefen.Data.Entities.Comet
     /// </summary>
     public class CometBackupUserAccountSecretKey : BaseEntity
     {
-        public int CometClientI3D { get; set; }
+        public virtual int CometClientI3D { get; set; }
         public virtual string SecretKey { get; set; }
     }
 }

@@ -80,13 +80,13 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
                     $"(device.Model {comparisonClause})",
                 CheckBundleFilterTarget.DeviceClass =>
                     $"(device.DeviceClass {comparisonClause})",
-                CheckBundleFilterTarget.ShortName =>
+                CheckBundleFilterTarget.DeviceName =>
                     $"(device.ShortName {comparisonClause})",
-                CheckBundleFilterTarget.I3D =>
+                CheckBundleFilterTarget.DeviceI3D =>
                     $"(device.I3D {comparisonClause})",
                 CheckBundleFilterTarget.CustomerSiteI3D =>
                     $"(device.CustomerSiteI3D {comparisonClause})",
-                CheckBundleFilterTarget.KundenI3D =>
+                CheckBundleFilterTarget.CustomerI3D =>
                     $"(device.KundenI3D {comparisonClause})",
 
                 CheckBundleFilterTarget.OsName =>
@@ -95,7 +95,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
                     WHERE os.DeviceI3D = device.I3D
                     AND os.ReportedOS " + comparisonClause + @"
                 )",
-                CheckBundleFilterTarget.ApplicationVendor =>
+                CheckBundleFilterTarget.ApplicationName =>
                     @"EXISTS (
                     SELECT 1 FROM AssetManagementApplication app
                     WHERE app.DeviceI3D = device.I3D
@@ -107,32 +107,32 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
                     WHERE svc.DeviceI3D = device.I3D
                     AND svc.ServiceName " + comparisonClause + @"
                 )",
-                CheckBundleFilterTarget.RoleName =>
+                CheckBundleFilterTarget.Role =>
                     @"EXISTS (
                     SELECT 1 FROM AssetManagementOsFeatures role
                     WHERE role.DeviceI3D = device.I3D
                     AND role.Name " + comparisonClause + @"
                 )",
-                CheckBundleFilterTarget.AdOu =>
+                CheckBundleFilterTarget.AdOuName =>
                     @"EXISTS (
                     SELECT 1 FROM AssetManagementADComputers adPc
                     INNER JOIN AssetManagementADOrganizationalUnits ou ON ou.I3D = adPc.OrganizationalUnitI3D
                     WHERE adPc.DeviceI3D = device.I3D
                     AND ou.Ou " + comparisonClause + @"
                 )",
-                CheckBundleFilterTarget.CustomerSite =>
+                CheckBundleFilterTarget.CustomerSiteName =>
                     @"EXISTS (
                     SELECT 1 FROM CustomerSites cs
                     WHERE cs.I3D = device.CustomerSiteI3D
                     AND cs.Name " + comparisonClause + @"
                 )",
-                CheckBundleFilterTarget.SpecialDevice =>
+                CheckBundleFilterTarget.CustomerSiteSpecialDevice =>
                     @"EXISTS (
                     SELECT 1 FROM CustomerSiteSpecialDevices sd
                     WHERE sd.DeviceI3D = device.I3D
                     AND sd.Role " + comparisonClause + @"
                 )",
-                CheckBundleFilterTarget.CustomCategoryColumn =>
+                CheckBundleFilterTarget.CustomCategoryField =>
                     $@"EXISTS (
                     SELECT 1
                     FROM AssetManagementCustomCategoryColumns col
@@ -201,7 +201,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
 
             return condition.FilterType switch
             {
-                CheckBundleFilterType.Exact => $"= @{param.ParameterName}",
+                CheckBundleFilterType.IsExactly => $"= @{param.ParameterName}",
                 CheckBundleFilterType.Contains => $"LIKE @{param.ParameterName}",
                 CheckBundleFilterType.StartsWith => $"LIKE @{param.ParameterName}",
                 CheckBundleFilterType.EndsWith => $"LIKE @{param.ParameterName}",
@@ -215,9 +215,9 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
             // as the other operators.
             return logicalOperationType switch
             {
-                LogicalOperationType.LogicalOr => "OR",
-                LogicalOperationType.LogicalAnd => "AND",
-                LogicalOperationType.ExclusiveOr => "^",
+                LogicalOperationType.OR => "OR",
+                LogicalOperationType.AND => "AND",
+                LogicalOperationType.XOR => "^",
                 _ => throw new NotSupportedException($"LogicalOperationType {logicalOperationType} not supported")
             };
         }

@@ -1,6 +1,7 @@
 using Bradefen.BusinessLogic.Administration.Settings;
 using Bradefen.DAO;
 using Bradefen.Interfaces.Administration.Settings;
+using TaldaLia.Bradefen.WebServices.Entities.DataExchange.TaskManagementInterface;
 using TaldaLia.Bradefen.WebServices.Entities.ZenvirixAgent;
 
 namespace Bradefen.BusinessLogic.WebServices.Administration.Settings.SettingGroups;
@@ -21,5 +22,14 @@ public class AppSettingsGroupWebServiceBL : BaseBL
     {
         var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.AllowWindowsUpdateSelfHealing);
         return new WindowsUpdateSettingsDTO { AllowSelfHealing = settings.GetBool(ApplicationSettingID.AllowWindowsUpdateSelfHealing) };
+    }
+
+    /// <summary>
+    /// The settings of the task management interface (its sender address).
+    /// </summary>
+    public async Task<TaskManagementSettings> GetTaskManagementSettings()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.TaskManagementSenderAddress);
+        return new TaskManagementSettings { TaskManagementSenderAddress = settings.GetString(ApplicationSettingID.TaskManagementSenderAddress) };
     }
 }
