@@ -80,10 +80,15 @@ namespace Bradefen.BusinessLogic.WebServices.Comet
 
         public Task<Result> DeleteBackupDeviceInformation(BackupDeviceInformationDTO information) => Delete<BackupDeviceInformation>(information);
 
-        private async Task<TDto> Save<TEntity, TDto>(TDto dto) where TEntity : BaseEntity
+        /// <summary>
+        /// A DTO with an I3D updates its stored record (mapped onto the entity the session holds), one without is added.
+        /// </summary>
+        private async Task<TDto> Save<TEntity, TDto>(TDto dto) where TDto : BaseDTO where TEntity : BaseEntity
         {
-            var entity = await Session.GetGenericDAO<TEntity>().SaveOrUpdate(ObjectMapper.Map<TDto, TEntity>(dto));
-            return ObjectMapper.Map<TEntity, TDto>(entity);
+            var dao = Session.GetGenericDAO<TEntity>();
+            TEntity stored = dto.I3D > 0 ? await dao.GetById(dto.I3D) : null;
+            TEntity entity = stored == null ? ObjectMapper.Map<TDto, TEntity>(dto) : ObjectMapper.Map(dto, stored);
+            return ObjectMapper.Map<TEntity, TDto>(await dao.SaveOrUpdate(entity));
         }
 
         private async Task<Result> Delete<TEntity>(BaseDTO dto) where TEntity : BaseEntity
