@@ -23,7 +23,7 @@ namespace Bradefen.BusinessLogic.ItPlanner
         public async Task<RBChecklistWorkstep> SaveOrUpdateChecklistWorkstep(RBChecklistWorkstep workstep)
         {
             // Attaches a possibly detached step to the current session before saving it.
-            await this.Session.GetGenericDAO<RBChecklistWorkstep>().ReAttach(workstep);
+            workstep = await this.Session.GetGenericDAO<RBChecklistWorkstep>().ReAttach(workstep);
 
             return await this.Session.GetGenericDAO<RBChecklistWorkstep>().SaveOrUpdate(workstep, true, false);
         }
