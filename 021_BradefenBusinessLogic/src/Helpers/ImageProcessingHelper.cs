@@ -1,5 +1,7 @@
 #nullable enable
 using System.Drawing;
+using Bradefen.Core;
+using NLog;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 

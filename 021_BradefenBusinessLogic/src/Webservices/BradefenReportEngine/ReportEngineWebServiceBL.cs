@@ -5,7 +5,6 @@ using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.ReportEngine;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.BL.Sql;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 

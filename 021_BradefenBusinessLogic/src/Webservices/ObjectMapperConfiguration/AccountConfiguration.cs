@@ -6,6 +6,7 @@ using Bradefen.Interfaces.Accounts;
 using TaldaLia.Bradefen.WebServices.Entities.Accounts;
 using TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedFilters;
 using TaldaLia.Bradefen.WebServices.Entities.Logos;
+using AccountType = Bradefen.Data.Entities.Accounts.AccountType;
 
 namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration
 {
