@@ -30,6 +30,17 @@ public class MailTemplateWebServiceBL : BaseBL
     }
 
     /// <summary>
+    /// One template by its id; an error result when there is none.
+    /// </summary>
+    public async Task<Result<MailTemplateDTO>> GetMailTemplateByI3D(int mailTemplateI3D)
+    {
+        var template = await Session.GetGenericDAO<MailTemplate>().GetById(mailTemplateI3D);
+        return template == null
+            ? Result<MailTemplateDTO>.AsError($"Mail template {mailTemplateI3D} not found.")
+            : Result<MailTemplateDTO>.AsSuccess(ObjectMapper.Map<MailTemplate, MailTemplateDTO>(template));
+    }
+
+    /// <summary>
     /// Saves the templates (new ones when the id is 0), noting who created or changed them, and
     /// returns them as stored.
     /// </summary>

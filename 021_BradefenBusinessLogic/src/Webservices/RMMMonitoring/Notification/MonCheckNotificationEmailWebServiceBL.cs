@@ -11,7 +11,8 @@ using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.Notification;
 namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.Notification;
 
 /// <summary>
-/// Recipients of the notification mails of monitoring checks, read, saved and deleted by filter.
+/// Recipients and settings (sender, subject, text, when to send) of the notification mails of
+/// monitoring checks, read, saved and deleted by filter.
 /// A filter list left null does not restrict by that field.
 /// </summary>
 public class MonCheckNotificationEmailWebServiceBL : BaseBL
@@ -49,6 +50,49 @@ public class MonCheckNotificationEmailWebServiceBL : BaseBL
 
         var i3Ds = await Query(filter).Select(r => r.I3D).ToListAsync();
         return i3Ds.Count == 0 ? 0 : await Session.GetGenericDAO<MonCheckNotificationEmailRecipient>().Delete(r => i3Ds.Contains(r.I3D));
+    }
+
+    public async Task<List<MonCheckNotificationEmailSettingDTO>> GetNotificationEmailSettings(MonCheckNotificationEmailSettingFilter filter)
+    {
+        Guard.NotNull(filter, nameof(filter));
+
+        var settings = await Query(filter).ToListAsync();
+        return ObjectMapper.Map<List<MonCheckNotificationEmailSetting>, List<MonCheckNotificationEmailSettingDTO>>(settings);
+    }
+
+    public async Task<List<MonCheckNotificationEmailSettingDTO>> SaveOrUpdateNotificationEmailSettings(List<MonCheckNotificationEmailSettingDTO> settings)
+    {
+        var dao = Session.GetGenericDAO<MonCheckNotificationEmailSetting>();
+        var result = new List<MonCheckNotificationEmailSettingDTO>();
+        foreach (var dto in settings ?? new List<MonCheckNotificationEmailSettingDTO>())
+        {
+            var saved = await dao.SaveOrUpdate(ObjectMapper.Map<MonCheckNotificationEmailSettingDTO, MonCheckNotificationEmailSetting>(dto));
+            result.Add(ObjectMapper.Map<MonCheckNotificationEmailSetting, MonCheckNotificationEmailSettingDTO>(saved));
+        }
+        return result;
+    }
+
+    /// <summary>
+    /// Deletes the matching email settings and returns their ids.
+    /// </summary>
+    public async Task<List<int>> DeleteNotificationEmailSettings(MonCheckNotificationEmailSettingFilter filter)
+    {
+        Guard.NotNull(filter, nameof(filter));
+
+        var i3Ds = await Query(filter).Select(s => s.I3D).ToListAsync();
+        if (i3Ds.Count > 0)
+        {
+            await Session.GetGenericDAO<MonCheckNotificationEmailSetting>().Delete(s => i3Ds.Contains(s.I3D));
+        }
+        return i3Ds;
+    }
+
+    private IQueryable<MonCheckNotificationEmailSetting> Query(MonCheckNotificationEmailSettingFilter filter)
+    {
+        var query = Session.GetGenericDAO<MonCheckNotificationEmailSetting>().Query();
+        if (filter.I3Ds != null) query = query.Where(s => filter.I3Ds.Contains(s.I3D));
+        if (filter.NotificationSettingsI3Ds != null) query = query.Where(s => filter.NotificationSettingsI3Ds.Contains(s.NotificationSettingI3D));
+        return query;
     }
 
     private IQueryable<MonCheckNotificationEmailRecipient> Query(MonCheckNotificationEmailRecipientFilter filter)
