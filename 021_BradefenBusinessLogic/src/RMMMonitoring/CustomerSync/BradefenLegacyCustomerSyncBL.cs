@@ -1,9 +1,6 @@
 using Bradefen.BusinessLogic.Accounts;
-using Bradefen.BusinessLogic.Administration.Monitoring;
 using Bradefen.BusinessLogic.Administration.Settings;
-using Bradefen.BusinessLogic.Administration.Users;
 using Bradefen.BusinessLogic.CountryArea;
-using Bradefen.BusinessLogic.Exceptions;
 using Bradefen.BusinessLogic.RiverDivo;
 using Bradefen.BusinessLogic.RMMMonitoring.ActivityFeed;
 using Bradefen.BusinessLogic.Sales.Customers;
@@ -21,7 +18,6 @@ using Bradefen.Data.Entities.CustomerArea;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Accounts;
 using Bradefen.Interfaces.Administration.Settings;
-using Bradefen.Interfaces.Administration.Users;
 using Bradefen.Interfaces.BL;
 using TaldaLia.Bradefen.WebServices.Entities.RiverDivo;
 using NHibernate;

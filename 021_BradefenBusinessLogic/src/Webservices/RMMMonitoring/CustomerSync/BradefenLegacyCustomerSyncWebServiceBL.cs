@@ -6,7 +6,6 @@ using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 using TaldaLia.Bradefen.WebServices.Entities;
-using TaldaLia.Bradefen.WebServices.Entities.Administration.Clients;
 using NLog;
 
 namespace Bradefen.BusinessLogic.WebServices.RMMMonitoring.CustomerSync
