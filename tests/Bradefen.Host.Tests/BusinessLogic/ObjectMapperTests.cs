@@ -20,4 +20,20 @@ public class ObjectMapperTests
 
         Assert.Contains(Tuple.Create(typeof(Entity), typeof(EntityDTO)), ObjectMapper.GetInlineMappings());
     }
+
+    [Fact]
+    public void Map_AccountTypeFromItsDTO_KeepsTheServersIdAndKind()
+    {
+        var accountType = new Bradefen.Data.Entities.Accounts.AccountType { I3D = 9, Kind = Bradefen.Interfaces.Accounts.AccountTypeKind.Supplier };
+
+        ObjectMapper.Map(new TaldaLia.Bradefen.WebServices.Entities.Accounts.AccountTypeDTO
+        {
+            I3D = 5, Kind = Bradefen.Interfaces.Accounts.AccountTypeKind.Customer, Name = "Partner", IsActive = true
+        }, accountType);
+
+        Assert.Equal(9, accountType.I3D);
+        Assert.Equal(Bradefen.Interfaces.Accounts.AccountTypeKind.Supplier, accountType.Kind);
+        Assert.Equal("Partner", accountType.Name);
+        Assert.True(accountType.IsActive);
+    }
 }

@@ -31,7 +31,6 @@ namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration
 
             CreateMap<AccountType, AccountTypeDTO>();
             CreateMap<AccountTypeDTO, AccountType>().ForMember(m => m.I3D, o => o.Ignore()).ForMember(m => m.Kind, o => o.Ignore());
-            CreateMap<AccountTypeDTO, AccountType>();
 
             CreateMap<AccountCustomer, AccountCustomerDTO>();
             CreateMap<AccountSupplier, AccountSupplierDTO>();
