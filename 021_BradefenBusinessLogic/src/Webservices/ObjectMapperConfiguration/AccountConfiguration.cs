@@ -6,6 +6,7 @@ using Bradefen.Interfaces.Accounts;
 using TaldaLia.Bradefen.WebServices.Entities.Accounts;
 using TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedFilters;
 using TaldaLia.Bradefen.WebServices.Entities.Logos;
+using AccountType = Bradefen.Data.Entities.Accounts.AccountType;
 
 namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration
 {
@@ -30,7 +31,6 @@ namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration
 
             CreateMap<AccountType, AccountTypeDTO>();
             CreateMap<AccountTypeDTO, AccountType>().ForMember(m => m.I3D, o => o.Ignore()).ForMember(m => m.Kind, o => o.Ignore());
-            CreateMap<AccountTypeDTO, AccountType>();
 
             CreateMap<AccountCustomer, AccountCustomerDTO>();
             CreateMap<AccountSupplier, AccountSupplierDTO>();
