@@ -43,6 +43,18 @@ public class AssetManagementLocalGroupAssignedWebServiceBL : BaseBL
         return Result.AsSuccess();
     }
 
+    public async Task<Result<AssetManagementLocalGroupAssignedDTO>> SaveOrUpdateLocalGroupAssigned(AssetManagementLocalGroupAssignedDTO dto)
+    {
+        if (dto == null)
+        {
+            return Result<AssetManagementLocalGroupAssignedDTO>.AsError("Nothing to save.");
+        }
+
+        var saved = await Session.GetGenericDAO<AssetManagementLocalGroupAssigned>().SaveOrUpdate(
+            ObjectMapper.Map<AssetManagementLocalGroupAssignedDTO, AssetManagementLocalGroupAssigned>(dto));
+        return Result<AssetManagementLocalGroupAssignedDTO>.AsSuccess(ObjectMapper.Map<AssetManagementLocalGroupAssigned, AssetManagementLocalGroupAssignedDTO>(saved));
+    }
+
     private static Expression<Func<AssetManagementLocalGroupAssigned, bool>> CreateFilterExpression(LocalGroupAssignedFilter filter)
     {
         var i3Ds = filter.I3Ds is { Count: > 0 } ? filter.I3Ds.ToList() : null;
