@@ -15,6 +15,7 @@ namespace Bradefen.Host.Tests.Host;
 /// <summary>
 /// The REST Login on the program's own mappings (users in Sichbenu, tickets in ConnectionTickets); SQLite stands in for SQL Server.
 /// </summary>
+[Collection(nameof(DAOFactory))] // both set the server's session factory
 public sealed class LoginTests : IDisposable
 {
     private readonly string _file = Path.Combine(Path.GetTempPath(), $"login-{Guid.NewGuid():N}.db");
