@@ -9,6 +9,7 @@ using Bradefen.Interfaces.BL;
 using Bradefen.Office.Client;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard;
 using System.Linq.Expressions;
+using PredicateBuilder = Bradefen.DAO.PredicateExtensions;
 using WinGetPackage = Bradefen.Data.Entities.WinGet.WinGetPackage;
 using WinGetPackageEntity = Bradefen.Office.Client.Data.Entities.WinGet.WinGetPackage;
 
@@ -85,7 +86,7 @@ public class WinGetPackageBL : BaseBL
     {
         var winGetPackages = await Session.GetGenericDAO<WinGetPackage>().GetList();
 
-        return winGetPackages;
+        return winGetPackages.ToList();
     }
 
     public async Task<int> GetWinGetPackageCount(WinGetPackageFilter filter)
@@ -105,13 +106,13 @@ public class WinGetPackageBL : BaseBL
         {
             var winGetPackagesByPage = await Session.GetGenericDAO<WinGetPackage>().GetPageList(CreateFilterExpression(filter), nameof(WinGetPackage.PackageName), false,
                 filter.Offset.Value, filter.PageSize.Value);
-            return winGetPackagesByPage;
+            return winGetPackagesByPage.ToList();
         }
 
         // return all page size is not entered
         var winGetPackage = await Session.GetGenericDAO<WinGetPackage>().GetEntityList(CreateFilterExpression(filter));
 
-        return winGetPackage;
+        return winGetPackage.ToList();
     }
 
     public async Task<IList<WinGetPackage>> GetWinGetPackagesWithVersions(WinGetPackageFilter filter)
@@ -121,7 +122,7 @@ public class WinGetPackageBL : BaseBL
         var winGetPackages = filter.PageSize != null && filter.Offset != null
             ? await Session.GetGenericDAO<WinGetPackage>().GetPageList(CreateFilterExpression(filter), nameof(WinGetPackage.PackageName), false, filter.Offset.Value, filter.PageSize.Value)
             : await Session.GetGenericDAO<WinGetPackage>().GetEntityList(CreateFilterExpression(filter));
-        var listWithVersions = await CreatePackagesWithVersions(winGetPackages);
+        var listWithVersions = await CreatePackagesWithVersions(winGetPackages.ToList());
 
         return listWithVersions;
     }
@@ -150,7 +151,7 @@ public class WinGetPackageBL : BaseBL
 
         var i3Ds = await Session.GetGenericDAO<WinGetPackage>().DeleteWithI3DReturn<WinGetPackage>(CreateFilterExpression(filter));
 
-        return i3Ds;
+        return i3Ds.ToList();
     }
 
     public async Task<Result> SyncWinGetPackages()

@@ -15,7 +15,7 @@ public class PatchManagementWinGetAssignedPackageBL(DAOSession session) : BaseBL
         // Ids must be positive; zero or negative is rejected before any lookup.
         Guard.NotNegativeOrZero(id, nameof(id));
         return Session.GetGenericDAO<PatchManagementWinGetAssignedPackage>()
-            .GetById(id);
+            .GetById(id).GetAwaiter().GetResult();
     }
     
     public List<PatchManagementWinGetAssignedPackage> GetWinGetAssignedPackagesByFilter(PatchManagementWinGetAssignedPackageFilter filter)
@@ -23,7 +23,7 @@ public class PatchManagementWinGetAssignedPackageBL(DAOSession session) : BaseBL
         Guard.NotNull(filter, nameof(filter));
 
         return Session.GetGenericDAO<PatchManagementWinGetAssignedPackage>()
-            .GetEntityList(CreateFilterExpression(filter));
+            .GetEntityList(CreateFilterExpression(filter)).GetAwaiter().GetResult().ToList();
     }
     
     public List<PatchManagementWinGetAssignedPackage> SaveOrUpdateWinGetAssignedPackages(List<PatchManagementWinGetAssignedPackage> listToSave)
@@ -35,10 +35,10 @@ public class PatchManagementWinGetAssignedPackageBL(DAOSession session) : BaseBL
         foreach (var item in listToSave)
         {
             Session.GetGenericDAO<PatchManagementWinGetAssignedPackage>()
-                .SaveOrUpdate(item, false);
+                .SaveOrUpdate(item, false).GetAwaiter().GetResult();
         }
         
-        Session.FlushChanges();
+        Session.FlushChanges().GetAwaiter().GetResult();
 
         // Returns the same list instance that was passed in, not a reloaded copy.
         return listToSave;
@@ -53,7 +53,7 @@ public class PatchManagementWinGetAssignedPackageBL(DAOSession session) : BaseBL
             "Filter must not be empty");
 
         return Session.GetGenericDAO<PatchManagementWinGetAssignedPackage>()
-            .DeleteWithI3DReturn(CreateFilterExpression(filter));
+            .DeleteWithI3DReturn(CreateFilterExpression(filter)).GetAwaiter().GetResult().ToList();
     }
     
     /// <summary>
