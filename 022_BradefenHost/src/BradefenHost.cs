@@ -162,7 +162,7 @@ public class BradefenHost
             // Not in the build yet (its business logic is missing): f.AddHostedService<Activate2FaForCometUserAccounts>();
             // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixSyncBradefenCustomers>();
             // Not in the build yet (its business logic is missing): f.AddHostedService<SyncRiverSuiteDevicesToBradefenService>();
-            // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixWinGetPackageSync>();
+            f.AddHostedService<ZenvirixWinGetPackageSync>();
             f.AddHostedService<ZenvirixGDataStatisticsService>();
             f.AddHostedService<ZenvirixTwinverifyStatisticsService>();
             f.AddHostedService<ZenvirixDeployablePackageSync>();

@@ -5,6 +5,6 @@ namespace Bradefen.Interfaces.DocuBoard.PackageDeployment
     /// </summary>
     public enum DeployableJobInstallationTyp
     {
-        SpecificVersion, NewestVersion
+        SpecificVersion, NewestVersion, PatchManagement
     }
 }

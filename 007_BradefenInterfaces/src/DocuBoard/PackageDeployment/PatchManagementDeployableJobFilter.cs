@@ -162,5 +162,8 @@ namespace Bradefen.Interfaces.DocuBoard.PackageDeployment
             set;
         }
 
+        [DataMember]
+        public DeployableJobInstallationTyp? InstallationType { get; set; }
+
     }
 }

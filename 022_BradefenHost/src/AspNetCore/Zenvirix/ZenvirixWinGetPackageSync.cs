@@ -10,7 +10,6 @@ using Bradefen.Data.Entities.DocuBoard.PackageDeployment.Scheduler;
 using Bradefen.Data.Entities.WinGet;
 using Bradefen.DAO;
 using Bradefen.Interfaces.DocuBoard.PackageDeployment;
-using Bradefen.Interfaces.WebServices.Entities.WinGet;
 using TaldaLia.Bradefen.WebServices.Entities.WinGet;
 using Microsoft.Extensions.Hosting;
 using NLog;
