@@ -9,7 +9,6 @@ using Bradefen.Data.Entities.DocuBoard.MonScripts;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
 using Bradefen.DAO;
-using Bradefen.DAO.DAO;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DocuBoard.MonScripts;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.MonScripts;
