@@ -30,6 +30,9 @@ namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration
 
             CreateMap<PatchManagementDeployableJobInstallationHistory, PatchManagementDeployableJobInstallationHistoryDTO>();
             CreateMap<PatchManagementDeployableJobInstallationHistoryDTO, PatchManagementDeployableJobInstallationHistory>();
+
+            CreateMap<Bradefen.Data.Entities.DocuBoard.DeployableJob, Bradefen.Data.WebServices.DocuBoard.DeployableJobDTO>();
+            CreateMap<Bradefen.Data.WebServices.DocuBoard.DeployableJobDTO, Bradefen.Data.Entities.DocuBoard.DeployableJob>();
         }
     }
 }
