@@ -24,6 +24,12 @@ namespace Bradefen.Interfaces.CustomCategory
         [Description("Datum")]
         DateTime,
         [Description("Ad-Benutzer")]
-        User
+        User,
+        [Description("Passwort")]
+        Password,
+        [Description("Einfachauswahl")]
+        SingleChoice,
+        [Description("Dezimalzahl")]
+        Decimal
     }
 }

@@ -15,6 +15,18 @@ namespace Bradefen.Interfaces.DocuBoard.MonScripts
         [EnumMember]
         [System.ComponentModel.Description("Zahl")] Number = 2,
         [EnumMember]
-        [System.ComponentModel.Description("Passwort")] Password = 3
+        [System.ComponentModel.Description("Passwort")] Password = 3,
+        [EnumMember]
+        [System.ComponentModel.Description("Ja/Nein")] Boolean = 4,
+        [EnumMember]
+        [System.ComponentModel.Description("Auswahl")] SingleChoice = 5,
+        [EnumMember]
+        [System.ComponentModel.Description("Benutzerdefiniertes Feld")] CustomCategoryColumn = 6,
+        [EnumMember]
+        [System.ComponentModel.Description("Ganzzahl")] Integer = 7,
+        [EnumMember]
+        [System.ComponentModel.Description("Lange Ganzzahl")] Long = 8,
+        [EnumMember]
+        [System.ComponentModel.Description("Dezimalzahl")] Double = 9
     }
 }

@@ -123,7 +123,7 @@ public class CustomCategoryResolutionService : BaseBL, ICustomCategoryResolution
                 param.ValueType = columnDto.DataKind switch
                 {
                     Interfaces.CustomCategory.AssetManagementCustomCategoryFieldType.Text =>
-                        Interfaces.DocuBoard.MonScripts.MonScriptParameterValueType.String,
+                        Interfaces.DocuBoard.MonScripts.MonScriptParameterValueType.Text,
                     Interfaces.CustomCategory.AssetManagementCustomCategoryFieldType.Boolean =>
                         Interfaces.DocuBoard.MonScripts.MonScriptParameterValueType.Boolean,
                     Interfaces.CustomCategory.AssetManagementCustomCategoryFieldType.SingleChoice =>

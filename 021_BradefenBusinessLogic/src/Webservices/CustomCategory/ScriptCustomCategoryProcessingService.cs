@@ -1,5 +1,3 @@
-using Bradefen.BusinessLogic.Basics.Security;
-using Bradefen.BusinessLogic.CustomCategory;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Interfaces.CustomCategory;
@@ -55,7 +53,7 @@ namespace Bradefen.BusinessLogic.WebServices.CustomCategory
                 new AssetManagementCustomCategorySettingFilter
                 {
                     ColumnI3Ds = customCategoryColumns
-                        .Where(x => x.DataKind == AssetManagementCustomCategoryFieldType.Numeric)
+                        .Where(x => x.DataKind == AssetManagementCustomCategoryFieldType.Integer)
                         .Select(x => x.I3D)
                         .ToList()
                 });
@@ -122,7 +120,7 @@ namespace Bradefen.BusinessLogic.WebServices.CustomCategory
 
                 switch (customCategoryColumn.DataKind)
                 {
-                    case AssetManagementCustomCategoryFieldType.Numeric:
+                    case AssetManagementCustomCategoryFieldType.Integer:
                         var numberResult = ProcessIntegerValue(returnValue, customCategoryColumn,
                             processingData.NumberSettings);
                         if (!numberResult.Success)

@@ -17,6 +17,8 @@ namespace Bradefen.Host.Messages
 
         Duplicate,
 
-        NotFound
+        NotFound,
+
+        WrongLogin
     }
 }

@@ -9,10 +9,10 @@ using Bradefen.DAO;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets.CustomCategory;
 using Bradefen.Interfaces.BL;
+using Bradefen.Interfaces.CustomCategory;
 using Bradefen.Interfaces.CustomCategory.Filter;
 using Bradefen.Interfaces.DocuBoard.MonScripts;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.MonScripts;
-using TalbeDor.Data.Extensions.DAO;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -45,7 +45,7 @@ namespace Bradefen.BusinessLogic.WebServices.DocuBoard.MonScripts
                 // category. If the script query reports ERROR, categories are returned without
                 // scripts and no error is raised.
                 var scripts = await GetMonScriptsByFilter(new MonScriptFilter { MonScriptCategoryI3Ds = mapped.Select(x => x.I3D).ToList() });
-                if (scripts.Status != ResultStatus.ERROR)
+                if (scripts.Status != ResultStatus.Error)
                 {
                     foreach (var category in mapped)
                     {
@@ -66,7 +66,7 @@ namespace Bradefen.BusinessLogic.WebServices.DocuBoard.MonScripts
             // a normal read. If that read reports ERROR, the saved entity is mapped directly
             // instead. A success with no matching row returns null data.
             var result = await GetMonScriptCategoriesByFilter(new MonScriptCategoryFilter { I3Ds = new List<int> { savedResult.I3D } });
-            if (result.Status != ResultStatus.ERROR)
+            if (result.Status != ResultStatus.Error)
             {
                 return Result<MonScriptCategoryDTO>.AsSuccess(result.Data.FirstOrDefault());
             }
@@ -339,7 +339,7 @@ namespace Bradefen.BusinessLogic.WebServices.DocuBoard.MonScripts
                 {
                     param.AssetManagementCustomCategoryColumnI3D = 0;
                 }
-                else if (column.ObjectKind == AssetManagementCustomCategoryObjectKind.USER && !customerI3D.HasValue)
+                else if (column.ObjectKind == AssetManagementCustomCategoryObjectKind.Customer && !customerI3D.HasValue)
                 {
                     param.AssetManagementCustomCategoryColumnI3D = 0;
                 }

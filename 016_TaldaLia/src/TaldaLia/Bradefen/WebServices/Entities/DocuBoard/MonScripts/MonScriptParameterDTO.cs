@@ -50,6 +50,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.DocuBoard.MonScripts
         [DataMember]
         public MonScriptParameterValueType ValueType { get; set; }
 
+        [DataMember]
+        public int? AssetManagementCustomCategoryColumnI3D { get; set; }
+
         #endregion
     }
 }
