@@ -162,9 +162,9 @@ public static class AssetNameCache
             // guards against that check drifting.
             var cachedNames = target switch
             {
-                CheckBundleFilterTarget.AmWinConfiguredApplicationsName =>
+                CheckBundleFilterTarget.ApplicationName =>
                     await GetApplicationNames(),
-                CheckBundleFilterTarget.AmWinConfiguredServicesName =>
+                CheckBundleFilterTarget.ServiceName =>
                     await GetServiceNames(),
                 _ => null
             };
@@ -200,11 +200,11 @@ public static class AssetNameCache
     {
         // Both conditions must hold. Any other target or filter type always uses the database
         // search.
-        bool isTargetEligible = target is CheckBundleFilterTarget.AmWinConfiguredApplicationsName
-            or CheckBundleFilterTarget.AmWinConfiguredServicesName;
+        bool isTargetEligible = target is CheckBundleFilterTarget.ApplicationName
+            or CheckBundleFilterTarget.ServiceName;
 
-        bool isFilterTypeEligible = filterType is CheckBundleFilterType.AppSwWinConfigEquals
-            or CheckBundleFilterType.AppSwWinConfigNotEquals;
+        bool isFilterTypeEligible = filterType is CheckBundleFilterType.Contains
+            or CheckBundleFilterType.EndsWith;
 
         return isTargetEligible && isFilterTypeEligible;
     }
@@ -221,9 +221,9 @@ public static class AssetNameCache
         // two eligible filter types change without this switch.
         Func<string, string, bool> matcher = filterType switch
         {
-            CheckBundleFilterType.AppSwWinConfigEquals =>
+            CheckBundleFilterType.Contains =>
                 (name, value) => name.Contains(value, StringComparison.OrdinalIgnoreCase),
-            CheckBundleFilterType.AppSwWinConfigNotEquals =>
+            CheckBundleFilterType.EndsWith =>
                 (name, value) => name.EndsWith(value, StringComparison.OrdinalIgnoreCase),
             _ => throw new ArgumentOutOfRangeException(nameof(filterType), filterType, null)
         };

@@ -12,8 +12,8 @@ namespace Bradefen.BusinessLogic.WebServices.ObjectMapperConfiguration
         public AssetManagementEventlogConfiguration()
         {
             // The DTO type comes from the Data.WebServices namespace, unlike the description DTO.
-            CreateMap<AssetManagementEventlog, AssetManagementEventlogDTO>();
-            CreateMap<AssetManagementEventlogDTO, AssetManagementEventlog>();
+            CreateMap<Bradefen.Data.Entities.Monitoring.Nable.AssetManagementEvents.AssetManagementEventlog, AssetManagementEventlogDTO>();
+            CreateMap<AssetManagementEventlogDTO, Bradefen.Data.Entities.Monitoring.Nable.AssetManagementEvents.AssetManagementEventlog>();
         }
     }
 }

@@ -1,4 +1,5 @@
 using Bradefen.DAO;
+using Bradefen.BusinessLogic.Monitoring.Firewall;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Monitoring.Firewall;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Firewall;

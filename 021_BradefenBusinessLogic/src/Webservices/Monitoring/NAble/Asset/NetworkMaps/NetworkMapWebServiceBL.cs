@@ -3,6 +3,7 @@ using TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets.NetworkMap;
 using Bradefen.DAO;
+using Bradefen.BusinessLogic.Monitoring.NAble.Asset.NetworkMap;
 using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.NetworkMaps;

@@ -49,7 +49,7 @@ public class AssetManagementPartnerWebServiceBL : BaseBL
         {
             PartnerI3D = partnerI3D,
             Devices = await Session.GetGenericDAO<AssetManagementDevice>().GetList(d => deviceI3Ds.Contains(d.I3D)),
-            Applications = await Session.GetGenericDAO<AssetManagementApplication>().GetList(a => applicationI3Ds.Contains(a.I3D)),
+            Applications = await Session.GetGenericDAO<AssetManagementApplication>().GetList(a => applicationI3Ds.Contains((int)a.I3D)),
             SnmpDevices = await Session.GetGenericDAO<AssetManagementSNMPDetail>().GetList(s => snmpI3Ds.Contains(s.I3D)),
         };
 
