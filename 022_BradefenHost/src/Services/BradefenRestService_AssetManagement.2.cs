@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Bradefen.BusinessLogic.RiverSuite;
 using Bradefen.BusinessLogic.Administration.Rights;
-using Bradefen.BusinessLogic.Monitoring.AssetManagementServices.Bitlocker;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Host.Messages;
 using Bradefen.Interfaces.Monitoring.AssetManagement.Filters;
