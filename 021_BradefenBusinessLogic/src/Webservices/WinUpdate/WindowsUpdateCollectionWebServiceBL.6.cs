@@ -6,7 +6,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 
-using Bradefen.BusinessLogic.Areas.WebServices.WinUpdate;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.DAO;

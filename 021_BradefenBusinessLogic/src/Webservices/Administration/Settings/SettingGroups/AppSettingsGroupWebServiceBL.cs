@@ -2,6 +2,7 @@ using Bradefen.BusinessLogic.Administration.Settings;
 using Bradefen.DAO;
 using Bradefen.Interfaces.Administration.Settings;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.TaskManagementInterface;
+using TaldaLia.Bradefen.WebServices.Entities.WinUpdate;
 using TaldaLia.Bradefen.WebServices.Entities.ZenvirixAgent;
 
 namespace Bradefen.BusinessLogic.WebServices.Administration.Settings.SettingGroups;
@@ -31,5 +32,37 @@ public class AppSettingsGroupWebServiceBL : BaseBL
     {
         var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.TaskManagementSenderAddress);
         return new TaskManagementSettings { TaskManagementSenderAddress = settings.GetString(ApplicationSettingID.TaskManagementSenderAddress) };
+    }
+
+    /// <summary>
+    /// Whether Windows update patch management assigns its policies through conditional assignments.
+    /// </summary>
+    public async Task<WindowsUpdatePolicySettingDTO> GetWinUpdatePolicySetting()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.UseConditionalAssignmentsForWindowsUpdate);
+        return new WindowsUpdatePolicySettingDTO { UseConditionalAssignmentForWindowsUpdatePatchManagement = settings.GetBool(ApplicationSettingID.UseConditionalAssignmentsForWindowsUpdate) };
+    }
+
+    public async Task UpdateWinUpdatePolicySetting(WindowsUpdatePolicySettingDTO setting)
+    {
+        var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(ApplicationSettingID.UseConditionalAssignmentsForWindowsUpdate);
+        settings.UpdateBool(ApplicationSettingID.UseConditionalAssignmentsForWindowsUpdate, setting.UseConditionalAssignmentForWindowsUpdatePatchManagement);
+        await settings.SaveSettings();
+    }
+
+    /// <summary>
+    /// Whether the customer has decided how Windows update policies are assigned.
+    /// </summary>
+    public async Task<WindowsUpdatePolicyDecisionSettingDTO> GetWinUpdatePolicyDecisionSetting()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.CustomerDecidedOnWindowsUpdatePolicyAssignmentKind);
+        return new WindowsUpdatePolicyDecisionSettingDTO { CustomerHasDecidedOnPolicyAssignmentKind = settings.GetBool(ApplicationSettingID.CustomerDecidedOnWindowsUpdatePolicyAssignmentKind) };
+    }
+
+    public async Task UpdateWinUpdatePolicyDecisionSetting(WindowsUpdatePolicyDecisionSettingDTO setting)
+    {
+        var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(ApplicationSettingID.CustomerDecidedOnWindowsUpdatePolicyAssignmentKind);
+        settings.UpdateBool(ApplicationSettingID.CustomerDecidedOnWindowsUpdatePolicyAssignmentKind, setting.CustomerHasDecidedOnPolicyAssignmentKind);
+        await settings.SaveSettings();
     }
 }

@@ -13,6 +13,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter
         [DataMember]
         public List<string> CategoryGUIDs { get; set; }
 
+        [DataMember]
+        public List<string> CategoryNames { get; set; }
+
         /// <summary>
         /// Null means severity is not used as a criterion.
         /// </summary>
