@@ -121,7 +121,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         {
             var predicate = BuildDistinctUpdatePredicate(inputUpdateI3Ds, categoryMatchingUpdateI3Ds);
             // Sorted by Title ascending; the false flag is taken as non-descending.
-            return await dao.GetPageList(predicate, nameof(Data.Entities.WinUpdate.Update.WindowsUpdate.Title), false, offset.Value, pageSize.Value);
+            return (await dao.GetPageList(predicate, nameof(Data.Entities.WinUpdate.Update.WindowsUpdate.Title), false, offset.Value, pageSize.Value)).ToList();
         }
 
         // Unbounded path: chunked IN-clause queries to avoid the 2100-param SQL limit
@@ -142,8 +142,8 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
 
         // No up-front I3D list (e.g. website all-updates query): combine predicates in one SQL
         var allPredicate = BuildDistinctUpdatePredicate(null, categoryMatchingUpdateI3Ds);
-        return await dao
-            .GetEntityList(allPredicate);
+        return (await dao
+            .GetEntityList(allPredicate)).ToList();
     }
 
     /// <summary>

@@ -39,7 +39,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
 				{
 					// Only the Client category maps to "Workstation"; every other non-null
 					// category queries "Server".
-					allAffectedDevice.AddRange(await this.Session.GetGenericDAO<AssetManagementDevice>().GetList(x => x.CustomerI3D == assignment.CustomerI3D && x.CustomerSiteI3D == assignment.CustomerSiteI3D && x.DeviceClass.Equals((int?)assignment.DeviceCategory == (int?)ChecklistVirtualObjectKind.Client ? "Workstation" : "Server")));
+					allAffectedDevice.AddRange(await this.Session.GetGenericDAO<AssetManagementDevice>().GetList(x => x.CustomerI3D == assignment.CustomerI3D && x.CustomerSiteI3D == assignment.CustomerSiteI3D && x.DeviceClass.Equals((int?)assignment.DeviceCategory == (int?)ChecklistVirtualObjectKind.Workstation ? "Workstation" : "Server")));
 				}
 			}
 			// Site-wide assignments are only those naming no device and no category; a category

@@ -132,7 +132,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         policyAssignment ??= (await _policyBl.GetWindowsUpdatePolicyAssignmentsByFilter(new WindowsUpdatePolicyFilter()
         {
             EmptyFilter = false,
-            DeviceCategory = device.DeviceClass == "Workstation" ? ChecklistVirtualObjectKind.WSOS : ChecklistVirtualObjectKind.Server,
+            DeviceCategory = device.DeviceClass == "Workstation" ? ChecklistVirtualObjectKind.Workstation : ChecklistVirtualObjectKind.Server,
             CustomerSiteI3D = device.CustomerSiteI3D,
             CustomerI3D = device.CustomerI3D,
             Global = false
@@ -156,7 +156,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         policyAssignment ??= (await _policyBl.GetWindowsUpdatePolicyAssignmentsByFilter(new WindowsUpdatePolicyFilter()
         {
             EmptyFilter = false,
-            DeviceCategory = device.DeviceClass == "Workstation" ? ChecklistVirtualObjectKind.WSOS : ChecklistVirtualObjectKind.Server,
+            DeviceCategory = device.DeviceClass == "Workstation" ? ChecklistVirtualObjectKind.Workstation : ChecklistVirtualObjectKind.Server,
             Global = true
         })).FirstOrDefault(x => !x.CustomerI3D.HasValue && !x.CustomerSiteI3D.HasValue && !x.DeviceI3D.HasValue);
 

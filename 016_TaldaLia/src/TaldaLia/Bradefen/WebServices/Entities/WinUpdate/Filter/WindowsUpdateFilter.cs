@@ -20,5 +20,14 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter
 
         [DataMember]
         public List<string> KBNumbers { get; set; }
+
+        [DataMember]
+        public List<string> CategoryNames { get; set; }
+
+        [DataMember]
+        public int? Offset { get; set; }
+
+        [DataMember]
+        public int? PageSize { get; set; }
     }
 }
