@@ -13,7 +13,7 @@ namespace Bradefen.Core
     public static class Guard
     {
         [DebuggerStepThrough]
-        public static void NotNull(object argument, string argumentName)
+        public static void NotNull(object argument, [System.Runtime.CompilerServices.CallerArgumentExpression(nameof(argument))] string argumentName = null)
         {
             if (argument == null)
             {
@@ -71,7 +71,7 @@ namespace Bradefen.Core
         }
 
         [DebuggerStepThrough]
-        public static void NotNegativeOrZero(int argument, string argumentName)
+        public static void NotNegativeOrZero(int argument, [System.Runtime.CompilerServices.CallerArgumentExpression(nameof(argument))] string argumentName = null)
         {
             if (argument <= 0)
             {

@@ -235,7 +235,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 });
 
             // A failed local group delete is only logged, and the device delete still continues.
-            if (deleteLocalGroupResult.Status == ResultStatus.FAILED)
+            if (deleteLocalGroupResult.Status == ResultStatus.Error)
             {
                 _logger.Error(deleteLocalGroupResult.Error, "Delete Device -> Delete Local groups -> " + deleteLocalGroupResult.Message);
             }
@@ -320,19 +320,19 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             {
                 // Process -> Device mapping
                 await new AssetManagementProcessBL(Session).DeleteItemFromProcess(deviceI3D,
-                    BradefenObjectKindNumeric.AssetManagementDevice);
+                    BradefenObjectKindNumeric.AssetManagementDeviceClass);
 
                 // Partner -> Device mapping
                 await new AssetManagementPartnerBL(Session).DeleteItemFromPartner(deviceI3D,
-                    BradefenObjectKindNumeric.AssetManagementDevice);
+                    BradefenObjectKindNumeric.AssetManagementDeviceClass);
 
                 // Org Unit Devices
                 await new AssetManagementOrgUnitBL(Session).DeleteDeviceFromOrgUnit(deviceI3D,
-                    BradefenObjectKindNumeric.AssetManagementDevice);
+                    BradefenObjectKindNumeric.AssetManagementDeviceClass);
 
                 // Deviec Rating
                 await new AssetManagementDeviceRatingBL(Session).DeleteDeviceFromRating(deviceI3D,
-                    BradefenObjectKindNumeric.AssetManagementDevice);
+                    BradefenObjectKindNumeric.AssetManagementDeviceClass);
 
                 // Security Issues
                 await new AssetManagementSecurityIssueBL(Session).DeleteDeviceFromIssues(deviceI3D);

@@ -26,6 +26,8 @@ using Bradefen.Data.Entities.RMMMonitoring.ActivityFeed;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Interfaces;
+using Bradefen.BusinessLogic.RMMMonitoring.ActivityFeed;
+using Bradefen.Data.Entities.Domain;
 
 namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 {
@@ -149,8 +151,8 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         public async Task<Result<List<AssetManagementDevice>>> GetUserAssignedDevicesByMailAdress(GetUserAssignedDevicesByMailRequest request)
         {
             var result = new List<AssetManagementDevice>();
-            var bradefenUsers = await Session.GetGenericDAO<BradefenUserMapping>().GetList(x => x.LoginName == request.MailAddress);
-            var networkUsers = await Session.GetGenericDAO<NetworkUserMapping>().GetList(x => x.LoginName == request.MailAddress);
+            var bradefenUsers = await Session.GetGenericDAO<BradefenUserMapping>().GetList(x => x.LoginName == request.MailAdress);
+            var networkUsers = await Session.GetGenericDAO<NetworkUserMapping>().GetList(x => x.LoginName == request.MailAdress);
 
             foreach (var bradefenUser in bradefenUsers)
             {
@@ -207,7 +209,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             {
                 // Flags the device agent to pick up the restart request; a device without a
                 // DeviceGuid is scheduled but not signalled.
-                await new PermanentLoginTokenBL(Session).UpdateRequestType(device.DeviceGuid.Value.ObjectToList(), TokenRequestType.DeviceRestart);
+                await new PermanentLoginTokenBL(Session).UpdateRequestType(device.DeviceGuid.Value.ObjectToList(), TokenRequestType.RestartScheduled);
             }
             // Writing the activity note must not undo a restart that is already scheduled, so any
             // failure here is swallowed and success is still returned.
@@ -219,14 +221,14 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                     {
                         ActivityKind = MonActivityKind.DeviceActions,
                         Message = $"Restart was scheduled for the date : {restartOptions.DeviceRestartDateTime}",
-                        ActivityLevel = MonActivityLevel.Info,
+                        ActivityLevel = MonActivityLevel.Information,
                         CreatedAt = DateTime.Now,
                         SourceKind = MonSourceKind.UserGroup,
-                        TargetType = BradefenObjectKindNumeric.Device,
+                        TargetType = BradefenObjectKindNumeric.ActivityFeedDevice,
                         TargetI3D = device.CustomerI3D.GetValueOrDefault(),
                         UserI3D = user.User.Employee.I3D
                     }
-                }, user);
+                });
             }
             catch (Exception)
             {
@@ -284,7 +286,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
             // Agents of the affected devices are flagged to fetch the policy again; devices
             // without a DeviceGuid have no agent token and are skipped.
-            await new PermanentLoginTokenBL(Session).UpdateRequestType(relevantDevices.Where(x => x.DeviceGuid.HasValue).Select(x => x.DeviceGuid.Value).ToList(), TokenRequestType.WindowsUpdatePolicyRequest);
+            await new PermanentLoginTokenBL(Session).UpdateRequestType(relevantDevices.Where(x => x.DeviceGuid.HasValue).Select(x => x.DeviceGuid.Value).ToList(), TokenRequestType.WindowsUpdatePolicyChanged);
             return await Session.GetGenericDAO<AssetManagmentDeviceWindowsUpdatePolicy>().SaveOrUpdate(assetManagmentDeviceWindowsUpdatePolicy, skipValidation: true);
         }
         private async Task<List<AssetManagementDevice>> GetPolicyRelevantDevices(AssetManagmentDeviceWindowsUpdatePolicy policy)
@@ -337,7 +339,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         {
             Guard.NotNull(filter);
             var expression = ValidateFilterExpression(CreateFilterExpression<AssetManagmentDeviceWindowsUpdatePolicy>, filter);
-            return (await Session.GetGenericDAO<AssetManagmentDeviceWindowsUpdatePolicy>().GetList(expression: expression)).ToList();
+            return (await Session.GetGenericDAO<AssetManagmentDeviceWindowsUpdatePolicy>().GetList(expression)).ToList();
         }
 
         public async Task DeleteDeviceUpdatePolicyByI3D(int policyI3D)
@@ -347,7 +349,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             // The scope is taken from the stored policy before deletion, so the agents that had it
             // are signalled to request the policy again.
             var relevantDevices = await GetPolicyRelevantDevices(policy);
-            await new PermanentLoginTokenBL(Session).UpdateRequestType(relevantDevices.Where(x => x.DeviceGuid.HasValue).Select(x => x.DeviceGuid.Value).ToList(), TokenRequestType.WindowsUpdatePolicyRequest);
+            await new PermanentLoginTokenBL(Session).UpdateRequestType(relevantDevices.Where(x => x.DeviceGuid.HasValue).Select(x => x.DeviceGuid.Value).ToList(), TokenRequestType.WindowsUpdatePolicyChanged);
             await Session.GetGenericDAO<AssetManagmentDeviceWindowsUpdatePolicy>().Delete(policy, skipValidation: true);
         }
 

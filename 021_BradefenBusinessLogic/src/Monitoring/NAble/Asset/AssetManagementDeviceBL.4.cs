@@ -47,7 +47,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
                 // Failures are logged and the loop continues with the next chunk. An error here
                 // does not stop the cleanup that follows.
-                if (deleteWindowsUpdateResult.Status == ResultStatus.ERROR)
+                if (deleteWindowsUpdateResult.Status == ResultStatus.Error)
                 {
                     _logger.Error(deleteWindowsUpdateResult.Error, $"Delete Device -> Delete Windows Updates -> {deleteWindowsUpdateResult.Message}");
                 }

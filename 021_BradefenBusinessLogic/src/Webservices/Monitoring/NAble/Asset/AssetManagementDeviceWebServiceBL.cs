@@ -10,6 +10,7 @@ using Bradefen.Data.Entities.Monitoring;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.RMMMonitoring.ActivityFeed;
 using Bradefen.Interfaces;
+using Bradefen.BusinessLogic.RMMMonitoring.ActivityFeed;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DocuBoard.Device;
 using Bradefen.Interfaces.ItPlaner;
@@ -132,11 +133,11 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
                     TargetI3D = policydto.CustomerI3D,
                     TargetType = BradefenObjectKindNumeric.Customer,
                     SecondTargetI3D = policydto.CustomerSiteI3D,
-                    SecondTargetType = BradefenObjectKindNumeric.CustomerSite,
+                    SecondTargetType = BradefenObjectKindNumeric.ActivityFeedCustomerSite,
                     TertTargetI3D = policydto.DeviceI3D,
-                    TertTargetType = BradefenObjectKindNumeric.AssetManagementDevice,
+                    TertTargetType = BradefenObjectKindNumeric.AssetManagementDeviceClass,
                     CreatedAt = DateTime.Now,
-                    ActivityLevel = MonActivityLevel.Info,
+                    ActivityLevel = MonActivityLevel.Information,
                     SourceKind = MonSourceKind.Bradefen,
                     ActivityKind = MonActivityKind.CreateUpdatePolicy,
                     UserI3D = user.User.Employee.I3D,
@@ -146,7 +147,7 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
             }
             // The feed is saved before the delete, even when the list is empty. If the delete then
             // fails, the entry has already been written.
-            await _activity.SaveOrUpdateFeeds(activityFeedList, user);
+            await _activity.SaveOrUpdateFeeds(activityFeedList);
             await _deviceBL.DeleteDeviceUpdatePolicyByI3D(policyI3D);
             return Result.AsSuccess();
         }

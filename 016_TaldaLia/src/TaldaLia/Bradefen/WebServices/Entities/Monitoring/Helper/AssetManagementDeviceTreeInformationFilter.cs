@@ -39,5 +39,29 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper
             // A null list arrives when the element is omitted.
             get; set;
         }
+
+        /// <summary>
+        /// Parts of customer names; a device matches when its customer name contains one of them
+        /// </summary>
+        [DataMember]
+        public IList<string> CustomerNames { get; set; }
+
+        /// <summary>
+        /// Parts of customer site names; a device matches when its site name contains one of them
+        /// </summary>
+        [DataMember]
+        public IList<string> CustomerSiteNames { get; set; }
+
+        /// <summary>
+        /// Parts of device classes; a device matches when its class contains one of them
+        /// </summary>
+        [DataMember]
+        public IList<string> DeviceClasses { get; set; }
+
+        /// <summary>
+        /// Parts of device short names; a device matches when its short name contains one of them
+        /// </summary>
+        [DataMember]
+        public IList<string> DeviceNames { get; set; }
     }
 }

@@ -73,6 +73,8 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed
 		/// <summary>
 		/// Something was set to service mode
 		/// </summary>
-		ServiceMode
+		ServiceMode,
+		DeviceActions,
+		CreateUpdatePolicy
 	}
 }

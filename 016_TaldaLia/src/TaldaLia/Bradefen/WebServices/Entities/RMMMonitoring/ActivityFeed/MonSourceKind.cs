@@ -44,5 +44,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed
 		/// Patchmanagment
 		/// </summary>
 		Patchmanagment,
+		UserGroup,
+		Bradefen,
 	}
 }
