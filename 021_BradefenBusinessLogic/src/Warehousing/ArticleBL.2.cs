@@ -133,7 +133,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 							parentParticle.ParentArticle.Price1.ToString(),
 							vk1.ToString(),
 							0,
-							ArticleLogKind.Price1,
+							ArticleLogKind.SellPrice1,
 							loggedInUser.User
 						);
 					}
@@ -147,7 +147,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 							parentParticle.ParentArticle.Price2.ToString(),
 							vk2.ToString(),
 							0,
-							ArticleLogKind.Price2,
+							ArticleLogKind.SellPrice2,
 							loggedInUser.User
 						);
 					}
@@ -161,7 +161,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 							parentParticle.ParentArticle.Price3.ToString(),
 							vk3.ToString(),
 							0,
-							ArticleLogKind.Price3,
+							ArticleLogKind.SellPrice3,
 							loggedInUser.User
 						);
 					}
@@ -175,7 +175,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 							parentParticle.ParentArticle.Price4.ToString(),
 							vk4.ToString(),
 							0,
-							ArticleLogKind.Price4,
+							ArticleLogKind.SellPrice4,
 							loggedInUser.User
 						);
 					}

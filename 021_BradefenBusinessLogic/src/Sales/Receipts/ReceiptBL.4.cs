@@ -104,7 +104,6 @@ using DevExpress.Spreadsheet;
 using DevExpress.XtraRichEdit.API.Native;
 using FastReport;
 using Formatting = Newtonsoft.Json.Formatting;
-using ProductFamilyAvailability = TaldaLia.Bradefen.WebServices.Entities.Warehousing.ProductFamilyAvailability;
 
 namespace Bradefen.BusinessLogic.Sales.Receipts
 {
