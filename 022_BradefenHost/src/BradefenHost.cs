@@ -163,6 +163,7 @@ public class BradefenHost
             // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixSyncBradefenCustomers>();
             // Not in the build yet (its business logic is missing): f.AddHostedService<SyncRiverSuiteDevicesToBradefenService>();
             f.AddHostedService<ZenvirixWinGetPackageSync>();
+            f.AddHostedService<ZenvirixConditionalAssignmentCacheWarmer>();
             f.AddHostedService<ZenvirixGDataStatisticsService>();
             f.AddHostedService<ZenvirixTwinverifyStatisticsService>();
             f.AddHostedService<ZenvirixDeployablePackageSync>();
