@@ -16,5 +16,21 @@ namespace Bradefen.BusinessLogic.CountryArea
         {
             return Session.GetGenericDAO<Country>().GetById(i3D).GetAwaiter().GetResult();
         }
+
+        /// <summary>
+        /// The countries in use (State 0), by name.
+        /// </summary>
+        public Task<IList<Country>> GetActiveCountries()
+        {
+            return Session.GetGenericDAO<Country>().GetPageList(c => c.State == 0, c => c.Name, false, 0, int.MaxValue);
+        }
+
+        /// <summary>
+        /// The country marked as default; null when none is.
+        /// </summary>
+        public Task<Country> GetDefaultCountry()
+        {
+            return Session.GetGenericDAO<Country>().GetEntity(c => c.Default);
+        }
     }
 }

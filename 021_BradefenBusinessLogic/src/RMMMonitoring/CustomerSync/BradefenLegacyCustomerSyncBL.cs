@@ -62,10 +62,10 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.CustomerSync
             try
             {
                 var appSettingsBl = new AppSettingsBL(newSession);
-                var updateSettings = await appSettingsBl.GetSettingsForUpdate(ApplicationSettingID.BradefenCustomerSyncDate);
+                var updateSettings = await appSettingsBl.GetSettingsForUpdate(ApplicationSettingID.LastBradefenCustomerSyncDate);
                 // Stores local time, and the next run passes it as the lower bound to
                 // GetAllCustomersForSync.
-                updateSettings.UpdateDateTime(ApplicationSettingID.BradefenCustomerSyncDate, DateTime.Now);
+                updateSettings.UpdateDateTime(ApplicationSettingID.LastBradefenCustomerSyncDate, DateTime.Now);
                 await updateSettings.SaveSettings();
             }
             finally
@@ -108,10 +108,10 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.CustomerSync
             
             var bradefenConnectionBl = new BradefenConnectionBL(Session);
             var appSettingsBl = new AppSettingsBL(Session);
-            var settings = await appSettingsBl.GetSettings(ApplicationSettingID.BradefenCustomerSyncDate);
+            var settings = await appSettingsBl.GetSettings(ApplicationSettingID.LastBradefenCustomerSyncDate);
             // With no stored date, the run looks back 40 years, so a first run effectively
             // requests every external customer.
-            var bradefenCustomerSyncDate = settings.GetDateTime(ApplicationSettingID.BradefenCustomerSyncDate, DateTime.Now.AddYears(-40));
+            var bradefenCustomerSyncDate = settings.GetDateTime(ApplicationSettingID.LastBradefenCustomerSyncDate, DateTime.Now.AddYears(-40));
             var lastSyncDateTime = bradefenCustomerSyncDate ?? DateTime.Now.AddYears(-40);
             var externalBradefenCustomers = await bradefenConnectionBl.GetAllCustomersForSync(lastSyncDateTime);
 
