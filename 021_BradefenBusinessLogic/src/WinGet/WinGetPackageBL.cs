@@ -9,7 +9,6 @@ using Bradefen.Interfaces.BL;
 using Bradefen.Office.Client;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard;
 using System.Linq.Expressions;
-using PredicateBuilder = Bradefen.DAO.PredicateExtensions;
 using WinGetPackage = Bradefen.Data.Entities.WinGet.WinGetPackage;
 using WinGetPackageEntity = Bradefen.Office.Client.Data.Entities.WinGet.WinGetPackage;
 
