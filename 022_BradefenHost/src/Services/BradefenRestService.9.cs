@@ -6,6 +6,8 @@ using Bradefen.BusinessLogic.WebServices.Administration.MasterData;
 using Bradefen.BusinessLogic.WebServices.Common;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.PrinterCounter;
 using Bradefen.BusinessLogic.WebServices.Mail;
+using Bradefen.BusinessLogic.WebServices.ItPlanner;
+using Bradefen.BusinessLogic.WebServices.TaskManager;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.DocuBoard;

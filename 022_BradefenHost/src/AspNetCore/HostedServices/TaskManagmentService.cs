@@ -9,6 +9,7 @@ using Bradefen.BusinessLogic.TaskManager;
 using Bradefen.BusinessLogic.WebServices.Administration.Settings.SettingGroups;
 using Bradefen.BusinessLogic.WebServices.TaskManager;
 using Bradefen.Core.Extensions;
+using Bradefen.Interfaces.BL;
 using Bradefen.Data.Entities;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Host.AspNetCore.HostedServices;
