@@ -2,6 +2,7 @@ using Bradefen.BusinessLogic;
 using Bradefen.BusinessLogic.CustomerArea;
 using Bradefen.BusinessLogic.DocuBoard;
 using Bradefen.BusinessLogic.WebServices;
+using Bradefen.BusinessLogic.WebServices.Accounts.HotlineArea;
 using Bradefen.BusinessLogic.WebServices.ChangeTracking;
 using Bradefen.BusinessLogic.WebServices.CustomerArea;
 using Bradefen.BusinessLogic.WebServices.DocuBoard;
@@ -374,7 +375,7 @@ namespace Bradefen.Host.Services
         {
             // We need to transfer the user because otherwise the package will be set with added Bradefen because the
             // bl session with the audit trail doesn't indicate who created the package.
-            AppUser loggedInUser = await GetAppUserByTicket(ticketString: request.Ticket);
+            AppUser loggedInUser = await GetAppUserByTicket(ticket: request.Ticket);
             // Stamps the installing employee from the caller's ticket, overwriting any value the
             // client sent, so the history record names the real user. This needs an employee
             // behind the app user; without one the dereference throws before anything is saved.

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic;
+using Bradefen.BusinessLogic.WebServices.DocuBoard.Documentation;
+using Bradefen.BusinessLogic.WebServices.ItPlanner;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.DriverDepot;
 using Bradefen.Data.Entities.Administration.Logins;
