@@ -16,10 +16,6 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 /// </summary>
 public partial class AssetManagementDeviceWebServiceBL : BaseBL
 {
-    public AssetManagementDeviceWebServiceBL(DAOSession session) : base(session)
-    {
-    }
-
     /// <summary>
     /// The inventory of the devices that match the filter: its device ids, created after
     /// CreatedNewerThan, last updated before LastContactOlderThan (each when given); with paging,
