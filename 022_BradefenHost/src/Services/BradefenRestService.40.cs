@@ -8,7 +8,6 @@ using TaldaLia.Bradefen.WebServices.Entities.PasswordManager;
 using TaldaLia.Bradefen.WebServices.Entities.PasswordManager.Guideline;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ErrorHandling;
 using TaldaLia.Bradefen.WebServices.RestRequests.PasswordManager;
-using TaldaLia.Common.Dto.Requests.RiverSuite;
 using Bradefen.BusinessLogic;
 using Bradefen.BusinessLogic.Monitoring.PermanentToken;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.DeviceManagement;
@@ -16,7 +15,6 @@ using Bradefen.BusinessLogic.WebServices.Monitoring.Azure;
 using Bradefen.BusinessLogic.WebServices.PasswordManager;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring.CustomerSync;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring.ErrorHandling;
-using Bradefen.BusinessLogic.Utilities;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
@@ -106,7 +104,7 @@ namespace Bradefen.Host.Services
                 // running it would return credentials across all customers.
                 if (!customerI3D.HasValue)
                 {
-                    return Response<AzureSecretKeyCredentialDTO>.AsFailure("Could not determine customer from monitoring token", StatusCode.InternalServerError);
+                    return Response<AzureSecretKeyCredentialDTO>.AsFailure("Could not determine customer from monitoring token", StatusCode.Failed);
                 }
 
                 // For a monitoring-token login, any customer filter sent by the caller is replaced
