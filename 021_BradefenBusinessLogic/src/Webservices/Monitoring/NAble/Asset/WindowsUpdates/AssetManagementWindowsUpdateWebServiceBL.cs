@@ -15,7 +15,7 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.WindowsUpdat
 /// <summary>
 /// The Windows updates the devices report, read by filter, saved and deleted as DTOs, and the update GUIDs they share.
 /// </summary>
-public class AssetManagementWindowsUpdateWebServiceBL : BaseBL
+public class AssetManagementWindowsUpdateWebServiceBL : AssetManagementItemWebServiceBL<AssetManagementWindowsUpdate, AssetManagementWindowsUpdateDTO>
 {
     public AssetManagementWindowsUpdateWebServiceBL(DAOSession session) : base(session)
     {
@@ -25,9 +25,7 @@ public class AssetManagementWindowsUpdateWebServiceBL : BaseBL
     {
         Guard.NotNull(filter, nameof(filter));
 
-        var updates = await Session.GetGenericDAO<AssetManagementWindowsUpdate>().GetList(CreateFilterExpression(filter));
-        return Result<List<AssetManagementWindowsUpdateDTO>>.AsSuccess(
-            ObjectMapper.Map<IList<AssetManagementWindowsUpdate>, List<AssetManagementWindowsUpdateDTO>>(updates));
+        return Result<List<AssetManagementWindowsUpdateDTO>>.AsSuccess(await GetDTOList(CreateFilterExpression(filter)));
     }
 
     /// <summary>
@@ -105,15 +103,7 @@ public class AssetManagementWindowsUpdateWebServiceBL : BaseBL
     {
         Guard.NotNullOrEmpty(updates, nameof(updates));
 
-        var saved = new List<AssetManagementWindowsUpdate>();
-        foreach (var update in updates)
-        {
-            saved.Add(await Session.GetGenericDAO<AssetManagementWindowsUpdate>()
-                .SaveOrUpdate(ObjectMapper.Map<AssetManagementWindowsUpdateDTO, AssetManagementWindowsUpdate>(update)));
-        }
-
-        return Result<List<AssetManagementWindowsUpdateDTO>>.AsSuccess(
-            ObjectMapper.Map<List<AssetManagementWindowsUpdate>, List<AssetManagementWindowsUpdateDTO>>(saved));
+        return await SaveDTOList(updates);
     }
 
     public async Task<Result> DeleteWindowsUpdatesByFilter(AssetManagementWindowsUpdateFilter filter)
