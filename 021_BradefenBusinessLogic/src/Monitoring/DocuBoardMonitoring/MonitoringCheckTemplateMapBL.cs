@@ -40,7 +40,7 @@ namespace Bradefen.BusinessLogic.Monitoring.DocuBoardMonitoring
                     var templateSuggestionResult = SuggestedCheckTemplate(customerId, templateIds, message, deviceId);
 
                     // Suggestion mode only reports its result; it never changes device mappings.
-                    isSuccess = templateSuggestionResult.Status == ResultStatus.OK;
+                    isSuccess = templateSuggestionResult.Status == ResultStatus.Success;
                     message = templateSuggestionResult.Message;
                     break;
                 case (int)MonitoringCheckConfigCase.Manual:

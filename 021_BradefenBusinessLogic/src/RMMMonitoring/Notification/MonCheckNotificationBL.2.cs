@@ -30,8 +30,6 @@ using Bradefen.Core;
 using System;
 using System.Collections.Generic;
 using Bradefen.Core.Extensions;
-using Bradefen.Common.Configurations;
-using Bradefen.Common.Configurations.Manager;
 
 namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
 {
@@ -107,13 +105,13 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                     var notification = notifications.FirstOrDefault(x =>
                         x.CheckI3D == deviceResult.CheckI3D && x.DeviceI3D == device.I3D);
 
-                    // Skip when the result is unchanged and still Succeeded, or when result and
+                    // Skip when the result is unchanged and still Success, or when result and
                     // message hash both match the stored ones. A repeated failure with a new
                     // message is sent again; a first result with no stored notification is never
                     // skipped, because the null-propagated LastCheckResult differs from any result
                     // value.
                     if (notification?.LastCheckResult == deviceResult.CheckResult &&
-                        deviceResult.CheckResult == MonCheckResult.Succeeded ||
+                        deviceResult.CheckResult == MonCheckResult.Success ||
                         (notification?.LastCheckResult == deviceResult.CheckResult &&
                          notification?.LastResultHash == resultHash))
                     {
@@ -145,9 +143,9 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                     {
                         message =
                             $"{device.ShortName} ({device.DeviceClass}) | {message}",
-                        statusid = deviceResult.CheckResult == MonCheckResult.Succeeded
+                        statusid = deviceResult.CheckResult == MonCheckResult.Success
                             ? 1
-                            : deviceResult.CheckResult == MonCheckResult.NotCritical
+                            : deviceResult.CheckResult == MonCheckResult.Warning
                                 ? 2
                                 : 4,
                         sync_id = notification.I3D.ToString(),
@@ -278,22 +276,22 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
             }
 
             // Return early when the settings ask for no action: a failure with CreateOnError off,
-            // NotCritical with neither CreateOnWarning nor AutomaticallyClose, or Succeeded when
+            // Warning with neither CreateOnWarning nor AutomaticallyClose, or Success when
             // AutomaticallyClose is off or no helpdesk is linked.
-            if ((result.CheckResult == MonCheckResult.Failed && !helpdeskSetting.CreateOnError) ||
-                (result.CheckResult == MonCheckResult.NotCritical &&
+            if ((result.CheckResult == MonCheckResult.Error && !helpdeskSetting.CreateOnError) ||
+                (result.CheckResult == MonCheckResult.Warning &&
                  !helpdeskSetting.CreateOnWarning && !helpdeskSetting.AutomaticallyClose) ||
-                (result.CheckResult == MonCheckResult.Succeeded &&
+                (result.CheckResult == MonCheckResult.Success &&
                  !helpdeskSetting.AutomaticallyClose ||
-                 (result.CheckResult == MonCheckResult.Succeeded && !helpdeskI3D.HasValue)))
+                 (result.CheckResult == MonCheckResult.Success && !helpdeskI3D.HasValue)))
             {
                 return null;
             }
 
-            // Results that got past the filter above with Succeeded, or NotCritical without
+            // Results that got past the filter above with Success, or Warning without
             // CreateOnWarning, can only mean closing the linked helpdesk.
-            if (result.CheckResult == MonCheckResult.Succeeded ||
-                (result.CheckResult == MonCheckResult.NotCritical && !helpdeskSetting.CreateOnWarning))
+            if (result.CheckResult == MonCheckResult.Success ||
+                (result.CheckResult == MonCheckResult.Warning && !helpdeskSetting.CreateOnWarning))
             {
 
                 if (!helpdeskI3D.HasValue)

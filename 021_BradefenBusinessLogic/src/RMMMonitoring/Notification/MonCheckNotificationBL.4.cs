@@ -2,51 +2,26 @@ using TaldaLia.Bradefen.WebServices.Entities.CustomerArea;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.Notification;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.Notification.MonActivityFeed;
-using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.Notification.MonCheckNotification;
-using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.Notification.MonCheckNotificationSetting;
 using TaldaLia.Bradefen.WebServices.Entities.RiverDivo;
-using Bradefen.Asset.Worker.Query;
 using Bradefen.BusinessLogic.Accounts;
 using Bradefen.BusinessLogic.Mail;
-using Bradefen.BusinessLogic.Partner.CustomerSelectedSupportGroup;
 using Bradefen.BusinessLogic.Sales.Customers;
 using Bradefen.BusinessLogic.Security;
-using Bradefen.BusinessLogic.Security.Rbac;
-using Bradefen.BusinessLogic.WebServices.RMMMonitoring.Notification.MonActivityFeed;
-using Bradefen.BusinessLogic.WebServices.RMMMonitoring.Notification.MonCheckNotification;
-using Bradefen.BusinessLogic.WebServices.RMMMonitoring.Notification.MonCheckNotificationSetting;
 using Bradefen.Common;
 using Bradefen.Core;
 using Bradefen.Core.Extensions;
-using Bradefen.Core.Interfaces;
-using Bradefen.Core.Logging;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.CustomerArea;
-using Bradefen.Data.Entities.Helpdesk;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.RMMMonitoring.ActivityFeed;
 using Bradefen.Data.Entities.RMMMonitoring.Notification;
 using Bradefen.Data.Lists;
 using Bradefen.DAO;
-using Bradefen.Entities.QueryObjects.RMMMonitoring.Notification.MonActivityFeed;
-using Bradefen.Entities.QueryObjects.RMMMonitoring.Notification.MonCheckNotification;
-using Bradefen.Entities.QueryObjects.RMMMonitoring.Notification.MonCheckNotificationHelpdeskSetting;
-using Bradefen.Entities.QueryObjects.RMMMonitoring.Notification.MonCheckNotificationSetting;
-using Bradefen.HelpDeskConnector;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Accounts;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.BL.IntegratedSystems.Connection;
-using Bradefen.Interfaces.Helpdesk;
 using Bradefen.Interfaces.Mailing;
-using Bradefen.Interfaces.RMMMonitoring.ActivityFeed;
 using Bradefen.Interfaces.RMMMonitoring.Notification;
-using Bradefen.Loader.Common.Configuration;
-using Bradefen.WebServices.Client.RMMMonitoring.Notification.MonActivityFeed;
-using Bradefen.WebServices.Client.RMMMonitoring.Notification.MonCheckNotification;
-using Bradefen.WebServices.Client.RMMMonitoring.Notification.MonCheckNotificationHelpdeskSetting;
-using Bradefen.WebServices.Client.RMMMonitoring.Notification.MonCheckNotificationSetting;
-using Bradefen.WebServices.Client.RMMMonitoring.Notification.MonEmail;
 using NHibernate.Linq;
 using NLog;
 using System;
@@ -55,7 +30,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 using MonActivityFeedNotificationSettingCustomerAssignmentWebServiceBL = Bradefen.BusinessLogic.WebServices.RMMMonitoring.Notification.MonActivityFeed.MonActivityFeedNotificationSettingCustomerAssignmentWebServiceBL;
-using MonActivityFeedNotificationSettingCustomerAssignmentWebServiceClient = Bradefen.WebServices.Client.RMMMonitoring.Notification.MonActivityFeed.MonActivityFeedNotificationSettingCustomerAssignmentWebServiceClient;
 
 namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
 {
@@ -83,7 +57,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                     }
                     // Only asset events are handled; any other target type passes through without
                     // notification.
-                    if (monActivityFeed.TargetType == MonObjectType.Asset)
+                    if (monActivityFeed.TargetType == BradefenObjectKindNumeric.ActivityFeedDevice)
                     {
                         //need Device to determine Customer
                         var device = await Session
@@ -174,7 +148,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                             }),
                             customerSites.Data.FirstOrDefault(x =>
                             {
-                                return x.CustomerSiteI3D == device.CustomerSiteI3D;
+                                return x.I3D == device.CustomerSiteI3D;
                             }),
                             user,
                             _notificationHelpdeskBl);
@@ -193,7 +167,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                             apiCurrentHelpdeskSettings,
                             customerSites.Data.FirstOrDefault(x =>
                             {
-                                return x.CustomerSiteI3D == device.CustomerSiteI3D;
+                                return x.I3D == device.CustomerSiteI3D;
                             }),
                             user);
                     }

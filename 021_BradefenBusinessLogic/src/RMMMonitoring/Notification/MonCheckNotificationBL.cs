@@ -96,7 +96,7 @@ public partial class MonCheckNotificationBL : BaseBL
                 var latestEntry = notifications.FirstOrDefault(x =>
                     x.CheckI3D == deviceResult.CheckI3D && x.DeviceI3D == device.I3D);
                 if (latestEntry?.LastCheckResult == deviceResult.CheckResult &&
-                    (deviceResult.CheckResult == MonCheckResult.Ok ||
+                    (deviceResult.CheckResult == MonCheckResult.Success ||
                      latestEntry?.LastResultHash == resultHash))
                 {
                     continue;

@@ -118,7 +118,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                                     // Stays -1 unless the save succeeds, so a failed save skips
                                     // editors, notification and email.
                                     int i = -1;
-                                    if (helpdeskResult.Status == Bradefen.Interfaces.BL.ResultStatus.SUCCESS)
+                                    if (helpdeskResult.Status == Bradefen.Interfaces.BL.ResultStatus.Success)
                                     {
                                         i = helpdesk.I3D;
                                     }
@@ -226,9 +226,9 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                             var helpdeskId = lastnotification.HelpdeskI3D.GetValueOrDefault();
                             var undoneState = new HelpdeskStatusBL(Session).GetClosedHelpdeskStatus();
                             var helpdeskResult = new Bradefen.BusinessLogic.Sales.Support.HelpdeskBL(Session).GetHelpdeskRequest(helpdeskId, null, currentUser);
-                            // Only an explicit FAIL status stops the close; any other status goes
+                            // Only an explicit Error status stops the close; any other status goes
                             // on and checks the returned data for null.
-                            if (helpdeskResult.Status != Bradefen.Interfaces.BL.ResultStatus.FAIL)
+                            if (helpdeskResult.Status != Bradefen.Interfaces.BL.ResultStatus.Error)
                             {
                                 var helpdesk = helpdeskResult.Data;
                                 if (helpdesk != null)
