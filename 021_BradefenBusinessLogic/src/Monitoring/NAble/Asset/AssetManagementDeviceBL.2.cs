@@ -23,6 +23,9 @@ using Bradefen.BusinessLogic.DocuBoard;
 using Bradefen.BusinessLogic.DocuBoard.AntiVirus;
 using Bradefen.BusinessLogic.Monitoring.PermanentToken;
 using Bradefen.BusinessLogic.RMMMonitoring;
+using Bradefen.BusinessLogic.RMMMonitoring.ActivityFeed;
+using Bradefen.BusinessLogic.Dalrotia;
+using Bradefen.BusinessLogic.Monitoring.Firewall;
 using Bradefen.BusinessLogic.WebVersion;
 using Bradefen.Gateway;
 using Bradefen.Interfaces;
@@ -67,7 +70,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
             // Windows updates for the whole batch are removed in one call before the loop. Each
             // single delete then passes true so it does not repeat this step per device.
-            await DeleteWindowsUpdatesFromDevicesIfExists(
+            await CleanWindowsUpdateDataForDevicesAsync(
                 devices.Select(d => d.I3D)
                     .ToList());
 
@@ -98,18 +101,18 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                         new MonActivityFeed()
                         {
                             ActivityKind = TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed
-                                .MonActivityKind.DeviceOrCheck,
+                                .MonActivityKind.Delete,
                             Message = $"{deviceShortName} was deleted",
                             ActivityLevel = TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed
-                                .MonActivityLevel.ValuesChanged,
+                                .MonActivityLevel.Information,
                             CreatedAt = DateTime.Now,
                             SourceKind = TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed
-                                .MonSourceKind.NinjaRMM,
-                            TargetType = BradefenObjectKindNumeric.MonCustomer,
+                                .MonSourceKind.Bradefen,
+                            TargetType = BradefenObjectKindNumeric.ActivityFeedCustomer,
                             TargetI3D = deviceCustomerI3D,
                             UserI3D = userI3D
                         }
-                    }, user);
+                    });
                 }
                 catch (Exception e)
                 {
@@ -175,7 +178,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             await new AssetManagementProcessorBL(Session).DeleteAsseManagementProcessorFromDevice(device.I3D);
             await new AssetManagementRAIDControllerBL(Session)
                 .DeleteAssetManagementRAIDControllersFromDevice(device.I3D);
-            await new AssetManagementServiceBL(Session).DeleteAssetManagementServicesFromDevice(device.I3D);
+            await new Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.AssetManagementServiceWebServiceBL(Session).DeleteAssetManagementServicesFromDevice(device.I3D);
             await new AssetManagementSoCustomerBL(Session).DeleteAssetManagementSoCustomerFromDevice(
                 device.I3D);
             await new AssetManagementUSBDeviceBL(Session).DeleteAssetManagementUSBDevicesFromDevice(
@@ -190,7 +193,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
             await new AssetManagementMonitorBL(Session).DeleteAssetManagementMonitorByFilter(0, device.I3D, 0);
 
-            await new PatchManagementDeployableJobInstallationHistoryBL(Session)
+            await new Bradefen.BusinessLogic.WebServices.DocuBoard.PackageDeployment.Scheduler.PatchManagementDeployableJobInstallationHistoryInstallationHistoryWebServiceBL(Session)
                 .DeletePatchManagementDeployableJobInstallationHistoryFromDbByDeviceI3D(device.I3D);
 
             await new AssetManagementDalrotiaLicenseInformationBL(Session)
@@ -199,13 +202,13 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                     DeviceI3Ds = new List<int>() { device.I3D },
                 });
 
-            await new AssetManagementAntivirusProductBL(Session).DeleteAssetManagementAntivirusProducts(
+            await new Bradefen.BusinessLogic.WebServices.DocuBoard.AntiVirus.AssetManagementAntivirusProductWebServiceBL(Session).DeleteAssetManagementAntivirusProducts(
                 new AssetManagementAntivirusProductFilter()
                 {
                     DeviceI3Ds = new List<int>() { device.I3D },
                 });
 
-            await new AssetManagementBatteryInfoBL(Session).DeleteAssetManagementBatteryInfos(
+            await new Bradefen.BusinessLogic.WebServices.DocuBoard.Misc.AssetManagementBatteryInfoWebServiceBL(Session).DeleteAssetManagementBatteryInfos(
                 new AssetManagementBatteryInfoFilter()
                 {
                     DeviceI3Ds = new List<int>() { device.I3D },
@@ -228,7 +231,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 DeviceI3D = new List<int>() { device.I3D }
             });
 
-            var deleteLocalGroupResult = await new AssetManagementLocalGroupBL(Session).DeleteLocalGroupsByFilter(
+            var deleteLocalGroupResult = await new Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.ActiveDirectory.AssetManagementLocalGroupWebServiceBL(Session).DeleteLocalGroupsByFilter(
                 new AssetManagementLocalGroupFilter()
                 {
                     DeviceI3Ds = new List<int>() { device.I3D }
@@ -254,14 +257,14 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
             if (!skipWindowsUpdates)
             {
-                await DeleteWindowsUpdatesFromDevicesIfExists(device.I3D);
+                await DeleteDeviceAndChildsFromDatabase(device.I3D);
             }
             await new GDataBL(Session).DeleteAntivirusDeviceInformation(device.I3D);
             await Session.GetGenericDAO<AssetManagementDevice>().Delete(device, true);
 
             await DeleteAssignements(device.I3D, user);
 
-            var woasiSettingsBL = new WoasiSettingsBL(Session);
+            var woasiSettingsBL = new Bradefen.BusinessLogic.WebServices.Woasi.WoasiSettingsWebServiceBL(Session);
             var woasiSetting = await woasiSettingsBL.GetWoasiSettings();
             // The update service is told only when a setting exists and is active. A failure while
             // building or sending the request is caught here and does not change the success
@@ -347,7 +350,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
                 // Monitoring Checks
 
-                var monCheckAssBl = new MonCheckAssignmentBL(Session);
+                var monCheckAssBl = new Bradefen.BusinessLogic.WebServices.RMMMonitoring.MonCheckAssignmentWebServiceBL(Session);
                 var monCheckBl = new MonCheckBL(Session);
 
                 var devIdAssignments = await monCheckAssBl.GetMonCheckToDeviceAssignments(

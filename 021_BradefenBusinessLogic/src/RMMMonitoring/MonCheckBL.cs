@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Threading.Tasks;
+using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration.Logins;
+using Bradefen.Data.Entities.RMMMonitoring;
+using Bradefen.Interfaces.BL;
+using Bradefen.Interfaces.RMMMonitoring;
+using NHibernate.Linq;
+
+namespace Bradefen.BusinessLogic.RMMMonitoring;
+
+/// <summary>
+/// Business logic for the monitoring checks.
+/// </summary>
+public class MonCheckBL : BaseBL
+{
+    public MonCheckBL(DAOSession session) : base(session)
+    {
+    }
+
+    /// <summary>
+    /// Deletes the checks matching every list and flag the filter sets (a list left null or empty
+    /// does not restrict; DeviceI3Ds selects the checks assigned to those devices) and returns their
+    /// keys. A filter that names no check and no device deletes nothing.
+    /// </summary>
+    public async Task<Result<List<int>>> DeleteChecksByFilter(MonCheckFilter filter, LoggedInUser user)
+    {
+        if (filter == null || (filter.I3Ds == null || filter.I3Ds.Count == 0) && (filter.DeviceI3Ds == null || filter.DeviceI3Ds.Count == 0))
+        {
+            return Result<List<int>>.AsError(new List<int>(), "The filter names no check and no device.");
+        }
+
+        var i3Ds = await Session.GetGenericDAO<MonCheck>().Query().Where(await CreateFilterExpression(filter)).Select(c => c.I3D).ToListAsync();
+        if (i3Ds.Count > 0)
+        {
+            await Session.GetGenericDAO<MonCheck>().Delete(c => i3Ds.Contains(c.I3D));
+        }
+
+        return Result<List<int>>.AsSuccess(i3Ds);
+    }
+
+    private async Task<Expression<Func<MonCheck, bool>>> CreateFilterExpression(MonCheckFilter filter)
+    {
+        List<int> i3Ds = filter.I3Ds is { Count: > 0 } ? filter.I3Ds : null;
+        List<int> deviceCheckI3Ds = null;
+        if (filter.DeviceI3Ds is { Count: > 0 })
+        {
+            var deviceI3Ds = filter.DeviceI3Ds;
+            deviceCheckI3Ds = await Session.GetGenericDAO<MonCheckToDeviceAssignment>().Query()
+                .Where(a => deviceI3Ds.Contains(a.DeviceI3D)).Select(a => a.MonCheckI3D).ToListAsync();
+        }
+
+        var intervals = filter.Intervals is { Count: > 0 } ? filter.Intervals : null;
+        var checkTypes = filter.CheckTypes is { Count: > 0 } ? filter.CheckTypes : null;
+        var isTemplate = filter.IsTemplate;
+        return c => (i3Ds == null || i3Ds.Contains(c.I3D)) && (deviceCheckI3Ds == null || deviceCheckI3Ds.Contains(c.I3D))
+            && (intervals == null || intervals.Contains(c.Interval)) && (checkTypes == null || checkTypes.Contains(c.CheckType))
+            && (isTemplate == null || c.IsTemplate == isTemplate);
+    }
+}
