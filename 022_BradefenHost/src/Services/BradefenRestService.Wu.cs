@@ -22,7 +22,7 @@ public partial class BradefenRestService
     public async Task<Response<int>> GetWindowsUpdateDeviceInformationCountByFilter(Request<FilteredWindowsUpdateRequest> request)
     {
         LoggedInUser user = await this.GetLoggedInUserByTicket(request.Ticket, true);
-        int result = await this.Session.GetBL<WindowsUpdateCollectionWebServiceBL>().GetFilteredUpdateDeviceDataCount(request.Data, user);
+        int result = await this.Session.GetBL<WindowsUpdateCollectionWebServiceBL>().GetFilteredWindowsUpdateDevicesCount(request.Data, user);
 
         return Response<int>.AsSuccess(result);
     }
@@ -30,7 +30,7 @@ public partial class BradefenRestService
     public async Task<Response<WindowsUpdateDeviceDTO>> GetFilteredUpdateDeviceData(Request<FilteredWindowsUpdateRequest> request)
     {
         LoggedInUser user = await this.GetLoggedInUserByTicket(request.Ticket, true);
-        var result = await this.Session.GetBL<WindowsUpdateCollectionWebServiceBL>().GetFilteredUpdateDeviceData(request.Data, user);
+        var result = await this.Session.GetBL<WindowsUpdateCollectionWebServiceBL>().GetWindowsUpdateDeviceByFilter(request.Data, user);
 
         return Response<WindowsUpdateDeviceDTO>.AsSuccess(result);
     }

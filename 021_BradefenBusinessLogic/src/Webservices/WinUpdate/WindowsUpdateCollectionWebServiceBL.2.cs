@@ -135,17 +135,17 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                     MonActivityFeed item0 = new()
                     {
                         TargetI3D = 0,
-                        TargetType = BradefenObjectKindNumeric.SysWindowsPolicyTemplate,
+                        TargetType = BradefenObjectKindNumeric.DeviceUpdatePolicy,
                         SecondTargetI3D = null,
                         SecondTargetType = null,
                         TertTargetI3D = null,
                         TertTargetType = null,
                         ActivityKind = item.I3D != 0
-                            ? MonActivityKind.EditedRecordNoRMM
-                            : MonActivityKind.CreatedRecordNoRMM,
+                            ? MonActivityKind.Edit
+                            : MonActivityKind.Add,
                         CreatedAt = DateTime.Now,
                         ActivityLevel = MonActivityLevel.Warning,
-                        SourceKind = MonSourceKind.SysData,
+                        SourceKind = MonSourceKind.Bradefen,
                         UserI3D = user.User.Employee.I3D,
                         Message =
                             $"{user.User.Employee.FirstName} {user.User.Employee.LastName} hat die Windows Update Richtlinien-Vorlage {item.Name} {(item.I3D != 0 ? "bearbeitet." : "erstellt.")}"
@@ -179,7 +179,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
             
             // Feeds are collected in the loop and saved in one call after all templates are
             // stored, so a save that throws partway leaves no feed entries for earlier items.
-            await _activityFeedBl.SaveOrUpdateFeeds(activityFeeds, user);
+            await _activityFeedBl.SaveOrUpdateFeeds(activityFeeds);
             
             // Only items that arrived with a non-zero I3D count as edits; newly created templates
             // have no assigned devices yet, so they are not notified. The I3D is read from the
@@ -213,7 +213,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                 var assignments = await _conditionalAssignmentBl.GetMonConditionalAssignments(
                     new MonConditionalAssignmentFilter()
                     {
-                        ParentObjectType = MonConditionalAssignmentParentType.SysWindowsPolicyTemplate,
+                        ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdate,
                         ParentObjectI3Ds = policyI3Ds
                     });
 
@@ -242,7 +242,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                     .Where(a => policyI3Ds.Contains(a.PolicyI3D))
                     .ToList();
 
-                devices.AddRange(await GetDevicesByHierarchicalAssignments(assignments));
+                devices.AddRange(await GetAllAffectedDevice(assignments));
             }
             
             // The same device can come from several assignments, so it is deduplicated by I3D.
@@ -253,7 +253,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
             foreach (var batch in deviceGuids.Batch(500))
             {
                 await new PermanentLoginTokenBL(Session).UpdateRequestType(batch.ToList(),
-                    TokenRequestType.RefreshWinUpdateDataRequired);
+                    TokenRequestType.WindowsUpdatePolicyChanged);
             }
         }
     }

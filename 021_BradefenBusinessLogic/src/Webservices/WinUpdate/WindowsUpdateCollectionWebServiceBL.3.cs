@@ -24,7 +24,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         {
             await new MonConditionalAssignmentBL(Session).DeleteMonConditionalAssignments(new MonConditionalAssignmentFilter
             {
-                ParentObjectType = MonConditionalAssignmentParentType.WinUpdatePolicy,
+                ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdate,
                 ParentObjectI3Ds = i3d.ObjectToList(),
             });
         }
@@ -140,7 +140,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
             .GetWindowsUpdateDeviceInformationByFilter(new WindowsUpdateDeviceInformationFilter
             {
                 DeviceI3Ds = deviceI3D.ObjectToList(),
-                InstallStatus = [ WindowsUpdateInstallState.Pending, ],
+                InstallStatus = [ WindowsUpdateInstallState.NotInstalled, ],
             });
 
         foreach (WindowsUpdateDeviceDTO update in inventoriedUpdates.Where(update => update.Update != null))

@@ -2,43 +2,26 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
-using TaldaLia.Bradefen.DatabaseConnection.Sql;
-using Bradefen.BusinessLogic.Integration.DattoRMM.MesEntityFixes;
-using Bradefen.BusinessLogic.WebServices.Office.OfficeProduct.Helper;
-using Bradefen.BusinessLogic.WebServices.TicketSystem;
 using Bradefen.BusinessLogic.WebServices.WinUpdate.Helper;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.DataTransferObjects;
 using Bradefen.Core;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Monitoring;
+using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
-using Bradefen.Data.Entities.Monitoring.PolicyAssignment;
-using Bradefen.Data.Entities.Monitoring.Repositories.Device.OS;
-using Bradefen.Interfaces.BL.TicketSystem;
 using Bradefen.Interfaces.DocuBoard.Device;
-using Bradefen.Interfaces.Monitoring.Report;
+using WindowsUpdateJobFilter = TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter.WindowsUpdateJobFilter;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Emails;
-using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Filter;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.WindowsUpdates;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.WindowsUpdates;
-using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Converter;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Update;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter;
-using Bradefen.Data.Entities.PsExec;
-using Bradefen.Data.Entities.Repositories.PsExec;
 using Bradefen.Data.Entities.RMMMonitoring.ConditionalAssignment;
-using Bradefen.Data.Entities.Monitoring.Repositories.WindowsUpdates;
-using Bradefen.Data.Entities.SecurityModule.Devices;
-using Bradefen.Data.Entities.Monitoring.WindowsUpdates;
-using Bradefen.Data.Entities.Repositories.DocuBoard.Scripting.Jobs;
 using Bradefen.Data.Entities.DocuBoard;
 using Bradefen.Data.Entities.DocuBoard.WindowsUpdates;
 using System;
 using NHibernate.Criterion;
-using Bradefen.Interfaces.Monitoring.WindowsUpdates;
-using TaldaLia.Bradefen.DatabaseConnection.Sql.Monitoring;
 using Bradefen.Interfaces.RMMMonitoring.ConditionalAssignment;
 
 namespace Bradefen.BusinessLogic.WebServices.WinUpdate
@@ -50,7 +33,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
         /// optionally filtered by category and install state. When any policy flag is off,
         /// installed updates are kept only if the device's policy and job settings allow them.
         /// </summary>
-        public async Task<List<WindowsUpdateDeviceDTO>> GetWindowsUpdateDeviceByFilter(WindowsUpdateCollectionFilter request, UserDataDTO user)
+        public async Task<List<WindowsUpdateDeviceDTO>> GetWindowsUpdateDeviceByFilter(FilteredWindowsUpdateRequest request, LoggedInUser user)
         {
             Guard.NotNull(request, nameof(request));
 
@@ -58,12 +41,12 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
 
             // True only when every policy flag is set; then no policy check can drop a row, so
             // paging can be left to the database query.
-            bool update = request.Automatic && request.Manual && request.Ignore && request.UpdatesWithoutPolicy && request.UpdatesWithInactivePolicy;
+            bool allPolicyFlagsSet = request.Automatic && request.Manual && request.Ignore && request.UpdatesWithoutPolicy && request.UpdatesWithInactivePolicy;
 
             var filter = new WindowsUpdateDeviceInformationFilter();
             // Paging is passed down only when no rows will be dropped later; otherwise skipping
             // and taking in the query would page over rows that the policy check may still remove.
-            if (update)
+            if (allPolicyFlagsSet)
             {
                 if (request.Offset != null && request.PageSize != null)
                 {
@@ -144,7 +127,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
 
             // With every flag set, every row is allowed, so the rows are returned as built and any
             // paging has already been applied by the query.
-            if (update)
+            if (allPolicyFlagsSet)
             {
                 return result;
             }
@@ -166,7 +149,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                 {
                     conditionalAssignments.AddRange(await _conditionalAssignmentBl.GetMonConditionalAssignments(new MonConditionalAssignmentFilter()
                     {
-                        ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdatePatchManagementAssignment
+                        ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdate
                     }));
                 }
                 else
@@ -204,7 +187,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
 
             // A failed lookup counts as having no special product settings instead of failing the
             // whole request.
-            var specialProductSettings = specialProductSettingsResult.Status == Interfaces.BL.ResultStatus.SUCCESS ? specialProductSettingsResult.Data : new List<AssetManagementWindowsUpdateSpecialProductSettingsDTO>();
+            var specialProductSettings = specialProductSettingsResult.Status == Interfaces.BL.ResultStatus.Success ? specialProductSettingsResult.Data : new List<AssetManagementWindowsUpdateSpecialProductSettingsDTO>();
 
             var updateJobs = await _updateJobBl.GetWindowsUpdateJobsByFilter(new WindowsUpdateJobFilter()
             {

@@ -1,5 +1,6 @@
 using Bradefen.Interfaces.RMMMonitoring.ConditionalAssignment;
 using Bradefen.Interfaces.DocuBoard.Device;
+using WindowsUpdateJobFilter = TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter.WindowsUpdateJobFilter;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.WindowsUpdates;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper;
@@ -19,12 +20,13 @@ using Bradefen.Core;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.RMMMonitoring.ConditionalAssignment;
 using Bradefen.Interfaces.BL;
+using Bradefen.Data.Entities.Administration.Logins;
 
 namespace Bradefen.BusinessLogic.WebServices.WinUpdate;
 
 public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
 {
-    public async Task<int> GetFilteredWindowsUpdateDevicesCount(WindowsUpdateDeviceCollectionFilter request, User user)
+    public async Task<int> GetFilteredWindowsUpdateDevicesCount(FilteredWindowsUpdateRequest request, LoggedInUser user)
     {
         Guard.NotNull(request, "request");
         WindowsUpdateDeviceInformationFilter informationFilter = new WindowsUpdateDeviceInformationFilter();
@@ -114,7 +116,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
             {
                 conditionalAssignments.AddRange(await _conditionalAssignmentBl.GetMonConditionalAssignments(new MonConditionalAssignmentFilter()
                 {
-                    ParentObjectType = MonConditionalAssignmentParentType.SysUpdatePolicyAssignment
+                    ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdate
                 }));
             }
             else
@@ -148,7 +150,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         var specialProducts = await _specialProductBl.GetAssetManagementWindowsUpdateSpecialProductSettingsByFilter(new WindowsUpdateSpecialProductSettingsFilter());
         // A failed special-product lookup is treated as no special products instead of aborting
         // the count.
-        var allSpecialProducts = specialProducts.Status == ResultStatus.Ok ? specialProducts.Data : new List<AssetManagementWindowsUpdateSpecialProductSettingsDTO>();
+        var allSpecialProducts = specialProducts.Status == ResultStatus.Success ? specialProducts.Data : new List<AssetManagementWindowsUpdateSpecialProductSettingsDTO>();
         var windowsUpdateJob = await _updateJobBl.GetWindowsUpdateJobsByFilter(new WindowsUpdateJobFilter());
 
         // Missing, NotMeetingPreconditions and Downloaded pairs always count once policy filtering

@@ -34,7 +34,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
 
         var conditionalAssignments = await _conditionalAssignmentBl.GetMonConditionalAssignments(new()
         {
-            ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdatePolicyToCustomer
+            ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdate
         });
 
         // && binds tighter than ||, so this keeps three kinds of assignment: the device's customer
@@ -68,7 +68,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
             matchingPolicy.TimingSetting = await _policyBl.GetWindowsUpdateTimingSettingByTemplateI3D(matchingPolicy.I3D);
             // The time plan is loaded only for IndividualTimePlan. Any other setting leaves
             // TimedTimePlanSetting as returned with the timing setting.
-            if (matchingPolicy.TimingSetting?.InstallationSettings == InstallationSetting.IndividualTimePlan)
+            if (matchingPolicy.TimingSetting?.InstallationSettings == InstallationSetting.Timed)
             {
                 matchingPolicy.TimingSetting.TimedTimePlanSetting =
                     await _policyBl.GetWindowsUpdateTimedTimePlanSettingByTimingSettingI3D(matchingPolicy.TimingSetting.I3D);
@@ -76,7 +76,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         }
 
         //the following policies will be ignored as they belong to patch
-        return matchingPolicies.Where(x => x.Setting != PatchSetting.Patch).ToList();
+        return matchingPolicies.Where(x => x.Setting != PatchSetting.DontInterceptNormalWindowUpdates).ToList();
     }
 
     /// <summary>
@@ -101,7 +101,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         policy.AutoApprovalSetting = await _policyBl.GetWindowsUpdatePolicyAutoApprovalSettingByTemplateI3D(policy.I3D);
         policy.RebootSetting = await _policyBl.GetWindowsUpdateRebootSettingByTemplateI3D(policy.I3D);
         policy.TimingSetting = await _policyBl.GetWindowsUpdateTimingSettingByTemplateI3D(policy.I3D);
-        if (policy.TimingSetting?.InstallationSettings == InstallationSetting.IndividualTimePlan)
+        if (policy.TimingSetting?.InstallationSettings == InstallationSetting.Timed)
         {
             policy.TimingSetting.TimedTimePlanSetting =
                 await _policyBl.GetWindowsUpdateTimedTimePlanSettingByTimingSettingI3D(policy.TimingSetting.I3D);
@@ -204,7 +204,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
             policyTemplate.RebootSetting = rebootSettings.FirstOrDefault(x => x.PolicyI3D == policyTemplate.I3D);
             policyTemplate.TimingSetting = timingSettings.FirstOrDefault(x => x.PolicyI3D == policyTemplate.I3D);
 
-            if (policyTemplate.TimingSetting is not null && policyTemplate.TimingSetting.InstallationSettings == InstallationSetting.IndividualTimePlan)
+            if (policyTemplate.TimingSetting is not null && policyTemplate.TimingSetting.InstallationSettings == InstallationSetting.Timed)
             {
                 // Time plans point to their timing setting through
                 // WindowsUpdateTimePlanSettingsI3D, not through the policy id.

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Bradefen.Core;
 using Bradefen.DAO;
@@ -25,12 +27,16 @@ public class WindowsUpdateDeviceInformationWebServiceBL : BaseBL
     {
         Guard.NotNull(filter, nameof(filter));
 
-        var informations = await Session.GetGenericDAO<WindowsUpdateDeviceInformation>().GetList(x =>
+        Expression<Func<WindowsUpdateDeviceInformation, bool>> where = x =>
             (filter.I3Ds == null || filter.I3Ds.Contains(x.I3D))
             && (filter.WindowsUpdateI3Ds == null || filter.WindowsUpdateI3Ds.Contains(x.WinUpdateI3D))
             && (filter.DeviceI3Ds == null || filter.DeviceI3Ds.Contains(x.DeviceI3D))
             && (filter.UpdateIDs == null || filter.UpdateIDs.Contains(x.UpdateID))
-            && (filter.InstallStatus == null || x.InstallStatus == filter.InstallStatus));
+            && (filter.InstallStatus == null || filter.InstallStatus.Contains(x.InstallStatus));
+        // A page is read only when both Offset and PageSize are set.
+        var informations = filter.Offset != null && filter.PageSize != null
+            ? await Session.GetGenericDAO<WindowsUpdateDeviceInformation>().GetPageList(where, x => x.I3D, false, filter.Offset.Value, filter.PageSize.Value)
+            : await Session.GetGenericDAO<WindowsUpdateDeviceInformation>().GetList(where);
         return ObjectMapper.Map<IList<WindowsUpdateDeviceInformation>, List<WindowsUpdateDeviceInformationDTO>>(informations);
     }
 

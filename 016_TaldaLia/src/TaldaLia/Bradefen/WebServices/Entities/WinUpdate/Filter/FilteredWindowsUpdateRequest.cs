@@ -40,5 +40,26 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter
         /// </summary>
         [DataMember]
         public bool UpdatesWithInactivePolicy { get; set; }
+
+        [DataMember]
+        public List<string> CustomerNames { get; set; }
+
+        [DataMember]
+        public List<string> CustomerSiteNames { get; set; }
+
+        [DataMember]
+        public List<string> DeviceClasses { get; set; }
+
+        [DataMember]
+        public List<string> DeviceNames { get; set; }
+
+        [DataMember]
+        public List<string> CategoryNames { get; set; }
+
+        [DataMember]
+        public int? Offset { get; set; }
+
+        [DataMember]
+        public int? PageSize { get; set; }
     }
 }

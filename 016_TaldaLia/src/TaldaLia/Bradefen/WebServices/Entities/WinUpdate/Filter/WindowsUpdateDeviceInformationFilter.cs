@@ -29,7 +29,13 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter
         /// Null means install state is not used as a criterion.
         /// </summary>
         [DataMember]
-        public WindowsUpdateInstallState? InstallStatus { get; set; }
+        public List<WindowsUpdateInstallState> InstallStatus { get; set; }
+
+        [DataMember]
+        public int? Offset { get; set; }
+
+        [DataMember]
+        public int? PageSize { get; set; }
 
     }
 }
