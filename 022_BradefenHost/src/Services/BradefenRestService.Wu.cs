@@ -154,9 +154,9 @@ public partial class BradefenRestService
 
     public async Task<Response<AntivirusDeviceConfigurationAssignmentDTO>> GetAntivirusDeviceConfigurationAssignmentsByFilter(Request<AntivirusDeviceConfigurationAssignmentFilter> request)
     {
-        var result = await this.Session.GetBL<AssetManagementAntivirusProductWebServiceBL>().GetAntivirusDeviceConfigurationAssignmentsByFilter(request.Data);
+        var result = await this.Session.GetBL<AssetManagementAntivirusProductWebServiceBL>().GeAntivirusDeviceConfigurationAssignmentByFilter(request.Data);
 
-        return Response<AntivirusDeviceConfigurationAssignmentDTO>.AsSuccess(result);
+        return Response<AntivirusDeviceConfigurationAssignmentDTO>.FromBLResult(result);
     }
 
     public async Task<Response<PatchManagementDeployableJobResponseDTO>> GetJobsWithPackagesForDevice(Request<int> request)
