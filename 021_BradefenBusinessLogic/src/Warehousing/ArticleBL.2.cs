@@ -6,39 +6,20 @@ using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities;
 using Bradefen.Data.Entities.Administration.Logins;
-using Bradefen.Data.Entities.Filters;
-using Bradefen.Data.Entities.Generic;
 using Bradefen.Data.Entities.Warehousing;
 using NHibernate;
 using NHibernate.Criterion;
 using NHibernate.Linq;
-using Bradefen.FusionCache;
 using Bradefen.Data.Entities.Warehousing.StockManagement;
 using System;
 using System.Linq;
 using Bradefen.Interfaces.BL;
-using Bradefen.Interfaces.BL.Exceptions;
-using Bradefen.Interfaces.BL.Ordering;
-using Bradefen.Interfaces.BL.Filtering;
-using Bradefen.Interfaces.BL.GenericImport;
 using System.Transactions;
-using Bradefen.Data.Entities.Base.Networking;
-using Bradefen.Interfaces.BL.Person;
 using NHibernate.Transform;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Administration;
 using System.Linq.Expressions;
-using Bradefen.Model.Administration.GenericImport;
-using Bradefen.BusinessLogic.Administration.Users;
-using Bradefen.Data.Entities.Warehousing.Support;
-using Bradefen.Data.Entities.Warehousing.UnitOfMeasurement;
-using Bradefen.Market;
-using Bradefen.Model.Warehousing.CustomArticle;
-using Bradefen.Model.Warehousing.StockManagement;
-using Bradefen.BusinessLogic.Accounting;
 using Bradefen.BusinessLogic.Administration;
-using Bradefen.Data.Entities.Person.Customer;
-using Bradefen.Data.Entities.General;
 using ZiggyCreatures.Caching.Fusion;
 
 namespace Bradefen.BusinessLogic.Warehousing
@@ -204,10 +185,10 @@ namespace Bradefen.BusinessLogic.Warehousing
 			var rightChecks = new AppRightsBL(Session).CheckRightsFromUser(
 				loggedInUser.UserI3D!.Value,
 				[
-					AppRightI3Ds.Artikel_Speichern,
-					AppRightI3Ds.Artikel_Anlegen,
-					AppRightI3Ds.Artikel_Preise_bearbeiten,
-					AppRightI3Ds.Artikel_Seriennummerpflichtig_aendern
+					UserRightsConst.Purchase.StockList.STORE_ARTICLE,
+					UserRightsConst.Purchase.StockList.CREATE_NEW_ARTICLE,
+					UserRightsConst.Purchase.StockList.CHANGE_ARTICLE_PRICE,
+					UserRightsConst.Purchase.StockList.CHANGE_SERIALNUMBER_REQUIRED_FLAG
 				]
 			);
 
@@ -215,7 +196,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 			// later checks are skipped.
 			if (articleEntity.I3D <= 0)
 			{
-				if (!rightChecks.Contains(AppRightI3Ds.Artikel_Anlegen))
+				if (!rightChecks.Contains(UserRightsConst.Purchase.StockList.CREATE_NEW_ARTICLE))
 				{
 					return Interfaces.BL.Result.AsError("Sie haben kein Recht neue Artikel anzulegen");
 				}
@@ -232,13 +213,13 @@ namespace Bradefen.BusinessLogic.Warehousing
 					DefaultMessageCodes.ChangedByOtherInstance);
 			}
 
-			if (!rightChecks.Contains(AppRightI3Ds.Artikel_Speichern))
+			if (!rightChecks.Contains(UserRightsConst.Purchase.StockList.STORE_ARTICLE))
 			{
 				return Interfaces.BL.Result.AsError("Sie haben kein Recht Artikel zu speichern", DefaultMessageCodes.RightCheckFailed);
 			}
 
 			// ScanBarcode is the property covered by the serial-number duty right.
-			if (Session.GetSession().IsDirtyProperty(articleEntity, nameof(Article.ScanBarcode)) && !rightChecks.Contains(AppRightI3Ds.Artikel_Seriennummerpflichtig_aendern))
+			if (Session.GetSession().IsDirtyProperty(articleEntity, nameof(Article.ScanBarcode)) && !rightChecks.Contains(UserRightsConst.Purchase.StockList.CHANGE_SERIALNUMBER_REQUIRED_FLAG))
 			{
 				return Interfaces.BL.Result.AsError("Sie haben kein Recht um die Eigenschaft 'Seriennummerpflichtig' zu ändern.", DefaultMessageCodes.RightCheckFailed);
 			}
@@ -254,7 +235,7 @@ namespace Bradefen.BusinessLogic.Warehousing
 				Session.GetSession().IsDirtyProperty(articleEntity, nameof(Article.RawEk1)) ||
 				Session.GetSession().IsDirtyProperty(articleEntity, nameof(Article.RawEk2)))
 			{
-				if (!rightChecks.Contains(AppRightI3Ds.Artikel_Preise_bearbeiten))
+				if (!rightChecks.Contains(UserRightsConst.Purchase.StockList.CHANGE_ARTICLE_PRICE))
 				{
 					return Interfaces.BL.Result.AsError("Sie haben kein Recht Preise zu verändern");
 				}

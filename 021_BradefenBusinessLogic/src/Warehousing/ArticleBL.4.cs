@@ -1,21 +1,13 @@
 using System.Linq;
-using Bradefen.BusinessLogic.Basic;
-using Bradefen.BusinessLogic.Warehousing.Logistics;
 using Bradefen.BusinessLogic.Warehousing.StockManagement;
-using Bradefen.Core.Utils.Ftp;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration;
-using Bradefen.Data.Entities.Sales.Purchasing;
 using Bradefen.Data.Entities.Sales.Receipts.Offers;
 using Bradefen.Data.Entities.Sales.Receipts.Orders;
-using Bradefen.Data.Entities.Sales.Receipts.Positions;
 using Bradefen.Data.Entities.Warehousing;
-using Bradefen.Core.Kernel;
-using Bradefen.DAO.QueryBuilding;
 using Bradefen.Core.Extensions;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.Sales.Receipts;
-using Bradefen.Core.Manager;
 using Bradefen.DAO.TemporaryEntities;
 using NHibernate.Linq;
 

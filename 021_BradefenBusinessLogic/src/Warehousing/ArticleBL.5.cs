@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NHibernate.Linq;
 using Bradefen.Interfaces;
+using Bradefen.Interfaces.Sales.Receipts;
 using TaldaLia.Bradefen.WebServices.Entities.Warehousing.ArticleManagement;
 
 namespace Bradefen.BusinessLogic.Warehousing
@@ -26,7 +27,7 @@ namespace Bradefen.BusinessLogic.Warehousing
             var liefPosQuery = from LP in Session.GetSession().Query<Bradefen.DAO.TemporaryEntities.LiefPos>()
                                join LK in Session.GetSession().Query<Bradefen.DAO.TemporaryEntities.LiefKopf>()
                                on LP.LiefKopfI3D equals LK.I3D
-                               where LP.ArtikelI3D == articleI3D && LK.Status == (int)BradefenEnumBradefenLieferantenstatus.Inprocess
+                               where LP.ArtikelI3D == articleI3D && LK.Status == (int)ReceiptState.Active
                                select new
                                {
                                    // Only heads with status Inprocess count as open orders;
@@ -61,7 +62,7 @@ namespace Bradefen.BusinessLogic.Warehousing
                     ArticleI3D = item.ArtikelI3D.Value,
                     ArticleCode = item.Code,
                     EK = (double)item.EK.Value,
-                    ReceiptKind = BradefenObjectKindNumeric.PurchaseHead,
+                    ReceiptKind = BradefenObjectKindNumeric.SupplierOrder,
                     Version = item.Version
                 };
                 result.Add(receipt);
@@ -71,7 +72,7 @@ namespace Bradefen.BusinessLogic.Warehousing
             var vertragPosQuery = from VP in Session.GetSession().Query<Bradefen.DAO.TemporaryEntities.VertragPos>()
                                   join VK in Session.GetSession().Query<Bradefen.DAO.TemporaryEntities.VertragKopf>()
                                   on VP.VertragKopfI3D equals VK.I3D
-                                  where VP.ArtikelI3D == articleI3D && VK.Status == (int)BradefenEnumBradefenVertragstatus.Inprocess
+                                  where VP.ArtikelI3D == articleI3D && VK.Status == (int)ReceiptState.Active
                                   select new
                                   {
                                       // Caption comes from the contract name, whereas supplier
@@ -140,7 +141,7 @@ namespace Bradefen.BusinessLogic.Warehousing
                     ArticleI3D = item.ArticleI3D.Value,
                     ArticleCode = item.Code,
                     EK = (double)item.PurchasePrice.Value,
-                    ReceiptKind = BradefenObjectKindNumeric.ContractType,
+                    ReceiptKind = BradefenObjectKindNumeric.ContractKindClass,
                     Version = item.State.Value
                 };
                 result.Add(receipt);

@@ -25,6 +25,17 @@ public class AppRightsBL : BaseBL
     }
 
     /// <summary>
+    /// The rights among <paramref name="rightI3Ds"/> that one of the user's groups holds.
+    /// </summary>
+    public List<int> CheckRightsFromUser(int userI3D, int[] rightI3Ds)
+    {
+        var session = Session.GetSession();
+        var groupI3Ds = session.Query<AppUserMember>().Where(m => m.AppUserI3D == userI3D).Select(m => m.GroupI3D);
+        return session.Query<AppGroupRightAssignment>().Where(a => rightI3Ds.Contains(a.RightI3D) && groupI3Ds.Contains(a.GroupI3D))
+            .Select(a => a.RightI3D).Distinct().ToList();
+    }
+
+    /// <summary>
     /// Whether the web account holds the portal right; no account holds nothing.
     /// </summary>
     public Task<bool> HasWebAccountRight(WebAccount webAccount, int rightI3D)
