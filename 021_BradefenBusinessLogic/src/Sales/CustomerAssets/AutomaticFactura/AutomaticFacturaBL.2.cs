@@ -1,9 +1,14 @@
 using System;
+using Bradefen.DAO;
 
 namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
 {
 	public partial class AutomaticFacturaBL : BaseBL
 	{
+		public AutomaticFacturaBL(DAOSession session)
+			: base(session)
+		{
+		}
 	}
 
 	internal class CounterImport
