@@ -1,6 +1,5 @@
 namespace Bradefen.BusinessLogic.Sales.Receipts
 {
-    using Bradefen.Core.Exceptions;
     using Bradefen.Core;
     using Bradefen.Data.Entities.Sales.Receipts.ContractLists;
     using Bradefen.Data.Entities.Sales.Receipts.CreditVouchers;

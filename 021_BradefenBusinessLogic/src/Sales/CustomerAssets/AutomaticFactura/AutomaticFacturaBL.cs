@@ -1,28 +1,15 @@
-using Bradefen.Core.LogicFactory;
 using Bradefen.Data.Entities;
-using Bradefen.Data.Entities.Sales.Assets;
-using Bradefen.Data.Entities.Sales.CustomerAssets.Assets;
 using Bradefen.Data.Entities.Sales.CustomerAssets.AutomaticFactura;
 using Bradefen.Data.Entities.Sales.CustomerAssets.Contracts;
 using Bradefen.Data.Entities.Sales.Receipts.ContractLists;
-using Bradefen.Data.Entities.Sales.Receipts.InvoiceLists;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Bradefen.BusinessLogic.Sales.Receipts.Internal;
 using Bradefen.Core;
-using Bradefen.Dao.Sales.Assets.SpecificConfig.NetworkTrafficChanger;
 using Bradefen.DAO;
 using Bradefen.DAO.NamedQueries;
-using Bradefen.Entities.Sales.CustomerAssets.Assets.SpecificConfig.NetworkTrafficChanger;
-using Bradefen.Log;
-using Bradefen.Entities.Sales.CustomerAssets.Assets;
-using Bradefen.Entities.Sales.Orders.Contracts;
-using Bradefen.Entities.Sales.Receipts.ContractLists;
-using Bradefen.Entities.Sales.Receipts.Invoices;
-using Bradefen.Entities.Sales.Receipts.Invoices.Custom;
 using Bradefen.Interfaces.Sales.BillingCenter.Contracts;
-using Bradefen.Interfaces.Sales.BillingCenter.InvoiceItems;
 using NHibernate;
 
 
@@ -51,7 +38,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
 
             // In-advance contracts always book the interval. In-arrear contracts only book it
             // while it ends before BuildingTo.
-            if (contract.BillingKind == BillingKinds.InAdvance || newDate < BuildingTo)
+            if (contract.BillingKind == BillingKinds.Billingadvance || newDate < BuildingTo)
             {
                 // The first interval is prorated only when normalizing partial amounts and the
                 // start is not already an interval boundary. Later intervals count as a full 1.0.
@@ -60,14 +47,14 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                 {
                     switch (contract.BillingIntervalKind)
                     {
-                        case BillingIntervalKinds.Month:
+                        case BillingIntervalKinds.Monthly:
                             normCoefficient = MonthNormalizeCoefficient(contract.InvoiceFrom, newDate,
                                 contract.BillingIntervalDuration);
                             break;
-                        case BillingIntervalKinds.Quarter:
+                        case BillingIntervalKinds.Quarterly:
                             normCoefficient = QuarterNormalizeCoefficient(contract.InvoiceFrom, newDate);
                             break;
-                        case BillingIntervalKinds.Year:
+                        case BillingIntervalKinds.Yearly:
                             // Yearly first-period coefficient. Each leap day inside the span is
                             // taken off so the count fits a 365-day year. A leap year only counts
                             // for the start year if the period begins before March.
@@ -102,13 +89,13 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                     var d = dayBetween(contract.InvoiceTo, newDate);
                     switch (contract.BillingIntervalKind)
                     {
-                        case BillingIntervalKinds.Month:
+                        case BillingIntervalKinds.Monthly:
                             normCoefficient = 1.0 * d / (30 * contract.BillingIntervalDuration);
                             break;
-                        case BillingIntervalKinds.Quarter:
+                        case BillingIntervalKinds.Quarterly:
                             normCoefficient = 1.0 * d / (90 * contract.BillingIntervalDuration);
                             break;
-                        case BillingIntervalKinds.Year:
+                        case BillingIntervalKinds.Yearly:
                             // A leap day after February in the final year would push the year
                             // above 365 days, so it is taken off.
                             if (DateTime.IsLeapYear(newDate.Year) && newDate.Month > 2)
@@ -124,7 +111,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
 
             // Same condition as above. InvoiceTo and the interval count change together or not at
             // all.
-            if (contract.BillingKind == BillingKinds.InAdvance || newDate < BuildingTo)
+            if (contract.BillingKind == BillingKinds.Billingadvance || newDate < BuildingTo)
             {
                 contract.InvoiceTo = newDate;
                 contract.InvoiceIntervalCount = contract.InvoiceIntervalCount + normCoefficient;
@@ -145,10 +132,10 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
 
             switch (contract.BillingIntervalKind)
             {
-                case BillingIntervalKinds.Day:
+                case BillingIntervalKinds.Daily:
                     newDate = contract.InvoiceTo.AddDays(contract.BillingIntervalDuration);
                     break;
-                case BillingIntervalKinds.Month:
+                case BillingIntervalKinds.Monthly:
                     // A normalized first month that starts mid-month runs to the end of the
                     // calendar month, so later intervals line up with month boundaries.
                     if (contract.InvoiceIntervalCount == 0 && contract.IsNormalize && !isFirstIntervalDay(contract) &&
@@ -227,7 +214,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                     }
 
                     break;
-                case BillingIntervalKinds.Year:
+                case BillingIntervalKinds.Yearly:
                     // A normalized first year ends on Dec 31 of the InvoiceTo year plus (duration
                     // - 1) years, so later years follow the calendar year.
                     if (contract.InvoiceIntervalCount == 0 && contract.IsNormalize && !isFirstIntervalDay(contract) &&
@@ -240,7 +227,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                         newDate = contract.InvoiceTo.AddYears(contract.BillingIntervalDuration);
 
                     break;
-                case BillingIntervalKinds.Quarter:
+                case BillingIntervalKinds.Quarterly:
                     // Intervals that are already quarter-aligned advance whole quarters. Otherwise
                     // the interval ends at the current quarter end, which shortens the first
                     // period to reach the next quarter boundary.
@@ -289,7 +276,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
         {
             // A zero duration or an unset interval kind cannot advance the date. Returns false,
             // meaning no further billing.
-            if (contract.BillingIntervalDuration == 0 || contract.BillingIntervalKind < BillingIntervalKinds.Day)
+            if (contract.BillingIntervalDuration == 0 || contract.BillingIntervalKind < BillingIntervalKinds.Daily)
                 return false;
 
             // Inverted: true means billing can go on past this interval.
@@ -308,7 +295,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
 
             bool result;
 
-            if (contract.BillingKind == BillingKinds.InAdvance)
+            if (contract.BillingKind == BillingKinds.Billingadvance)
                 result = lastday > Convert.ToDateTime(contract.LastPaidDate);
             else
             {
@@ -365,14 +352,14 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
         /// </summary>
         private bool SetCounterActiv(ReceiptContractHead contract)
         {
-            if (contract.CalcNeedKind == ContractNeedCalcKind.Click && contract.CalculationKind == ContractCalculationKind.Click)
+            if (contract.CalcNeedKind == ContractNeedCalcKind.Click && contract.CalculationKind == ContractCalculationKind.Need)
             { return true; }
 
             bool result = false;
 
             // Only a counter interval of more than a day that differs from the billing interval
             // needs date matching. Otherwise the billing kind and payment state decide.
-            if (contract.CounterIntervalKind > BillingIntervalKinds.Day &&
+            if (contract.CounterIntervalKind > BillingIntervalKinds.Daily &&
                 contract.CounterIntervalDuration > 0 && (contract.BillingIntervalKind != contract.CounterIntervalKind ||
                 contract.BillingIntervalDuration != contract.CounterIntervalDuration))
             {
@@ -384,7 +371,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                 {
                     switch (contract.BillingIntervalKind)
                     {
-                        case BillingIntervalKinds.Month:
+                        case BillingIntervalKinds.Monthly:
                             // Normalizing rounds the first paid day to the nearest interval start.
                             // Days 1 to 15 snap back, later days move forward.
                             if (firstpaidDay.Day < 16)
@@ -393,13 +380,13 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                                 firstPaidDay = new DateTime(firstpaidDay.Year, firstpaidDay.Month, 1).AddMonths(1);
 
                             break;
-                        case BillingIntervalKinds.Year:
+                        case BillingIntervalKinds.Yearly:
                             if (firstpaidDay.Month < 7)
                                 firstPaidDay = new DateTime(firstpaidDay.Year, 1, 1);
                             else
                                 firstPaidDay = new DateTime(firstpaidDay.Year, 1, 1).AddYears(1);
                             break;
-                        case BillingIntervalKinds.Quarter:
+                        case BillingIntervalKinds.Quarterly:
                             switch (firstpaidDay.Month)
                             {
                                 case 1:
@@ -448,7 +435,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                 var f = contract.CounterIntervalDuration;
                 // Counter steps are counted in months, so years are converted. Example: a 2-year
                 // counter steps every 24 months.
-                if (contract.CounterIntervalKind == BillingIntervalKinds.Year)
+                if (contract.CounterIntervalKind == BillingIntervalKinds.Yearly)
                     f = f * 12;
 
                 // At most 999 steps are tried, so very long contracts stop searching.
@@ -468,7 +455,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                 return result;
             }
 
-            if (contract.BillingKind == BillingKinds.InArrear)
+            if (contract.BillingKind == BillingKinds.Billingarrear)
                 return true;
 
             // In advance, the first interval has no reading unless a payment exists or more than
@@ -484,13 +471,13 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
         {
             decimal res = default;
 
-            if (contract.CounterIntervalKind <= BillingIntervalKinds.Day ||
+            if (contract.CounterIntervalKind <= BillingIntervalKinds.Daily ||
                 contract.CounterIntervalDuration <= 0 || (contract.BillingIntervalKind == contract.CounterIntervalKind &&
                 contract.BillingIntervalDuration == contract.CounterIntervalDuration))
             {
                 // In-arrear counters on in-advance billing lag by one interval before the first
                 // payment.
-                if (contract.CounterBillingKind == BillingKinds.InArrear && contract.BillingKind == BillingKinds.InAdvance)
+                if (contract.CounterBillingKind == BillingKinds.Billingarrear && contract.BillingKind == BillingKinds.Billingadvance)
                 {
                     if (contract.LastPaidDate == null)
                         res = (decimal)contract.InvoiceIntervalCount - decimal.One;
@@ -513,20 +500,20 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
             {
                 switch (contract.BillingIntervalKind)
                 {
-                    case BillingIntervalKinds.Month:
+                    case BillingIntervalKinds.Monthly:
                         if (firstpaidDay.Day < 16)
                             firstPaidDay = new DateTime(firstpaidDay.Year, firstpaidDay.Month, 1);
                         else
                             firstPaidDay = new DateTime(firstpaidDay.Year, firstpaidDay.Month, 1).AddMonths(1);
 
                         break;
-                    case BillingIntervalKinds.Year:
+                    case BillingIntervalKinds.Yearly:
                         if (firstpaidDay.Month < 7)
                             firstPaidDay = new DateTime(firstpaidDay.Year, 1, 1);
                         else
                             firstPaidDay = new DateTime(firstpaidDay.Year, 1, 1).AddYears(1);
                         break;
-                    case BillingIntervalKinds.Quarter:
+                    case BillingIntervalKinds.Quarterly:
 
                         switch (firstpaidDay.Month)
                         {
@@ -568,13 +555,13 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
             }
 
             var f = contract.CounterIntervalDuration;
-            if (contract.CounterIntervalKind == BillingIntervalKinds.Year)
+            if (contract.CounterIntervalKind == BillingIntervalKinds.Yearly)
                 f = f * 12;
 
             var i0 = 1;
             // In-arrear counters skip the reading at the start itself, so the first one counted is
             // one step later.
-            if (contract.CounterBillingKind == BillingKinds.InArrear)
+            if (contract.CounterBillingKind == BillingKinds.Billingarrear)
                 i0 = 2;
 
             for (var i = i0; i < 1000; i++)
@@ -602,7 +589,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
         private List<int> GetAtiveBorderContracts(List<ReceiptContractHead> contracts)
         {
             var contractI3Ds = contracts
-                .Where(f => (((int)f.CalcNeedKind & (int)ContractNeedCalcKind.Threshold) == (int)ContractNeedCalcKind.Threshold))
+                .Where(f => (((int)f.CalcNeedKind & (int)ContractNeedCalcKind.ContingentLimit) == (int)ContractNeedCalcKind.ContingentLimit))
                 .Select(f => f.I3D).ToList();
 
             // An empty ID array is never passed to the named query.
@@ -629,7 +616,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
         {
             var contractI3Ds = contracts
                 .Where(f => (
-                    f.CalculationKind == ContractCalculationKind.Click)
+                    f.CalculationKind == ContractCalculationKind.Need)
                             && (((int)f.CalcNeedKind & (int)ContractNeedCalcKind.Click) ==
                                 (int)ContractNeedCalcKind.Click))
                 .Select(f => f.I3D).ToList();

@@ -32,7 +32,6 @@ using Bradefen.Data.Entities.Sales.Support.HelpdeskTimerArea;
 using Bradefen.Data.Entities.TextModuleArea;
 using Bradefen.Data.Entities.Warehousing;
 using Bradefen.Data.Entities.Warehousing.Barcode2;
-using Bradefen.Entities;
 using Bradefen.Interfaces;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.ReportEngine;
