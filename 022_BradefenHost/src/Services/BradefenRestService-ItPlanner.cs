@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.WebServices.ItPlanner;
 using Bradefen.Host.Messages;
-using Bradefen.Host.Services.CommunicationObjects;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.ChecklistArea;
 using Bradefen.Interfaces.ItPlaner;

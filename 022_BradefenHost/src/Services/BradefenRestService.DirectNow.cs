@@ -8,7 +8,6 @@ using Bradefen.BusinessLogic.WebServices.Monitoring.DirectNow;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Host.Messages;
 using Bradefen.Host.RealTimeServices;
-using Bradefen.ORM;
 using TaldaLia.Bradefen.WebServices.Entities.DirectNow;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.DirectNow;
 
@@ -27,9 +26,9 @@ public partial class BradefenRestService
         LoggedInUser user = await GetLoggedInUserByTicket(searchValue.Ticket, true);
 
         if ((user.IsBradefenUserLogin &&
-             !await UserRightsExt.HasUserRight(user.User, (int)BradefenManagementConst.CmDirectNow)) ||
+             !await UserRightsExt.HasUserRight(user.User, UserRightsConst.DirectNow.ALLOW_DIRECTNOW_REALTIME_CONNECTION)) ||
             (user.IsWebAccountLogin &&
-             !await UserRightsExt.HasWebRight(user.WebAccount, WebAccountRightsConst.CwrDirectNowAccess)) ||
+             !await UserRightsExt.HasWebRight(user.WebAccount, WebAccountRightsConst.WEBRIGHT_ALLOW_DIRECTNOW_CONNECT)) ||
             user.IsMonitoringTokenLogin)
         {
             return Response<DirectNowSearchResultPreviewDTO>.AsFailure("Sie benötigen das Recht 'DirectNow Realtime Verbindung' um DirectNow zu verwenden.", StatusCode.MissingRights);
@@ -69,9 +68,9 @@ public partial class BradefenRestService
         LoggedInUser user = await GetLoggedInUserByTicket(request.Ticket, true);
 
         if ((user.IsBradefenUserLogin &&
-             !await UserRightsExt.HasUserRight(user.User, (int)BradefenManagementConst.CmDirectNow)) ||
+             !await UserRightsExt.HasUserRight(user.User, UserRightsConst.DirectNow.ALLOW_DIRECTNOW_REALTIME_CONNECTION)) ||
             (user.IsWebAccountLogin &&
-             !await UserRightsExt.HasWebRight(user.WebAccount, WebAccountRightsConst.CwrDirectNowAccess)) ||
+             !await UserRightsExt.HasWebRight(user.WebAccount, WebAccountRightsConst.WEBRIGHT_ALLOW_DIRECTNOW_CONNECT)) ||
             user.IsMonitoringTokenLogin)
         {
             return Response.FromResult(Bradefen.Interfaces.BL.Result.AsError("Sie benötigen das Recht 'DirectNow Realtime Verbindung' um DirectNow Verbindungen zu starten.", null));

@@ -7,7 +7,6 @@ using Bradefen.BusinessLogic.WebServices.Monitoring.DirectNow;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Host.Messages;
 using Bradefen.Host.RealTimeServices;
-using Bradefen.ORM;
 using TaldaLia.Bradefen.WebServices.Entities.DirectNow;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.DirectNow;
 using System.ServiceModel;
