@@ -53,7 +53,7 @@ public class ReminderService : BackgroundService
             var WebLinkBL = new WebLinkBL(session);
             var webLinkActionEntity = WebLinkBL.GetWebLinkActions(new WebLinkActionFilter()
             {
-                WebLinkActionType = WebLinkActionType.WeblinkActionReminder,
+                WebLinkActionType = WebLinkActionType.Reminder,
                 Done = false
             }).Data.ToList();
             var webLinkActionModel = webLinkActionEntity

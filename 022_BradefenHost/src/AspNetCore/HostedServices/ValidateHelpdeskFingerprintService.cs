@@ -53,7 +53,7 @@ public class ValidateHelpdeskFingerprintService : BackgroundService
             if (countOfInvalidFingerprints > 0)
             {
                 // CustomerId may be null when the licence lookup did not succeed.
-                _analyticEventsManager.Add("InvalidTicketFingerprints", parameters: new Dictionary<string, object>
+                _analyticEventsManager.Add("InvalidTicketFingerprints", properties: new Dictionary<string, object>
                 {
                     { "CustomerId", _customerId.Value },
                     { "CountOfInvalidFingerprints", countOfInvalidFingerprints },

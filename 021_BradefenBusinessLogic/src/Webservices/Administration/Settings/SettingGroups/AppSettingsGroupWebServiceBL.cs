@@ -26,12 +26,24 @@ public class AppSettingsGroupWebServiceBL : BaseBL
     }
 
     /// <summary>
-    /// The settings of the task management interface (its sender address).
+    /// The settings of the task management interface (its sender address and the time of its last run).
     /// </summary>
     public async Task<TaskManagementSettings> GetTaskManagementSettings()
     {
-        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.TaskManagementSenderAddress);
-        return new TaskManagementSettings { TaskManagementSenderAddress = settings.GetString(ApplicationSettingID.TaskManagementSenderAddress) };
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.TaskManagementSenderAddress, ApplicationSettingID.LastTaskManegmentRunning);
+        return new TaskManagementSettings
+        {
+            TaskManagementSenderAddress = settings.GetString(ApplicationSettingID.TaskManagementSenderAddress),
+            LastTaskManagementRunning = settings.GetDateTime(ApplicationSettingID.LastTaskManegmentRunning)
+        };
+    }
+
+    public async Task UpdateTaskManagementSettings(TaskManagementSettings setting)
+    {
+        var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(ApplicationSettingID.TaskManagementSenderAddress, ApplicationSettingID.LastTaskManegmentRunning);
+        settings.UpdateString(ApplicationSettingID.TaskManagementSenderAddress, setting.TaskManagementSenderAddress);
+        settings.UpdateDateTime(ApplicationSettingID.LastTaskManegmentRunning, setting.LastTaskManagementRunning);
+        await settings.SaveSettings();
     }
 
     /// <summary>
