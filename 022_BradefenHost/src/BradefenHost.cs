@@ -173,6 +173,7 @@ public class BradefenHost
             f.AddHostedService<FlushAnalyticEventsService>();
             f.AddHostedService<RecurringScriptService>();
             f.AddHostedService<SendEmailForUnreadMessagesService>();
+            f.AddHostedService<TaskManagmentService>();
         })
         .Configure(f =>
         {
