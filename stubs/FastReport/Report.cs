@@ -1,7 +1,10 @@
 // Stand-in for FastReport's report object model (Base, Report, PageBase, BandBase,
 // PictureObjectBase): a tree of named report objects. It renders nothing.
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 
 namespace FastReport
 {
@@ -39,7 +42,50 @@ namespace FastReport
     /// </summary>
     public class Report : Base
     {
+        private string _definition;
+
         public IReadOnlyList<PageBase> Pages => ChildObjects.OfType<PageBase>().ToList();
+
+        /// <summary>
+        /// Reads a report definition (XML: one element per report object, its name in the attribute
+        /// Name): pages are elements whose name ends in "Page", bands those ending in "Band", pictures
+        /// "PictureObject" (attributes ImageLocation, DataColumn).
+        /// </summary>
+        public static Report FromString(string definition)
+        {
+            var root = XElement.Parse(definition);
+            var report = new Report { Name = (string)root.Attribute("Name"), _definition = definition };
+            AddChildren(report, root);
+            return report;
+        }
+
+        /// <summary>
+        /// The definition this report was read from.
+        /// </summary>
+        public string SaveToString() => _definition;
+
+        /// <summary>
+        /// The renderer is not part of the stand-in: there is nothing to write a PDF with.
+        /// </summary>
+        public void ExportPdf(Stream stream)
+        {
+            throw new NotSupportedException("The report renderer (PDF export) is not part of this program.");
+        }
+
+        private static void AddChildren(Base parent, XElement element)
+        {
+            foreach (var child in element.Elements())
+            {
+                var kind = child.Name.LocalName;
+                Base obj = kind.EndsWith("Page") ? new PageBase()
+                    : kind.EndsWith("Band") ? new BandBase()
+                    : kind == "PictureObject" ? new PictureObjectBase { ImageLocation = (string)child.Attribute("ImageLocation"), DataColumn = (string)child.Attribute("DataColumn") }
+                    : new Base();
+                obj.Name = (string)child.Attribute("Name");
+                parent.AddChild(obj);
+                AddChildren(obj, child);
+            }
+        }
     }
 
     public class PageBase : Base

@@ -34,4 +34,9 @@ public class AppUserBL : BaseBL
         var userI3D = settings.GetInt(ApplicationSettingID.BradefenSystemUser);
         return userI3D is > 0 ? await GetAppUser(u => u.I3D == userI3D.Value) : null;
     }
+
+    public Task<T> GetEntityById<T>(int id) where T : class
+    {
+        return Session.GetGenericDAO<T>().GetById(id);
+    }
 }

@@ -121,4 +121,101 @@ public class ReportDataSettingsBL : BaseBL
 
         return Result.AsSuccess();
     }
+
+    /// <summary>
+    /// The link id of report <paramref name="reportDataID"/> in group <paramref name="groupID"/>
+    /// (0 when the report is not in the group).
+    /// </summary>
+    public async Task<int> GetReportToGroupID(int groupID, int reportDataID)
+    {
+        var report = await Session.GetGenericDAO<ReportData>().GetEntity(r => r.I3D == reportDataID && r.ParentGroups.Any(g => g.I3D == groupID));
+        return report?.ReportGroupToReportDataI3D ?? 0;
+    }
+
+    /// <summary>
+    /// Gives user <paramref name="userID"/> a copy of his print settings of the report link
+    /// <paramref name="sourceReportToGroupID"/> for report <paramref name="targetReportDataID"/> in
+    /// group <paramref name="targetGroupID"/>.
+    /// </summary>
+    public async Task SaveTargetPrintSettings(int sourceReportToGroupID, int targetGroupID, int targetReportDataID, int userID)
+    {
+        var targetReport = await Session.GetGenericDAO<ReportData>().GetById(targetReportDataID);
+        var targetReportToGroupID = await GetReportToGroupID(targetGroupID, targetReportDataID);
+        await CopyReportToGroupSettings(sourceReportToGroupID, targetReport, targetReportToGroupID, userID);
+    }
+
+    /// <summary>
+    /// Copies the print settings of the report link <paramref name="sourceReportToGroupID"/> (of
+    /// <paramref name="userID"/> only, or of every user when null) to the link
+    /// <paramref name="targetReportToGroupID"/> of <paramref name="targetReport"/>.
+    /// </summary>
+    public async Task CopyReportToGroupSettings(int sourceReportToGroupID, ReportData targetReport, int targetReportToGroupID, int? userID)
+    {
+        var dao = Session.GetGenericDAO<ReportDataSettings>();
+        var sources = await dao.GetList(s => s.ReportToGroupI3D == sourceReportToGroupID && (userID == null || s.UserI3D == userID));
+        foreach (var source in sources)
+        {
+            var copy = new ReportDataSettings(source)
+            {
+                ReportData = targetReport,
+                ReportToGroupI3D = targetReportToGroupID,
+                PageSizeKind = source.PageSizeKind,
+                Scale = source.Scale
+            };
+            await dao.Save(copy);
+        }
+    }
+
+    public async Task<Result<IList<ReportDataSettings>>> GetCompleteReportToGroupSettings(int reportToGroupID)
+    {
+        var settings = await Session.GetGenericDAO<ReportDataSettings>().GetList(s => s.ReportToGroupI3D == reportToGroupID);
+        return Result<IList<ReportDataSettings>>.AsSuccess(settings);
+    }
+
+    /// <summary>
+    /// The settings <paramref name="settingsDTO"/> describes: the saved ones it names (by I3D), with
+    /// its values and page settings, or new ones.
+    /// </summary>
+    public async Task<ReportDataSettings> ConvertReportSettingsDTOtoSettings(ReportDataSettingsDTO settingsDTO)
+    {
+        var settings = settingsDTO.I3D > 0 ? await Session.GetGenericDAO<ReportDataSettings>().GetById(settingsDTO.I3D) : null;
+        settings ??= new ReportDataSettings();
+
+        settings.ReportData = await Session.GetGenericDAO<ReportData>().GetById(settingsDTO.ReportDataI3D);
+        settings.Color = settingsDTO.Color;
+        settings.PrintCollated = settingsDTO.PrintCollated;
+        settings.Copies = settingsDTO.Copies;
+        settings.Duplex = settingsDTO.Duplex;
+        settings.PrinterName = settingsDTO.PrinterName;
+        settings.MachineName = settingsDTO.MachineName;
+        settings.IsFax = settingsDTO.IsFax;
+        settings.ShowPrintDialog = settingsDTO.ShowPrintDialog;
+        settings.UsePrinterSettings = settingsDTO.UsePrinterSettings;
+        settings.UserI3D = settingsDTO.UserI3D;
+        settings.DuplicateI3D = settingsDTO.DuplicateI3D;
+        settings.Description = settingsDTO.Description;
+        settings.ReportToGroupI3D = settingsDTO.ReportToGroupI3D;
+        settings.PageSizeKind = settingsDTO.PageSizeKind;
+        settings.Scale = settingsDTO.Scale;
+
+        settings.BinSettings.Clear();
+        foreach (var page in settingsDTO.PageSettings ?? new List<ReportDataPageSettingsDTO>())
+        {
+            settings.BinSettings.Add(new ReportDataBinSettings
+            {
+                Range = page.Range,
+                SizeRawKind = page.SizeRawKind,
+                BinRawKind = page.BinRawKind,
+                Landscape = page.Landscape,
+                Type = page.Type
+            });
+        }
+
+        return settings;
+    }
+
+    public Task<ReportDataSettings> SaveSettings(ReportDataSettings settings)
+    {
+        return Session.GetGenericDAO<ReportDataSettings>().SaveOrUpdate(settings);
+    }
 }

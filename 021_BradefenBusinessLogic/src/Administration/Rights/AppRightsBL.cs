@@ -36,4 +36,12 @@ public class AppRightsBL : BaseBL
     {
         return HasWebAccountRight(webAccount, (int)right);
     }
+
+    /// <summary>
+    /// The rights the user holds through any of his groups, each once.
+    /// </summary>
+    public IList<AppRight> GetRightsFromCurrentUser(AppUser user)
+    {
+        return user.Groups.SelectMany(g => g.Rights).GroupBy(r => r.I3D).Select(r => r.First()).ToList();
+    }
 }

@@ -572,7 +572,7 @@ namespace Bradefen.BusinessLogic.Webservices.ReportEngine
 
         public async Task<Result<string>> ReportEngineExecuteQuery(string statement, string parameters, AppUser currentUser)
         {
-            var userRights = await _appRightsBL.GetRightsFromCurrentUser(currentUser);
+            var userRights = _appRightsBL.GetRightsFromCurrentUser(currentUser);
             if (!userRights.Any(f => f.I3D == 20400205 || f.I3D == 10550))
             {
                 return Result<string>.AsError("Sie haben nicht die benötigten Rechte.", DefaultMessageCodes.RightCheckFailed);
