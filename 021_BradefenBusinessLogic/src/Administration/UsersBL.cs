@@ -77,4 +77,17 @@ public class UsersBL : BaseBL
                 return Result<LoggedInUser>.AsError("Anmeldetyp wurde nicht implementiert.");
         }
     }
+
+    /// <summary>
+    /// Changes the password of the logged-in user after checking his current one (compared as at login); the new
+    /// password is set as <see cref="UsersWebServiceBL.ChangePassword"/> sets it.
+    /// </summary>
+    public async Task<Result> ChangeOwnPassword(string currentPassword, string newPassword, LoggedInUser loggedInUser)
+    {
+        var user = loggedInUser?.User == null ? null : await Session.GetGenericDAO<AppUser>().GetById(loggedInUser.User.I3D);
+        if (user == null || !string.Equals(user.Password ?? string.Empty, currentPassword ?? string.Empty, StringComparison.Ordinal))
+            return Result.AsError("Das aktuelle Passwort ist falsch.");
+
+        return await new UsersWebServiceBL(Session).ChangePassword(user, newPassword);
+    }
 }

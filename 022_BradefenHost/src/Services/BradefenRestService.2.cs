@@ -117,7 +117,7 @@ public partial class BradefenRestService : IBradefenRestService, IDisposable
     var user = await this.GetLoggedInUserByTicket(request.Ticket, true);
     if (!user.IsWebAccountLogin)
     {
-      return Response<WebRightsDTO>.AsFailure("You're no web account.", StatusCode.Error);
+      return Response<WebRightsDTO>.AsFailure("You're no web account.", StatusCode.Failed);
     }
     var wbl = Session.GetBL<UserLoginInformationWebServiceBL>();
     var result = await wbl.GetWebAccountRightsFromCurrentUser(user.WebAccount.I3D);
@@ -130,7 +130,7 @@ public partial class BradefenRestService : IBradefenRestService, IDisposable
     var wbl = Session.GetBL<UserLoginInformationWebServiceBL>();
     var user = await this.GetLoggedInUserByTicket(request.Ticket, true);
     var result = await wbl.UpdatePassword(user, request.Data);
-    return result.Status == ResultStatus.Successful ? Response<bool>.AsSuccess(true) : Response<bool>.AsFailure(result.Message, StatusCode.Error);
+    return result.Status == ResultStatus.Success ? Response<bool>.AsSuccess(true) : Response<bool>.AsFailure(result.Message, StatusCode.Failed);
   }
 
   public async Task<Response<int?>> SaveWebAccount(Request<WebAccountDTO> request)
@@ -211,7 +211,7 @@ public partial class BradefenRestService : IBradefenRestService, IDisposable
           
     if (!hasPermission)
     {
-      return Response.AsFailure("User hat nicht das Recht Geräte zu löschen", StatusCode.Error);
+      return Response.AsFailure("User hat nicht das Recht Geräte zu löschen", StatusCode.Failed);
     }
 
     await Session.GetBL<AssetManagementDeleteCustomerInventoryWebServiceBL>().DeleteInventoryByCustomer(request.Data, user);

@@ -13,7 +13,7 @@ namespace Bradefen.Host.Services
             int? deviceI3d = i3DFromMonitoringToken;
             if (!deviceI3d.HasValue)
             {
-                return Bradefen.Host.Messages.Response<bool>.AsFailure("Device not found for monitoring token", Bradefen.Host.Messages.StatusCode.InsufficientRights);
+                return Bradefen.Host.Messages.Response<bool>.AsFailure("Device not found for monitoring token", Bradefen.Host.Messages.StatusCode.AccessError);
             }
             Bradefen.Host.Messages.Response<bool> result = Bradefen.Host.Messages.Response<bool>.AsSuccess(await Session.GetBL<Bradefen.BusinessLogic.FentaLio.FentaLioBL>().IsFalconAgentRequiredForDevice(deviceI3d.Value));
             return result;
@@ -38,7 +38,7 @@ namespace Bradefen.Host.Services
             LoggedInUser loginResult = loggedInUser;
             if (loginResult.IsMonitoringTokenLogin)
             {
-                return Bradefen.Host.Messages.Response<TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.MonCheckDTO>.AsFailure("", Bradefen.Host.Messages.StatusCode.InsufficientRights);
+                return Bradefen.Host.Messages.Response<TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.MonCheckDTO>.AsFailure("", Bradefen.Host.Messages.StatusCode.AccessError);
             }
             Bradefen.Interfaces.BL.Result<System.Collections.Generic.List<TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.MonCheckDTO>> operationResult = await Session.GetBL<Bradefen.BusinessLogic.WebServices.RMMMonitoring.MonCheckWebServiceBL>().SaveOrUpdateChecks(request.Data, loginResult);
             return Bradefen.Host.Messages.Response<TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.MonCheckDTO>.FromBLResult(operationResult);

@@ -79,5 +79,37 @@ namespace Bradefen.BusinessLogic.WebServices.Administration.Logins
                 }).ToList()
             });
         }
+
+        /// <summary>
+        /// The portal rights of the web account, as <see cref="GetCommonLoginInformations(WebAccount)"/> gives them.
+        /// </summary>
+        public async Task<IList<WebRightsDTO>> GetWebAccountRightsFromCurrentUser(int webAccountI3D)
+        {
+            var webAccount = await Session.GetGenericDAO<WebAccount>().GetById(webAccountI3D);
+            var information = await GetCommonLoginInformations(webAccount);
+            return information.Data?.WebRights;
+        }
+
+        /// <summary>
+        /// Sets the new password of the login: a web account's own password (the one its login compares), an
+        /// application user's as <see cref="UsersWebServiceBL.ChangePassword"/> sets it.
+        /// </summary>
+        public async Task<Result> UpdatePassword(LoggedInUser user, string newPassword)
+        {
+            if (user?.IsWebAccountLogin == true)
+            {
+                var webAccount = await Session.GetGenericDAO<WebAccount>().GetById(user.WebAccount.I3D);
+                if (webAccount == null)
+                {
+                    return Result.AsError($"Web account {user.WebAccount.I3D} not found.");
+                }
+
+                webAccount.Password = newPassword;
+                await Session.GetGenericDAO<WebAccount>().SaveOrUpdate(webAccount);
+                return Result.AsSuccess();
+            }
+
+            return await new UsersWebServiceBL(Session).ChangePassword(user?.User, newPassword);
+        }
     }
 }

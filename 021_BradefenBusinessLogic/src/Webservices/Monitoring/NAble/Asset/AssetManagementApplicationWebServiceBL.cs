@@ -1,8 +1,10 @@
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.WebServices.DocuBoard;
+using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Interfaces.BL;
 using NHibernate.Linq;
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 
@@ -43,5 +45,95 @@ public class AssetManagementApplicationWebServiceBL : BaseBL
         return Result<List<AssetManagementApplicationMediumDTO>>.AsSuccess(applications
             .Select(a => new AssetManagementApplicationMediumDTO { DisplayName = a.DisplayName, Publisher = a.Publisher, Version = a.Version })
             .ToList());
+    }
+
+    /// <summary>
+    /// The application with the given key, or null.
+    /// </summary>
+    public async Task<AssetManagementApplicationDTO> GetAssetManagementApplicationById(int id)
+    {
+        var application = await Session.GetGenericDAO<AssetManagementApplication>().GetEntity(a => a.I3D == id);
+        return application == null ? null : ObjectMapper.Map<AssetManagementApplication, AssetManagementApplicationDTO>(application);
+    }
+
+    /// <summary>
+    /// The applications installed on the devices of the customer.
+    /// </summary>
+    public async Task<List<AssetManagementApplicationDTO>> GetAssetManagementApplicationByCustomerId(int customerId)
+    {
+        var deviceI3Ds = Session.GetGenericDAO<AssetManagementDevice>().Query()
+            .Where(d => d.CustomerI3D == customerId)
+            .Select(d => d.I3D);
+        var applications = await Session.GetGenericDAO<AssetManagementApplication>().Query()
+            .Where(a => deviceI3Ds.Contains(a.DeviceI3D))
+            .ToListAsync();
+        return ObjectMapper.Map<List<AssetManagementApplication>, List<AssetManagementApplicationDTO>>(applications);
+    }
+
+    /// <summary>
+    /// The applications of all devices.
+    /// </summary>
+    public async Task<List<AssetManagementApplicationDTO>> GetAllAssetManagementApplicationList()
+    {
+        var applications = await Session.GetGenericDAO<AssetManagementApplication>().Query().ToListAsync();
+        return ObjectMapper.Map<List<AssetManagementApplication>, List<AssetManagementApplicationDTO>>(applications);
+    }
+
+    /// <summary>
+    /// Saves the applications: a DTO whose key names a stored application updates it, any other is added.
+    /// </summary>
+    public async Task<Result> SaveOrUpdateApplication(List<AssetManagementApplicationDTO> applications)
+    {
+        var dao = Session.GetGenericDAO<AssetManagementApplication>();
+        foreach (var dto in applications ?? new List<AssetManagementApplicationDTO>())
+        {
+            var existing = dto.I3D > 0 ? await dao.GetEntity(a => a.I3D == dto.I3D) : null;
+            var entity = existing != null
+                ? ObjectMapper.Map(dto, existing)
+                : ObjectMapper.Map<AssetManagementApplicationDTO, AssetManagementApplication>(dto);
+            await dao.SaveOrUpdate(entity, false);
+        }
+
+        await Session.FlushChanges();
+        return Result.AsSuccess();
+    }
+
+    /// <summary>
+    /// The applications matching every value the filter sets (keys, devices, name, version); MsiOnly keeps those
+    /// installed by Windows Installer, which carry a product code (IdentifyingNumber).
+    /// </summary>
+    public async Task<Result<List<AssetManagementApplicationDTO>>> GetApplicationsByFilter(AssetManagementApplicationFilter filter)
+    {
+        var query = Session.GetGenericDAO<AssetManagementApplication>().Query();
+        if (filter?.I3Ds != null && filter.I3Ds.Count > 0)
+        {
+            var i3Ds = filter.I3Ds.ToList();
+            query = query.Where(a => i3Ds.Contains(a.I3D));
+        }
+
+        if (filter?.DeviceI3Ds != null && filter.DeviceI3Ds.Count > 0)
+        {
+            var deviceI3Ds = filter.DeviceI3Ds.ToList();
+            query = query.Where(a => deviceI3Ds.Contains(a.DeviceI3D));
+        }
+
+        if (!string.IsNullOrEmpty(filter?.DisplayName))
+        {
+            query = query.Where(a => a.DisplayName == filter.DisplayName);
+        }
+
+        if (!string.IsNullOrEmpty(filter?.Version))
+        {
+            query = query.Where(a => a.Version == filter.Version);
+        }
+
+        if (filter?.MsiOnly == true)
+        {
+            query = query.Where(a => a.IdentifyingNumber != null && a.IdentifyingNumber != "");
+        }
+
+        var applications = await query.ToListAsync();
+        return Result<List<AssetManagementApplicationDTO>>.AsSuccess(
+            ObjectMapper.Map<List<AssetManagementApplication>, List<AssetManagementApplicationDTO>>(applications));
     }
 }
