@@ -1,6 +1,7 @@
 using Bradefen.BusinessLogic.Helpers.WMI;
 using Bradefen.BusinessLogic.WebServices.Dalrotia;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.AntiVirus;
+using Bradefen.BusinessLogic.WebServices.DocuBoard.Misc;
 using Bradefen.BusinessLogic.WebServices.Monitoring.Firewall;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.Antivirus;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.MemoryArray;
@@ -8,6 +9,7 @@ using Bradefen.BusinessLogic.WebServices.WinUpdate;
 using Bradefen.Common.Debugging;
 using Bradefen.Core;
 using Bradefen.Core.Extensions;
+using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.WebServices.DocuBoard.AntiVirus;
 using Bradefen.Data.WebServices.DocuBoard.Misc;
 using Bradefen.Data.WebServices.Monitoring;
@@ -20,7 +22,6 @@ using Bradefen.Interfaces.Monitoring.AssetManagement.Filters;
 using Bradefen.Interfaces.Monitoring.Firewall;
 using System;
 using System.Collections.Generic;
-using System.DirectoryServices.Protocols;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Principal;
@@ -47,7 +48,7 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
     /// wrapped in a transaction here, so a failure partway leaves the earlier categories already
     /// written.
     /// </summary>
-    public async Task<Result> SaveAssetManagementWmiInformation(AssetManagementWMIInformationDTO wmiInformation, HostingContext hostingContext, IUser user, AssetManagementFileType assetManagementFileType)
+    public async Task<Result> SaveAssetManagementWmiInformation(AssetManagementWMIInformationDTO wmiInformation, LoggedInUser user)
     {
         Guard.NotNull(wmiInformation, "wmiInformation");
         // Only the first entry of AssetManagementDeviceDTO is used. Any further devices in the
