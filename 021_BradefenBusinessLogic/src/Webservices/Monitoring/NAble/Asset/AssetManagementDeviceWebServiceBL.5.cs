@@ -532,7 +532,7 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
                 {
                     AssetManagementMonitorWebServiceBL monitorWebServiceBl = new(this.Session);
 
-                    await monitorWebServiceBl.DeleteAssetManagementMonitorByFilterNew(
+                    await monitorWebServiceBl.DeleteAssetManagementMonitorByFilter(
                         new AssetManagementMonitorFilter
                         {
                             DeviceI3D = deviceI3D

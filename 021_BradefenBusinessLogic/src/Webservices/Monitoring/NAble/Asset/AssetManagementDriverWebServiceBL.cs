@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.BL;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.WebServices.Monitoring;
@@ -31,5 +32,38 @@ public class AssetManagementDriverWebServiceBL : BaseBL
             (displayName == null || d.DisplayName.Contains(displayName)) &&
             (caption == null || d.Caption.Contains(caption)));
         return drivers.Select(ObjectMapper.Map<AssetManagementDriver, AssetManagementDriverDTO>).ToList();
+    }
+
+    /// <summary>
+    /// Brings the device's stored drivers in line with the inventory's list: a stored driver of the
+    /// same Caption is updated when the reported one differs from it, a new one is inserted, and a stored
+    /// one the list no longer holds is deleted.
+    /// </summary>
+    public async Task<Result> SmartSaveOrUpdateDrivers(IList<AssetManagementDriverDTO> reported, int deviceI3D)
+    {
+        var dao = Session.GetGenericDAO<AssetManagementDriver>();
+        var stored = await dao.GetList(x => x.DeviceI3D == deviceI3D);
+        foreach (var item in reported)
+        {
+            item.DeviceI3D = deviceI3D;
+            var entity = stored.FirstOrDefault(x => string.Equals(x.Caption, item.Caption, StringComparison.OrdinalIgnoreCase));
+            if (entity != null && !entity.IsDifferentFrom(item))
+            {
+                continue;
+            }
+
+            var i3D = entity?.I3D ?? 0;
+            entity = ObjectMapper.Map(item, entity ?? new AssetManagementDriver());
+            entity.I3D = i3D;
+            await dao.SaveOrUpdate(entity);
+        }
+
+        var gone = stored.Where(x => !reported.Any(r => string.Equals(r.Caption, x.Caption, StringComparison.OrdinalIgnoreCase))).Select(x => x.I3D).ToList();
+        if (gone.Count > 0)
+        {
+            await dao.Delete(x => gone.Contains(x.I3D));
+        }
+
+        return Result.AsSuccess();
     }
 }

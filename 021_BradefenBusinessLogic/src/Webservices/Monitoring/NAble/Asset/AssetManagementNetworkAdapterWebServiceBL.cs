@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.Monitoring.AssetManagement.Filters;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.DAO;
@@ -78,6 +79,22 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
             return await Session.GetGenericDAO<AssetManagementNetworkAdapterConfiguration>().Delete(f =>
                 (i3Ds.Count == 0 || i3Ds.Contains(f.I3D)) && (adapterI3Ds.Count == 0 || adapterI3Ds.Contains(f.NetworkAdapterI3D))
                 && (indexes.Count == 0 || indexes.Contains(f.Index)) && (deviceIds.Count == 0 || deviceIds.Contains(f.DeviceId)));
+        }
+
+        /// <summary>
+        /// Deletes the network adapters with the filter's I3Ds and devices (each when given); a filter that
+        /// names neither deletes nothing.
+        /// </summary>
+        public async Task<Result> DeleteAssetManagementNetworkAdapterByFilter(AssetManagementNetworkAdapterFilter filter)
+        {
+            var i3Ds = filter?.I3Ds ?? new List<int>();
+            var deviceI3Ds = filter?.DeviceI3Ds ?? new List<int>();
+            if (i3Ds.Count == 0 && deviceI3Ds.Count == 0)
+            {
+                return Result.AsError("The filter names no network adapter and no device.");
+            }
+
+            return await Delete(x => (i3Ds.Count == 0 || i3Ds.Contains(x.I3D)) && (deviceI3Ds.Count == 0 || deviceI3Ds.Contains(x.DeviceI3D)));
         }
     }
 }

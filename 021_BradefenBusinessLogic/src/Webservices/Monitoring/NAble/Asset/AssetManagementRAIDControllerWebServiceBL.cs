@@ -1,3 +1,4 @@
+using Bradefen.Interfaces.Monitoring.AssetManagement.Filters;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.DAO;
@@ -24,5 +25,21 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
         /// Inserts or updates the RAIDController row and returns its key.
         /// </summary>
         public Task<Result<int>> UpdateRAIDController(AssetManagementRAIDControllerDTO dto) => SaveDTOKey(dto);
+
+        /// <summary>
+        /// Deletes the RAID controllers with the filter's I3Ds and devices (each when given); a filter that
+        /// names neither deletes nothing.
+        /// </summary>
+        public async Task<Result> DeleteAssetManagementRAIDControllerByFilter(AssetManagementRAIDControllerFilter filter)
+        {
+            var i3Ds = filter?.I3Ds ?? new List<int>();
+            var deviceI3Ds = filter?.DeviceI3Ds ?? new List<int>();
+            if (i3Ds.Count == 0 && deviceI3Ds.Count == 0)
+            {
+                return Result.AsError("The filter names no RAID controller and no device.");
+            }
+
+            return await Delete(x => (i3Ds.Count == 0 || i3Ds.Contains(x.I3D)) && (deviceI3Ds.Count == 0 || deviceI3Ds.Contains(x.DeviceI3D)));
+        }
     }
 }

@@ -104,5 +104,23 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
 
         private static List<AssetManagementServiceDTO> ToDTOs(IEnumerable<AssetManagementService> services) =>
             services.Select(ObjectMapper.Map<AssetManagementService, AssetManagementServiceDTO>).ToList();
+
+        /// <summary>
+        /// Brings the device's stored services in line with the inventory's list: a stored service
+        /// the list no longer holds (by name) is deleted, and the list is saved as in
+        /// SaveOrUpdateServiceList.
+        /// </summary>
+        public async Task<Result> SmartSaveOrUpdateServices(IList<AssetManagementServiceDTO> reported, int deviceI3D)
+        {
+            var names = reported.Select(x => x.ServiceName).ToList();
+            var gone = (await DAO.GetList(x => x.DeviceI3D == deviceI3D))
+                .Where(x => !names.Contains(x.ServiceName, System.StringComparer.OrdinalIgnoreCase)).Select(x => x.I3D).ToList();
+            if (gone.Count > 0)
+            {
+                await DAO.Delete(x => gone.Contains(x.I3D));
+            }
+
+            return await SaveOrUpdateServiceList(reported.Select(x => { x.DeviceI3D = deviceI3D; return x; }).ToList());
+        }
     }
 }
