@@ -76,9 +76,12 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
     /// </summary>
     public async Task<Result<AssetManagementDeviceDTO>> GetDeviceByIdentifier(int deviceId, Guid deviceGuid, int customerI3D, string shortName)
     {
-        var device = deviceGuid != Guid.Empty
-            ? await _deviceBL.GetDevice(x => (customerI3D == 0 || x.CustomerI3D == customerI3D) && x.DeviceGuid == deviceGuid)
-            : await _deviceBL.GetDevice(x => (customerI3D == 0 || x.CustomerI3D == customerI3D) && x.DeviceId == deviceId);
+        var found = await _deviceBL.GetDeviceByIdentifier(deviceId, deviceGuid, customerI3D);
+        if (found.Status == ResultStatus.Error)
+        {
+            return Result<AssetManagementDeviceDTO>.AsError(found.Message);
+        }
+        var device = found.Data;
         return Result<AssetManagementDeviceDTO>.AsSuccess(device == null ? null : ObjectMapper.Map<AssetManagementDevice, AssetManagementDeviceDTO>(device));
     }
 }
