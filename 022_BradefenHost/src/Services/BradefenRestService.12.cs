@@ -1,7 +1,10 @@
 using Bradefen;
 using Bradefen.BusinessLogic.Administration.Logins;
+using Bradefen.BusinessLogic.WebServices.Accounts;
 using Bradefen.BusinessLogic.WebServices.Administration.Logins;
+using Bradefen.BusinessLogic.WebServices.DocuBoard.Diagrams;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring.CustomerSync;
+using Bradefen.BusinessLogic.WebServices.TaskManager;
 using Bradefen.Common;
 using Bradefen.Core;
 using Bradefen.Data.Entities.Administration.Logins;
@@ -84,7 +87,7 @@ namespace Bradefen.Host.Services
             LoggedInUser loggedInUser = await GetLoggedInUserByTicket(request.Ticket, true);
             if (loggedInUser.IsMonitoringTokenLogin)
             {
-                return Response<AccountSearchItemDTOPagingDTO>.AsFailure(string.Empty, StatusCode.Conflict);
+                return Response<AccountSearchItemDTOPagingDTO>.AsFailure(string.Empty, StatusCode.AccessError);
             }
 
             Interfaces.BL.Result<AccountSearchItemDTOPagingDTO> result = await Session.GetBL<AccountSearchWebServiceBL>()
@@ -97,7 +100,7 @@ namespace Bradefen.Host.Services
             LoggedInUser loggedInUser = await GetLoggedInUserByTicket(request.Ticket, true);
             if (loggedInUser.IsMonitoringTokenLogin)
             {
-                return Response<AccountSearchItemDTOPagingDTO>.AsFailure(string.Empty, StatusCode.Conflict);
+                return Response<AccountSearchItemDTOPagingDTO>.AsFailure(string.Empty, StatusCode.AccessError);
             }
 
             Interfaces.BL.Result<AccountSearchItemDTOPagingDTO> result = await Session.GetBL<AccountSearchWebServiceBL>()

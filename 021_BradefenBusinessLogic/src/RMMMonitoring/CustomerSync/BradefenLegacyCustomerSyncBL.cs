@@ -435,7 +435,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.CustomerSync
                         new NamedQueryParameter("CustomerI3Ds", customerI3Ds.Where(id => id.HasValue).Select(id => id.Value).Cast<object>().ToArray(), type: NHibernateUtil.Int32, true, false)
                     };
 
-                    await newSession.Advanced.NamedQueryAccess<object>().ExecuteUpdateQuery(NamedQueryEnums.Monitoring.DeleteLinkedAssignments, parameter);
+                    newSession.Advanced.NamedQueryAccess<object>().ExecuteUpdateQuery(NamedQueryEnums.Monitoring.DeleteLinkedAssignments, parameter);
                 }
                 catch (Exception ex)
                 {

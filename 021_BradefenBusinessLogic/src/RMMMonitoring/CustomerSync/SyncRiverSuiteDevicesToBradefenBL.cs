@@ -89,14 +89,13 @@ public class SyncRiverSuiteDevicesToBradefenBL : BaseBL
                         AccountTypeI3Ds = [item.AccountTypeI3D]
                     });
 
-                    if (result.Status == Bradefen.Interfaces.BL.ResultStatus.NotFound)
+                    if (result.Status == Bradefen.Interfaces.BL.ResultStatus.Error)
                     {
                         continue;
                     }
 
-                    // Any status other than NotFound is taken to carry at least one account type.
-                    // First throws on an empty list, and that ends the run through the outer
-                    // catch.
+                    // The repository answers Error when no account type matches, so any other
+                    // status carries at least one account type.
                     item.AccountType = result.Data.First();
 
                     if (item.AccountCustomerI3D is null)
@@ -177,7 +176,7 @@ public class SyncRiverSuiteDevicesToBradefenBL : BaseBL
                         IsDeleted = device.Deleted,
                         DeletedDate = null,
                         DeletedByI3D = 0,
-                        OriginKind =  AccountDeviceOriginKind.RMM,
+                        OriginKind =  AccountDeviceOriginKind.Riversuite,
                         BranchI3D = 0,
                         Uris =
                         [

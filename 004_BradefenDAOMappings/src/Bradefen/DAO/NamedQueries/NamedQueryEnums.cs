@@ -10,5 +10,10 @@ namespace Bradefen.DAO.NamedQueries
         {
             CleanPatchInstallationHistory
         }
+
+        public enum Monitoring
+        {
+            DeleteLinkedAssignments
+        }
     }
 }

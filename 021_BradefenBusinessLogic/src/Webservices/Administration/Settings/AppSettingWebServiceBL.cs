@@ -1,7 +1,9 @@
+using Bradefen.BusinessLogic.Administration.Settings;
 using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration.Settings;
 using Bradefen.Data.WebServices.Administration.Settings;
+using Bradefen.Interfaces.Administration.Settings;
 
 namespace Bradefen.BusinessLogic.WebServices.Administration.Settings;
 
@@ -38,5 +40,14 @@ public class AppSettingWebServiceBL : BaseBL
         setting.ValueDecimal = appSetting.ValueDecimal;
         await dao.SaveOrUpdate(setting);
         return true;
+    }
+
+    /// <summary>
+    /// The base address of RiverSuite Online (setting RiverSuiteOnlineBaseAddress), or an empty text when none is set.
+    /// </summary>
+    public async Task<string> GetRiverSuiteOnlineBaseAddress()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.RiverSuiteOnlineBaseAddress);
+        return settings.GetString(ApplicationSettingID.RiverSuiteOnlineBaseAddress, string.Empty);
     }
 }
