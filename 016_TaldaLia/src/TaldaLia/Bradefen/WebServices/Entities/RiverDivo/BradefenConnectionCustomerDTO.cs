@@ -12,7 +12,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
     public class BradefenConnectionCustomerDTO : BaseDTO
     {
         [DataMember]
-        public int AccountI3D { get; set; }
+        public int? AccountI3D { get; set; }
 
         [DataMember]
         public string Name { get; set; }
