@@ -160,8 +160,8 @@ public class BradefenHost
             // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixSupremoTimeLineData>();
             f.AddHostedService<MonCheckErrorHandlingBackgroundService>();
             // Not in the build yet (its business logic is missing): f.AddHostedService<Activate2FaForCometUserAccounts>();
-            // Not started: it does not catch exceptions from its sync (the bradefen Web-Service client is a stand-in that throws), and an uncaught one stops the host: f.AddHostedService<ZenvirixSyncBradefenCustomers>();
-            // Not started: it does not catch exceptions from its sync (the bradefen Web-Service client is a stand-in that throws), and an uncaught one stops the host: f.AddHostedService<SyncRiverSuiteDevicesToBradefenService>();
+            f.AddHostedService<ZenvirixSyncBradefenCustomers>();
+            f.AddHostedService<SyncRiverSuiteDevicesToBradefenService>();
             f.AddHostedService<ZenvirixWinGetPackageSync>();
             f.AddHostedService<ZenvirixConditionalAssignmentCacheWarmer>();
             f.AddHostedService<ZenvirixGDataStatisticsService>();

@@ -49,7 +49,6 @@ public class AssetManagementApplicationWebServiceBL : BaseBL
     }
 
     /// <summary>
-<<<<<<< HEAD
     /// The application with the given key, or null.
     /// </summary>
     public async Task<AssetManagementApplicationDTO> GetAssetManagementApplicationById(int id)
@@ -138,7 +137,8 @@ public class AssetManagementApplicationWebServiceBL : BaseBL
         return Result<List<AssetManagementApplicationDTO>>.AsSuccess(
             ObjectMapper.Map<List<AssetManagementApplication>, List<AssetManagementApplicationDTO>>(applications));
     }
-=======
+
+    /// <summary>
     /// Brings the device's stored applications in line with the inventory's list: a stored application of the
     /// same DisplayName is updated when the reported one differs from it, a new one is inserted, and a stored
     /// one the list no longer holds is deleted.
@@ -170,5 +170,4 @@ public class AssetManagementApplicationWebServiceBL : BaseBL
 
         return Result.AsSuccess();
     }
->>>>>>> w7-devws
 }
