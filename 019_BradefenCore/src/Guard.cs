@@ -22,7 +22,7 @@ namespace Bradefen.Core
         }
 
         [DebuggerStepThrough]
-        public static void NotNullOrEmpty(IEnumerable argument, string argumentName)
+        public static void NotNullOrEmpty(IEnumerable argument, [System.Runtime.CompilerServices.CallerArgumentExpression(nameof(argument))] string argumentName = null)
         {
             if (argument == null)
             {

@@ -13,6 +13,8 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Update
         [EnumMember]
         IsInstalling = 1,
         [EnumMember]
-        Installed = 2
+        Installed = 2,
+        [EnumMember]
+        Obsolete = 3
     }
 }
