@@ -21,6 +21,16 @@ public class MonCheckBL : BaseBL
     }
 
     /// <summary>
+    /// Reads the checks matching the filter (as <see cref="DeleteChecksByFilter"/> selects them).
+    /// </summary>
+    public async Task<Result<List<MonCheck>>> GetMonChecksByFilter(MonCheckFilter filter)
+    {
+        var query = Session.GetGenericDAO<MonCheck>().Query();
+        if (filter != null) query = query.Where(await CreateFilterExpression(filter));
+        return Result<List<MonCheck>>.AsSuccess(await query.ToListAsync());
+    }
+
+    /// <summary>
     /// Deletes the checks matching every list and flag the filter sets (a list left null or empty
     /// does not restrict; DeviceI3Ds selects the checks assigned to those devices) and returns their
     /// keys. A filter that names no check and no device deletes nothing.
