@@ -144,6 +144,9 @@ public class ArticleManagementConfiguration : Profile
         // Same key protection as the hardware maps: I3D is left unchanged on the target category.
         CreateMap<AssetManagementCustomDeviceCategoryDTO, AssetManagementCustomDeviceCategory>()
             .ForMember(m => m.I3D, o => o.Ignore());
+        CreateMap<AssetManagementCustomInventory, AssetManagementCustomInventoryDTO>();
+        CreateMap<AssetManagementCustomInventoryDTO, AssetManagementCustomInventory>()
+            .ForMember(m => m.I3D, o => o.Ignore());
 
     }
 
