@@ -1,4 +1,5 @@
 using AutoMapper;
+using AutoMapper.Internal;
 
 namespace Bradefen.BusinessLogic.WebServices;
 
@@ -39,9 +40,14 @@ public static class ObjectMapper
     /// </summary>
     public static void CreateMap<TSource, TDestination>()
     {
+        CreateMap(typeof(TSource), typeof(TDestination));
+    }
+
+    private static void CreateMap(Type source, Type destination)
+    {
         lock (_lock)
         {
-            var pair = Tuple.Create(typeof(TSource), typeof(TDestination));
+            var pair = Tuple.Create(source, destination);
             if (!_inlineMappings.Contains(pair))
             {
                 _inlineMappings.Add(pair);
@@ -63,20 +69,36 @@ public static class ObjectMapper
 
     private static TDestination Run<TSource, TDestination>(Func<IMapper, TDestination> map)
     {
+        // A pair no profile maps exactly is otherwise mapped through a map of its base types (BaseLongConfiguration),
+        // which copies the base members only: such a pair is mapped by member names too.
+        var configuration = GetMapper().ConfigurationProvider.Internal();
+        var (source, destination) = (ElementType(typeof(TSource)), ElementType(typeof(TDestination)));
+        if (configuration.FindTypeMapFor(source, destination) == null && configuration.ResolveTypeMap(source, destination) != null)
+        {
+            CreateMap(source, destination);
+        }
         try
         {
             return map(GetMapper());
         }
         catch (AutoMapperConfigurationException)
         {
-            CreateMap<TSource, TDestination>();
+            CreateMap(ElementType(typeof(TSource)), ElementType(typeof(TDestination)));
         }
         catch (AutoMapperMappingException e) when (e.TypeMap == null && e.MemberMap == null)
         {
-            // No type map for the pair: map it by member names from now on.
-            CreateMap<TSource, TDestination>();
+            // No type map for the pair: map it by member names from now on. For lists the element types are mapped
+            // (a map between the list types themselves can't be built).
+            CreateMap(ElementType(typeof(TSource)), ElementType(typeof(TDestination)));
         }
         return map(GetMapper());
+    }
+
+    private static Type ElementType(Type type)
+    {
+        var enumerable = type == typeof(string) ? null : type.GetInterfaces().Append(type)
+            .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
+        return enumerable?.GetGenericArguments()[0] ?? type;
     }
 
     private static IMapper GetMapper()

@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.Linq.Expressions;
+using System.Linq;
 using System.Threading.Tasks;
 using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.WinUpdate.Update;
+using NHibernate.Linq;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.DataTransferObjects;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter;
 
@@ -27,16 +28,16 @@ public class WindowsUpdateDeviceInformationWebServiceBL : BaseBL
     {
         Guard.NotNull(filter, nameof(filter));
 
-        Expression<Func<WindowsUpdateDeviceInformation, bool>> where = x =>
-            (filter.I3Ds == null || filter.I3Ds.Contains(x.I3D))
-            && (filter.WindowsUpdateI3Ds == null || filter.WindowsUpdateI3Ds.Contains(x.WinUpdateI3D))
-            && (filter.DeviceI3Ds == null || filter.DeviceI3Ds.Contains(x.DeviceI3D))
-            && (filter.UpdateIDs == null || filter.UpdateIDs.Contains(x.UpdateID))
-            && (filter.InstallStatus == null || filter.InstallStatus.Contains(x.InstallStatus));
+        // Each criterion joins the query only when it is set: NHibernate can't translate Contains on a list that is null.
+        var query = Session.GetGenericDAO<WindowsUpdateDeviceInformation>().Query();
+        if (filter.I3Ds != null) query = query.Where(x => filter.I3Ds.Contains(x.I3D));
+        if (filter.WindowsUpdateI3Ds != null) query = query.Where(x => filter.WindowsUpdateI3Ds.Contains(x.WinUpdateI3D));
+        if (filter.DeviceI3Ds != null) query = query.Where(x => filter.DeviceI3Ds.Contains(x.DeviceI3D));
+        if (filter.UpdateIDs != null) query = query.Where(x => filter.UpdateIDs.Contains(x.UpdateID));
+        if (filter.InstallStatus != null) query = query.Where(x => filter.InstallStatus.Contains(x.InstallStatus));
         // A page is read only when both Offset and PageSize are set.
-        var informations = filter.Offset != null && filter.PageSize != null
-            ? await Session.GetGenericDAO<WindowsUpdateDeviceInformation>().GetPageList(where, x => x.I3D, false, filter.Offset.Value, filter.PageSize.Value)
-            : await Session.GetGenericDAO<WindowsUpdateDeviceInformation>().GetList(where);
+        if (filter.Offset != null && filter.PageSize != null) query = query.OrderBy(x => x.I3D).Skip(filter.Offset.Value).Take(filter.PageSize.Value);
+        IList<WindowsUpdateDeviceInformation> informations = await query.ToListAsync();
         return ObjectMapper.Map<IList<WindowsUpdateDeviceInformation>, List<WindowsUpdateDeviceInformationDTO>>(informations);
     }
 
@@ -45,9 +46,12 @@ public class WindowsUpdateDeviceInformationWebServiceBL : BaseBL
         Guard.NotNull(informations, nameof(informations));
 
         var saved = new List<WindowsUpdateDeviceInformation>();
-        foreach (var information in ObjectMapper.Map<List<WindowsUpdateDeviceInformationDTO>, List<WindowsUpdateDeviceInformation>>(informations))
+        foreach (var information in informations)
         {
-            saved.Add(await Session.GetGenericDAO<WindowsUpdateDeviceInformation>().SaveOrUpdate(information));
+            // A stored row is copied onto the object the session holds for it, so no second object with its I3D joins the session.
+            var stored = information.I3D != 0 ? await Session.GetGenericDAO<WindowsUpdateDeviceInformation>().GetById(information.I3D) : null;
+            var entity = stored != null ? ObjectMapper.Map(information, stored) : ObjectMapper.Map<WindowsUpdateDeviceInformationDTO, WindowsUpdateDeviceInformation>(information);
+            saved.Add(await Session.GetGenericDAO<WindowsUpdateDeviceInformation>().SaveOrUpdate(entity));
         }
 
         return ObjectMapper.Map<List<WindowsUpdateDeviceInformation>, List<WindowsUpdateDeviceInformationDTO>>(saved);
