@@ -24,10 +24,12 @@ public class WindowsUpdateCategoryWebServiceBL : BaseBL
     {
         Guard.NotNull(filter, nameof(filter));
 
-        var categories = await Session.GetGenericDAO<WindowsUpdateCategory>().GetList(x =>
-            (filter.CategoryGUIDs == null || filter.CategoryGUIDs.Contains(x.CategoryGUID))
-            && (filter.CategoryNames == null || filter.CategoryNames.Contains(x.Name))
-            && (filter.MsrcSeverity == null || x.MsrcSeverity == filter.MsrcSeverity));
+        // A list criterion is added only when set: NHibernate can't translate Contains on a null list.
+        var where = PredicateBuilder.True<WindowsUpdateCategory>();
+        if (filter.CategoryGUIDs != null) where = where.And(x => filter.CategoryGUIDs.Contains(x.CategoryGUID));
+        if (filter.CategoryNames != null) where = where.And(x => filter.CategoryNames.Contains(x.Name));
+        var categories = await Session.GetGenericDAO<WindowsUpdateCategory>().GetList(where.And(x =>
+            filter.MsrcSeverity == null || x.MsrcSeverity == filter.MsrcSeverity));
         return ObjectMapper.Map<IList<WindowsUpdateCategory>, List<WindowsUpdateCategoryDTO>>(categories);
     }
 

@@ -28,14 +28,16 @@ public class WindowsUpdateHistoryWebServiceBL : BaseBL
     {
         Guard.NotNull(filter, nameof(filter));
 
-        var histories = await Session.GetGenericDAO<WindowsUpdateHistory>().GetList(x =>
-            (filter.I3Ds == null || filter.I3Ds.Contains(x.I3D))
-            && (filter.DeviceI3Ds == null || filter.DeviceI3Ds.Contains(x.DeviceI3D))
-            && (filter.UpdateIds == null || filter.UpdateIds.Contains(x.UpdateID))
-            && (filter.FromDateTime == null || x.ExecutionTime >= filter.FromDateTime)
+        // A list criterion is added only when set: NHibernate can't translate Contains on a null list.
+        var where = PredicateBuilder.True<WindowsUpdateHistory>();
+        if (filter.I3Ds != null) where = where.And(x => filter.I3Ds.Contains(x.I3D));
+        if (filter.DeviceI3Ds != null) where = where.And(x => filter.DeviceI3Ds.Contains(x.DeviceI3D));
+        if (filter.UpdateIds != null) where = where.And(x => filter.UpdateIds.Contains(x.UpdateID));
+        var histories = await Session.GetGenericDAO<WindowsUpdateHistory>().GetList(where.And(x =>
+            (filter.FromDateTime == null || x.ExecutionTime >= filter.FromDateTime)
             && (filter.ToDateTime == null || x.ExecutionTime <= filter.ToDateTime)
             && (filter.IsSuccess == null || x.IsSuccess == filter.IsSuccess)
-            && (filter.IsHidden == null || x.IsHidden == filter.IsHidden));
+            && (filter.IsHidden == null || x.IsHidden == filter.IsHidden)));
         return ObjectMapper.Map<IList<WindowsUpdateHistory>, List<WindowsUpdateHistoryDTO>>(histories);
     }
 

@@ -57,12 +57,14 @@ public class WindowsUpdateJobWebServiceBL : BaseBL
 
     private static Expression<Func<WindowsUpdateJob, bool>> CreateFilterExpression(WindowsUpdateJobFilter filter)
     {
-        return x =>
-               (filter.I3Ds == null || filter.I3Ds.Contains(x.I3D))
-               && (filter.UpdateIds == null || filter.UpdateIds.Contains(x.UpdateID))
-               && (filter.DeviceI3Ds == null || filter.DeviceI3Ds.Contains(x.DeviceI3D))
-               && (filter.State == null || x.State == filter.State)
+        // A list criterion is added only when set: NHibernate can't translate Contains on a null list.
+        var where = PredicateBuilder.True<WindowsUpdateJob>();
+        if (filter.I3Ds != null) where = where.And(x => filter.I3Ds.Contains(x.I3D));
+        if (filter.UpdateIds != null) where = where.And(x => filter.UpdateIds.Contains(x.UpdateID));
+        if (filter.DeviceI3Ds != null) where = where.And(x => filter.DeviceI3Ds.Contains(x.DeviceI3D));
+        return where.And(x =>
+               (filter.State == null || x.State == filter.State)
                && (filter.ExecuteInstantly == null || x.ExecuteInstant == filter.ExecuteInstantly)
-               && (filter.ExecuteOnPolicy == null || x.ExecuteOnPolicy == filter.ExecuteOnPolicy);
+               && (filter.ExecuteOnPolicy == null || x.ExecuteOnPolicy == filter.ExecuteOnPolicy));
     }
 }
