@@ -13,21 +13,16 @@ using Bradefen.BusinessLogic.RiverDivo;
 using Bradefen.BusinessLogic.Webservices.ReportEngine;
 using Bradefen.BusinessLogic.WebServices.BradefenReportEngine;
 
-using Bradefen.BusinessLogic.WebServices.PhyNet;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
-using Bradefen.Data.Entities.Monitoring.PhyNet;
 using Bradefen.Data.Entities.ReportEngine;
 using Bradefen.Data.Webservices.ReportEngine;
 using Bradefen.Host.Messages;
 using Bradefen.Interfaces.Monitoring.PermanentToken;
-using Bradefen.Interfaces.Monitoring.PhyNet;
-using Bradefen.Host.RealTimeServices.WebInterface;
 using System.Collections.Concurrent;
 using Bradefen.Host.RealTimeServices.PhyNet;
 using NLog;
 using StatusCode = Bradefen.Host.Messages.StatusCode;
-using TaldaLia.Bradefen.WebServices.Entities.WebInterface;
 
 namespace Bradefen.Host.Services
 {
@@ -42,7 +37,7 @@ namespace Bradefen.Host.Services
                 Logger.Error($"No pending request found for the provided token. Token: {request.Data}");
                 return Bradefen.Host.Messages.Response<PhyNetConnectionRequestDTO>.AsFailure(
                     "No pending request found for the provided token.",
-                    StatusCode.Unknown
+                    StatusCode.Failed
                 );
             }
 
@@ -59,7 +54,7 @@ namespace Bradefen.Host.Services
                 _directNowPlusRequests.TryRemove(request.Data, out _);
                 return Bradefen.Host.Messages.Response<PhyNetConnectionRequestDTO>.AsFailure(
                     "No DeviceGuid for Initiator/Target found.",
-                    StatusCode.Unknown
+                    StatusCode.Failed
                 );
             }
 
@@ -71,7 +66,7 @@ namespace Bradefen.Host.Services
 
             await Session.GetBL<PermanentLoginTokenBL>().UpdateRequestType(
                 tokens,
-                TokenRequestType.PhyNet
+                TokenRequestType.DirectNowConnection
             );
 
             var (agentsConnected, initiatorConnected, targetConnected, timeoutError) =
@@ -86,7 +81,7 @@ namespace Bradefen.Host.Services
                 _directNowPlusRequests.TryRemove(request.Data, out _);
                 return Bradefen.Host.Messages.Response<PhyNetConnectionRequestDTO>.AsFailure(
                     timeoutError,
-                    StatusCode.Unknown
+                    StatusCode.Failed
                 );
             }
 
@@ -118,7 +113,7 @@ namespace Bradefen.Host.Services
                 Logger.Error(ex, "Error during connection request to target device");
                 return Bradefen.Host.Messages.Response<PhyNetConnectionRequestDTO>.AsFailure(
                     "Connection request failed: " + ex.Message,
-                    StatusCode.Unknown
+                    StatusCode.Failed
                 );
             }
             finally
