@@ -83,13 +83,13 @@ public static class ObjectMapper
         }
         catch (AutoMapperConfigurationException)
         {
-            CreateMap(ElementType(typeof(TSource)), ElementType(typeof(TDestination)));
+            CreateMap(source, destination);
         }
         catch (AutoMapperMappingException e) when (e.TypeMap == null && e.MemberMap == null)
         {
             // No type map for the pair: map it by member names from now on. For lists the element types are mapped
             // (a map between the list types themselves can't be built).
-            CreateMap(ElementType(typeof(TSource)), ElementType(typeof(TDestination)));
+            CreateMap(source, destination);
         }
         return map(GetMapper());
     }
