@@ -332,12 +332,18 @@ public class ReportDataBL : BaseBL
     {
         try
         {
-            var session = Session.GetSession();
-            using var command = session.Connection.CreateCommand();
-            session.GetCurrentTransaction()?.Enlist(command);
-            command.CommandText = statement;
-            if (parameters != null)
+            var table = new DataTable("tblResult");
+            await Session.Advanced.RawSqlAccess.GetRawSqlResultReader(statement, reader =>
             {
+                table.Load(reader);
+                return Task.CompletedTask;
+            }, command =>
+            {
+                if (parameters == null)
+                {
+                    return;
+                }
+
                 foreach (DataRow row in parameters.Rows)
                 {
                     var parameter = command.CreateParameter();
@@ -345,11 +351,7 @@ public class ReportDataBL : BaseBL
                     parameter.Value = row["Value"] ?? DBNull.Value;
                     command.Parameters.Add(parameter);
                 }
-            }
-
-            using var reader = await command.ExecuteReaderAsync();
-            var table = new DataTable("tblResult");
-            table.Load(reader);
+            });
             return Result<DataTable>.AsSuccess(table);
         }
         catch (Exception ex)
