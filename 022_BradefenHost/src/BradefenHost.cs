@@ -144,6 +144,7 @@ public class BradefenHost
             f.AddSignalR();
             f.AddControllers();
             f.AddBradefenTicketAuthentication();
+            f.AddBradefenAnalytics();
             f.AddSingleton<Microsoft.AspNetCore.Http.IHttpContextAccessor, Microsoft.AspNetCore.Http.HttpContextAccessor>();
             f.AddSingleton<IMonCheckErrorHandlingService, MonCheckErrorHandlingService>();
             f.AddHostedService<ForceGarbageCollectService>();

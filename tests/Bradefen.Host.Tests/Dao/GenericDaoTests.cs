@@ -16,16 +16,11 @@ public sealed class GenericDaoTests : IDisposable
 
     public GenericDaoTests()
     {
-        var configuration = FluentNHibernate.Cfg.Fluently.Configure()
-            .Database(SQLiteConfiguration.Standard.UsingFile(_file))
-            .Mappings(m => m.FluentMappings.Add<DAO.Mappings.ZenvirixAgent.AgentShortcutMaps>())
-            .BuildConfiguration();
+        var configuration = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file));
         _sessionFactory = configuration.BuildSessionFactory();
         // Only the table of the entity under test, as its mapping creates it.
-        var create = configuration.GenerateSchemaCreationScript(new NHibernate.Dialect.SQLiteDialect())
-            .Single(s => s.StartsWith("create table AgentShortcuts"));
         using var session = _sessionFactory.OpenSession();
-        session.CreateSQLQuery(create).ExecuteUpdate();
+        MappedTables.Create(session, _file, ["AgentShortcuts"], typeof(DAO.Mappings.ZenvirixAgent.AgentShortcutMaps));
     }
 
     private static async Task Add(DAOSession session, params string[] names)
@@ -61,6 +56,19 @@ public sealed class GenericDaoTests : IDisposable
         Assert.Equal(new[] { idOfB }, deleted);
         Assert.Equal(1, deletedCount);
         Assert.Equal(new[] { "a" }, (await dao.GetList()).Select(s => s.Name));
+    }
+
+    [Fact]
+    public async Task A_list_criterion_guarded_by_null_applies_only_when_the_list_is_set()
+    {
+        using var session = new DAOSession(_sessionFactory);
+        await Add(session, "a", "b", "c");
+        var dao = session.GetGenericDAO<AgentShortcut>();
+        List<string> unset = null, onlyB = ["b"];
+
+        Assert.Equal(3, (await dao.GetList(s => unset == null || unset.Contains(s.Name))).Count);
+        Assert.Equal(new[] { "b" }, (await dao.GetList(s => onlyB == null || onlyB.Contains(s.Name))).Select(s => s.Name));
+        Assert.Equal(3, await dao.Delete(s => unset == null || unset.Contains(s.Name)));
     }
 
     [Fact]

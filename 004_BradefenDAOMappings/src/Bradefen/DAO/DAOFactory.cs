@@ -12,7 +12,8 @@ namespace Bradefen.DAO
 {
     /// <summary>
     /// Holds the database connection of the server and the NHibernate session factory built from the FluentNHibernate mappings
-    /// of this assembly, for Microsoft SQL Server. <see cref="DAOSession"/> opens its sessions here.
+    /// of this assembly, for Microsoft SQL Server (or the PostgreSQL stand-in, see <see cref="PostgreSQL.PostgreSQLDatabase"/>).
+    /// <see cref="DAOSession"/> opens its sessions here.
     /// </summary>
     public class DAOFactory
     {
@@ -45,12 +46,21 @@ namespace Bradefen.DAO
             };
             string connectionString = builder.ConnectionString;
 
-            using (var sqlConnection = new SqlConnection(connectionString))
+            IPersistenceConfigurer database;
+            if (PostgreSQL.PostgreSQLDatabase.IsSelected)
             {
-                await sqlConnection.OpenAsync();
+                database = await PostgreSQL.PostgreSQLDatabase.OpenAsync(builder);
+            }
+            else
+            {
+                using (var sqlConnection = new SqlConnection(connectionString))
+                {
+                    await sqlConnection.OpenAsync();
+                }
+                database = MsSqlConfiguration.MsSql2012.ConnectionString(connectionString);
             }
 
-            var configuration = BuildConfiguration(MsSqlConfiguration.MsSql2012.ConnectionString(connectionString));
+            var configuration = BuildConfiguration(database);
             var sessionFactory = configuration.BuildSessionFactory();
 
             SessionFactory?.Dispose();
@@ -71,6 +81,7 @@ namespace Bradefen.DAO
                     .Conventions.Add<Conventions.LazyOnlyWhenProxyableConvention>())
                 .ExposeConfiguration(UserTypes.TruncatedStringType.ApplyLengths)
                 .ExposeConfiguration(NamedQueries.NamedSqlQueries.Apply)
+                .ExposeConfiguration(c => c.SetProperty(NHibernate.Cfg.Environment.QueryLinqProvider, typeof(OptionalCriteriaQueryProvider).AssemblyQualifiedName))
                 .BuildConfiguration();
         }
     }
