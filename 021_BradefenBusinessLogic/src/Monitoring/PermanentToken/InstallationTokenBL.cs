@@ -58,6 +58,19 @@ public class InstallationTokenBL : BaseBL
     }
 
     /// <summary>
+    /// Deletes the tokens matching every criterion set in the filter, as <see cref="GetInstallationTokensByFilter"/> reads
+    /// them (InvalidBefore: the tokens that expire before that time), and gives their number.
+    /// </summary>
+    public Task<int> DeleteInstallationTokensByFilter(InstallationTokenFilter filter)
+    {
+        var tokens = filter?.Tokens ?? new List<string>();
+        var customers = filter?.CustomerI3Ds ?? new List<int>();
+        var invalidBefore = filter?.InvalidBefore;
+        return Session.GetGenericDAO<InstallationToken>().Delete(f => (tokens.Count == 0 || tokens.Contains(f.Token))
+            && (customers.Count == 0 || customers.Contains(f.CustomerI3D)) && (invalidBefore == null || f.ValidUntil < invalidBefore));
+    }
+
+    /// <summary>
     /// Changes the expiry date and the site of a stored token.
     /// </summary>
     public async Task<Result> UpdateInstallationToken(InstallationTokenInfoDTO token, LoggedInUser user)

@@ -1,21 +1,41 @@
+using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.Monitoring.PermanentToken;
+using Bradefen.DAO;
+using Bradefen.Interfaces.Monitoring.PermanentToken;
 using Microsoft.Extensions.Hosting;
 using NLog;
 
 namespace Bradefen.Host.AspNetCore.Zenvirix;
 
 /// <summary>
-/// Registered by BradefenHost for the job "clearing installation tokens". No business logic for this job exists in the
-/// project, so the task logs once that it is not available and does no work.
+/// Once a day, from the start on, deletes the installation tokens whose validity has ended (GetInstallationTokenInfo
+/// already refuses them). Errors are logged and the loop goes on.
 /// </summary>
 public class ZenvirixInstallationTokenClearService : BackgroundService
 {
     private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
 
-    protected override Task ExecuteAsync(CancellationToken stoppingToken)
+    protected override async Task ExecuteAsync(CancellationToken stoppingToken)
     {
-        Logger.Warn("ZenvirixInstallationTokenClearService: the task is not available (no business logic for clearing installation tokens).");
-        return Task.CompletedTask;
+        while (!stoppingToken.IsCancellationRequested)
+        {
+            try
+            {
+                using (var session = new DAOSession())
+                {
+                    var deleted = await new InstallationTokenBL(session)
+                        .DeleteInstallationTokensByFilter(new InstallationTokenFilter { InvalidBefore = DateTime.Now });
+                    Logger.Info($"Cleared {deleted} expired installation tokens");
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex, "Error clearing expired installation tokens");
+            }
+
+            await Task.Delay(TimeSpan.FromDays(1), stoppingToken);
+        }
     }
 }
