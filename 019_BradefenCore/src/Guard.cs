@@ -124,8 +124,11 @@ namespace Bradefen.Core
             }
         }
 
+        /// <summary>
+        /// Without a message, the text of the condition as the call wrote it is the message.
+        /// </summary>
         [DebuggerStepThrough]
-        public static void Not(bool condition, string message, string argumentName = null)
+        public static void Not(bool condition, [System.Runtime.CompilerServices.CallerArgumentExpression(nameof(condition))] string message = null, string argumentName = null)
         {
             if (condition)
             {

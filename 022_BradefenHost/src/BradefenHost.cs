@@ -160,7 +160,7 @@ public class BradefenHost
             f.AddHostedService<CleanOldPatchInstallationHistoryService>();
             // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixSupremoTimeLineData>();
             f.AddHostedService<MonCheckErrorHandlingBackgroundService>();
-            // Not in the build yet (its business logic is missing): f.AddHostedService<Activate2FaForCometUserAccounts>();
+            f.AddHostedService<Activate2FaForCometUserAccounts>();
             f.AddHostedService<ZenvirixSyncBradefenCustomers>();
             f.AddHostedService<SyncRiverSuiteDevicesToBradefenService>();
             f.AddHostedService<ZenvirixWinGetPackageSync>();
