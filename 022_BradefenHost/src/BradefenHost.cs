@@ -158,7 +158,7 @@ public class BradefenHost
             f.AddHostedService<ZenvirixInstallationTokenClearService>();
             f.AddHostedService<CleanObsoleteMaintenanceModesTask>();
             f.AddHostedService<CleanOldPatchInstallationHistoryService>();
-            // Not in the build yet (its business logic is missing): f.AddHostedService<ZenvirixSupremoTimeLineData>();
+            f.AddHostedService<ZenvirixSupremoTimeLineData>();
             f.AddHostedService<MonCheckErrorHandlingBackgroundService>();
             f.AddHostedService<Activate2FaForCometUserAccounts>();
             f.AddHostedService<ZenvirixSyncBradefenCustomers>();

@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using System.Threading.Tasks;
 
-using Bradefen.BusinessLogic.Helpers.Monitoring;
 using Bradefen.BusinessLogic.SupRemo.TimeLine;
 using Bradefen.DAO;
 using Bradefen.Interfaces.SupRemo.TimeLine;
