@@ -1,4 +1,6 @@
+using System.Net;
 using Bradefen.DAO;
+using Bradefen.DAO.TemporaryEntities;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
 using Bradefen.Host.AspNetCore.Zenvirix;
 using FluentNHibernate.Cfg.Db;
@@ -20,7 +22,7 @@ public sealed class HostedServiceTests : IDisposable
 
     public HostedServiceTests()
     {
-        _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
+        _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file).Raw(NHibernate.Cfg.Environment.Hbm2ddlKeyWords, "auto-quote")).BuildSessionFactory();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
 
@@ -57,6 +59,45 @@ public sealed class HostedServiceTests : IDisposable
 
         using var check = _sessionFactory.OpenSession();
         Assert.Equal("valid", Assert.Single(await check.Query<InstallationToken>().ToListAsync()).Token);
+    }
+
+    [Fact]
+    public async Task FalconCustomerSync_CreatesTheCustomerTheApiLacks_AndChangesTheRenamedOne()
+    {
+        using var api = new HttpListener();
+        var port = Random.Shared.Next(20000, 40000);
+        api.Prefixes.Add($"http://localhost:{port}/");
+        api.Start();
+        using (var seed = CreateTables(["ApplicationSettings", "Kunden"], typeof(DAO.Mappings.Administration.Settings.AppSettingMaps), typeof(DAO.Mappings.TemporaryEntities.KundenMaps)))
+        {
+            seed.CreateSQLQuery($"INSERT INTO ApplicationSettings (I3D, ValueText) VALUES (50035, 'http://localhost:{port}/'), (50036, 'token')").ExecuteUpdate();
+            seed.Save(new Kunden { I3D = 1, Name = "renamed", KundenNummer = 10001 });
+            seed.Save(new Kunden { I3D = 2, Name = "new", KundenNummer = 10002 });
+            seed.Flush();
+        }
+
+        // The Falcon API on this machine: it lists customer 1 under an old name, and records the three calls.
+        var requests = new List<string>();
+        _ = Task.Run(async () =>
+        {
+            for (var i = 0; i < 3; i++)
+            {
+                var context = await api.GetContextAsync();
+                requests.Add($"{context.Request.HttpMethod} {context.Request.Headers["Authorization"]} {await new StreamReader(context.Request.InputStream).ReadToEndAsync()}");
+                var answer = context.Request.HttpMethod == "GET"
+                    ? """[{"id":9,"name":"old","customerNumber":"10001","externalIdentifier":"1"}]""" : "{}";
+                context.Response.ContentType = "application/json";
+                await context.Response.OutputStream.WriteAsync(System.Text.Encoding.UTF8.GetBytes(answer));
+                context.Response.Close();
+            }
+        });
+
+        await RunOnePass(new ZenvirixFalconCustomerSync());
+        api.Stop();
+        Assert.Equal(3, requests.Count);
+        Assert.Equal("GET Bearer token ", requests[0]);
+        Assert.Contains(requests, r => r.StartsWith("POST ") && r.Contains("\"id\":9") && r.Contains("\"name\":\"renamed\""));
+        Assert.Contains(requests, r => r.StartsWith("PUT ") && r.Contains("\"name\":\"new\"") && r.Contains("\"externalIdentifier\":\"2\""));
     }
 
     public void Dispose()
