@@ -70,13 +70,11 @@ public partial interface IBradefenRestService
     [OperationContract]
     [WebInvoke(Method = "POST", UriTemplate = "GetWebServiceMethodList")]
     [ServiceKnownType(nameof(KnownTypes.GetKnownTypes), typeof(KnownTypes))]
-    [Authenticate]
     Task<Response<MethodMetadataDTO>> GetWebServiceMethodList(Request request);
 
     [OperationContract]
     [WebInvoke(Method = "POST", UriTemplate = "GetWebServiceMethodDetails")]
     [ServiceKnownType(nameof(KnownTypes.GetKnownTypes), typeof(KnownTypes))]
-    [Authenticate]
     Task<Response<MethodMetadataDetailsDTO>> GetWebServiceMethodDetails(Request<string> request);
 
     [OperationContract]

@@ -71,5 +71,8 @@ public class HostRoutingTests
         Assert.Contains("GetWebServiceMethodDetails", method);
         var listed = Assert.Single(WebServiceMetadataFactory.Get<IHelpTestService>().Methods);
         Assert.Equal(("Ping", "/Ping"), (listed.Name, listed.UriTemplate));
+        // The page calls these two without a ticket.
+        Assert.Equal([false, false], WebServiceMetadataFactory.Get<Services.IBradefenRestService>().Methods
+            .Where(m => m.Name is "GetWebServiceMethodList" or "GetWebServiceMethodDetails").Select(m => m.AuthenticationRequired));
     }
 }
