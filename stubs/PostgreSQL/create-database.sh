@@ -23,4 +23,6 @@ CREATE DATABASE :"db" OWNER :"role";
 ALTER DATABASE :"db" SET search_path = dbo, public;
 SQL
 
-dotnet run --project "$here/CreateDatabase/Bradefen.PostgreSQL.CreateDatabase.csproj" -- localhost "$database" "$role" "$password" "$4" "$5"
+tool="$here/CreateDatabase/Bradefen.PostgreSQL.CreateDatabase.csproj"
+dotnet build -nologo -v q -clp:ErrorsOnly "$tool"
+dotnet run --no-build --project "$tool" -- localhost "$database" "$role" "$password" "$4" "$5"
