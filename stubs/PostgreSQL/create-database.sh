@@ -24,5 +24,5 @@ ALTER DATABASE :"db" SET search_path = dbo, public;
 SQL
 
 tool="$here/CreateDatabase/Bradefen.PostgreSQL.CreateDatabase.csproj"
-dotnet build -nologo -v q -clp:ErrorsOnly "$tool"
+dotnet build -nologo -v q -clp:"ErrorsOnly;NoSummary" "$tool"
 dotnet run --no-build --project "$tool" -- localhost "$database" "$role" "$password" "$4" "$5"
