@@ -1,4 +1,5 @@
 using Bradefen.Core.Extensions;
+using TaldaLia.misc.ConnectionManager.SQLServerCheckTool.Enums;
 using TaldaLia.misc.ConnectionManager.SQLServerCheckTool.Helper;
 using TaldaLia.misc.ConnectionManager.Resources;
 using DevExpress.Mvvm;
@@ -58,6 +59,7 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
         private string _autoShrinkImg;
         private bool _firststart;
         private ObservableCollection<TableSize> _dataTable;
+        private ObservableCollection<DriveinfoWithSpaceEnum> _sqlServerInstallationDriveinfo;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="SQLServerCheckToolViewModel"/> class.
@@ -102,6 +104,8 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
             // A fresh collection is created on every run, because GetTableSizeData only adds to
             // it. Reusing the old one would pile up duplicate rows.
             DataTable = new ObservableCollection<TableSize>();
+            // The drives are those of this PC and need no database connection.
+            SqlServerInstallationDriveinfo = GetDriveinfo();
             // When any connection field is blank, the placeholders set above stay on screen and no
             // query runs.
             if (!CanCheckSqlConnection())
@@ -109,6 +113,23 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
                 return;
             }
             await GetServerData();
+        }
+
+        // Lists the ready drives of this PC with free and total space in GB. A drive more than 90 % full
+        // is rated Warning and more than 94 % Error, the load limits this tool names for memory.
+        private static ObservableCollection<DriveinfoWithSpaceEnum> GetDriveinfo()
+        {
+            const double bytesPerGB = 1024.0 * 1024.0 * 1024.0;
+            var drives = new ObservableCollection<DriveinfoWithSpaceEnum>();
+            foreach (var drive in PerformaceCheckHelper.GetHarddiscUsageValues().Where(d => d.IsReady))
+            {
+                var used = 1 - (double)drive.TotalFreeSpace / drive.TotalSize;
+                var space = used > 0.94 ? HardDiscDriveSpaceEnum.Error
+                    : used > 0.90 ? HardDiscDriveSpaceEnum.Warning
+                    : HardDiscDriveSpaceEnum.Good;
+                drives.Add(new DriveinfoWithSpaceEnum(drive, space, Math.Round(drive.TotalFreeSpace / bytesPerGB, 2), Math.Round(drive.TotalSize / bytesPerGB, 2)));
+            }
+            return drives;
         }
 
         // Check, if connection informations are valid by simple emptyness check.
@@ -1002,6 +1023,18 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
             set
             {
                 SetProperty(ref _autoCreateStatsImg, value, nameof(AutoCreateStatsImg));
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the drives of this PC with their free space, for the drive list
+        /// </summary>
+        public ObservableCollection<DriveinfoWithSpaceEnum> SqlServerInstallationDriveinfo
+        {
+            get { return _sqlServerInstallationDriveinfo; }
+            set
+            {
+                SetProperty(ref _sqlServerInstallationDriveinfo, value, nameof(SqlServerInstallationDriveinfo));
             }
         }
 

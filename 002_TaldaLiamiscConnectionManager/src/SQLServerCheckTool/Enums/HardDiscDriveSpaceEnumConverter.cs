@@ -7,8 +7,8 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool.Enums;
 
 /// <summary>
 /// Shows a drive's space status: without a parameter as the status image (the same
-/// CheckingImages the other checks use), with Foreground as its colour, with FontSize as its text
-/// size.
+/// CheckingImages beside the view that the other checks name), with Foreground as its colour, with
+/// FontSize as its text size.
 /// </summary>
 public class HardDiscDriveSpaceEnumConverter : IValueConverter
 {
@@ -41,7 +41,7 @@ public class HardDiscDriveSpaceEnumConverter : IValueConverter
                 var bitmap = new BitmapImage();
                 bitmap.BeginInit();
                 bitmap.CreateOptions = BitmapCreateOptions.DelayCreation;
-                bitmap.UriSource = new Uri($"pack://application:,,,/CheckingImages/{image}.png");
+                bitmap.UriSource = new Uri($"pack://application:,,,/src/SQLServerCheckTool/CheckingImages/{image}.png");
                 bitmap.EndInit();
                 return bitmap;
         }
