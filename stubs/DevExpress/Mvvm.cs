@@ -89,7 +89,8 @@ namespace DevExpress.Mvvm
     }
 
     /// <summary>
-    /// Runs a task; it can't run twice at once, and each run gets a fresh CancellationTokenSource.
+    /// Runs a task; it can't run twice at once, and each run gets a fresh CancellationTokenSource,
+    /// which CancelCommand cancels while the task runs.
     /// </summary>
     public class AsyncCommand : BindableBase, ICommand
     {
@@ -101,9 +102,12 @@ namespace DevExpress.Mvvm
         {
             _execute = execute;
             _canExecute = canExecute;
+            CancelCommand = new DelegateCommand(() => CancellationTokenSource.Cancel(), () => IsExecuting && !CancellationTokenSource.IsCancellationRequested);
         }
 
         public CancellationTokenSource CancellationTokenSource { get; private set; } = new();
+
+        public ICommand CancelCommand { get; }
 
         public bool IsExecuting
         {

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows;
 using DevExpress.Xpf.Editors;
 
@@ -36,6 +37,19 @@ public partial class DeleteProgressDialog
     private async void OnLoaded(object sender, RoutedEventArgs e)
     {
         await ViewModel.StartDeletionCommand.ExecuteAsync(null);
+    }
+
+    /// <summary>
+    /// The title bar closes the window only when the view model's CloseCommand may run, that is
+    /// not while the deletion runs, so Result is set before the caller reads it; Abbrechen stops
+    /// the run.
+    /// </summary>
+    private void OnClosing(object? sender, CancelEventArgs e)
+    {
+        if (!ViewModel.CloseCommand.CanExecute(null))
+        {
+            e.Cancel = true;
+        }
     }
 
     private void LogTextEdit_OnEditValueChanging(object sender, EditValueChangingEventArgs e)
