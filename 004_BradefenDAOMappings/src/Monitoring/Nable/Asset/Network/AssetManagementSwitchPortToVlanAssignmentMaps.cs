@@ -1,0 +1,20 @@
+using Bradefen.Data.Entities.Monitoring.Nable.Assets.Network;
+using FluentNHibernate.Mapping;
+
+namespace Bradefen.DAO.Mappings.Monitoring.Nable.Asset.Network;
+
+/// <summary>
+/// The assignment of a switch port to a VLAN.
+/// Names: table chosen here after the plural names of its neighbours (AssetManagementSwitchPorts, update script 50729); columns after the properties (chosen here).
+/// </summary>
+public class AssetManagementSwitchPortToVlanAssignmentMaps : ClassMap<AssetManagementSwitchPortToVlanAssignment>
+{
+    public AssetManagementSwitchPortToVlanAssignmentMaps()
+    {
+        Table("AssetManagementSwitchPortToVlanAssignments");
+        Id(m => m.I3D).Column("I3D");
+        Map(m => m.PortI3D).Column("PortI3D");
+        Map(m => m.VLanI3D).Column("VLanI3D");
+        Map(m => m.IsHybridPortBased).Column("IsHybridPortBased");
+    }
+}
