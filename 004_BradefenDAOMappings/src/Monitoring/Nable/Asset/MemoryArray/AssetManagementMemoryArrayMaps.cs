@@ -1,3 +1,4 @@
+using Bradefen.DAO.UserTypes;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets.MemoryArray;
 using Bradefen.Interfaces.Monitoring.Nable.Assets.MemoryArray;
 using FluentNHibernate.Mapping;
@@ -6,7 +7,7 @@ namespace Bradefen.DAO.Mappings.Monitoring.Nable.Asset.MemoryArray;
 
 /// <summary>
 /// A memory array (the slots of a motherboard) of a device.
-/// Names: table named by update scripts 50064/50065 (CreateAssetManagementMemoryArray); columns after the properties (chosen here), Use quoted (a keyword of SQL Server).
+/// Names: table named by update scripts 50064/50065 (CreateAssetManagementMemoryArray); columns after the properties (chosen here), Use quoted (a keyword of SQL Server), MaxCapacity (unsigned 64 bits) as NUMERIC(20,0).
 /// </summary>
 public class AssetManagementMemoryArrayMaps : ClassMap<AssetManagementMemoryArray>
 {
@@ -23,7 +24,7 @@ public class AssetManagementMemoryArrayMaps : ClassMap<AssetManagementMemoryArra
         Map(m => m.InstallDate).Column("InstallDate").Nullable();
         Map(m => m.Location).Column("Location").CustomType<MemoryArrayLocation>().Nullable();
         Map(m => m.Manufacturer).Column("Manufacturer");
-        Map(m => m.MaxCapacity).Column("MaxCapacity").Nullable();
+        Map(m => m.MaxCapacity).Column("MaxCapacity").CustomType<UInt64AsDecimalType>().Nullable();
         Map(m => m.MemoryErrorCorrection).Column("MemoryErrorCorrection").CustomType<MemoryArrayMemoryErrorCorrection>().Nullable();
         Map(m => m.Model).Column("Model");
         Map(m => m.Name).Column("Name");
