@@ -31,24 +31,27 @@ public sealed class CustomPropertyStructureTests : IDisposable
     }
 
     [Fact]
-    public async Task SaveCustomPropertyStructure_StoresTheObjectsPropertiesWithTheirPossibleValues_AndTheFilterReadsThemBack()
+    public async Task SaveCustomPropertyStructure_StoresTheObjectsPropertiesWithTheirPossibleValues_AndTheFilterReadsThemBack_AsLastSaved()
     {
         using var service = new BradefenRestService();
-        var saved = await service.SaveCustomPropertyStructure(new Request<SaveCustomPropertyStructureRequest> { Data = new SaveCustomPropertyStructureRequest
+        async Task<ModuleCustomPropertyDTO> SaveAndRead(ModuleCustomPropertyDTO property)
         {
-            ObjectKind = BradefenObjectKindNumeric.Customer, ObjectI3D = 7, CustomProperties =
-            [
-                new ModuleCustomPropertyDTO { Name = "Farbe", DataType = CustomizationDataTypes.String, IsVisible = true, PossibleValues =
-                    [new ModuleCustomPropertyPossibleValueDTO { Value = "rot", IsVisible = true }, new ModuleCustomPropertyPossibleValueDTO { Value = "blau" }] },
-            ],
-        } });
-        Assert.Equal(StatusCode.Success, saved.Status);
+            var saved = await service.SaveCustomPropertyStructure(new Request<SaveCustomPropertyStructureRequest>
+                { Data = new SaveCustomPropertyStructureRequest { ObjectKind = BradefenObjectKindNumeric.Customer, ObjectI3D = 7, CustomProperties = [property] } });
+            Assert.Equal(StatusCode.Success, saved.Status);
+            var read = await service.GetCustomPropertyStructureForModule(new Request<CustomPropertyFilter>
+                { Data = new CustomPropertyFilter { ObjectKind = BradefenObjectKindNumeric.Customer, ObjectI3D = 7 } });
+            return Assert.Single(read.Result);
+        }
 
-        var read = await service.GetCustomPropertyStructureForModule(new Request<CustomPropertyFilter>
-            { Data = new CustomPropertyFilter { ObjectKind = BradefenObjectKindNumeric.Customer, ObjectI3D = 7 } });
-        var property = Assert.Single(read.Result);
+        var property = await SaveAndRead(new ModuleCustomPropertyDTO { Name = "Farbe", DataType = CustomizationDataTypes.String, IsVisible = true,
+            PossibleValues = [new ModuleCustomPropertyPossibleValueDTO { Value = "rot", IsVisible = true }, new ModuleCustomPropertyPossibleValueDTO { Value = "blau" }] });
         Assert.Equal(("Farbe", CustomizationDataTypes.String, 7), (property.Name, property.DataType, property.ObjectI3D));
         Assert.Equal(["blau", "rot"], property.PossibleValues.Select(v => v.Value).Order());
+
+        // Saved again without "blau": the stored structure no longer lists it.
+        property.PossibleValues.RemoveAll(v => v.Value == "blau");
+        Assert.Equal(["rot"], (await SaveAndRead(property)).PossibleValues.Select(v => v.Value));
         var other = await service.GetCustomPropertyStructureForModule(new Request<CustomPropertyFilter>
             { Data = new CustomPropertyFilter { ObjectKind = BradefenObjectKindNumeric.Customer, ObjectI3D = 8 } });
         Assert.Empty(other.Result);

@@ -53,7 +53,16 @@ public class ModuleCustomPropertyWebServiceBL : BaseBL
             var property = ObjectMapper.Map<ModuleCustomPropertyDTO, ModuleCustomProperty>(dto);
             property.ObjectKind = objectKind;
             property.ObjectI3D = objectI3D;
-            await dao.SaveOrUpdate(property);
+            if (property.I3D > 0)
+            {
+                // Merged onto the stored property, so that the possible values the structure no longer lists are deleted.
+                await Session.GetSession().MergeAsync(property);
+                await Session.GetSession().FlushAsync();
+            }
+            else
+            {
+                await dao.Save(property);
+            }
         }
 
         return Result.AsSuccess();
