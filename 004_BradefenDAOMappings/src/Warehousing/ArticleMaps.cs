@@ -1,0 +1,165 @@
+using Bradefen.Data.Entities.Warehousing;
+using Bradefen.Interfaces;
+using Bradefen.Interfaces.Logistics.Warehousing;
+using Bradefen.Interfaces.Sales.BillingCenter.Contracts;
+using Bradefen.Interfaces.Warehousing.ArticleManagement;
+using FluentNHibernate.Mapping;
+
+namespace Bradefen.DAO.Mappings.Warehousing;
+
+/// <summary>
+/// An article on table ARTIK. The columns the first commit's SQL names (the article search and receipt views of the
+/// update scripts: Artikelcode, Kurzbegriff, Artikelbeschreibung, Hersteller, VK_1-VK_4, EVK, EK, Nachkommastellen,
+/// MwstI3D, Einheit, FremdwaehrungLandI3D/-Faktor, Garantie1Wert/-Art, Angelegt_am, Geandert_am, ...) carry those names;
+/// Status, Garantie2Wert/-Art and Kostenstelle/Kostentraeger are chosen after them, every other column carries the
+/// property name. Left unmapped: the stock quantities (filled from the stock tables), the manufacturer, material groups,
+/// employee article, colour and variable attributes (entities or values no mapping covers) and the lists.
+/// </summary>
+public class ArticleMaps : ClassMap<Article>
+{
+    public ArticleMaps()
+    {
+        Table("ARTIK");
+        Id(a => a.I3D).Column("I3D");
+        Map(a => a.ASupplierI3D).Nullable();
+        Map(a => a.BSupplierI3D).Nullable();
+        Map(a => a.CSupplierI3D).Nullable();
+        Map(a => a.PurchaseInfo).Length(int.MaxValue).Nullable();
+        Map(a => a.ProjectOffersText).Length(int.MaxValue).Nullable();
+        Map(a => a.QualityAssuranceInstructions).Length(int.MaxValue).Nullable();
+        Map(a => a.ArticleBlockReason).Length(int.MaxValue).Nullable();
+        Map(a => a.Intake);
+        Map(a => a.IsStockPartList);
+        Map(a => a.IsSerialNumberPartList);
+        Map(a => a.MinimumOrderQuantity).Nullable();
+        Map(a => a.State).Column("Status").Nullable();
+        Map(a => a.GeneratedArticleCode).Nullable();
+        Map(a => a.ArticleCode).Column("Artikelcode").Nullable();
+        Map(a => a.ManufacturerCode).Column("Hersteller").Nullable();
+        Map(a => a.EANCode).Nullable();
+        Map(a => a.ChangedDate).Column("Geandert_am").Nullable();
+        Map(a => a.ChangedFromI3D).Nullable();
+        Map(a => a.CreationDate).Column("Angelegt_am").Nullable();
+        Map(a => a.CreatedFromI3D).Nullable();
+        Map(a => a.CountryOfOriginI3D).Nullable();
+        Map(a => a.GoodsNumber).Nullable();
+        Map(a => a.ShortDescription).Column("Kurzbegriff").Nullable();
+        Map(a => a.Description).Column("Artikelbeschreibung").Length(int.MaxValue).Nullable();
+        Map(a => a.MailToCollection).Nullable();
+        Map(a => a.IsPartList).Column("StkListe");
+        Map(a => a.IsPartListWithFixedSellPrice);
+        Map(a => a.UpdateVKsInPartList);
+        Map(a => a.ProductionInfo).Length(int.MaxValue).Nullable();
+        Map(a => a.ShowProductionInfo);
+        Map(a => a.IsProductionArticle);
+        Map(a => a.Warranty1Value).Column("Garantie1Wert");
+        Map(a => a.Warranty1Kind).Column("Garantie1Art");
+        Map(a => a.Warranty2Value).Column("Garantie2Wert");
+        Map(a => a.Warranty2Kind).Column("Garantie2Art");
+        Map(a => a.Vpe);
+        Map(a => a.ChangeableText).Column("TextAenderbar");
+        Map(a => a.EkIsVk);
+        Map(a => a.NoPriceUpdate);
+        Map(a => a.EndOfLifeAuto);
+        Map(a => a.IsReversecharge);
+        Map(a => a.IsTonerArticle);
+        Map(a => a.TonerArticlePages);
+        Map(a => a.TonerArticleCoverage);
+        Map(a => a.IsCounterArticle);
+        Map(a => a.NoMixedEk).CustomType<PurchasePriceAsKind>();
+        Map(a => a.VisibleOnWeb);
+        Map(a => a.FollowingArticleCode).Nullable();
+        Map(a => a.DirectoryI3D).Nullable();
+        Map(a => a.Precision).Column("Nachkommastellen");
+        Map(a => a.MinimumHolding);
+        Map(a => a.Price1).Column("VK_1");
+        Map(a => a.Price2).Column("VK_2");
+        Map(a => a.Price3).Column("VK_3");
+        Map(a => a.Price4).Column("VK_4");
+        Map(a => a.RawEk1);
+        Map(a => a.RawEk1Date).Nullable();
+        Map(a => a.RawEk2);
+        Map(a => a.RawEk2Date).Nullable();
+        Map(a => a.RawEk1ObjectI3D).Nullable();
+        Map(a => a.RawEk1ObjectKind).CustomType<BradefenObjectKindNumeric>().Nullable();
+        Map(a => a.RawEk2ObjectI3D).Nullable();
+        Map(a => a.RawEk2ObjectKind).CustomType<BradefenObjectKindNumeric>().Nullable();
+        References(a => a.ArticleUnit).Column("Einheit").NotFound.Ignore().Nullable().LazyLoad();
+        Map(a => a.EVP).Column("EVK");
+        Map(a => a.ListPrice).Column("Listenpreis");
+        Map(a => a.PurchasePrice).Column("EK");
+        References(a => a.VAT).Column("MwstI3D").NotFound.Ignore().Nullable().LazyLoad();
+        References(a => a.Country).Column("FremdwaehrungLandI3D").NotFound.Ignore().Nullable().LazyLoad();
+        Map(a => a.CurrencyFactor).Column("FremdwaehrungFaktor");
+        Map(a => a.RevenueAccount);
+        Map(a => a.RevenueAccountEU);
+        Map(a => a.RevenueAccountOverseas);
+        Map(a => a.RevenueAccountReversecharge);
+        Map(a => a.ExpenseAccount);
+        Map(a => a.ExpenseAccountEU);
+        Map(a => a.ExpenseAccountOverseas);
+        Map(a => a.ExpenseAccountReversecharge);
+        References(a => a.CostCenter).Column("Kostenstelle").NotFound.Ignore().Nullable().LazyLoad();
+        References(a => a.CostObject).Column("Kostentraeger").NotFound.Ignore().Nullable().LazyLoad();
+        Map(a => a.WEEE).Nullable();
+        Map(a => a.WEEENeeded).Column("WEEEPflicht");
+        Map(a => a.ProductFamiliyI3D).Column("ProduktfamilieI3D").Nullable();
+        Map(a => a.NoProductFamilyDuty);
+        Map(a => a.ProductLine).Column("Produktlinie").Nullable();
+        Map(a => a.SalesInformation).Length(int.MaxValue).Nullable();
+        Map(a => a.ShowSalesInformation).Nullable();
+        Map(a => a.Length);
+        Map(a => a.Width);
+        Map(a => a.Height);
+        Map(a => a.Volume);
+        Map(a => a.GrossWeight);
+        Map(a => a.SpecialWeight);
+        Map(a => a.Deliverable);
+        Map(a => a.StorePlaceI3D).Nullable();
+        Map(a => a.StorePositionI3D).Nullable();
+        Map(a => a.DeliveryTime);
+        Map(a => a.IsCarepackArticle);
+        Map(a => a.EOL);
+        Map(a => a.ChangeStock).Column("Abbuchung");
+        Map(a => a.ScanBarcode).Column("BarcodeScanen");
+        Map(a => a.NetWeight);
+        Map(a => a.Image1Extension).Nullable();
+        Map(a => a.Image2Extension).Nullable();
+        Map(a => a.Image3Extension).Nullable();
+        Map(a => a.Image4Extension).Nullable();
+        Map(a => a.Picking);
+        Map(a => a.Mounted);
+        Map(a => a.Divisible);
+        Map(a => a.Blocked);
+        Map(a => a.IsWorkUnitArticle).Column("IsArbeitswert");
+        Map(a => a.WorkUnitRounding).CustomType<WorkUnitRounding>().Nullable();
+        Map(a => a.WorkUnitFactor).Column("AWFaktor").Nullable();
+        Map(a => a.MinPrice).Nullable();
+        Map(a => a.RequiresLicensee).Nullable();
+        Map(a => a.InsertAccessoryArticlesAutomatically).Nullable();
+        Map(a => a.Vk1IncomeBase);
+        Map(a => a.Vk2IncomeBase);
+        Map(a => a.Vk3IncomeBase);
+        Map(a => a.Vk4IncomeBase);
+        Map(a => a.SpecialArrangementsI3D);
+        Map(a => a.NotDiscountable);
+        Map(a => a.IsRentArticle);
+        Map(a => a.CustomsNumber).Nullable();
+        Map(a => a.IntrastatNumber).Nullable();
+        Map(a => a.Maintenance);
+        Map(a => a.MaintenanceKind).CustomType<MaintenanceKindEnum>();
+        Map(a => a.MaintenanceArticleI3D).Nullable();
+        Map(a => a.MaintenanceArticleCode).Nullable();
+        Map(a => a.IsServiceArticle);
+        Map(a => a.CombineAdditionalItemsToPartList).Nullable();
+        Map(a => a.AdditionalItemsPartListI3D).Nullable();
+        Map(a => a.IsContractArticle);
+        Map(a => a.ContractArticleDurationTime);
+        Map(a => a.ContractArticleDurationKind).CustomType<BillingIntervalKinds>();
+        Map(a => a.DefaultArticleSearchQuantity);
+        Map(a => a.NoEarlyPaymentDiscountAllowed).Nullable();
+        Map(a => a.HasWorkItems).Nullable();
+        Map(a => a.WebCartAdditionalInfo).Length(int.MaxValue).Nullable();
+        Map(a => a.WebCartDataSheetUrl).Nullable();
+    }
+}
