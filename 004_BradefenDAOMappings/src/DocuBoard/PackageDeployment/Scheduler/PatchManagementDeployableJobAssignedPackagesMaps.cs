@@ -1,0 +1,26 @@
+using Bradefen.Common;
+using Bradefen.Data.Entities.DocuBoard.PackageDeployment.Scheduler;
+
+namespace Bradefen.DAO.Mappings.DocuBoard.PackageDeployment.Scheduler;
+
+/// <summary>
+/// A package version assigned to a patch management job: table PatchManagementDeployableJobAssignedPackages (update script
+/// 50834 adds the WinGet columns); the other columns carry the names of the properties.
+/// </summary>
+public class PatchManagementDeployableJobAssignedPackagesMaps : BaseMaps<PatchManagementDeployableJobAssignedPackages>
+{
+    public PatchManagementDeployableJobAssignedPackagesMaps()
+    {
+        Table("PatchManagementDeployableJobAssignedPackages");
+        Map(x => x.JobI3D);
+        Map(x => x.VersionPortalI3D).Nullable();
+        Map(x => x.PackagePortalI3D).Nullable();
+        Map(x => x.Status).CustomType<StatusType>();
+        Map(x => x.ServiceConnectorDownloadSuccessful).Nullable();
+        Map(x => x.ServiceConnectorDownloadErrorMessage).Length(int.MaxValue);
+        Map(x => x.VersionI3D).Nullable();
+        Map(x => x.PackageI3D).Nullable();
+        Map(x => x.WinGetVersionI3D).Nullable();
+        Map(x => x.WinGetPackageI3D).Nullable();
+    }
+}
