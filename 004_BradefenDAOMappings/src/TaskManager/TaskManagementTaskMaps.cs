@@ -1,0 +1,26 @@
+using Bradefen.Data.Entities.TaskManager;
+
+namespace Bradefen.DAO.Mappings.TaskManager;
+
+/// <summary>
+/// A planned task, an action with a recurrence: table TaskManagementTask (statement UpdateTaskManagementTaskTextColumns).
+/// Action and recurrence are saved with the task; the recurrence is also deleted with it, the action stays for its
+/// execution log. Names chosen here: the keys TaskManagementActionI3D (as the action's own tables name it),
+/// TaskManagementRecurrenceI3D, CreatedByI3D and ChangedByI3D, the other columns after the properties.
+/// </summary>
+public class TaskManagementTaskMaps : BaseMaps<TaskManagementTask>
+{
+    public TaskManagementTaskMaps()
+    {
+        Table("TaskManagementTask");
+        References(x => x.Action).Column("TaskManagementActionI3D").Cascade.SaveUpdate();
+        Map(x => x.Status).CustomType<ProjectStatus>();
+        Map(x => x.Description).Length(int.MaxValue);
+        Map(x => x.Name);
+        References(x => x.Recurrence).Column("TaskManagementRecurrenceI3D").Cascade.All();
+        References(x => x.CreatedBy).Column("CreatedByI3D");
+        Map(x => x.CreatedDate);
+        References(x => x.ChangedBy).Column("ChangedByI3D");
+        Map(x => x.ChangedDate);
+    }
+}
