@@ -21,12 +21,12 @@ public class AssetManagementImageDocumentationWebServiceBL : BaseBL
     /// </summary>
     public async Task<Result<List<AssetManagementImageEditImageOverviewDTO>>> GetImageEditImageOverviewList(AssetManagementImageEditImageOverviewFilter filter)
     {
-        var i3Ds = filter?.I3Ds ?? new List<int>();
-        var customerI3Ds = filter?.CustomerI3Ds ?? new List<int>();
+        var i3Ds = filter?.I3Ds;
+        var customerI3Ds = filter?.CustomerI3Ds;
         var searchText = filter?.SearchText;
         var images = await Session.GetGenericDAO<AssetManagementImageEditImageOverview>().GetList(f =>
-            (i3Ds.Count == 0 || i3Ds.Contains(f.I3D)) &&
-            (customerI3Ds.Count == 0 || customerI3Ds.Contains(f.CustomerI3D)) &&
+            (i3Ds == null || i3Ds.Count == 0 || i3Ds.Contains(f.I3D)) &&
+            (customerI3Ds == null || customerI3Ds.Count == 0 || customerI3Ds.Contains(f.CustomerI3D)) &&
             (string.IsNullOrEmpty(searchText) || f.Name.Contains(searchText)));
         return Result<List<AssetManagementImageEditImageOverviewDTO>>.AsSuccess(ObjectMapper.Map<IList<AssetManagementImageEditImageOverview>, List<AssetManagementImageEditImageOverviewDTO>>(images));
     }
@@ -36,11 +36,11 @@ public class AssetManagementImageDocumentationWebServiceBL : BaseBL
     /// </summary>
     public async Task<Result<List<AssetManagementImageEditVersionOverviewDTO>>> GetImageEditVersionOverviewList(AssetManagementImageEditVersionOverviewFilter filter)
     {
-        var i3Ds = filter?.I3Ds ?? new List<int>();
-        var imageI3Ds = filter?.ImageI3Ds ?? new List<int>();
+        var i3Ds = filter?.I3Ds;
+        var imageI3Ds = filter?.ImageI3Ds;
         var versions = await Session.GetGenericDAO<AssetManagementImageEditVersionOverview>().GetList(f =>
-            (i3Ds.Count == 0 || i3Ds.Contains(f.I3D)) &&
-            (imageI3Ds.Count == 0 || imageI3Ds.Contains(f.ImageI3D)));
+            (i3Ds == null || i3Ds.Count == 0 || i3Ds.Contains(f.I3D)) &&
+            (imageI3Ds == null || imageI3Ds.Count == 0 || imageI3Ds.Contains(f.ImageI3D)));
         return Result<List<AssetManagementImageEditVersionOverviewDTO>>.AsSuccess(ObjectMapper.Map<IList<AssetManagementImageEditVersionOverview>, List<AssetManagementImageEditVersionOverviewDTO>>(versions));
     }
 
