@@ -12,7 +12,7 @@ public class TaskManagementActionExecutedAtMaps : BaseMaps<TaskManagementActionE
     public TaskManagementActionExecutedAtMaps()
     {
         Table("TaskManagementActionExecutedAt");
-        References(x => x.Action).Column("TaskManagementActionI3D");
+        References(x => x.Action).Column("TaskManagementActionI3D").Not.LazyLoad();
         Map(x => x.ExecutedAt);
         Map(x => x.ExecutedFromEmployeeI3D).Nullable();
         Map(x => x.TicketI3D).Nullable();
