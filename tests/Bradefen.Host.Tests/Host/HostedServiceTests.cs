@@ -2,6 +2,9 @@ using System.Net;
 using Bradefen.DAO;
 using Bradefen.DAO.TemporaryEntities;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
+using Bradefen.Data.Entities.RMMMonitoring.ServiceMode;
+using Bradefen.Data.Entities.Time;
+using Bradefen.Host.AspNetCore.HostedServices;
 using Bradefen.Host.AspNetCore.Zenvirix;
 using FluentNHibernate.Cfg.Db;
 using Microsoft.Extensions.Hosting;
@@ -22,7 +25,12 @@ public sealed class HostedServiceTests : IDisposable
 
     public HostedServiceTests()
     {
-        _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file).Raw(NHibernate.Cfg.Environment.Hbm2ddlKeyWords, "auto-quote")).BuildSessionFactory();
+        var configuration = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file));
+        // Kunden.Limit is a keyword of SQLite: quoted in each mapping of table Kunden.
+        foreach (var column in configuration.ClassMappings.SelectMany(c => c.PropertyClosureIterator).SelectMany(p => p.ColumnIterator)
+                     .OfType<NHibernate.Mapping.Column>().Where(c => c.Name == "Limit"))
+            column.IsQuoted = true;
+        _sessionFactory = configuration.BuildSessionFactory();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
 
@@ -59,6 +67,27 @@ public sealed class HostedServiceTests : IDisposable
 
         using var check = _sessionFactory.OpenSession();
         Assert.Equal("valid", Assert.Single(await check.Query<InstallationToken>().ToListAsync()).Token);
+    }
+
+    [Fact]
+    public async Task CleanObsoleteMaintenanceModes_DeletesTheEndedOneTimeServiceMode_WithItsTiming()
+    {
+        using (var seed = CreateTables(["MonServiceMode", "TimingSettings"], typeof(DAO.Mappings.RMMMonitoring.ServiceMode.MonServiceModeMaps), typeof(DAO.Mappings.Time.TimingSettingMaps)))
+        {
+            foreach (var (name, repeat, end) in new[] { ("ended", false, -1), ("repeating", true, -1), ("coming", false, 1) })
+            {
+                var timing = new TimingSetting { StartTime = DateTime.Now.AddDays(end - 1), EndTime = DateTime.Now.AddDays(end), Repeat = repeat };
+                seed.Save(timing);
+                seed.Save(new MonServiceMode { Name = name, CustomerI3D = 1, TimingSettingI3D = timing.I3D });
+            }
+            seed.Flush();
+        }
+
+        await RunOnePass(new CleanObsoleteMaintenanceModesTask());
+
+        using var check = _sessionFactory.OpenSession();
+        Assert.Equal(["coming", "repeating"], (await check.Query<MonServiceMode>().ToListAsync()).Select(m => m.Name).Order());
+        Assert.Equal(2, await check.Query<TimingSetting>().CountAsync());
     }
 
     [Fact]

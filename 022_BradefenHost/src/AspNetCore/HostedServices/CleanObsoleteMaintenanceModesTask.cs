@@ -1,21 +1,39 @@
+using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.RMMMonitoring.ServiceMode;
+using Bradefen.DAO;
 using Microsoft.Extensions.Hosting;
 using NLog;
 
 namespace Bradefen.Host.AspNetCore.HostedServices;
 
 /// <summary>
-/// Registered by BradefenHost for the job "cleaning obsolete maintenance modes". No business logic for this job exists in the
-/// project, so the task logs once that it is not available and does no work.
+/// Every hour, from the start on, deletes the monitoring service modes (maintenance windows) whose one-time timing has
+/// ended. Errors are logged and the loop goes on.
 /// </summary>
 public class CleanObsoleteMaintenanceModesTask : BackgroundService
 {
     private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
 
-    protected override Task ExecuteAsync(CancellationToken stoppingToken)
+    protected override async Task ExecuteAsync(CancellationToken stoppingToken)
     {
-        Logger.Warn("CleanObsoleteMaintenanceModesTask: the task is not available (no business logic for cleaning obsolete maintenance modes).");
-        return Task.CompletedTask;
+        while (!stoppingToken.IsCancellationRequested)
+        {
+            try
+            {
+                using (var session = new DAOSession())
+                {
+                    var deleted = await new MonServiceModeBL(session).DeleteObsoleteServiceModes();
+                    Logger.Info($"Cleared {deleted} obsolete maintenance modes");
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex, "Error clearing obsolete maintenance modes");
+            }
+
+            await Task.Delay(TimeSpan.FromHours(1), stoppingToken);
+        }
     }
 }
