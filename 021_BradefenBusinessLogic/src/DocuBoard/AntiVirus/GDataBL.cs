@@ -1,12 +1,18 @@
 using Bradefen.BusinessLogic.Administration.Settings;
+using Bradefen.BusinessLogic.Helpers;
+using Bradefen.BusinessLogic.WebServices.DocuBoard.AntiVirus;
 using Bradefen.Core;
 using Bradefen.Data.Entities.DocuBoard.AntiVirus;
 using Bradefen.DAO;
 using Bradefen.Interfaces.Administration.Settings;
 using Bradefen.Interfaces.BL;
+using Bradefen.Office.Client.Data.Actions.GData;
+using Bradefen.Office.Client.Licensing;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.AntiVirus;
 using Newtonsoft.Json;
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 
 namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
@@ -22,6 +28,40 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
         public GDataBL(DAOSession session) : base(session)
         {
             _appSettingsBL = new AppSettingsBL(Session);
+        }
+
+        /// <summary>
+        /// Sends the G DATA statistics of this installation (identified by its hardware ids) to the vendor's office
+        /// service: per business account that is not disabled, its reference number and its devices active this month.
+        /// Without such an account nothing is sent (false). An unreachable service throws an OfficeException.
+        /// </summary>
+        public async Task<bool> CreateGDataCustomerStatisticsEntry()
+        {
+            var accounts = await Session.GetGenericDAO<GDataBusinessAccount>().GetList(a => !a.IsDisabled);
+            if (accounts.Count == 0)
+            {
+                return false;
+            }
+
+            var counts = (await new GDataWebServiceBL(Session).GetGDataActiveDeviceCounts()).ThisMonthCounts;
+            await OfficeClientHelper.CreateClientWithProxy().SaveGDataCustomerStatistics(new SaveGDataCustomerStatisticsActionRequest
+            {
+                Timestamp = DateTime.Now,
+                HardwareIds = HardwareIdGenerator.GetAllHardwareIds().Select(x => x.ToString()).ToList(),
+                BusinessAccountStatistics = accounts.Select(account =>
+                {
+                    var count = counts.FirstOrDefault(c => c.BusinessAccountI3D == account.I3D);
+                    return new SaveGDataBusinessAccountStatisticsActionRequest
+                    {
+                        ReferenceNumber = account.ReferenceNumber,
+                        Count = count?.Count ?? 0,
+                        CountServers = count?.CountServers ?? 0,
+                        CountWorkstations = count?.CountWorkstations ?? 0,
+                        CountWebContentControl = count?.CountWebContentControl ?? 0
+                    };
+                }).ToList()
+            });
+            return true;
         }
 
         /// <summary>

@@ -1,21 +1,44 @@
+using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.DocuBoard.AntiVirus;
+using Bradefen.DAO;
+using Bradefen.Office.Client;
 using Microsoft.Extensions.Hosting;
 using NLog;
 
 namespace Bradefen.Host.AspNetCore.Zenvirix;
 
 /// <summary>
-/// Registered by BradefenHost for the job "G DATA statistics". No business logic for this job exists in the
-/// project, so the task logs once that it is not available and does no work.
+/// Once a day, from the start on, sends the G DATA statistics to the office service, as ZenvirixTwinverifyStatisticsService
+/// does for Twinverify; failures are logged and the loop goes on.
 /// </summary>
 public class ZenvirixGDataStatisticsService : BackgroundService
 {
     private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
 
-    protected override Task ExecuteAsync(CancellationToken stoppingToken)
+    protected override async Task ExecuteAsync(CancellationToken stoppingToken)
     {
-        Logger.Warn("ZenvirixGDataStatisticsService: the task is not available (no business logic for G DATA statistics).");
-        return Task.CompletedTask;
+        while (!stoppingToken.IsCancellationRequested)
+        {
+            try
+            {
+                using (var session = new DAOSession())
+                {
+                    if (!await new GDataBL(session).CreateGDataCustomerStatisticsEntry())
+                        Logger.Info("G DATA statistics: no G DATA business account, nothing to send");
+                }
+            }
+            catch (OfficeException oEx)
+            {
+                Logger.Error(oEx, "Error CreateGDataCustomerStatisticsEntry: " + oEx.Error);
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex, "Error CreateGDataCustomerStatisticsEntry");
+            }
+
+            await Task.Delay(TimeSpan.FromDays(1), stoppingToken);
+        }
     }
 }
