@@ -51,6 +51,24 @@ public class MonCheckBL : BaseBL
         return Result<List<int>>.AsSuccess(i3Ds);
     }
 
+    /// <summary>
+    /// Deletes the check results executed longer ago than the retention days of the monitoring settings
+    /// (MonSetting.CheckResultRetentionDays), but those a latest-result row points at, and gives their number. Without a
+    /// number of days nothing is deleted: the tree gives no length to the keep modes alone.
+    /// </summary>
+    public async Task<int> ClearCheckResults()
+    {
+        var days = (await Session.GetGenericDAO<MonSetting>().GetList()).FirstOrDefault()?.CheckResultRetentionDays;
+        if (days is not > 0)
+        {
+            return 0;
+        }
+
+        var before = DateTime.Now.AddDays(-days.Value);
+        var latestI3Ds = Session.GetGenericDAO<MonCheckDeviceLatestResult>().Query().Select(l => l.CheckDeviceResultI3D);
+        return await Session.GetGenericDAO<MonCheckDeviceResult>().Delete(r => r.ExecutedAt < before && !latestI3Ds.Contains(r.I3D));
+    }
+
     private async Task<Expression<Func<MonCheck, bool>>> CreateFilterExpression(MonCheckFilter filter)
     {
         List<int> i3Ds = filter.I3Ds is { Count: > 0 } ? filter.I3Ds : null;

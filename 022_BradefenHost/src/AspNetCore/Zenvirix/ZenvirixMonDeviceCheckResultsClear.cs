@@ -1,21 +1,39 @@
+using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.RMMMonitoring;
+using Bradefen.DAO;
 using Microsoft.Extensions.Hosting;
 using NLog;
 
 namespace Bradefen.Host.AspNetCore.Zenvirix;
 
 /// <summary>
-/// Registered by BradefenHost for the job "clearing monitoring device check results". No business logic for this job exists in the
-/// project, so the task logs once that it is not available and does no work.
+/// Once a day, from the start on, deletes the monitoring check results older than the retention days of the monitoring
+/// settings (MonCheckBL.ClearCheckResults). Errors are logged and the loop goes on.
 /// </summary>
 public class ZenvirixMonDeviceCheckResultsClear : BackgroundService
 {
     private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
 
-    protected override Task ExecuteAsync(CancellationToken stoppingToken)
+    protected override async Task ExecuteAsync(CancellationToken stoppingToken)
     {
-        Logger.Warn("ZenvirixMonDeviceCheckResultsClear: the task is not available (no business logic for clearing monitoring device check results).");
-        return Task.CompletedTask;
+        while (!stoppingToken.IsCancellationRequested)
+        {
+            try
+            {
+                using (var session = new DAOSession())
+                {
+                    var deleted = await new MonCheckBL(session).ClearCheckResults();
+                    Logger.Info($"Cleared {deleted} old monitoring check results");
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex, "Error clearing old monitoring check results");
+            }
+
+            await Task.Delay(TimeSpan.FromDays(1), stoppingToken);
+        }
     }
 }
