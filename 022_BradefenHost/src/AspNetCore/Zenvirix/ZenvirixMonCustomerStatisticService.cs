@@ -1,21 +1,39 @@
+using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.RMMMonitoring;
+using Bradefen.DAO;
 using Microsoft.Extensions.Hosting;
 using NLog;
 
 namespace Bradefen.Host.AspNetCore.Zenvirix;
 
 /// <summary>
-/// Registered by BradefenHost for the job "monitoring customer statistics". No business logic for this job exists in the
-/// project, so the task logs once that it is not available and does no work.
+/// Once a day, from the start on, stores the monitoring statistics of the customers (MonCustomerStatisticBL). Errors are
+/// logged and the loop goes on.
 /// </summary>
 public class ZenvirixMonCustomerStatisticService : BackgroundService
 {
     private static readonly ILogger Logger = LogManager.GetCurrentClassLogger();
 
-    protected override Task ExecuteAsync(CancellationToken stoppingToken)
+    protected override async Task ExecuteAsync(CancellationToken stoppingToken)
     {
-        Logger.Warn("ZenvirixMonCustomerStatisticService: the task is not available (no business logic for monitoring customer statistics).");
-        return Task.CompletedTask;
+        while (!stoppingToken.IsCancellationRequested)
+        {
+            try
+            {
+                using (var session = new DAOSession())
+                {
+                    var rows = await new MonCustomerStatisticBL(session).CreateMonCustomerStatistics();
+                    Logger.Info($"Stored {rows} monitoring customer statistics");
+                }
+            }
+            catch (Exception ex)
+            {
+                Logger.Error(ex, "Error storing the monitoring customer statistics");
+            }
+
+            await Task.Delay(TimeSpan.FromDays(1), stoppingToken);
+        }
     }
 }
