@@ -43,16 +43,18 @@ public static class ObjectMapper
         CreateMap(typeof(TSource), typeof(TDestination));
     }
 
-    private static void CreateMap(Type source, Type destination)
+    private static bool CreateMap(Type source, Type destination)
     {
         lock (_lock)
         {
             var pair = Tuple.Create(source, destination);
-            if (!_inlineMappings.Contains(pair))
+            if (_inlineMappings.Contains(pair))
             {
-                _inlineMappings.Add(pair);
-                _mapper = null;
+                return false;
             }
+            _inlineMappings.Add(pair);
+            _mapper = null;
+            return true;
         }
     }
 
@@ -77,21 +79,36 @@ public static class ObjectMapper
         {
             CreateMap(source, destination);
         }
-        try
+        while (true)
         {
-            return map(GetMapper());
+            try
+            {
+                return map(GetMapper());
+            }
+            catch (AutoMapperConfigurationException) when (CreateMap(source, destination))
+            {
+            }
+            catch (AutoMapperMappingException e) when (MissingPair(e) is { } missing
+                && CreateMap(ElementType(missing.SourceType), ElementType(missing.DestinationType)))
+            {
+                // No type map for the pair, or for a pair nested in its members: map it by member names from now on
+                // and try again. For lists the element types are mapped (a map between the list types themselves
+                // can't be built).
+            }
         }
-        catch (AutoMapperConfigurationException)
+    }
+
+    /// <summary>
+    /// The pair that has no type map, from the innermost exception of a mapping (AutoMapper wraps the missing
+    /// map of a member's pair in the error of each enclosing map).
+    /// </summary>
+    private static TypePair? MissingPair(AutoMapperMappingException e)
+    {
+        while (e.InnerException is AutoMapperMappingException inner)
         {
-            CreateMap(source, destination);
+            e = inner;
         }
-        catch (AutoMapperMappingException e) when (e.TypeMap == null && e.MemberMap == null)
-        {
-            // No type map for the pair: map it by member names from now on. For lists the element types are mapped
-            // (a map between the list types themselves can't be built).
-            CreateMap(source, destination);
-        }
-        return map(GetMapper());
+        return e.TypeMap == null && e.InnerException == null ? e.Types : null;
     }
 
     private static Type ElementType(Type type)

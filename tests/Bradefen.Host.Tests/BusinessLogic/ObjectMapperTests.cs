@@ -1,4 +1,6 @@
 using Bradefen.BusinessLogic.WebServices;
+using Bradefen.Data.Entities.DocuBoard.AntiVirus;
+using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.AntiVirus;
 
 namespace Bradefen.Host.Tests.BusinessLogic;
 
@@ -35,5 +37,17 @@ public class ObjectMapperTests
         Assert.Equal(Bradefen.Interfaces.Accounts.AccountTypeKind.Supplier, accountType.Kind);
         Assert.Equal("Partner", accountType.Name);
         Assert.True(accountType.IsActive);
+    }
+
+    [Fact]
+    public void Map_PairWithoutProfile_MapsItsNestedPairsByNameToo()
+    {
+        var policy = ObjectMapper.Map<AssetManagementAntivirusPolicyDTO, AssetManagementAntivirusPolicy>(new AssetManagementAntivirusPolicyDTO
+            { Exclusions = [new AssetManagementAntivirusPolicyExclusionDTO { Value = @"C:\temp" }] });
+        Assert.Equal(@"C:\temp", Assert.Single(policy.Exclusions).Value);
+
+        var assignment = ObjectMapper.Map<AntivirusDeviceConfigurationAssignmentDTO, AntivirusDeviceConfigurationAssignment>(new AntivirusDeviceConfigurationAssignmentDTO
+            { QuickScanSettings = new TaldaLia.Bradefen.WebServices.Entities.Time.TimingSettingDTO { Monday = true } });
+        Assert.True(assignment.QuickScanSettings.Monday);
     }
 }
