@@ -1,5 +1,6 @@
 using AutoMapper;
 using AutoMapper.Internal;
+using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.WebServices;
 
@@ -75,7 +76,7 @@ public static class ObjectMapper
         // which copies the base members only: such a pair is mapped by member names too.
         var configuration = GetMapper().ConfigurationProvider.Internal();
         var (source, destination) = (ElementType(typeof(TSource)), ElementType(typeof(TDestination)));
-        if (configuration.FindTypeMapFor(source, destination) == null && configuration.ResolveTypeMap(source, destination) != null)
+        if (configuration.ResolveTypeMap(source, destination) is { } typeMap && typeMap.Types != new TypePair(source, destination))
         {
             CreateMap(source, destination);
         }
@@ -128,6 +129,9 @@ public static class ObjectMapper
                 var configuration = new MapperConfiguration(cfg =>
                 {
                     cfg.AddMaps(typeof(ObjectMapper).Assembly);
+                    // A business result is mapped with its Data (without this map AutoMapper builds the destination with
+                    // the copy constructor Result<T>(Result), which keeps status and message only).
+                    cfg.CreateMap(typeof(Result<>), typeof(Result<>));
                     foreach (var pair in inline)
                     {
                         cfg.CreateMap(pair.Item1, pair.Item2);

@@ -1,6 +1,9 @@
 using Bradefen.BusinessLogic.WebServices;
 using Bradefen.Data.Entities.DocuBoard.AntiVirus;
+using Bradefen.Data.Entities.DocuBoard.ServerRack;
+using Bradefen.Interfaces.BL;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.AntiVirus;
+using TaldaLia.Bradefen.WebServices.Entities.ServerRack;
 
 namespace Bradefen.Host.Tests.BusinessLogic;
 
@@ -37,6 +40,20 @@ public class ObjectMapperTests
         Assert.Equal(Bradefen.Interfaces.Accounts.AccountTypeKind.Supplier, accountType.Kind);
         Assert.Equal("Partner", accountType.Name);
         Assert.True(accountType.IsActive);
+    }
+
+    [Fact]
+    public void Map_BusinessResult_KeepsStatusMessageErrorAndTheMappedData()
+    {
+        var warning = ObjectMapper.Map<Result<List<ServerRack>>, Result<List<ServerRackDTO>>>(
+            Result<List<ServerRack>>.AsWarning([new ServerRack { I3D = 4, Name = "rack 1" }], "check", 12));
+        Assert.Equal((ResultStatus.Warning, "check", 12), (warning.Status, warning.Message, warning.MessageCode));
+        Assert.Equal("rack 1", Assert.Single(warning.Data).Name);
+
+        var failure = new InvalidOperationException("db");
+        var error = ObjectMapper.Map<Result<List<ServerRack>>, Result<List<ServerRackDTO>>>(Result<List<ServerRack>>.FromException(failure));
+        Assert.Equal((ResultStatus.Error, "db"), (error.Status, error.Message));
+        Assert.Same(failure, error.Error);
     }
 
     [Fact]
