@@ -60,9 +60,9 @@ namespace FastReport
         }
 
         /// <summary>
-        /// The definition this report was read from.
+        /// The definition this report was read from; a report made here is written as its tree of objects.
         /// </summary>
-        public string SaveToString() => _definition;
+        public string SaveToString() => _definition ?? Write(this).ToString();
 
         /// <summary>
         /// The renderer is not part of the stand-in: there is nothing to write a PDF with.
@@ -70,6 +70,19 @@ namespace FastReport
         public void ExportPdf(Stream stream)
         {
             throw new NotSupportedException("The report renderer (PDF export) is not part of this program.");
+        }
+
+        /// <summary>
+        /// An object of the report as the element that <see cref="FromString"/> reads.
+        /// </summary>
+        private static XElement Write(Base obj)
+        {
+            var picture = obj as PictureObjectBase;
+            return new XElement(obj is Report ? "Report" : obj is PageBase ? "Page" : obj is BandBase ? "Band" : picture != null ? "PictureObject" : "Object",
+                obj.Name == null ? null : new XAttribute("Name", obj.Name),
+                picture?.ImageLocation == null ? null : new XAttribute("ImageLocation", picture.ImageLocation),
+                picture?.DataColumn == null ? null : new XAttribute("DataColumn", picture.DataColumn),
+                obj.ChildObjects.Select(Write));
         }
 
         private static void AddChildren(Base parent, XElement element)

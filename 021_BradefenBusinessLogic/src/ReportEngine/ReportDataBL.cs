@@ -65,11 +65,11 @@ public class ReportDataBL : BaseBL
     }
 
     /// <summary>
-    /// A new, empty report named <paramref name="name"/>; saved when <paramref name="save"/>.
+    /// A new report named <paramref name="name"/> with the definition of an empty report; saved when <paramref name="save"/>.
     /// </summary>
     public async Task<Result<ReportData>> CreateReport(string name, bool save)
     {
-        var report = new ReportData { Name = name };
+        var report = new ReportData { Name = name, ReportArray = Encoding.UTF8.GetBytes(new FastReport.Report().SaveToString()) };
         if (save)
             report = await Session.GetGenericDAO<ReportData>().Save(report);
 
