@@ -1,6 +1,7 @@
 // Stand-in: PostgreSQL 15 in place of Microsoft SQL Server, for machines that have no SQL Server (README, "Stand-ins").
 // Picked by the environment variable BRADEFEN_DATABASETYPE=PostgreSQL; the program's own SQL Server path is unchanged.
 using System.Data.SqlClient;
+using System.Linq;
 using System.Threading.Tasks;
 using FluentNHibernate.Cfg.Db;
 using Npgsql;
@@ -45,6 +46,20 @@ namespace Bradefen.DAO.PostgreSQL
                 await connection.OpenAsync();
             }
             return Configurer(connectionString);
+        }
+
+        /// <summary>
+        /// Quotes the keyword columns (e.g. Limit) of every mapping: NHibernate's auto-quote reaches only the columns of a
+        /// table's first mapping, and some tables have two (Kunden: Customer and Kunden).
+        /// </summary>
+        public static void QuoteKeywords(NHibernate.Cfg.Configuration configuration)
+        {
+            var keywords = new BradefenPostgreSQLDialect().Keywords;
+            foreach (var column in configuration.ClassMappings.SelectMany(c => c.PropertyClosureIterator)
+                         .SelectMany(p => p.ColumnIterator).OfType<NHibernate.Mapping.Column>())
+            {
+                column.IsQuoted |= keywords.Contains(column.Name);
+            }
         }
 
         /// <summary>

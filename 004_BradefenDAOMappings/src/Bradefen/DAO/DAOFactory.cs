@@ -61,6 +61,10 @@ namespace Bradefen.DAO
             }
 
             var configuration = BuildConfiguration(database);
+            if (PostgreSQL.PostgreSQLDatabase.IsSelected)
+            {
+                PostgreSQL.PostgreSQLDatabase.QuoteKeywords(configuration);
+            }
             var sessionFactory = configuration.BuildSessionFactory();
 
             SessionFactory?.Dispose();
