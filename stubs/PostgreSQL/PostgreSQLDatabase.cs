@@ -36,16 +36,18 @@ namespace Bradefen.DAO.PostgreSQL
         }
 
         /// <summary>
-        /// Opens the database once to check it and returns its NHibernate settings.
+        /// Opens the database once to check it and returns the configuration of the program's mappings on it.
         /// </summary>
-        public static async Task<IPersistenceConfigurer> OpenAsync(SqlConnectionStringBuilder sqlServer)
+        public static async Task<NHibernate.Cfg.Configuration> OpenAsync(SqlConnectionStringBuilder sqlServer)
         {
             string connectionString = ToNpgsqlConnectionString(sqlServer);
             using (var connection = new NpgsqlConnection(connectionString))
             {
                 await connection.OpenAsync();
             }
-            return Configurer(connectionString);
+            var configuration = DAOFactory.BuildConfiguration(Configurer(connectionString));
+            QuoteKeywords(configuration);
+            return configuration;
         }
 
         /// <summary>

@@ -46,10 +46,10 @@ namespace Bradefen.DAO
             };
             string connectionString = builder.ConnectionString;
 
-            IPersistenceConfigurer database;
+            Configuration configuration;
             if (PostgreSQL.PostgreSQLDatabase.IsSelected)
             {
-                database = await PostgreSQL.PostgreSQLDatabase.OpenAsync(builder);
+                configuration = await PostgreSQL.PostgreSQLDatabase.OpenAsync(builder);
             }
             else
             {
@@ -57,13 +57,7 @@ namespace Bradefen.DAO
                 {
                     await sqlConnection.OpenAsync();
                 }
-                database = MsSqlConfiguration.MsSql2012.ConnectionString(connectionString);
-            }
-
-            var configuration = BuildConfiguration(database);
-            if (PostgreSQL.PostgreSQLDatabase.IsSelected)
-            {
-                PostgreSQL.PostgreSQLDatabase.QuoteKeywords(configuration);
+                configuration = BuildConfiguration(MsSqlConfiguration.MsSql2012.ConnectionString(connectionString));
             }
             var sessionFactory = configuration.BuildSessionFactory();
 
