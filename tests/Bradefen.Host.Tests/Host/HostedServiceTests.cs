@@ -1,11 +1,15 @@
 using System.Net;
 using Bradefen.DAO;
 using Bradefen.DAO.TemporaryEntities;
+using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
+using Bradefen.Data.Entities.RMMMonitoring;
+using Bradefen.Data.Entities.RMMMonitoring.Bundle;
 using Bradefen.Data.Entities.RMMMonitoring.ServiceMode;
 using Bradefen.Data.Entities.Time;
 using Bradefen.Host.AspNetCore.HostedServices;
 using Bradefen.Host.AspNetCore.Zenvirix;
+using Bradefen.Interfaces.RMMMonitoring;
 using FluentNHibernate.Cfg.Db;
 using Microsoft.Extensions.Hosting;
 using NHibernate;
@@ -88,6 +92,59 @@ public sealed class HostedServiceTests : IDisposable
         using var check = _sessionFactory.OpenSession();
         Assert.Equal(["coming", "repeating"], (await check.Query<MonServiceMode>().ToListAsync()).Select(m => m.Name).Order());
         Assert.Equal(2, await check.Query<TimingSetting>().CountAsync());
+    }
+
+    [Fact]
+    public async Task MonDeviceCheckResultsClear_DeletesTheResultsOlderThanTheRetentionDays_ButTheLatest()
+    {
+        using (var seed = CreateTables(["MonSettings", "MonCheckDeviceResults", "MonCheckDeviceLatestResults"], typeof(DAO.Mappings.RMMMonitoring.MonSettingMaps),
+                   typeof(DAO.Mappings.RMMMonitoring.MonCheckDeviceResultMaps), typeof(DAO.Mappings.RMMMonitoring.MonCheckDeviceLatestResultMaps)))
+        {
+            seed.Save(new MonSetting { CheckResultRetentionDays = 30 });
+            MonCheckDeviceResult Result(int check, int days, string output) => new() { DeviceI3D = 1, CheckI3D = check, ExecutedAt = DateTime.Now.AddDays(days), CheckOutput = output };
+            var latest = Result(2, -35, "old, the latest of its check");
+            foreach (var result in new[] { Result(1, -40, "old"), latest, Result(1, -1, "recent") })
+                seed.Save(result);
+            seed.Save(new MonCheckDeviceLatestResult { DeviceI3D = 1, CheckI3D = 2, ExecutedAt = latest.ExecutedAt, CheckDeviceResultI3D = latest.I3D });
+            seed.Flush();
+        }
+
+        await RunOnePass(new ZenvirixMonDeviceCheckResultsClear());
+
+        using var check = _sessionFactory.OpenSession();
+        Assert.Equal(["old, the latest of its check", "recent"], (await check.Query<MonCheckDeviceResult>().ToListAsync()).Select(r => r.CheckOutput).Order());
+        Assert.Equal(1, await check.Query<MonCheckDeviceLatestResult>().CountAsync());
+    }
+
+    [Fact]
+    public async Task MonCustomerStatistic_CountsPerCheckTypeTheServersAndWorkstations_WithTheCheckDirectlyOrThroughABundle()
+    {
+        using (var seed = CreateTables(["AssetManagementDevices", "MonChecks", "MonCheckToDeviceAssignments", "MonCheckBundleToCheckAssignments", "MonCheckBundleToDeviceAssignments", "MonCustomerStatistics"],
+                   typeof(DAO.Mappings.Monitoring.Nable.Asset.AssetManagementDeviceMaps), typeof(DAO.Mappings.RMMMonitoring.MonCheckMaps), typeof(DAO.Mappings.RMMMonitoring.MonCheckToDeviceAssignmentMaps),
+                   typeof(DAO.Mappings.RMMMonitoring.Bundle.MonCheckBundleToCheckAssignmentMaps), typeof(DAO.Mappings.RMMMonitoring.Bundle.MonCheckBundleToDeviceAssignmentMaps),
+                   typeof(DAO.Mappings.RMMMonitoring.MonCustomerStatisticMaps)))
+        {
+            seed.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, DeviceClass, Deleted) VALUES (1, 7, 'Server', 0), (2, 7, 'Workstation', 0), (3, 7, 'Server', 1)").ExecuteUpdate();
+            var ping = new MonCheck { Name = "ping", CheckType = MonCheckType.Ping };
+            var drive = new MonCheck { Name = "drive", CheckType = MonCheckType.HardDrive };
+            seed.Save(ping);
+            seed.Save(drive);
+            // Server 1 has the ping check directly, workstation 2 both checks through bundle 5; deleted server 3 has the ping check.
+            seed.Save(new MonCheckToDeviceAssignment { MonCheckI3D = ping.I3D, DeviceI3D = 1 });
+            seed.Save(new MonCheckToDeviceAssignment { MonCheckI3D = ping.I3D, DeviceI3D = 3 });
+            seed.Save(new MonCheckBundleToCheckAssignment { BundleI3D = 5, CheckI3D = ping.I3D });
+            seed.Save(new MonCheckBundleToCheckAssignment { BundleI3D = 5, CheckI3D = drive.I3D });
+            seed.Save(new MonCheckBundleToDeviceAssignment { BundleI3D = 5, DeviceI3D = 2 });
+            seed.Flush();
+        }
+
+        await RunOnePass(new ZenvirixMonCustomerStatisticService());
+
+        using var check = _sessionFactory.OpenSession();
+        var rows = await check.Query<MonCustomerStatistic>().ToListAsync();
+        Assert.All(rows, r => Assert.Equal(7, r.CustomerI3D));
+        Assert.Equal([(MonCustomerStatisticType.HardDrive, 0, 1), (MonCustomerStatisticType.Ping, 1, 1), (MonCustomerStatisticType.MonCustomerStatisticAll, 1, 1)],
+            rows.Select(r => (r.StatisticType, r.AmountServer, r.AmountWorkstation)).OrderBy(r => r.StatisticType));
     }
 
     [Fact]
