@@ -8,9 +8,16 @@ namespace Bradefen.DAO.Mappings.Monitoring.ScheduledTask;
 /// A scheduled task without its data. Not read only: the callers save previews over the task row of the same key.
 /// Names: table named by update scripts 50243-50248 (CreateStoredScheduledTasksTable, StoredScheduledTasksTableAddData); columns after the properties (chosen here).
 /// </summary>
-public class StoredScheduledTaskPreviewMaps : ClassMap<StoredScheduledTaskPreview>
+public class StoredScheduledTaskPreviewMaps : StoredScheduledTaskBaseMaps<StoredScheduledTaskPreview>
 {
-    public StoredScheduledTaskPreviewMaps()
+}
+
+/// <summary>
+/// The columns of table StoredScheduledTasks that the preview and the task with its data share.
+/// </summary>
+public abstract class StoredScheduledTaskBaseMaps<T> : ClassMap<T> where T : StoredScheduledTaskPreview
+{
+    protected StoredScheduledTaskBaseMaps()
     {
         Table("StoredScheduledTasks");
         Id(m => m.I3D).Column("I3D");

@@ -7,11 +7,21 @@ namespace Bradefen.DAO.Mappings.DocuBoard.PackageDeployment.Scheduler;
 /// A package version assigned to a patch management job: table PatchManagementDeployableJobAssignedPackages (update script
 /// 50834 adds the WinGet columns); the other columns carry the names of the properties.
 /// </summary>
-public class PatchManagementDeployableJobAssignedPackagesMaps : BaseMaps<PatchManagementDeployableJobAssignedPackages>
+public class PatchManagementDeployableJobAssignedPackagesMaps : PatchManagementDeployableJobAssignedPackagesBaseMaps<PatchManagementDeployableJobAssignedPackages>
 {
     public PatchManagementDeployableJobAssignedPackagesMaps()
     {
         Table("PatchManagementDeployableJobAssignedPackages");
+    }
+}
+
+/// <summary>
+/// The columns that the assignment and its overview share.
+/// </summary>
+public abstract class PatchManagementDeployableJobAssignedPackagesBaseMaps<T> : BaseMaps<T> where T : PatchManagementDeployableJobAssignedPackages
+{
+    protected PatchManagementDeployableJobAssignedPackagesBaseMaps()
+    {
         Map(x => x.JobI3D);
         Map(x => x.VersionPortalI3D).Nullable();
         Map(x => x.PackagePortalI3D).Nullable();
