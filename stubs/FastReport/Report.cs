@@ -1,10 +1,18 @@
-// Stand-in for FastReport's report object model (Base, Report, PageBase, BandBase,
-// PictureObjectBase): a tree of named report objects. It renders nothing.
+// Stand-in for FastReport's report object model (Base, Report, PageBase, BandBase, TextObject,
+// PictureObjectBase): a tree of named report objects. Its PDF export is plain: one PDF page per
+// report page with the text of its text objects at their place; no data bands, no layout engine.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Xml.Linq;
+using PdfSharp.Drawing;
+using PdfSharp.Drawing.Layout;
+using PdfSharp.Fonts;
+using PdfSharp.Pdf;
+using PdfSharp.WPFonts;
 
 namespace FastReport
 {
@@ -18,6 +26,17 @@ namespace FastReport
         public string Name { get; set; }
 
         public Base Parent { get; private set; }
+
+        /// <summary>
+        /// Position and size in pixels (96 per inch), the position relative to the parent.
+        /// </summary>
+        public float Left { get; set; }
+
+        public float Top { get; set; }
+
+        public float Width { get; set; }
+
+        public float Height { get; set; }
 
         public IReadOnlyList<Base> ChildObjects => _children;
 
@@ -43,13 +62,20 @@ namespace FastReport
     public class Report : Base
     {
         private string _definition;
+        private readonly Dictionary<string, object> _parameters = new Dictionary<string, object>();
+
+        static Report()
+        {
+            GlobalFontSettings.FontResolver ??= new ShippedFontResolver();
+        }
 
         public IReadOnlyList<PageBase> Pages => ChildObjects.OfType<PageBase>().ToList();
 
         /// <summary>
         /// Reads a report definition (XML: one element per report object, its name in the attribute
-        /// Name): pages are elements whose name ends in "Page", bands those ending in "Band", pictures
-        /// "PictureObject" (attributes ImageLocation, DataColumn).
+        /// Name; Left, Top, Width, Height): pages are elements whose name ends in "Page" (PaperWidth,
+        /// PaperHeight, LeftMargin, TopMargin in mm), bands those ending in "Band", texts "TextObject"
+        /// (attribute Text), pictures "PictureObject" (attributes ImageLocation, DataColumn).
         /// </summary>
         public static Report FromString(string definition)
         {
@@ -65,11 +91,52 @@ namespace FastReport
         public string SaveToString() => _definition ?? Write(this).ToString();
 
         /// <summary>
-        /// The renderer is not part of the stand-in: there is nothing to write a PDF with.
+        /// Sets the report parameter <paramref name="complexName"/>; a text object shows it where its
+        /// text says [<paramref name="complexName"/>].
         /// </summary>
-        public void ExportPdf(Stream stream)
+        public void SetParameterValue(string complexName, object value)
         {
-            throw new NotSupportedException("The report renderer (PDF export) is not part of this program.");
+            _parameters[complexName] = value;
+        }
+
+        /// <summary>
+        /// Writes the report as PDF (PDF/A with <paramref name="pdfA"/>): one page per report page, with
+        /// each text object's text, its parameters filled in, at its place.
+        /// </summary>
+        public void ExportPdf(Stream stream, bool pdfA = false)
+        {
+            using var document = new PdfDocument();
+            var font = new XFont("Segoe WP", 10);
+            foreach (var page in Pages)
+            {
+                var pdfPage = document.AddPage();
+                pdfPage.Width = XUnit.FromMillimeter(page.PaperWidth);
+                pdfPage.Height = XUnit.FromMillimeter(page.PaperHeight);
+                using var graphics = XGraphics.FromPdfPage(pdfPage);
+                var formatter = new XTextFormatter(graphics);
+                foreach (var text in page.AllObjects.OfType<TextObject>())
+                {
+                    double left = XUnit.FromMillimeter(page.LeftMargin).Point + Offset(text, o => o.Left) * 0.75;
+                    double top = XUnit.FromMillimeter(page.TopMargin).Point + Offset(text, o => o.Top) * 0.75;
+                    double width = text.Width > 0 ? text.Width * 0.75 : pdfPage.Width.Point - left;
+                    double height = text.Height > 0 ? text.Height * 0.75 : pdfPage.Height.Point - top;
+                    formatter.DrawString(Regex.Replace(text.Text ?? string.Empty, @"\[([^\[\]]+)\]",
+                            m => _parameters.TryGetValue(m.Groups[1].Value, out var value) ? Convert.ToString(value, CultureInfo.CurrentCulture) : m.Value),
+                        font, XBrushes.Black, new XRect(left, top, width, height), XStringFormats.TopLeft);
+                }
+            }
+
+            if (pdfA)
+                document.SetPdfA();
+            document.Save(stream, false);
+        }
+
+        /// <summary>
+        /// The position of <paramref name="obj"/> on its page: its own and its parents' below the page.
+        /// </summary>
+        private static float Offset(Base obj, Func<Base, float> position)
+        {
+            return obj == null || obj is PageBase ? 0 : position(obj) + Offset(obj.Parent, position);
         }
 
         /// <summary>
@@ -85,24 +152,66 @@ namespace FastReport
                 obj.ChildObjects.Select(Write));
         }
 
+        private static float Number(XElement element, string name, float fallback)
+        {
+            return float.TryParse((string)element.Attribute(name), NumberStyles.Float, CultureInfo.InvariantCulture, out var number) ? number : fallback;
+        }
+
+        /// <summary>
+        /// Serves the font that PDFsharp ships for every family, so that no system font is needed.
+        /// </summary>
+        private sealed class ShippedFontResolver : IFontResolver
+        {
+            public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic) => new FontResolverInfo("SegoeWP");
+
+            public byte[] GetFont(string faceName) => FontDataHelper.SegoeWP;
+        }
+
         private static void AddChildren(Base parent, XElement element)
         {
             foreach (var child in element.Elements())
             {
                 var kind = child.Name.LocalName;
-                Base obj = kind.EndsWith("Page") ? new PageBase()
+                Base obj = kind.EndsWith("Page") ? new PageBase
+                    {
+                        PaperWidth = Number(child, "PaperWidth", 210), PaperHeight = Number(child, "PaperHeight", 297),
+                        LeftMargin = Number(child, "LeftMargin", 10), TopMargin = Number(child, "TopMargin", 10)
+                    }
                     : kind.EndsWith("Band") ? new BandBase()
+                    : kind == "TextObject" ? new TextObject { Text = (string)child.Attribute("Text") }
                     : kind == "PictureObject" ? new PictureObjectBase { ImageLocation = (string)child.Attribute("ImageLocation"), DataColumn = (string)child.Attribute("DataColumn") }
                     : new Base();
                 obj.Name = (string)child.Attribute("Name");
+                obj.Left = Number(child, "Left", 0);
+                obj.Top = Number(child, "Top", 0);
+                obj.Width = Number(child, "Width", 0);
+                obj.Height = Number(child, "Height", 0);
                 parent.AddChild(obj);
                 AddChildren(obj, child);
             }
         }
     }
 
+    /// <summary>
+    /// A report page: paper size and margins in mm.
+    /// </summary>
     public class PageBase : Base
     {
+        public float PaperWidth { get; set; }
+
+        public float PaperHeight { get; set; }
+
+        public float LeftMargin { get; set; }
+
+        public float TopMargin { get; set; }
+    }
+
+    /// <summary>
+    /// A text element; [name] in its text shows a report parameter.
+    /// </summary>
+    public class TextObject : Base
+    {
+        public string Text { get; set; }
     }
 
     public class BandBase : Base

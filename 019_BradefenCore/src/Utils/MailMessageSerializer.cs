@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Net.Mail;
 using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace Bradefen.Core.Utils
 {
@@ -24,11 +26,21 @@ namespace Bradefen.Core.Utils
                 var sendMethod = typeof(MailMessage).GetMethod("Send", BindingFlags.Instance | BindingFlags.NonPublic);
                 // The two true arguments are passed to the internal Send method, which writes into
                 // the memory stream instead of sending.
-                sendMethod.Invoke(message, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { mailWriter, true, true }, null);
+                if (sendMethod != null)
+                {
+                    sendMethod.Invoke(message, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { mailWriter, true, true }, null);
+                }
+                else
+                {
+                    // .NET 8 and later only have SendAsync<TIOAdapter>: run it with the synchronous adapter.
+                    var sendAsyncMethod = typeof(MailMessage).GetMethod("SendAsync", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .MakeGenericMethod(typeof(SmtpClient).Assembly.GetType("System.Net.SyncReadWriteAdapter"));
+                    ((Task)sendAsyncMethod.Invoke(message, new object[] { mailWriter, true, true, CancellationToken.None })).GetAwaiter().GetResult();
+                }
 
                 // The writer is closed before reading the stream so that buffered content is
                 // written out.
-                var closeMethod = mailWriter.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic);
+                var closeMethod = mailWriter.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
                 closeMethod.Invoke(mailWriter, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { }, null);
 
                 return stream.ToArray();

@@ -77,10 +77,10 @@ public class ReportDataBL : BaseBL
     }
 
     /// <summary>
-    /// The report as PDF. The report definition is read with the report engine, which writes the
-    /// PDF; <paramref name="showDialog"/> and <paramref name="requiresPdfA3"/> are the PDF
-    /// strategy's flags (see IPdfStrategy); the code does not say what <paramref name="thirdFlag"/>
-    /// controls, it is not used.
+    /// The report as PDF. The report definition is read with the report engine, which gets the
+    /// <paramref name="parameters"/> by name and writes the PDF (PDF/A with <paramref name="requiresPdfA3"/>);
+    /// <paramref name="showDialog"/> is the PDF strategy's dialog flag (see IPdfStrategy), and the code does not
+    /// say what <paramref name="thirdFlag"/> controls: neither is used on the server.
     /// </summary>
     public Task<Result<MemoryStream>> ConvertReportToPdfStream(ReportData report, ReportGroup group, AppUser user, List<ReportGroupParameter> parameters, bool showDialog, bool requiresPdfA3, bool thirdFlag)
     {
@@ -88,7 +88,9 @@ public class ReportDataBL : BaseBL
         try
         {
             var frReport = FastReport.Report.FromString(Encoding.UTF8.GetString(report.ReportArray ?? Array.Empty<byte>()));
-            frReport.ExportPdf(stream);
+            foreach (var parameter in parameters)
+                frReport.SetParameterValue(parameter.Name, parameter.Value);
+            frReport.ExportPdf(stream, requiresPdfA3);
             stream.Position = 0;
             return Task.FromResult(Result<MemoryStream>.AsSuccess(stream));
         }

@@ -136,8 +136,8 @@ public class SendMailWebserviceBL : BaseBL
             return Result<MailMessage>.AsError($"Invalid recipient: {e.Message}");
         }
 
-        var text = body?.Text ?? string.Empty;
-        if (body?.Type == BradefenMailBodyType.HTML)
+        var text = body?.Type == BradefenMailBodyType.RTF && !string.IsNullOrEmpty(body.Text) ? RtfPipe.Rtf.ToHtml(body.Text) : body?.Text ?? string.Empty;
+        if (body?.Type == BradefenMailBodyType.HTML || body?.Type == BradefenMailBodyType.RTF)
         {
             var view = AlternateView.CreateAlternateViewFromString(text, null, MediaTypeNames.Text.Html);
             foreach (var image in body.InlineImages.EmptyIfNull().Where(i => i?.ImageData != null))

@@ -2,15 +2,25 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Bradefen.BusinessLogic.Mail;
+using Bradefen.BusinessLogic.ReportEngine;
 using Bradefen.BusinessLogic.TaskManager;
+using Bradefen.BusinessLogic.WebServices.Mail;
+using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Administration.Logins;
+using Bradefen.Data.Entities.CustomerArea;
+using Bradefen.Data.Entities.EmployeeArea;
 using Bradefen.Data.Entities.TaskManager;
 using Bradefen.Data.Entities.TaskManager.Actions;
 using Bradefen.Data.Entities.TaskManager.Recurrences;
 using Bradefen.Data.Lists;
+using Bradefen.Data.WebServices.Mail;
 using Bradefen.Data.WebServices.TaskManager;
 using Bradefen.Data.WebServices.TaskManager.Recurrence;
 using Bradefen.Interfaces.BL;
+using Bradefen.Interfaces.CustomerArea;
+using Bradefen.Interfaces.Mail.Enums;
 using TaldaLia.Bradefen.WebServices.Entities.TaskManager;
 
 namespace Bradefen.BusinessLogic.WebServices.TaskManager
@@ -124,7 +134,7 @@ namespace Bradefen.BusinessLogic.WebServices.TaskManager
         public async Task<Result> ExecuteTaskTest(int taskI3D, AppUser user)
         {
             TaskManagementTask task = await Session.GetGenericDAO<TaskManagementTask>().GetById(taskI3D);
-            return task == null ? Result.AsError($"Task {taskI3D} not found.") : RunAction(task.Action);
+            return task == null ? Result.AsError($"Task {taskI3D} not found.") : await RunAction(task.Action, user);
         }
 
         public async Task<Result<List<TaskManagementActionExecutedAtDTO>>> GetAllTaskExecutedAt()
@@ -171,7 +181,7 @@ namespace Bradefen.BusinessLogic.WebServices.TaskManager
 
         private async Task<Result> Execute(TaskManagementTask task, AppUser user, bool advanceRecurrence)
         {
-            Result result = RunAction(task.Action);
+            Result result = await RunAction(task.Action, user);
             if (result.Status == ResultStatus.Error)
             {
                 return result;
@@ -200,12 +210,104 @@ namespace Bradefen.BusinessLogic.WebServices.TaskManager
         }
 
         /// <summary>
-        /// Carrying out the action itself (opening the helpdesk order, mailing the reports) has no
-        /// business logic in this tree yet, so a run is refused with an error rather than recorded.
+        /// Carries out the action: a report action mails its reports. Opening a helpdesk order has no
+        /// business logic in this tree yet, so such a run is refused with an error rather than recorded.
         /// </summary>
-        private static Result RunAction(TaskManagementAction action)
+        private async Task<Result> RunAction(TaskManagementAction action, AppUser user)
         {
-            return Result.AsError($"Executing a {action?.GetType().Name ?? "missing"} action is not available.");
+            return action is TaskManagementReportAction reportAction
+                ? await SendReports(reportAction, user)
+                : Result.AsError($"Executing a {action?.GetType().Name ?? "missing"} action is not available.");
+        }
+
+        /// <summary>
+        /// Runs each report of the action to PDF with the user's parameters and mails them, with the
+        /// action's subject and body, to its recipients: one mail to all, or one to each when
+        /// SendSeparateEmails is set.
+        /// </summary>
+        private async Task<Result> SendReports(TaskManagementReportAction action, AppUser user)
+        {
+            var reportBL = new ReportDataBL(Session);
+            var parameters = (await new ReportGroupBL(Session).GetUserParameters(user)).Data;
+            var attachments = new List<MailAttachmentDTO>();
+            foreach (TaskManagementActionReport actionReport in action.Reports.EmptyIfNull())
+            {
+                var report = await reportBL.GetReportData(actionReport.ReportDataI3D);
+                if (report == null)
+                {
+                    return Result.AsError($"Der Report {actionReport.ReportDataI3D} wurde nicht gefunden.");
+                }
+
+                // The action names no report group.
+                Result<System.IO.MemoryStream> pdf = await reportBL.ConvertReportToPdfStream(report, null, user, parameters, false, false, false);
+                if (pdf.Status == ResultStatus.Error)
+                {
+                    return pdf;
+                }
+                using (pdf.Data)
+                {
+                    attachments.Add(new MailAttachmentDTO { AttachmentName = $"{report.Name}.pdf", AttachmentData = pdf.Data.ToArray() });
+                }
+            }
+
+            List<MailRecipientDTO> recipients = (await GetMailAddresses(action)).Select(a => new MailRecipientDTO { RecipientAddress = a }).ToList();
+            var mailSettings = await new MailSettingsBL(Session).GetMailSettings();
+            var body = new MailBodyDTO { Type = BradefenMailBodyType.RTF, Text = action.MailBodyAsRtf };
+            var mailBL = new SendMailWebserviceBL(Session);
+            foreach (MailRecipientDTO[] to in action.SendSeparateEmails ? recipients.Select(r => new[] { r }).ToList() : new List<MailRecipientDTO[]> { recipients.ToArray() })
+            {
+                Result sent = await mailBL.SendAndWaitForMail(new LoggedInUser(user), to, null, null, new MailSubjectDTO { SubjectText = action.MailSubject }, body,
+                    attachments.ToArray(), null, null, null, null, null, mailSettings);
+                if (sent.Status == ResultStatus.Error)
+                {
+                    return sent;
+                }
+            }
+
+            return Result.AsSuccess();
+        }
+
+        /// <summary>
+        /// The addresses of the action's recipients: the address given, the contact person's, the
+        /// employee's, or the customer's adviser's of the given kind.
+        /// </summary>
+        private async Task<List<string>> GetMailAddresses(TaskManagementReportAction action)
+        {
+            var addresses = new List<string>();
+            var employeeI3Ds = new List<int>();
+            foreach (var recipient in action.MailReceiver.EmptyIfNull())
+            {
+                addresses.Add(recipient.EmailAddress);
+                if (recipient.ContactPersonI3D != null)
+                {
+                    addresses.Add((await Session.GetGenericDAO<ContactPerson>().GetById(recipient.ContactPersonI3D.Value))?.GetMailAddress());
+                }
+                if (recipient.EmployeeI3D != null)
+                {
+                    employeeI3Ds.Add(recipient.EmployeeI3D.Value);
+                }
+                int? adviserI3D = recipient.Adviser switch
+                {
+                    AdviserType.Adviser1 => action.Customer?.Adviser1I3D,
+                    AdviserType.Adviser2 => action.Customer?.Adviser2I3D,
+                    AdviserType.Adviser3 => action.Customer?.Adviser3I3D,
+                    AdviserType.Adviser4 => action.Customer?.Adviser4I3D,
+                    AdviserType.Adviser5 => action.Customer?.Adviser5I3D,
+                    AdviserType.Adviser6 => action.Customer?.Adviser6I3D,
+                    _ => null
+                };
+                if (adviserI3D != null)
+                {
+                    employeeI3Ds.Add(adviserI3D.Value);
+                }
+            }
+
+            if (employeeI3Ds.Any())
+            {
+                addresses.AddRange((await Session.GetGenericDAO<EmployeeCompact>().GetList(e => employeeI3Ds.Contains(e.I3D))).Select(e => e.Email));
+            }
+
+            return addresses.Where(a => !string.IsNullOrWhiteSpace(a)).Distinct().ToList();
         }
 
         /// <summary>
