@@ -1,6 +1,7 @@
 // Stand-in for Caliburn.Micro.IWindowManager and WindowManager (the WPF platform part of
 // Caliburn.Micro, not served). Finds the view of a view model by Caliburn's naming convention
-// (Namespace.XViewModel -> Namespace.XView, same assembly), binds it to the model by x:Name, puts it
+// (Namespace.XViewModel -> Namespace.XView, same assembly), binds it to the model by x:Name (Caliburn's
+// conventions: a property to the element's main property, a method to a button's click), puts it
 // in a window titled by DisplayName, attaches and activates the screen, and deactivates it on close.
 using System;
 using System.Collections.Generic;
@@ -10,7 +11,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Data;
-using System.Windows.Input;
 
 namespace Caliburn.Micro
 {
@@ -79,10 +79,10 @@ namespace Caliburn.Micro
         }
 
         /// <summary>
-        /// Binds each element named after a public property of the model to it (commands to
-        /// Command, check boxes to IsChecked, text boxes and text blocks to Text, images to Source,
-        /// selectors to SelectedItem, other content controls to Content); a button named after a
-        /// public parameterless method calls it on click. Elements already bound keep their binding.
+        /// Binds each element named after a public property of the model to it (check boxes to
+        /// IsChecked, text boxes and text blocks to Text, images to Source, other content controls
+        /// to Content); a button named after a public parameterless method calls it on click.
+        /// Elements already bound keep their binding.
         /// </summary>
         private static void Bind(object model, FrameworkElement view)
         {
@@ -92,7 +92,7 @@ namespace Caliburn.Micro
                 var property = model.GetType().GetProperty(element.Name, BindingFlags.Public | BindingFlags.Instance);
                 if (property != null)
                 {
-                    var target = TargetProperty(element, property.PropertyType);
+                    var target = TargetProperty(element);
                     if (target == null || BindingOperations.GetBinding(element, target) != null)
                         continue;
 
@@ -112,12 +112,10 @@ namespace Caliburn.Micro
             }
         }
 
-        private static DependencyProperty TargetProperty(FrameworkElement element, Type propertyType)
+        private static DependencyProperty TargetProperty(FrameworkElement element)
         {
             switch (element)
             {
-                case ButtonBase _ when typeof(ICommand).IsAssignableFrom(propertyType):
-                    return ButtonBase.CommandProperty;
                 case ToggleButton _:
                     return ToggleButton.IsCheckedProperty;
                 case TextBox _:
@@ -126,8 +124,6 @@ namespace Caliburn.Micro
                     return TextBlock.TextProperty;
                 case Image _:
                     return Image.SourceProperty;
-                case Selector _:
-                    return Selector.SelectedItemProperty;
                 case ContentControl _:
                     return ContentControl.ContentProperty;
                 default:

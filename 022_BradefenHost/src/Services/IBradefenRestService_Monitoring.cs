@@ -16,7 +16,6 @@ public partial interface IBradefenRestService
     [OperationContract]
     [WebInvoke(Method = "POST", UriTemplate = "GetInstallationTokenInfo")]
     [ServiceKnownType(nameof(KnownTypes.GetKnownTypes), typeof(KnownTypes))]
-    [Authenticate]
     Task<Response<InstallationTokenInfoDTO>> GetInstallationTokenInfo(Request<string> token);
 
     [OperationContract]
@@ -34,7 +33,6 @@ public partial interface IBradefenRestService
     [OperationContract]
     [WebInvoke(Method = "POST", UriTemplate = "RegisterPermanentLoginToken")]
     [ServiceKnownType(nameof(KnownTypes.GetKnownTypes), typeof(KnownTypes))]
-    [Authenticate]
     Task<Response<string>> RegisterPermanentLoginToken(Request<RegisterPermanentLoginTokenRequest> request);
 
     [OperationContract]
