@@ -1,4 +1,7 @@
+extern alias host;
 using System.Configuration;
+using host::Bradefen.Data.Entities.Monitoring.PermanentToken;
+using NHibernate.Linq;
 using RMM.Installer.Services.AgentUpdates;
 using RMM.Installer.Services.Checks;
 using RMM.Installer.Services.Config;
@@ -7,8 +10,9 @@ using RMM.Installer.Services.WebService;
 namespace RMM.Shared.Tests;
 
 /// <summary>
-/// The installer's config service and checks, compiled from its files (they need no WPF). The
-/// config is the executable's appSettings, written where ConfigurationManager looks for it.
+/// The installer's config service, checks and web service client, compiled from its files (they need no WPF),
+/// against the server's own REST service. The config is the executable's appSettings, written where
+/// ConfigurationManager looks for it.
 /// </summary>
 public class InstallerChecksTests
 {
@@ -25,14 +29,6 @@ public class InstallerChecksTests
         public Task CheckConnection(ProxyConfig proxyConfig) => error == null ? Task.CompletedTask : Task.FromException(error);
     }
 
-    private static LocalServer WebService() => new(request => request.Path switch
-    {
-        "/REST/CheckConnection" => (200, "{\"Status\":0}"),
-        "/REST/GetInstallationTokenInfo" when request.Body.Contains("\"Data\":\"tok\"")
-            => (200, "{\"Status\":0,\"Result\":[{\"CustomerI3D\":42,\"CustomerName\":\"Muster\\nGmbH\"}]}"),
-        _ => (200, "{\"Status\":1,\"Message\":\"Token unbekannt\"}")
-    });
-
     [Fact]
     public async Task ConfigService_ReadsAppSettings_AndRejectsAMissingToken()
     {
@@ -48,7 +44,7 @@ public class InstallerChecksTests
     [Fact]
     public async Task Checks_ReachTheWebService_AndResolveTheCustomer()
     {
-        using var server = WebService();
+        using var server = new InstallerServer();
         WriteConfig(("monitoringVersion", "1.2.3"), ("webServiceUrl1", server.Url), ("installationToken", "tok"));
 
         var result = await new CheckService(new WebServiceClient(), new InstallerConfigService(), new Cdn(null))
@@ -56,14 +52,14 @@ public class InstallerChecksTests
 
         Assert.True(result.CanConnectToWebService);
         Assert.True(result.CanConnectToCDN);
-        Assert.Equal(42, result.CustomerNumber);
+        Assert.Equal(server.CustomerI3D, result.CustomerNumber);
         Assert.Equal("Muster GmbH", result.CustomerName);
     }
 
     [Fact]
     public async Task Checks_ReportAnUnknownToken_AndAnUnreachableCdn()
     {
-        using var server = WebService();
+        using var server = new InstallerServer();
         WriteConfig(("monitoringVersion", "1.2.3"), ("webServiceUrl1", server.Url), ("installationToken", "other"));
 
         var result = await new CheckService(new WebServiceClient(), new InstallerConfigService(), new Cdn(new HttpRequestException()))
@@ -71,8 +67,21 @@ public class InstallerChecksTests
 
         Assert.False(result.Success);
         Assert.Null(result.CustomerNumber);
-        Assert.Equal("Token unbekannt.", result.CustomerErrorMessage);
+        Assert.Equal("Das Installationstoken ist ungültig oder abgelaufen.", result.CustomerErrorMessage);
         Assert.StartsWith("Could not reach CDN", result.CDNErrorMessage);
-        Assert.Contains("Token unbekannt.", result.GetErrorMessage());
+        Assert.Contains("Das Installationstoken ist ungültig oder abgelaufen.", result.GetErrorMessage());
+    }
+
+    [Fact]
+    public async Task RegisterPermanentLoginToken_WithTheInstallationTokenAlone_StoresTheDevicesToken()
+    {
+        using var server = new InstallerServer();
+        var device = Guid.NewGuid();
+
+        var token = await new WebServiceClient().RegisterPermanentLoginToken(device, "tok", server.Url, null, new ProxyConfig { Mode = ProxyMode.None });
+
+        using var session = server.SessionFactory.OpenSession();
+        var stored = Assert.Single(session.Query<PermanentLoginToken>().ToList());
+        Assert.Equal((token, device, server.CustomerI3D), (stored.Token, stored.DeviceGuid, stored.CustomerI3D));
     }
 }
