@@ -4,6 +4,7 @@ using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Plugins;
 
 namespace RMM.Shared.Tests;
 
+[Collection(nameof(BradefenWebServiceClient))] // both use the client's static ticket
 public class BradefenWebServiceClientTests
 {
     private const string DeadUrl = "http://127.0.0.1:1/";

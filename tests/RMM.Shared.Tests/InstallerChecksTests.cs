@@ -6,6 +6,7 @@ using RMM.Installer.Services.AgentUpdates;
 using RMM.Installer.Services.Checks;
 using RMM.Installer.Services.Config;
 using RMM.Installer.Services.WebService;
+using RMM.Shared.WebService;
 
 namespace RMM.Shared.Tests;
 
@@ -14,6 +15,7 @@ namespace RMM.Shared.Tests;
 /// against the server's own REST service. The config is the executable's appSettings, written where
 /// ConfigurationManager looks for it.
 /// </summary>
+[Collection(nameof(BradefenWebServiceClient))] // both use the client's static ticket
 public class InstallerChecksTests
 {
     private static void WriteConfig(params (string Key, string Value)[] settings)

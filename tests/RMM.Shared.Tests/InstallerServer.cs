@@ -35,12 +35,14 @@ internal sealed class InstallerServer : IDisposable
         {
             Bradefen.Host.Tests.Dao.MappedTables.Create(session, _file, ["InstallationToken", "PermanentLoginToken", "Kunden"],
                 typeof(InstallationTokenMaps), typeof(PermanentLoginTokenMaps), typeof(KundenMaps));
-            var customer = new Kunden { Name = "Muster\nGmbH" };
+            var customer = new Kunden { I3D = 7, Name = "Muster\nGmbH" };
             session.Save(customer);
             session.Save(new InstallationToken { Token = "tok", CustomerI3D = customer.I3D, ValidUntil = DateTime.Now.AddDays(1) });
             session.Flush();
             CustomerI3D = customer.I3D;
         }
+        // The installer never logs in: it sends no ticket (another test's login may have left one).
+        RMM.Shared.WebService.BradefenWebServiceClient.CurrentTicket = null;
         // The service opens its sessions on the server's session factory.
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, SessionFactory);
 
