@@ -18,10 +18,26 @@ namespace Bradefen.Core.Utils
         /// <returns>A buffer containing the serialized messege (the RFC822 raw data).</returns>
         public static byte[] Serialize(MailMessage message)
         {
+            var sendMethod = typeof(MailMessage).GetMethod("Send", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (sendMethod == null)
+            {
+                // This framework's MailMessage has no internal Send: SmtpClient writes the message into a pickup directory.
+                var directory = Directory.CreateTempSubdirectory().FullName;
+                try
+                {
+                    using var client = new SmtpClient { DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory, PickupDirectoryLocation = directory };
+                    client.Send(message);
+                    return File.ReadAllBytes(Directory.GetFiles(directory)[0]);
+                }
+                finally
+                {
+                    Directory.Delete(directory, true);
+                }
+            }
+
             using (var stream = new MemoryStream())
             {
                 var mailWriter = CreateMailWriter(stream);
-                var sendMethod = typeof(MailMessage).GetMethod("Send", BindingFlags.Instance | BindingFlags.NonPublic);
                 // The two true arguments are passed to the internal Send method, which writes into
                 // the memory stream instead of sending.
                 sendMethod.Invoke(message, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { mailWriter, true, true }, null);
