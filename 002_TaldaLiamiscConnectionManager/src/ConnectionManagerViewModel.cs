@@ -6,7 +6,6 @@ using DevExpress.Mvvm;
 using DevExpress.Xpf.Core;
 using Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
 using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
-using Bradefen.Connections;
 using Bradefen.Core.Extensions;
 using Bradefen.Core.Utils;
 using Bradefen.Office.Client;

@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.Administration.Logins;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Administration.Logins;
@@ -19,7 +20,8 @@ public class UsersBL : BaseBL
 
     /// <summary>
     /// Checks the credentials of the login type: a user by name and password (a disabled account
-    /// is refused; machine and IP of a successful login are noted on the user), a customer by the
+    /// is refused; machine and IP of a successful login are noted on the user), a domain user by
+    /// the domain controller (<see cref="LoginBL.ValidateDomainUser"/>), then as the user of that name, a customer by the
     /// user name and password of his web account, a monitoring agent by its permanent token given
     /// as password. The logged-in user (with a ticket not yet stored that names the web account or
     /// token); an error when the credentials don't match.
@@ -30,11 +32,20 @@ public class UsersBL : BaseBL
         switch (loginType)
         {
             case WebLoginType.User:
+            case WebLoginType.Domain:
             {
                 if (string.IsNullOrEmpty(userName) || password == null)
                     return Result<LoggedInUser>.AsError("Anmeldung ist fehlgeschlagen. Bitte prüfen Sie Ihren Benutzernamen/Passwort.");
                 var user = await Session.GetGenericDAO<AppUser>().GetEntity(u => u.Name == userName);
-                if (user == null || !string.Equals(user.Password ?? string.Empty, password, StringComparison.Ordinal))
+                if (loginType == WebLoginType.Domain)
+                {
+                    var domainLogin = new LoginBL(Session).ValidateDomainUser(userName, password);
+                    if (domainLogin.Status != ResultStatus.Success)
+                        return Result<LoggedInUser>.AsError(domainLogin.Message);
+                    if (user == null)
+                        return Result<LoggedInUser>.AsError($"Domain login war erfolgreich, leider wurde kein BradeFen-Benutzer mit dem Namen {userName} gefunden.");
+                }
+                else if (user == null || !string.Equals(user.Password ?? string.Empty, password, StringComparison.Ordinal))
                     return Result<LoggedInUser>.AsError("Anmeldung ist fehlgeschlagen. Bitte prüfen Sie Ihren Benutzernamen/Passwort.");
                 var now = DateTime.Now;
                 if (user.IsAccountDisabled && (user.AccountDisabledFromDate == null || user.AccountDisabledFromDate <= now)

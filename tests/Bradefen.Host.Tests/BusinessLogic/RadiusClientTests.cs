@@ -3,9 +3,8 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
-using Bradefen.Connections;
 
-namespace ConnectionManager.Tests;
+namespace Bradefen.Host.Tests.BusinessLogic;
 
 /// <summary>
 /// RadiusClient against a small RADIUS server on 127.0.0.1 that unhides the password and answers

@@ -1,3 +1,9 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Security.Cryptography;
+using System.Text;
+using Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
+using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Ticketing;
@@ -70,6 +76,43 @@ public sealed class LoginTests : IDisposable
 
         Assert.Equal(StatusCode.Failed, (await Login("secret")).Status);
         Assert.Equal(StatusCode.Success, (await Login("longer secret")).Status);
+    }
+
+    [Fact]
+    public async Task Login_WithTwoFactorByRadius_IsRefusedUntilTheServerAcceptsTheSecondFactor()
+    {
+        // A RADIUS server on 127.0.0.1 that rejects the first request (the factor not confirmed) and accepts the next.
+        using var radius = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+        var answers = new Queue<PacketCode>([PacketCode.AccessReject, PacketCode.AccessAccept]);
+        _ = Task.Run(async () =>
+        {
+            while (true)
+            {
+                var request = await radius.ReceiveAsync();
+                var response = new byte[20];
+                response[0] = (byte)answers.Dequeue();
+                response[1] = request.Buffer[1];
+                response[3] = 20;
+                MD5.HashData(response[..4].Concat(request.Buffer[4..20]).Concat(Encoding.UTF8.GetBytes("shared")).ToArray()).CopyTo(response, 4);
+                await radius.SendAsync(response, response.Length, request.RemoteEndPoint);
+            }
+        });
+        var config = WebServiceConfigHelper.Current;
+        var saved = (config.TwoFactorAuthEnabled, config.TwoFactorAuthType, config.RadiusServerAddress, config.RadiusServerSecret);
+        try
+        {
+            (config.TwoFactorAuthEnabled, config.TwoFactorAuthType) = (true, TwoFactorAuthType.RadiusServer);
+            (config.RadiusServerAddress, config.RadiusServerSecret) = ($"127.0.0.1:{((IPEndPoint)radius.Client.LocalEndPoint!).Port}", "shared");
+
+            Assert.Equal(StatusCode.Failed, (await Login("secret")).Status);
+            var ticketId = Assert.Single((await Login("secret")).Result);
+            using var session = _sessionFactory.OpenSession();
+            Assert.Equal(ticketId, session.Query<Ticket>().Single().TicketId);
+        }
+        finally
+        {
+            (config.TwoFactorAuthEnabled, config.TwoFactorAuthType, config.RadiusServerAddress, config.RadiusServerSecret) = saved;
+        }
     }
 
     public void Dispose()

@@ -1,9 +1,11 @@
 using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
+using Bradefen.DAO;
 using Bradefen.Host.Controllers;
 using Microsoft.AspNetCore.Mvc;
 
 namespace Bradefen.Host.Tests.Host;
 
+[Collection(nameof(DAOFactory))] // the login tests set the two-factor settings too
 public class TwoFactorAuthControllerTests
 {
     [Fact]

@@ -1,3 +1,4 @@
+using Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
 using Bradefen.BusinessLogic.Administration.Rights;
 using Bradefen.BusinessLogic.Administration.Settings;
 using Bradefen.DAO;
@@ -44,7 +45,8 @@ public class TicketBL : BaseBL
     /// <summary>
     /// Logs in (<see cref="UsersBL.AuthenticateAppUser"/>) for the application with this licence
     /// GUID and stores a new ticket for the login, the device and the application; its id. A user
-    /// needs the right the application requires and must not hold the one it disallows.
+    /// needs the right the application requires and must not hold the one it disallows. With two-factor
+    /// authentication on (<see cref="TwoFactorAuthBL"/>), a user's login also needs the second factor.
     /// </summary>
     public async Task<Result<string>> GetTicket(string username, string password, WebLoginType loginKind, string application, string device, string appVersion)
     {
@@ -63,6 +65,19 @@ public class TicketBL : BaseBL
                 return Result<string>.AsError($"Der Benutzer hat kein Recht zur Anmeldung an {kind.Name}.");
             if (kind.DisallowingRight is int disallowing && await rights.HasUserRight(login.Data.User.I3D, disallowing))
                 return Result<string>.AsError($"Der Benutzer darf sich nicht an {kind.Name} anmelden.");
+
+            var validator = TwoFactorAuthBL.GetTwoFactorValidator();
+            if (validator != null)
+            {
+                try
+                {
+                    await validator.ValidateCredentials(Session, username, password, new TwoFactorUser { Email = login.Data.User.Employee?.Email }, kind.Name, device);
+                }
+                catch (Exception e) when (e is ResultException or RadiusException)
+                {
+                    return Result<string>.AsError(e.Message);
+                }
+            }
         }
 
         var ticket = new Ticket

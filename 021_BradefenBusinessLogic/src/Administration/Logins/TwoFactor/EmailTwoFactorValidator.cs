@@ -3,8 +3,9 @@ using System.Security.Cryptography;
 using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
 using Bradefen.BusinessLogic.WebServices.Mail;
 using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.WebServices.Mail;
-using Bradefen.Interfaces.Administration.Connections;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Mail.Enums;
 
@@ -26,10 +27,11 @@ public class EmailTwoFactorValidator : ITwoFactorValidator
 
 	public async Task ValidateCredentials(DAOSession session, string username, string password, TwoFactorUser user, string applicationName, string machineName)
 	{
-		var login = await new UsersBL(session).AuthenticateAppUser(username, password, WebLoginType.User, machineName, null, applicationName, null);
-		if (login.Status != ResultStatus.Success)
+		// The login has checked the password (by user or domain); the mail goes out as the user of that name.
+		var appUser = await session.GetGenericDAO<AppUser>().GetEntity(u => u.Name == username);
+		if (appUser == null)
 		{
-			throw new ResultException(login.Message);
+			throw new ResultException("Anmeldung ist fehlgeschlagen. Bitte prüfen Sie Ihren Benutzernamen/Passwort.");
 		}
 
 		if (string.IsNullOrWhiteSpace(user?.Email))
@@ -45,7 +47,7 @@ public class EmailTwoFactorValidator : ITwoFactorValidator
 		try
 		{
 			var address = (string.IsNullOrWhiteSpace(config.PublicWebServiceAddress) ? config.WebServiceAddress : config.PublicWebServiceAddress)?.TrimEnd('/');
-			var sent = await new SendMailWebserviceBL(session).SendAndWaitForMail(login.Data,
+			var sent = await new SendMailWebserviceBL(session).SendAndWaitForMail(new LoggedInUser(appUser),
 				new[] { new MailRecipientDTO { RecipientAddress = user.Email } }, null, null,
 				new MailSubjectDTO { SubjectText = "Anmeldung bestätigen" },
 				new MailBodyDTO

@@ -6,15 +6,17 @@ using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
-using Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
+using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
+using Bradefen.DAO;
 
-namespace Bradefen.Connections;
+namespace Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
 
 /// <summary>
 /// Checks a user name and password against a RADIUS server with one Access-Request (RFC 2865)
-/// over UDP.
+/// over UDP. As the second factor of a login it sends the user's name and password with the
+/// NAS attributes of the settings (WebServiceConfig.RadiusServerNasIdentifier/NasIpAddress).
 /// </summary>
-public class RadiusClient
+public class RadiusClient : ITwoFactorValidator
 {
     private const int DefaultPort = 1812;
 
@@ -95,6 +97,12 @@ public class RadiusClient
             default:
                 throw new RadiusException(RadiusError.WrongResponse, $"The RADIUS server answered with packet code {response[0]}.");
         }
+    }
+
+    Task ITwoFactorValidator.ValidateCredentials(DAOSession session, string username, string password, TwoFactorUser user, string applicationName, string machineName)
+    {
+        var config = WebServiceConfigHelper.Current;
+        return ValidateCredentials(username, password, config.RadiusServerNasIdentifier, config.RadiusServerNasIpAddress);
     }
 
     private static (string Host, int Port) SplitAddress(string address)

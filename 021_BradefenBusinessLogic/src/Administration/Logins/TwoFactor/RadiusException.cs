@@ -1,7 +1,6 @@
 using System;
-using Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
 
-namespace Bradefen.Connections;
+namespace Bradefen.BusinessLogic.Administration.Logins.TwoFactor;
 
 /// <summary>
 /// A RADIUS exchange that failed or needs a further step; Error tells which.

@@ -8,8 +8,9 @@ public static class TwoFactorAuthBL
 
 	/// <summary>
 	/// The validator of the configured two-factor type (WebServiceConfig.TwoFactorAuthType), or null when
-	/// two-factor authentication is off or its type has no validator here (RADIUS server). The e-mail
-	/// validator is one instance, so a code sent at login is found again when its link is opened.
+	/// two-factor authentication is off. A RADIUS server is asked by a <see cref="RadiusClient"/> on the
+	/// RadiusServer* settings. The e-mail validator is one instance, so a code sent at login is found
+	/// again when its link is opened.
 	/// </summary>
 	public static ITwoFactorValidator GetTwoFactorValidator()
 	{
@@ -20,6 +21,8 @@ public static class TwoFactorAuthBL
 			return null;
 		}
 
-		return config.TwoFactorAuthType == TwoFactorAuthType.EmailLink ? EmailValidator : null;
+		return config.TwoFactorAuthType == TwoFactorAuthType.EmailLink
+			? EmailValidator
+			: new RadiusClient(config.RadiusServerAddress, config.RadiusServerSecret, config.RadiusServerConnectionTimeoutInSeconds);
 	}
 }
