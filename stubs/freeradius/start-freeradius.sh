@@ -33,7 +33,7 @@ client localhost {
 }
 CONF
 echo "$USER Cleartext-Password := \"$PASSWORD\"" > "$DIR/mods-config/files/authorize"
-sed -i "s|^pidfile = .*|pidfile = $DIR/radiusd.pid|; s|^\(\s*\)user = freerad|\1user = root|; s|^\(\s*\)group = freerad|\1group = root|" "$DIR/radiusd.conf"
+sed -i "s|^pidfile = .*|pidfile = $DIR/radiusd.pid|; s|^\(\s*\)auth = no|\1auth = yes|; s|^\(\s*\)user = freerad|\1user = root|; s|^\(\s*\)group = freerad|\1group = root|" "$DIR/radiusd.conf"
 freeradius -d "$DIR" -l "$DIR/radius.log"
 sleep 1
 radtest "$USER" "$PASSWORD" "127.0.0.1:$PORT" 0 "$SECRET" | tail -1
