@@ -1,6 +1,5 @@
 using System.DirectoryServices.Protocols;
 using System.Net;
-using System.Security.Cryptography.X509Certificates;
 using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
@@ -22,8 +21,9 @@ public class LoginBL : BaseBL
 
     /// <summary>
     /// Binds to the domain controller as the user, by user@domain as a domain controller takes it. A directory that
-    /// takes only distinguished names refuses that name (DirectoryOperationException; wrong credentials are an LdapException):
-    /// it is searched anonymously for the entry whose uid is the user name, which is then bound. An error when the Active Directory login is off or the bind fails.
+    /// takes only distinguished names refuses that name (DirectoryOperationException; wrong credentials are an
+    /// LdapException): it is searched anonymously for the entry whose uid is the user name, which is then bound.
+    /// An error when the Active Directory login is off or the bind fails.
     /// </summary>
     public Result ValidateDomainUser(string userName, string password)
     {
@@ -43,8 +43,7 @@ public class LoginBL : BaseBL
             {
                 connection.SessionOptions.SecureSocketLayer = true;
                 if (!string.IsNullOrEmpty(hash))
-                    connection.SessionOptions.VerifyServerCertificate = (_, certificate) =>
-                        string.Equals(new X509Certificate2(certificate).Thumbprint, hash, StringComparison.OrdinalIgnoreCase);
+                    connection.SessionOptions.VerifyServerCertificate = (_, certificate) => string.Equals(certificate.GetCertHashString(), hash, StringComparison.OrdinalIgnoreCase);
             }
 
             try
