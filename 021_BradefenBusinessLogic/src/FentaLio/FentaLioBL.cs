@@ -26,15 +26,13 @@ public class FentaLioBL : BaseBL
     /// </summary>
     public async Task<Result> SyncFalconCustomers()
     {
-        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.FalconWebServiceUrl, ApplicationSettingID.FalconWebServiceAccessToken);
-        var url = settings.GetString(ApplicationSettingID.FalconWebServiceUrl);
-        var accessToken = settings.GetString(ApplicationSettingID.FalconWebServiceAccessToken);
-        if (string.IsNullOrWhiteSpace(url) || string.IsNullOrWhiteSpace(accessToken))
+        var client = await GetFalconClient();
+        if (client == null)
         {
             return Result.AsWarning("No Falcon web service URL or access token is configured.");
         }
 
-        var customerService = new CustomerService(new FalconNestApiClient(url, accessToken));
+        var customerService = new CustomerService(client);
         var falconCustomers = (await customerService.GetCustomers(CancellationToken.None) ?? [])
             .Where(c => !string.IsNullOrEmpty(c.ExternalIdentifier))
             .GroupBy(c => c.ExternalIdentifier).ToDictionary(g => g.Key, g => g.First());
@@ -57,6 +55,27 @@ public class FentaLioBL : BaseBL
         }
 
         return Result.AsSuccess($"Falcon customers: {created} created, {changed} changed");
+    }
+
+    /// <summary>
+    /// The client of the Falcon API at the configured address with the configured access token; null without them.
+    /// </summary>
+    public async Task<FalconNestApiClient> GetFalconClient()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.FalconWebServiceUrl, ApplicationSettingID.FalconWebServiceAccessToken);
+        var url = settings.GetString(ApplicationSettingID.FalconWebServiceUrl);
+        var accessToken = settings.GetString(ApplicationSettingID.FalconWebServiceAccessToken);
+        return string.IsNullOrWhiteSpace(url) || string.IsNullOrWhiteSpace(accessToken) ? null : new FalconNestApiClient(url, accessToken);
+    }
+
+    /// <summary>
+    /// The Falcon API's id of the customer with the given I3D (its ExternalIdentifier, as SyncFalconCustomers stores it); null
+    /// when the API does not list it.
+    /// </summary>
+    public static async Task<long?> GetFalconCustomerId(FalconNestApiClient client, int customerI3D)
+    {
+        var falconCustomers = await new CustomerService(client).GetCustomers(CancellationToken.None) ?? [];
+        return falconCustomers.FirstOrDefault(c => c.ExternalIdentifier == customerI3D.ToString())?.Id;
     }
 
     private static T Fill<T>(T request, Kunden customer) where T : CreateCustomerRequestDTO

@@ -11,5 +11,7 @@ public enum MonConditionalAssignmentParentType
     Shortcut = 3,
     AntivirusPolicy = 4,
     WindowsUpdate = 5,
-    AgentUpdateGroup = 6
+    AgentUpdateGroup = 6,
+    // A Falcon agent rollout group's assignments (SaveFalconRolloutGroupRequest); the value is chosen here.
+    FalconRolloutGroup = 7
 }
