@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.PackageDeployment.Scheduler;
-using Bradefen.Common.Helpers;
 using Bradefen.Data.WebServices.DocuBoard.PackageDeployment.Scheduler;
 using Bradefen.Host.Messages;
-using Bradefen.Host.Security;
 using Bradefen.Interfaces.DocuBoard.PackageDeployment;
 using TaldaLia.Bradefen.WebServices.RestRequests.Deployment;
 

@@ -96,6 +96,34 @@ public class PatchManagementDeployableJobWebServiceBL : BaseBL
     }
 
     /// <summary>
+    /// Creates the demo tenant's kiosk jobs: one job per deployable package that is not hidden, named after the package,
+    /// offered through the software kiosk in its newest version, created by the given user.
+    /// </summary>
+    public async Task<Result> CreateDemoJobs(int appUserI3D)
+    {
+        // Chosen reading: nothing describes the demo content, so each visible package becomes one kiosk job.
+        var packages = await Session.GetGenericDAO<DeployablePackage>().GetList(p => !p.IsHidden);
+        foreach (var package in packages)
+        {
+            var job = await Session.GetGenericDAO<PatchManagementDeployableJob>().SaveOrUpdate(new PatchManagementDeployableJob
+            {
+                Name = package.PackageName,
+                InstallationTyp = DeployableJobInstallationTyp.NewestVersion,
+                AvailableThroughSoftwareKiosk = true,
+                CreatedBy = appUserI3D,
+                CreationDate = DateTime.Now
+            });
+            await Session.GetGenericDAO<PatchManagementDeployableJobAssignedPackages>().SaveOrUpdate(new PatchManagementDeployableJobAssignedPackages
+            {
+                JobI3D = job.I3D,
+                PackageI3D = package.I3D,
+                PackagePortalI3D = package.PortalI3D
+            });
+        }
+        return Result.AsSuccess();
+    }
+
+    /// <summary>
     /// The jobs the device is assigned to, each with its assigned packages and their versions.
     /// </summary>
     public async Task<List<PatchManagementDeployableJobResponseDTO>> GetJobsWithPackagesForDevice(int deviceI3D)
