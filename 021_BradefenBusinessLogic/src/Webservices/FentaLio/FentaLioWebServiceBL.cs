@@ -2,6 +2,8 @@ using Bradefen.BusinessLogic.FentaLio;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Falcon;
+using Bradefen.BusinessLogic.ZenvirixAgent;
+using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
 using Bradefen.Data.Entities.RMMMonitoring.ConditionalAssignment;
 using Bradefen.Interfaces.RMMMonitoring.ConditionalAssignment;
@@ -15,7 +17,8 @@ namespace Bradefen.BusinessLogic.WebServices.FentaLio;
 
 /// <summary>
 /// The Falcon agent rollout groups (each with its conditional assignments) and the calls an agent makes to the Falcon API
-/// through the CylaTia client (FentaLioBL): its installation token and its device's security information.
+/// through the CylaTia client (FentaLioBL) for the customer of the caller's device: an installation token and the device's
+/// security information.
 /// </summary>
 public class FentaLioWebServiceBL : BaseBL
 {
@@ -74,14 +77,14 @@ public class FentaLioWebServiceBL : BaseBL
     }
 
     /// <summary>
-    /// A Falcon installation token for the customer of the calling agent's device (its monitoring token), created at the
-    /// Falcon API for the customer it knows by that customer's I3D. Empty when the API is not configured or the caller is
-    /// no agent or its customer is not at the API.
+    /// A Falcon installation token for the customer of the caller's device, created at the Falcon API for the customer it
+    /// knows by that customer's I3D. Empty when the API is not configured, the caller has no device or its customer is not
+    /// at the API.
     /// </summary>
     public async Task<string> GetInstallationTokenForDevice(LoggedInUser loggedInUser)
     {
         var client = await new FentaLioBL(Session).GetFalconClient();
-        var customerI3D = await GetAgentCustomerI3D(loggedInUser);
+        var customerI3D = await GetCallerCustomerI3D(loggedInUser);
         if (client == null || customerI3D == null)
             return string.Empty;
         var falconCustomerId = await FentaLioBL.GetFalconCustomerId(client, customerI3D.Value);
@@ -91,14 +94,14 @@ public class FentaLioWebServiceBL : BaseBL
     }
 
     /// <summary>
-    /// The security information of the Falcon agent's device: the security score of the calling agent's customer at the
-    /// Falcon API (its device score). NotDefined when the API is not configured or the caller's customer is not there.
+    /// The security information of the Falcon agent's device: the security score of the customer of the caller's device at
+    /// the Falcon API (its device score). NotDefined when the API is not configured or that customer is not there.
     /// </summary>
     public async Task<FentaLioCheckResponseDTO> GetFalconDeviceSecurityInformation(string falconAgentId, LoggedInUser loggedInUser)
     {
         var response = new FentaLioCheckResponseDTO { DeviceId = falconAgentId, CheckStatus = FentaLioCheckResult.NotDefined };
         var client = await new FentaLioBL(Session).GetFalconClient();
-        var customerI3D = await GetAgentCustomerI3D(loggedInUser);
+        var customerI3D = await GetCallerCustomerI3D(loggedInUser);
         var falconCustomerId = client == null || customerI3D == null ? null : await FentaLioBL.GetFalconCustomerId(client, customerI3D.Value);
         if (falconCustomerId == null)
             return response;
@@ -113,12 +116,16 @@ public class FentaLioWebServiceBL : BaseBL
         return response;
     }
 
-    private async Task<int?> GetAgentCustomerI3D(LoggedInUser loggedInUser)
+    /// <summary>
+    /// The customer of the caller's device: an agent's monitoring token names it; a user's own device is the one named like
+    /// the user's login machine (ZenvirixAgentDeploymentRuleBL).
+    /// </summary>
+    private async Task<int?> GetCallerCustomerI3D(LoggedInUser loggedInUser)
     {
-        if (loggedInUser?.IsMonitoringTokenLogin != true)
-            return null;
-        var token = await Session.GetGenericDAO<PermanentLoginToken>().GetById(loggedInUser.MonitoringTokenI3D);
-        return token?.CustomerI3D;
+        if (loggedInUser?.IsMonitoringTokenLogin == true)
+            return (await Session.GetGenericDAO<PermanentLoginToken>().GetById(loggedInUser.MonitoringTokenI3D))?.CustomerI3D;
+        var deviceI3D = await new ZenvirixAgentDeploymentRuleBL(Session).GetDeviceI3DFromCurrentUser(loggedInUser);
+        return deviceI3D > 0 ? (await Session.GetGenericDAO<AssetManagementDevice>().GetById(deviceI3D))?.CustomerI3D : null;
     }
 
     private static async Task<IList<MonConditionalAssignment>> GetAssignments(GenericDAO<MonConditionalAssignment> dao, int groupI3D)
