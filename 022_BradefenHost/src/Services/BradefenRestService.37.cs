@@ -2,32 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic;
-using Bradefen.BusinessLogic.BL.Common;
-using Bradefen.BusinessLogic.ControlCenterRights;
 using Bradefen.Core;
-using Bradefen.Data.Entities.Administration.Instance;
 using Bradefen.Data.Entities.Administration.Logins;
-using Bradefen.Data.Entities.Administration.Profiles;
 using Bradefen.Data.Entities.Monitoring;
 using Bradefen.Data.Lists;
 using Bradefen.Host.Messages;
 using Bradefen.Interfaces.Monitoring;
-using Bradefen.SharedConstants;
-using Bradefen.WebServices.Entities.Monitoring;
-using Bradefen.WebServices.Entities.Monitoring.ServiceMode;
 using TaldaLia.Bradefen.WebServices.RestRequests.RMMMonitoring;
 using NLog;
-using CymeRo.SWDC.SharedData.Util.InterfaceConstants;
-using CymeRo.SWDC.SharedData.Util.InterfaceConstants.RMM;
-using Bradefen.Interfaces.AutomationJobs;
-using Bradefen.WebServices.Entities.AutomationJobs;
-using Bradefen.WebServices.CentrastageMac;
-using Bradefen.WebServices.Entities.ZenvirixAgent;
-using Bradefen.BusinessLogic.WebServices.Monitoring.SitemasterCaching;
 using Bradefen.BusinessLogic.WebServices.ZenvirixAgent;
 using Bradefen.Interfaces.ZenvirixAgent;
-using Bradefen.BusinessLogic.WebServices.RMMMonitoring.ServiceMode;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring.Jobs;
+using Bradefen.BusinessLogic.WebServices.RMMMonitoring.ServiceMode;
+using Bradefen.BusinessLogic.WebServices.Monitoring.SitemasterCaching;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring.ActivityFeed;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.Jobs;
 using Bradefen.Interfaces.RMMMonitoring.Jobs;
@@ -37,10 +24,6 @@ using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ServiceMode;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring;
-using Bradefen.Interfaces.ZenvirixAgent.RMM;
-using Bradefen.BusinessLogic.Exceptions.Monitoring;
-using Bradefen.BusinessLogic.WebServices.ZenvirixAgent.RMM.SolutionPlan;
-using Bradefen.BusinessLogic.RulesEngine;
 using TaldaLia.Bradefen.WebServices.Entities.ZenvirixAgent;
 
 namespace Bradefen.Host.Services
@@ -177,7 +160,7 @@ namespace Bradefen.Host.Services
             // an empty message and only the AccessDenied status code.
             if (User.IsMonitoringTokenLogin)
             {
-                return Response<MonJobDTO>.AsFailure("", Messages.StatusCode.AccessDenied);
+                return Response<MonJobDTO>.AsFailure("", Messages.StatusCode.AccessError);
             }
 
             var savedJobs = await this.Session.GetBL<MonJobWebServiceBL>().SaveOrUpdateMonJobs(configurations.Data, User);

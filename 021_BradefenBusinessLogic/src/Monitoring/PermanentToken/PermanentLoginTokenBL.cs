@@ -55,6 +55,21 @@ public class PermanentLoginTokenBL : BaseBL
     }
 
     /// <summary>
+    /// Leaves the request for every agent that holds a token.
+    /// </summary>
+    public async Task<Result> UpdateRequestTypeOfAllAgents(TokenRequestType requestType)
+    {
+        var session = Session.GetSession();
+        foreach (var token in await Query(new PermanentLoginTokenFilter()).ToListAsync())
+        {
+            token.TokenRequestType = (token.TokenRequestType ?? 0) | requestType;
+            await session.UpdateAsync(token);
+        }
+        await session.FlushAsync();
+        return Result.AsSuccess();
+    }
+
+    /// <summary>
     /// Records the agent's contact (the ticket's monitoring token) and hands over its pending
     /// requests, which are cleared; null when there are none or the ticket holds no token.
     /// </summary>

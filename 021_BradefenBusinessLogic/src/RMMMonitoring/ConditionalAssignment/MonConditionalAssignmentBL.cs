@@ -9,7 +9,9 @@ using Bradefen.DAO.NamedQueries;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.RMMMonitoring.ConditionalAssignment;
 using Bradefen.Interfaces.BL;
+using Bradefen.BusinessLogic.WebServices;
 using Bradefen.Interfaces.RMMMonitoring.ConditionalAssignment;
+using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ConditionalAssignment;
 
 namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
 {
@@ -75,6 +77,32 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
             await Session.GetGenericDAO<MonConditionalAssignment>().Delete(assignments);
             DeviceCache.Clear();
             return Result.AsSuccess();
+        }
+
+        /// <summary>
+        /// Replaces the conditional assignments of one parent (a job, a shortcut, ...) with the given ones: those not
+        /// given any more are deleted, the others saved with the parent's key and type.
+        /// </summary>
+        public async Task ReplaceParentAssignments(MonConditionalAssignmentParentType parentType, int parentI3D, List<MonConditionalAssignmentDTO> assignments)
+        {
+            var dao = Session.GetGenericDAO<MonConditionalAssignment>();
+            var existing = await dao.GetEntityList(a => a.ParentObjectType == parentType && a.ParentObjectI3D == parentI3D);
+            assignments ??= new List<MonConditionalAssignmentDTO>();
+            var keptI3Ds = assignments.Where(d => d.I3D > 0).Select(d => d.I3D).ToHashSet();
+            await dao.Delete(existing.Where(a => !keptI3Ds.Contains(a.I3D)).ToList());
+
+            foreach (var dto in assignments)
+            {
+                var assignment = existing.FirstOrDefault(a => a.I3D == dto.I3D && dto.I3D > 0);
+                var createdDate = assignment?.CreatedDate ?? DateTime.Now;
+                assignment = assignment == null ? ObjectMapper.Map<MonConditionalAssignmentDTO, MonConditionalAssignment>(dto) : ObjectMapper.Map(dto, assignment);
+                assignment.I3D = dto.I3D > 0 ? assignment.I3D : 0;
+                assignment.CreatedDate = createdDate;
+                assignment.ParentObjectI3D = parentI3D;
+                assignment.ParentObjectType = parentType;
+                await dao.SaveOrUpdate(assignment);
+            }
+            DeviceCache.Clear();
         }
 
         /// <summary>
