@@ -1,9 +1,11 @@
+using Bradefen.BusinessLogic.Administration.Settings;
 using Bradefen.BusinessLogic.FentaLio;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Falcon;
 using Bradefen.Data.Entities.Monitoring.PermanentToken;
 using Bradefen.Data.Entities.RMMMonitoring.ConditionalAssignment;
+using Bradefen.Interfaces.Administration.Settings;
 using Bradefen.Interfaces.RMMMonitoring.ConditionalAssignment;
 using CylaTia.API.Client.Implementation.Administration;
 using CylaTia.Shared.DTO.Administration.InstallationToken;
@@ -111,6 +113,52 @@ public class FentaLioWebServiceBL : BaseBL
             response.CheckStatus = FentaLioCheckResult.Success;
         }
         return response;
+    }
+
+    /// <summary>
+    /// A Falcon installation token with which an agent registers for the customer (by its I3D), created at the Falcon API
+    /// for the customer it knows by that I3D. Empty when the API is not configured or the customer is not there.
+    /// </summary>
+    public async Task<string> CreateAgentRegistration(string customerI3D, LoggedInUser loggedInUser)
+    {
+        var client = await new FentaLioBL(Session).GetFalconClient();
+        if (client == null || !int.TryParse(customerI3D, out var i3D))
+            return string.Empty;
+        var falconCustomerId = await FentaLioBL.GetFalconCustomerId(client, i3D);
+        if (falconCustomerId == null)
+            return string.Empty;
+        return await new InstallationTokenService(client).CreateInstallationToken(new CreateInstallationTokenRequestDTO { CustomerId = falconCustomerId.Value }, CancellationToken.None);
+    }
+
+    /// <summary>
+    /// The Falcon API's address, access token and token secret (settings FalconWebServiceUrl, FalconWebServiceAccessToken,
+    /// FalconWebServiceAccessTokenSecret).
+    /// </summary>
+    public async Task<FalconApiSettingsDTO> GetFalconApiSettings()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.FalconWebServiceUrl, ApplicationSettingID.FalconWebServiceAccessToken,
+            ApplicationSettingID.FalconWebServiceAccessTokenSecret);
+        return new FalconApiSettingsDTO
+        {
+            FalconNestUrl = settings.GetString(ApplicationSettingID.FalconWebServiceUrl),
+            Token = settings.GetString(ApplicationSettingID.FalconWebServiceAccessToken),
+            TokenSecret = settings.GetString(ApplicationSettingID.FalconWebServiceAccessTokenSecret),
+        };
+    }
+
+    public async Task<string> GetFalconApiUrl()
+    {
+        return (await GetFalconApiSettings()).FalconNestUrl ?? string.Empty;
+    }
+
+    public async Task SaveFalconApiSettings(FalconApiSettingsDTO apiSettings)
+    {
+        var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(ApplicationSettingID.FalconWebServiceUrl, ApplicationSettingID.FalconWebServiceAccessToken,
+            ApplicationSettingID.FalconWebServiceAccessTokenSecret);
+        settings.UpdateString(ApplicationSettingID.FalconWebServiceUrl, apiSettings?.FalconNestUrl);
+        settings.UpdateString(ApplicationSettingID.FalconWebServiceAccessToken, apiSettings?.Token);
+        settings.UpdateString(ApplicationSettingID.FalconWebServiceAccessTokenSecret, apiSettings?.TokenSecret);
+        await settings.SaveSettings();
     }
 
     private async Task<int?> GetAgentCustomerI3D(LoggedInUser loggedInUser)

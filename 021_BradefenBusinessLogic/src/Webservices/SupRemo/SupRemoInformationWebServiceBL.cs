@@ -7,6 +7,8 @@ using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
+using Bradefen.Data.Entities.SupremoTimeline.SupremoData;
+using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.Monitoring.PermanentToken;
 using Bradefen.Interfaces.SupRemo;
 using TaldaLia.Bradefen.WebServices.Entities.SupRemo;
@@ -64,6 +66,27 @@ namespace Bradefen.BusinessLogic.WebServices.SupRemo
             }
 
             return saved;
+        }
+
+        /// <summary>
+        /// What the client needs to open a SupRemo connection to the device by token: the device's remote id, the
+        /// logged-in user's SupRemo token (its personal data; none without them) and the state of the device's SupRemo
+        /// (not installed, without remote id, without password, else all good).
+        /// </summary>
+        public async Task<Result<SupRemoTokenAuthResponse>> GetSupRemoConnectionToken(int deviceI3D, LoggedInUser user)
+        {
+            SupRemoInformation information = (await DAO.GetList(s => s.DeviceI3D == deviceI3D)).FirstOrDefault();
+            var response = new SupRemoTokenAuthResponse { RemoteId = information?.RemoteID };
+            response.SupRemoStatus = information == null ? SupRemoStatus.NotInstalled
+                : string.IsNullOrEmpty(information.RemoteID) ? SupRemoStatus.IdMissing
+                : string.IsNullOrEmpty(information.RemotePassword) ? SupRemoStatus.PasswordMissing
+                : SupRemoStatus.AllGood;
+            if (response.SupRemoStatus == SupRemoStatus.AllGood && user?.UserI3D is int userI3D)
+            {
+                var personalData = await Session.GetGenericDAO<SupremoPersonalData>().GetList(p => p.UserI3D == userI3D);
+                response.AuthToken = personalData.FirstOrDefault()?.Token;
+            }
+            return Result<SupRemoTokenAuthResponse>.AsSuccess(response);
         }
 
         /// <summary>

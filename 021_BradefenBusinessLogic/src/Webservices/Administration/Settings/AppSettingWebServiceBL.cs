@@ -50,4 +50,48 @@ public class AppSettingWebServiceBL : BaseBL
         var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.RiverSuiteOnlineBaseAddress);
         return settings.GetString(ApplicationSettingID.RiverSuiteOnlineBaseAddress, string.Empty);
     }
+    /// <summary>
+    /// The address of the bradefen Web-Service (setting BradefenWebServiceUrl), or an empty text when none is set.
+    /// </summary>
+    public async Task<string> GetBradefenWebServiceUrl()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.BradefenWebServiceUrl);
+        return settings.GetString(ApplicationSettingID.BradefenWebServiceUrl, string.Empty);
+    }
+
+    public Task SaveOrUpdateBradefenWebServiceUrl(string url) => SaveString(ApplicationSettingID.BradefenWebServiceUrl, url);
+
+    public Task SaveOrUpdateRiverSuiteOnlineBaseAddress(string address) => SaveString(ApplicationSettingID.RiverSuiteOnlineBaseAddress, address);
+
+    /// <summary>
+    /// Whether the customer sync with the bradefen Web-Service runs (setting BradefenCustomerSyncEnabled, off by default).
+    /// </summary>
+    public async Task<bool> GetIsBradefenCustomerSyncEnabled()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.BradefenCustomerSyncEnabled);
+        return settings.GetBool(ApplicationSettingID.BradefenCustomerSyncEnabled, false);
+    }
+
+    /// <summary>
+    /// When the customer sync last ran (setting LastBradefenCustomerSyncDate), null before its first run.
+    /// </summary>
+    public async Task<DateTime?> GetLastExecutionOfCustomerSync()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.LastBradefenCustomerSyncDate);
+        return settings.GetDateTime(ApplicationSettingID.LastBradefenCustomerSyncDate);
+    }
+
+    public async Task SaveOrUpdateBradefenCustomerSyncIsEnabled(bool enabled)
+    {
+        var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(ApplicationSettingID.BradefenCustomerSyncEnabled);
+        settings.UpdateBool(ApplicationSettingID.BradefenCustomerSyncEnabled, enabled);
+        await settings.SaveSettings();
+    }
+
+    private async Task SaveString(ApplicationSettingID key, string value)
+    {
+        var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(key);
+        settings.UpdateString(key, value);
+        await settings.SaveSettings();
+    }
 }
