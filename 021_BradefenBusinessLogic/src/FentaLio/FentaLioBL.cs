@@ -1,8 +1,10 @@
 using Bradefen.BusinessLogic.Administration.Settings;
+using Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment;
 using Bradefen.DAO;
 using Bradefen.DAO.TemporaryEntities;
 using Bradefen.Interfaces.Administration.Settings;
 using Bradefen.Interfaces.BL;
+using Bradefen.Interfaces.RMMMonitoring.ConditionalAssignment;
 using CylaTia.API.Client;
 using CylaTia.API.Client.Implementation.Administration;
 using CylaTia.Shared.DTO.Administration.Customer;
@@ -57,6 +59,23 @@ public class FentaLioBL : BaseBL
         }
 
         return Result.AsSuccess($"Falcon customers: {created} created, {changed} changed");
+    }
+
+    /// <summary>
+    /// A device needs the Falcon agent when an enabled conditional assignment of a Falcon rollout group matches it.
+    /// </summary>
+    public async Task<bool> IsFalconAgentRequiredForDevice(int deviceI3D)
+    {
+        var assignmentBL = new MonConditionalAssignmentBL(Session);
+        var assignments = await assignmentBL.GetMonConditionalAssignments(new MonConditionalAssignmentFilter { ParentObjectType = MonConditionalAssignmentParentType.FalconRolloutGroup });
+        foreach (var assignment in assignments)
+        {
+            if ((await assignmentBL.GetDevicesFromFilterGroups(assignment)).Contains(deviceI3D))
+            {
+                return true;
+            }
+        }
+        return false;
     }
 
     private static T Fill<T>(T request, Kunden customer) where T : CreateCustomerRequestDTO

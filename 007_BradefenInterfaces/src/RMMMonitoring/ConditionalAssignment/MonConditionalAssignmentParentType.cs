@@ -11,5 +11,7 @@ public enum MonConditionalAssignmentParentType
     Shortcut = 3,
     AntivirusPolicy = 4,
     WindowsUpdate = 5,
-    AgentUpdateGroup = 6
+    AgentUpdateGroup = 6,
+    // Value chosen here (claimed by r4 in the session's cross-group notes): a Falcon agent rollout group.
+    FalconRolloutGroup = 7
 }

@@ -114,7 +114,8 @@ namespace Bradefen.Host.HelpPage.Metadata
                 var requestExample = requestType != null ? GenerateJsonExample(requestType, knownTypes) : null;
 
                 var responseType = method.ReturnType != null ? FindTypeMetadata(types, method.ReturnType) : null;
-                var responseExample = GenerateJsonExample(method.ReturnType, knownTypes);
+                // An operation that answers nothing (a plain Task) answers null: its example says so.
+                var responseExample = method.ReturnType == typeof(System.Threading.Tasks.Task) ? "null" : GenerateJsonExample(method.ReturnType, knownTypes);
 
                 return new MethodMetadata(name, category, description, authenticationRequired, allowsWebAccounts, uriTemplate, requestTypeMetadata, requestExample, responseType, responseExample);
             }
