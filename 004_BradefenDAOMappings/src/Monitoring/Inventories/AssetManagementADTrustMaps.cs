@@ -1,0 +1,23 @@
+using Bradefen.Data.Entities.Monitoring.Inventories;
+using Bradefen.Data.Entities.Monitoring.Nable.Assets.ActiveDirectory;
+
+namespace Bradefen.DAO.Mappings.Monitoring.Inventories;
+
+/// <summary>
+/// A trust of a domain.
+/// Table chosen here after the class, columns after the properties (no script names them); a list is saved and
+/// deleted with its owner.
+/// </summary>
+public class AssetManagementADTrustMaps : BaseMaps<AssetManagementADTrust>
+{
+    public AssetManagementADTrustMaps()
+    {
+        Table("AssetManagementADTrusts");
+        // Written by the parent's list (its key column), read here.
+        Map(x => x.ADDomainI3D).Not.Insert().Not.Update();
+        Map(x => x.Domain1);
+        Map(x => x.Domain2);
+        Map(x => x.Type);
+        Map(x => x.TrustDirection);
+    }
+}
