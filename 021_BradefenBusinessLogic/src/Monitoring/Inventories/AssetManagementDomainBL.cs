@@ -1,4 +1,5 @@
 using Bradefen.Data.Entities.Monitoring.Inventories;
+using Bradefen.Data.Entities.Monitoring.Nable.Assets.ActiveDirectory;
 using Bradefen.DAO;
 using Bradefen.Interfaces.BL;
 
@@ -80,11 +81,36 @@ public class AssetManagementDomainBL : BaseBL
     }
 
     /// <summary>
-    /// Saves the domain with its forests.
+    /// Saves the domain with its forests. For a stored domain the given forests replace the stored ones: those are
+    /// deleted with their lists, and the given ones are stored as new rows.
     /// </summary>
-    public Task<AssetManagementDomain> SaveFullDomain(AssetManagementDomain domain)
+    public async Task<AssetManagementDomain> SaveFullDomain(AssetManagementDomain domain)
     {
-        return SaveOrUpdateAssetManagementDomain(domain);
+        if (domain.I3D != 0)
+        {
+            var forestDao = Session.GetGenericDAO<AssetManagementADForest>();
+            var stored = await forestDao.GetList(f => f.AssetManagementDomainI3D == domain.I3D);
+            if (stored.Count > 0)
+            {
+                await forestDao.Delete(stored);
+            }
+
+            foreach (var forest in domain.Forests ?? [])
+            {
+                forest.I3D = 0;
+                foreach (var site in forest.Sites ?? []) { site.I3D = 0; foreach (var subnet in site.Subnets ?? []) subnet.I3D = 0; }
+                foreach (var siteLink in forest.SiteLinks ?? []) siteLink.I3D = 0;
+                foreach (var replication in forest.Replications ?? []) replication.I3D = 0;
+                foreach (var adDomain in forest.Domains ?? [])
+                {
+                    adDomain.I3D = 0;
+                    foreach (var trust in adDomain.Trusts ?? []) trust.I3D = 0;
+                    foreach (var controller in adDomain.DomainControllers ?? []) controller.I3D = 0;
+                }
+            }
+        }
+
+        return await SaveOrUpdateAssetManagementDomain(domain);
     }
 
     public Task<AssetManagementDomain> GetFullDomain(int domainI3D)
