@@ -6,6 +6,7 @@ using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Administration.MandatoryArea;
 using Bradefen.BusinessLogic.WebServices;
 using Bradefen.Data.WebServices.Administration.MandatoryArea;
+using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic;
 
@@ -36,6 +37,20 @@ public class MandatorWebServiceBL : BaseBL
     {
         var mandators = await Session.GetGenericDAO<MandatoryExtended>().GetList();
         return mandators.Select(ToDTO<MandatoryExtendedDTO>).ToList();
+    }
+
+    /// <summary>
+    /// Saves the mandator (a new one when its I3D is unknown) and returns it as stored.
+    /// </summary>
+    public async Task<Result<MandatoryExtendedDTO>> SaveMandatoryExtended(MandatoryExtendedDTO dto)
+    {
+        if (dto == null)
+            return Result<MandatoryExtendedDTO>.AsError("Kein Mandant angegeben.");
+
+        var dao = Session.GetGenericDAO<MandatoryExtended>();
+        var mandator = ObjectMapper.Map(dto, (dto.I3D > 0 ? await dao.GetById(dto.I3D) : null) ?? new MandatoryExtended());
+        mandator.Hompage = dto.Homepage;
+        return Result<MandatoryExtendedDTO>.AsSuccess(ToDTO<MandatoryExtendedDTO>(await dao.SaveOrUpdate(mandator)));
     }
 
     // The entity spells the homepage "Hompage", so that one field is copied by hand.

@@ -8,6 +8,8 @@ namespace Bradefen.Interfaces.Administration.Connections
         User = 0,
         Domain = 1,
         Customer = 2,
-        MonitoringPermanentToken = 3
+        MonitoringPermanentToken = 3,
+        // Value chosen here: no file gives it; a password check with it accepts a user or a web account.
+        wltAny = 4
     }
 }

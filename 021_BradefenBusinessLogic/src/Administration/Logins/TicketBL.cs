@@ -104,6 +104,33 @@ public class TicketBL : BaseBL
     }
 
     /// <summary>
+    /// Whether the password is the one stored for this name (compared as at login, nothing is recorded): an
+    /// application user's for <see cref="WebLoginType.User"/>, a web account's for <see cref="WebLoginType.Customer"/>,
+    /// either for <see cref="WebLoginType.wltAny"/>.
+    /// </summary>
+    public async Task<Result> IsUserPasswordValid(string userName, string password, WebLoginType loginType)
+    {
+        if (!string.IsNullOrEmpty(userName) && password != null)
+        {
+            if (loginType is WebLoginType.User or WebLoginType.wltAny)
+            {
+                var user = await Session.GetGenericDAO<Data.Entities.Administration.AppUser>().GetEntity(u => u.Name == userName);
+                if (user != null && string.Equals(user.Password ?? string.Empty, password, StringComparison.Ordinal))
+                    return Result.AsSuccess();
+            }
+
+            if (loginType is WebLoginType.Customer or WebLoginType.wltAny)
+            {
+                var account = await Session.GetGenericDAO<Data.Entities.Administration.Logins.WebAccount>().GetEntity(a => a.Username == userName);
+                if (account != null && string.Equals(account.Password ?? string.Empty, password, StringComparison.Ordinal))
+                    return Result.AsSuccess();
+            }
+        }
+
+        return Result.AsError("Das Passwort ist nicht korrekt.");
+    }
+
+    /// <summary>
     /// The id of the valid ticket with the latest expiry that the device (DeviceId = its I3D) holds, or null.
     /// </summary>
     public Task<string> GetTicketIdByDeviceI3D(int deviceI3D)

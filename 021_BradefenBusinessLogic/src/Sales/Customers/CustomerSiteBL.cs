@@ -2,7 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.CustomerArea;
+using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Interfaces.BL;
 using TaldaLia.Bradefen.WebServices.Entities.CustomerArea;
 
@@ -31,6 +33,24 @@ namespace Bradefen.BusinessLogic.Sales.Customers
                 (siteI3Ds.Count == 0 || siteI3Ds.Contains(x.I3D)) &&
                 (showDeleted || !x.IsDeleted));
             return Result<List<CustomerSite>>.AsSuccess(sites.ToList());
+        }
+
+        /// <summary>
+        /// The devices no longer belong to a site of their customer.
+        /// </summary>
+        public async Task<Result> RemoveCustomerSiteFromDevice(List<int> deviceI3Ds, LoggedInUser user)
+        {
+            if (deviceI3Ds == null || deviceI3Ds.Count == 0)
+                return Result.AsSuccess();
+
+            var dao = Session.GetGenericDAO<AssetManagementDevice>();
+            foreach (var device in await dao.GetList(x => deviceI3Ds.Contains(x.I3D) && x.CustomerSiteI3D != null))
+            {
+                device.CustomerSiteI3D = null;
+                await dao.SaveOrUpdate(device);
+            }
+
+            return Result.AsSuccess();
         }
     }
 }

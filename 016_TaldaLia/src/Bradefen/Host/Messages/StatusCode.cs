@@ -19,6 +19,8 @@ namespace Bradefen.Host.Messages
 
         NotFound,
 
-        WrongLogin
+        WrongLogin,
+
+        NotAllowed
     }
 }

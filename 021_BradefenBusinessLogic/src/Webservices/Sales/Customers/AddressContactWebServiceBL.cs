@@ -1,10 +1,13 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Data.Entities.CustomerArea;
 using Bradefen.Data.WebServices.Sales.Customers;
+using Bradefen.Interfaces.BL;
 
 namespace Bradefen.BusinessLogic.WebServices.Sales.Customers;
 
@@ -42,6 +45,54 @@ public class AddressContactWebServiceBL : BaseBL
     {
         var picture = await Session.GetGenericDAO<ContactPersonPicture>().GetById(addressContactI3D);
         return picture == null ? null : new AddressContactPictureDTO { I3D = picture.I3D, Picture = picture.Picture };
+    }
+
+    /// <summary>
+    /// Saves the contact at its address (a new one when its I3D is unknown), created or changed by the user's
+    /// employee now; its I3D.
+    /// </summary>
+    public async Task<Result<int?>> SaveContact(AppUser user, AddressContactDTO dto)
+    {
+        if (dto == null)
+            return Result<int?>.AsError("Kein Ansprechpartner angegeben.");
+
+        var address = await Session.GetGenericDAO<Address>().GetById(dto.AddressI3D);
+        if (address == null)
+            return Result<int?>.AsError($"Die Anschrift {dto.AddressI3D} wurde nicht gefunden.");
+
+        var dao = Session.GetGenericDAO<ContactPerson>();
+        var contact = dto.I3D > 0 ? await dao.GetById(dto.I3D) : null;
+        if (contact == null)
+        {
+            contact = new ContactPerson { CreatedBy = user?.Employee, CreatedDate = DateTime.Now };
+        }
+
+        contact.Address = address;
+        contact.Default = dto.Default;
+        contact.State = dto.Status;
+        contact.CustomerSalutation = dto.Salutation == null ? null : await Session.GetGenericDAO<ContactSalutation>().GetById(dto.Salutation.I3D);
+        contact.FirstName = dto.Firstname;
+        contact.LastName = dto.Lastname;
+        contact.PhoneBusiness1 = dto.PhoneBusiness1;
+        contact.PhoneBusiness2 = dto.PhoneBusiness2;
+        contact.PhoneMobile = dto.PhoneMobile;
+        contact.PhonePrivate = dto.PhonePrivate;
+        contact.Email1 = dto.EMail1;
+        contact.MailingToEMail1 = dto.MailingToEMail1;
+        contact.Email2 = dto.EMail2;
+        contact.MailingToEMail2 = dto.MailingToEMail2;
+        contact.FaxOnBusiness = dto.FaxOnBusiness;
+        contact.FaxPrivate = dto.FaxPrivate;
+        contact.Department = dto.DepartmentI3D == null ? null : await Session.GetGenericDAO<ContactDepartment>().GetById(dto.DepartmentI3D.Value);
+        contact.DepartmentText = dto.Department;
+        contact.DefaultSubstitute = dto.DefaultSubstitute;
+        contact.BirthDate = dto.Birthday;
+        contact.Job = dto.Job;
+        contact.Comment = dto.Comment;
+        contact.ChangedBy = user?.Employee;
+        contact.ChangedDate = DateTime.Now;
+        contact = await dao.SaveOrUpdate(contact);
+        return Result<int?>.AsSuccess(contact.I3D);
     }
 
     /// <summary>
