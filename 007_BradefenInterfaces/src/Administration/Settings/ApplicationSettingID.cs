@@ -818,6 +818,9 @@ namespace Bradefen.Interfaces.Administration.Settings
         // Used by callers, with no value anywhere in the tree: guessed values from 100800 on, above every other member.
         UseLegacyMode = 100800, WinGetSyncDate, RmmDefaultAppUserI3D, UpdatePolicyDefaultAppUser, CRMInvoiceMailSubject, CRMInvoiceMailText, CRMQuotationMailSubject, CRMQuotationMailText,
         CRMPurchaseOrderMailSubject, CRMPurchaseOrderMailText, EmailReminderSubjectDelegationHeader, EmailReminderSubjectResubmissionHeader, EmailReminderSubjectAcceptanceHeader,
-        EmailReminderSubjectEndOfDelegationHeader, EmailReminderSubjectDelegationForChangeHeader, EGISValPasswordSF, SecDispatchKeyValue, COPValPassword, EGISValPassword, EDIValPassword, SecDispatchKeyPassword
+        EmailReminderSubjectEndOfDelegationHeader, EmailReminderSubjectDelegationForChangeHeader, EGISValPasswordSF, SecDispatchKeyValue, COPValPassword, EGISValPassword, EDIValPassword, SecDispatchKeyPassword,
+
+        // Whether customers are administered with bradefen (REST 13): no value in the tree, chosen here apart from the list above.
+        UseCustomerAdministrationWithBradefen = 100850
     }
 }

@@ -1,7 +1,9 @@
 using Bradefen.BusinessLogic.Administration.Settings;
 using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration.Logins;
 using Bradefen.Interfaces.Administration.Settings;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.TaskManagementInterface;
+using TaldaLia.Bradefen.WebServices.Entities.RiverSuiteAssetManagment;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate;
 using TaldaLia.Bradefen.WebServices.Entities.ZenvirixAgent;
 
@@ -75,6 +77,22 @@ public class AppSettingsGroupWebServiceBL : BaseBL
     {
         var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(ApplicationSettingID.CustomerDecidedOnWindowsUpdatePolicyAssignmentKind);
         settings.UpdateBool(ApplicationSettingID.CustomerDecidedOnWindowsUpdatePolicyAssignmentKind, setting.CustomerHasDecidedOnPolicyAssignmentKind);
+        await settings.SaveSettings();
+    }
+
+    /// <summary>
+    /// Whether customers are administered with bradefen.
+    /// </summary>
+    public async Task<CustomerAdministrationSettingsDTO> GetCustomerAdministrationSettings()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.UseCustomerAdministrationWithBradefen);
+        return new CustomerAdministrationSettingsDTO { UseCustomerAdministrationWithBradefen = settings.GetBool(ApplicationSettingID.UseCustomerAdministrationWithBradefen) };
+    }
+
+    public async Task UpdateCustomerAdministrationSettings(CustomerAdministrationSettingsDTO setting, LoggedInUser loggedInUser)
+    {
+        var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(ApplicationSettingID.UseCustomerAdministrationWithBradefen);
+        settings.UpdateBool(ApplicationSettingID.UseCustomerAdministrationWithBradefen, setting.UseCustomerAdministrationWithBradefen);
         await settings.SaveSettings();
     }
 }
