@@ -48,7 +48,10 @@ public class MandatorWebServiceBL : BaseBL
             return Result<MandatoryExtendedDTO>.AsError("Kein Mandant angegeben.");
 
         var dao = Session.GetGenericDAO<MandatoryExtended>();
-        var mandator = ObjectMapper.Map(dto, (dto.I3D > 0 ? await dao.GetById(dto.I3D) : null) ?? new MandatoryExtended());
+        var stored = dto.I3D > 0 ? await dao.GetById(dto.I3D) : null;
+        var mandator = ObjectMapper.Map(dto, stored ?? new MandatoryExtended());
+        if (stored == null)
+            mandator.I3D = 0;
         mandator.Hompage = dto.Homepage;
         return Result<MandatoryExtendedDTO>.AsSuccess(ToDTO<MandatoryExtendedDTO>(await dao.SaveOrUpdate(mandator)));
     }

@@ -42,7 +42,10 @@ public class CustomerSitesWebServiceBL : BaseBL
         {
             var site = dto.I3D > 0 ? await dao.GetById(dto.I3D) : null;
             var created = site == null ? (byI3D, byType, DateTime.Now) : (site.CreatedByI3D, site.CreatedByType, site.CreatedDate);
+            var isNew = site == null;
             site = ObjectMapper.Map(dto, site ?? new CustomerSite());
+            if (isNew)
+                site.I3D = 0;
             (site.CreatedByI3D, site.CreatedByType, site.CreatedDate) = created;
             site.ChangedByI3D = byI3D;
             site.ChangedByType = byType;
