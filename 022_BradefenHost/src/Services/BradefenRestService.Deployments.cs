@@ -5,7 +5,6 @@ using Bradefen.Common;
 using Bradefen.Data.WebServices.DocuBoard;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Lists;
-using Bradefen.Host.Extensions;
 using Bradefen.Host.Messages;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DocuBoard.PackageDeployment;
@@ -63,7 +62,7 @@ namespace Bradefen.Host.Services
 
             // A null result becomes a failure with a fixed German message rather than a success
             // with no data; a non-null result passes on its own status through FromBLResult.
-            return result != null ? Response<PagingList<DeployablePackageLogDTO>>.FromBLResult(result) : Response<PagingList<DeployablePackageLogDTO>>.AsFailure(message: "Es gab keine Antwort gefunden", statusCode: Messages.StatusCode.Failure);
+            return result != null ? Response<PagingList<DeployablePackageLogDTO>>.FromBLResult(result) : Response<PagingList<DeployablePackageLogDTO>>.AsFailure(message: "Es gab keine Antwort gefunden", status: Messages.StatusCode.Failed);
         }
 
         public async Task<Response<DeployablePackageLogDTO>> SaveDeployablePackageLogDetails(Request<DeployablePackageLogDTO> request)
@@ -110,7 +109,7 @@ namespace Bradefen.Host.Services
 
             // A null result is turned into a failure with the same fixed German message the log
             // query uses.
-            return result != null ? Response<PagingList<DeployablePackageOverviewDTO>>.FromBLResult(result) : Response<PagingList<DeployablePackageOverviewDTO>>.AsFailure(message: "Es gab keine Antwort gefunden", statusCode: Messages.StatusCode.Failure);
+            return result != null ? Response<PagingList<DeployablePackageOverviewDTO>>.FromBLResult(result) : Response<PagingList<DeployablePackageOverviewDTO>>.AsFailure(message: "Es gab keine Antwort gefunden", status: Messages.StatusCode.Failed);
         }
 
         public async Task<Response<IList<DeployablePackageDTO>>> GetDeployablePackages(Request<DeployablePackageFilter> request)

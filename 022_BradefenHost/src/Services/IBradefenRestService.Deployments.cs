@@ -5,7 +5,6 @@ using Bradefen.Common;
 using Bradefen.Data.WebServices.DocuBoard;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Lists;
-using Bradefen.Host.Extensions;
 using Bradefen.Host.Messages;
 using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DocuBoard.PackageDeployment;

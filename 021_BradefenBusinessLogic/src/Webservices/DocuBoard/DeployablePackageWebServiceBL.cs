@@ -121,7 +121,7 @@ public class DeployablePackageWebServiceBL : BaseBL
             return null;
         }
 
-        if (packages.Status != ResultStatus.Ok)
+        if (packages.Status != ResultStatus.Success)
         {
             return Result<PagingList<DeployablePackageOverviewDTO>>.FromResult(packages);
         }
