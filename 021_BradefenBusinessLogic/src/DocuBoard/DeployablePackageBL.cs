@@ -175,13 +175,23 @@ public class DeployablePackageBL : BaseBL
             return Result.AsError("The filter names no package.");
         }
 
-        await Session.GetGenericDAO<DeployablePackage>().Delete(Where(filter, await PackagesWithVersion(filter.Version)));
+        var packageIds = (await Session.GetGenericDAO<DeployablePackage>().GetList(Where(filter, await PackagesWithVersion(filter.Version)))).Select(p => p.I3D).ToList();
+        await Delete(packageIds);
         return Result.AsSuccess();
     }
 
     public Task DeleteDeployablePackage(DeployablePackage package)
     {
-        return Session.GetGenericDAO<DeployablePackage>().Delete(p => p.I3D == package.I3D);
+        return Delete(new List<int> { package.I3D });
+    }
+
+    /// <summary>
+    /// A package goes with its versions.
+    /// </summary>
+    private async Task Delete(List<int> packageIds)
+    {
+        await Session.GetGenericDAO<DeployablePackageVersion>().Delete(v => packageIds.Contains(v.PackageI3D));
+        await Session.GetGenericDAO<DeployablePackage>().Delete(p => packageIds.Contains(p.I3D));
     }
 
     private async Task<List<int>> PackagesWithVersion(string version)
