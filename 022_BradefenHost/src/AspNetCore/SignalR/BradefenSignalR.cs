@@ -12,7 +12,7 @@ public static class BradefenSignalR
     /// </summary>
     public static void MapBradefenSignalR(this IEndpointRouteBuilder builder)
     {
-        // Not in the build yet (its REST partial BradefenRestService.DirectNow.cs is out): builder.MapHub<DirectNowHub>("/" + nameof(DirectNowHub));
+        builder.MapHub<DirectNowHub>("/" + nameof(DirectNowHub));
         builder.MapHub<AvailabilityStatusHub>("/" + nameof(AvailabilityStatusHub));
         builder.MapHub<PhyNetHub>("/" + nameof(PhyNetHub));
         builder.MapHub<TapiClientHub>("/" + nameof(TapiClientHub));

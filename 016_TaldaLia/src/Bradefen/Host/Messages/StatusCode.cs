@@ -19,6 +19,9 @@ namespace Bradefen.Host.Messages
 
         NotFound,
 
-        WrongLogin
+        WrongLogin,
+
+        // Added for REST DirectNow's search without the DirectNow right (the first commit names it and gives no value).
+        MissingRights
     }
 }
