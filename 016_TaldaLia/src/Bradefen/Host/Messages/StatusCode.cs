@@ -21,6 +21,9 @@ namespace Bradefen.Host.Messages
 
         WrongLogin,
 
-        NotAllowed
+        NotAllowed,
+
+        // Added for REST DirectNow's search without the DirectNow right (the first commit names it and gives no value).
+        MissingRights
     }
 }
