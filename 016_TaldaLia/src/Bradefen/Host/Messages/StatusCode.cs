@@ -19,6 +19,9 @@ namespace Bradefen.Host.Messages
 
         NotFound,
 
-        WrongLogin
+        WrongLogin,
+
+        // Added for REST 14's device delete without the right (the first commit names it and gives no value).
+        Forbidden
     }
 }

@@ -139,6 +139,24 @@ public class AssetManagementApplicationWebServiceBL : BaseBL
     }
 
     /// <summary>
+    /// Deletes the applications matching every value the filter sets, as <see cref="GetApplicationsByFilter"/> reads
+    /// them; a filter that sets none is refused.
+    /// </summary>
+    public async Task<Result> DeleteAssetManagementApplicationsByFilter(AssetManagementApplicationFilter filter)
+    {
+        if (filter == null || (filter.I3Ds is not { Count: > 0 } && filter.DeviceI3Ds is not { Count: > 0 }
+            && string.IsNullOrEmpty(filter.DisplayName) && string.IsNullOrEmpty(filter.Version) && !filter.MsiOnly))
+        {
+            return Result.AsError("No application selected to delete.");
+        }
+
+        var selected = await GetApplicationsByFilter(filter);
+        var i3Ds = selected.Data.Select(a => a.I3D).ToList();
+        await Session.GetGenericDAO<AssetManagementApplication>().Delete(a => i3Ds.Contains(a.I3D));
+        return Result.AsSuccess();
+    }
+
+    /// <summary>
     /// Brings the device's stored applications in line with the inventory's list: a stored application of the
     /// same DisplayName is updated when the reported one differs from it, a new one is inserted, and a stored
     /// one the list no longer holds is deleted.

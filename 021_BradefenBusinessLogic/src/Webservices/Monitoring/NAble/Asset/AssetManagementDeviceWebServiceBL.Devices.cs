@@ -3,7 +3,10 @@ using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Data.WebServices.Monitoring.Helper;
 using Bradefen.Interfaces.BL;
+using NHibernate.Linq;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring;
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Device;
+using TaldaLia.Bradefen.WebServices.Messages;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 
@@ -83,5 +86,120 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
         }
         var device = found.Data;
         return Result<AssetManagementDeviceDTO>.AsSuccess(device == null ? null : ObjectMapper.Map<AssetManagementDevice, AssetManagementDeviceDTO>(device));
+    }
+    public async Task<List<AssetManagementDeviceDTO>> GetAllDevicesByShortName(string shortName)
+    {
+        var devices = await _deviceBL.GetAllDevicesByShortName(shortName) ?? new List<AssetManagementDevice>();
+        return ObjectMapper.Map<IList<AssetManagementDevice>, List<AssetManagementDeviceDTO>>(devices);
+    }
+
+    public async Task<List<AssetManagementDeviceDTO>> GetAllDevicesByApplicationName(string applicationName)
+    {
+        var devices = await _deviceBL.GetAllDevicesByApplicationName(applicationName) ?? new List<AssetManagementDevice>();
+        return ObjectMapper.Map<IList<AssetManagementDevice>, List<AssetManagementDeviceDTO>>(devices);
+    }
+
+    public async Task<List<AssetManagementDeviceDTO>> SearchAssetManagementDeviceBySearchText(string searchText)
+    {
+        var devices = await _deviceBL.SearchAssetManagementDeviceBySearchText(searchText) ?? new List<AssetManagementDevice>();
+        return ObjectMapper.Map<IList<AssetManagementDevice>, List<AssetManagementDeviceDTO>>(devices);
+    }
+
+    /// <summary>
+    /// Deletes the devices through <see cref="AssetManagementDeviceBL.DeleteDevicesByI3Ds"/>: one result per device found.
+    /// </summary>
+    public async Task<Result<List<ResultDTO<int>>>> DeleteDevicesByI3Ds(List<int> deviceI3Ds, LoggedInUser user)
+    {
+        var deleted = await _deviceBL.DeleteDevicesByI3Ds(deviceI3Ds, user);
+        if (deleted.Status == ResultStatus.Error)
+        {
+            return Result<List<ResultDTO<int>>>.AsError(deleted.Message);
+        }
+        return Result<List<ResultDTO<int>>>.AsSuccess(deleted.Data.Select(r => r.ToResultDTO()).ToList());
+    }
+
+    /// <summary>
+    /// The devices (not deleted) matching every value the filter sets, each with its applications. The filter's
+    /// TemplateI3D names no device property and does not restrict.
+    /// </summary>
+    public async Task<List<AssetManagementDeviceShortDTO>> GetAssetManagementDeviceShortDtos(AssetManagementDeviceShortFilter filter)
+    {
+        var devices = await QueryDevices(filter).ToListAsync();
+        var deviceI3Ds = devices.Select(d => d.I3D).ToList();
+        var applications = (await Session.GetGenericDAO<AssetManagementApplication>().GetList(a => deviceI3Ds.Contains(a.DeviceI3D)))
+            .ToLookup(a => a.DeviceI3D);
+        return devices.Select(d => new AssetManagementDeviceShortDTO
+        {
+            I3D = d.I3D,
+            CustomerI3D = d.CustomerI3D ?? 0,
+            ShortName = d.ShortName,
+            DeviceClass = d.DeviceClass,
+            IsSystemCralwerInstalled = d.IsSystemCralwerInstalled,
+            ApplicationList = applications[d.I3D]
+                .Select(a => new AssetManagementApplicationShortDTO { I3D = (int)a.I3D, DisplayName = a.DisplayName, Version = a.Version, Is64Bit = a.Is64Bit })
+                .ToList()
+        }).ToList();
+    }
+
+    /// <summary>
+    /// The devices (not deleted) of the filter's keys and customers, each with its reported operating systems.
+    /// </summary>
+    public async Task<Result<List<AssetManagementDeviceWithOsDTO>>> GetAssetManagementDeviceWithOsList(AssetManagementDeviceWithOsFilter filter)
+    {
+        var i3Ds = filter?.I3Ds is { Count: > 0 } ? filter.I3Ds.ToList() : null;
+        var customerI3Ds = filter?.CustomerI3Ds is { Count: > 0 } ? filter.CustomerI3Ds.Select(c => (int?)c).ToList() : null;
+        var devices = await Session.GetGenericDAO<AssetManagementDevice>().GetList(d => !d.Deleted
+            && (i3Ds == null || i3Ds.Contains(d.I3D))
+            && (customerI3Ds == null || customerI3Ds.Contains(d.CustomerI3D)));
+        var deviceI3Ds = devices.Select(d => d.I3D).ToList();
+        var systems = (await Session.GetGenericDAO<AssetManagementOS>().GetList(o => deviceI3Ds.Contains(o.DeviceI3D))).ToLookup(o => o.DeviceI3D);
+        return Result<List<AssetManagementDeviceWithOsDTO>>.AsSuccess(devices.Select(d => new AssetManagementDeviceWithOsDTO
+        {
+            I3D = d.I3D,
+            CustomerI3D = d.CustomerI3D ?? 0,
+            ShortName = d.ShortName,
+            DeviceClass = d.DeviceClass,
+            ReportedOsList = systems[d.I3D].Select(o => ObjectMapper.Map<AssetManagementOS, AssetManagementOsShortDTO>(o)).ToList()
+        }).ToList());
+    }
+
+    private IQueryable<AssetManagementDevice> QueryDevices(AssetManagementDeviceShortFilter filter)
+    {
+        var query = Session.GetGenericDAO<AssetManagementDevice>().Query().Where(d => !d.Deleted);
+        if (filter == null)
+        {
+            return query;
+        }
+        if (filter.CustomerIdList is { Count: > 0 })
+        {
+            var customerI3Ds = filter.CustomerIdList.Select(c => (int?)c).ToList();
+            query = query.Where(d => customerI3Ds.Contains(d.CustomerI3D));
+        }
+        if (filter.CustomerI3D > 0)
+        {
+            query = query.Where(d => d.CustomerI3D == filter.CustomerI3D);
+        }
+        if (filter.CustomerSiteI3D > 0)
+        {
+            query = query.Where(d => d.CustomerSiteI3D == filter.CustomerSiteI3D);
+        }
+        if (filter.WithoutCustomerSite)
+        {
+            query = query.Where(d => d.CustomerSiteI3D == null || d.CustomerSiteI3D == 0);
+        }
+        if (!string.IsNullOrEmpty(filter.ShortName))
+        {
+            query = query.Where(d => d.ShortName == filter.ShortName);
+        }
+        if (!string.IsNullOrEmpty(filter.DeviceClass))
+        {
+            query = query.Where(d => d.DeviceClass == filter.DeviceClass);
+        }
+        if (filter.DeviceClassNotEqual is { Count: > 0 })
+        {
+            var excluded = filter.DeviceClassNotEqual.ToList();
+            query = query.Where(d => !excluded.Contains(d.DeviceClass));
+        }
+        return query;
     }
 }

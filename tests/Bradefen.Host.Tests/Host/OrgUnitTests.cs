@@ -1,0 +1,56 @@
+using Bradefen.DAO;
+using Bradefen.DAO.Mappings.DocuBoard;
+using Bradefen.DAO.Mappings.Monitoring.Nable.Asset;
+using Bradefen.Data.WebServices.DocuBoard;
+using Bradefen.Host.Messages;
+using Bradefen.Host.RestRequests;
+using Bradefen.Host.Services;
+using Bradefen.Interfaces;
+using FluentNHibernate.Cfg.Db;
+using NHibernate;
+
+namespace Bradefen.Host.Tests.Host;
+
+/// <summary>
+/// REST 14's organisational units on the program's own mappings; SQLite stands in for SQL Server.
+/// </summary>
+[Collection(nameof(DAOFactory))]
+public sealed class OrgUnitTests : IDisposable
+{
+    private readonly string _file = Path.Combine(Path.GetTempPath(), $"orgunit-{Guid.NewGuid():N}.db");
+    private readonly ISessionFactory _sessionFactory;
+
+    public OrgUnitTests()
+    {
+        _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
+        using var session = _sessionFactory.OpenSession();
+        Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices"],
+            typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps));
+        session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0)").ExecuteUpdate();
+        typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
+    }
+
+    [Fact]
+    public async Task DeviceAddedToASavedUnit_IsListedAmongItsItems_UntilRemoved()
+    {
+        using var service = new BradefenRestService();
+        var unit = (await service.SaveOrUpdateAssetManagementOrgUnit(new Request<SaveOrUpdateAssetManagementOrgUnitRequest> { Data = new() { Name = "Accounting", CustomerI3D = 7 } })).Result.Single();
+        await service.AddItemToUnit(new Request<AddItemToUnitRequest> { Data = new() { Items =
+            [new AssetManagementOrgUnitToItemDTO { OrgUnitI3D = unit.I3D, ObjectKind = BradefenObjectKindNumeric.AssetManagementDeviceClass, ObjectI3D = 5 }] } });
+
+        var items = (await service.GetItemsFromOrgUnit(new Request<int> { Data = unit.I3D })).Result.Single();
+        Assert.Equal("pc5", Assert.Single(items.WindowsDevices).ShortName);
+        Assert.Equal("Accounting", Assert.Single((await service.GetAllOrgUnitsFromCustomer(new Request<int> { Data = 7 })).Result).Name);
+
+        await service.RemoveItemsFromUnit(new Request<RemoveItemsFromUnitRequest> { Data = new() { UnitI3D = unit.I3D, ItemsI3Ds = [5] } });
+        Assert.Empty((await service.GetItemsFromOrgUnit(new Request<int> { Data = unit.I3D })).Result.Single().WindowsDevices);
+    }
+
+    public void Dispose()
+    {
+        typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, null);
+        _sessionFactory.Dispose();
+        System.Data.SQLite.SQLiteConnection.ClearAllPools();
+        File.Delete(_file);
+    }
+}
