@@ -1,6 +1,8 @@
 using System.Threading.Tasks;
 using Bradefen.BusinessLogic.Monitoring;
+using Bradefen.BusinessLogic.WebServices.Dalrotia;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
+using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.NetworkMaps;
 using Bradefen.Host.Messages;
 using TaldaLia.Bradefen.WebServices.Entities.Dalrotia;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.Helper;

@@ -163,6 +163,40 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
         }).ToList());
     }
 
+    /// <summary>
+    /// The devices (not deleted) matching every value the short filter sets.
+    /// </summary>
+    public async Task<List<AssetManagementDeviceDTO>> GetAllActiveAssetManagementDevicesFromCustomer(AssetManagementDeviceShortFilter filter)
+    {
+        var devices = await QueryDevices(filter).ToListAsync();
+        return ObjectMapper.Map<List<AssetManagementDevice>, List<AssetManagementDeviceDTO>>(devices);
+    }
+
+    public async Task UpdateAssetManagementDeviceServiceWorkState(int deviceI3D, ServiceWorkStatusType serviceWorkStatus)
+    {
+        var dao = Session.GetGenericDAO<AssetManagementDevice>();
+        var device = await dao.GetById(deviceI3D);
+        if (device != null)
+        {
+            device.ServiceWorkStatus = serviceWorkStatus;
+            await dao.SaveOrUpdate(device);
+        }
+    }
+
+    /// <summary>
+    /// Makes the device a server: its DeviceClass becomes "Server", the class the server checks and statistics read.
+    /// </summary>
+    public async Task ElevateAssetManagementDeviceToServer(int deviceI3D, LoggedInUser user)
+    {
+        var dao = Session.GetGenericDAO<AssetManagementDevice>();
+        var device = await dao.GetById(deviceI3D);
+        if (device != null)
+        {
+            device.DeviceClass = "Server";
+            await dao.SaveOrUpdate(device);
+        }
+    }
+
     private IQueryable<AssetManagementDevice> QueryDevices(AssetManagementDeviceShortFilter filter)
     {
         var query = Session.GetGenericDAO<AssetManagementDevice>().Query().Where(d => !d.Deleted);

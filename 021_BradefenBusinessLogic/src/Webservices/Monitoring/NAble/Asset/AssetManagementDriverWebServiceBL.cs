@@ -35,6 +35,21 @@ public class AssetManagementDriverWebServiceBL : BaseBL
     }
 
     /// <summary>
+    /// Saves the drivers: a DTO whose key names a stored driver updates it, any other is added.
+    /// </summary>
+    public async Task<Result> SaveOrUpdateDriverList(List<AssetManagementDriverDTO> drivers)
+    {
+        var dao = Session.GetGenericDAO<AssetManagementDriver>();
+        foreach (var dto in drivers ?? new List<AssetManagementDriverDTO>())
+        {
+            var existing = dto.I3D > 0 ? await dao.GetEntity(d => d.I3D == dto.I3D) : null;
+            await dao.SaveOrUpdate(existing != null ? ObjectMapper.Map(dto, existing) : ObjectMapper.Map<AssetManagementDriverDTO, AssetManagementDriver>(dto));
+        }
+
+        return Result.AsSuccess();
+    }
+
+    /// <summary>
     /// Brings the device's stored drivers in line with the inventory's list: a stored driver of the
     /// same Caption is updated when the reported one differs from it, a new one is inserted, and a stored
     /// one the list no longer holds is deleted.

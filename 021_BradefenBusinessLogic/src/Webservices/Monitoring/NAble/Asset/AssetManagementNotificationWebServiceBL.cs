@@ -25,11 +25,8 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
         /// <summary>
         /// The notifications of the device; the notification keeps the device's key as text.
         /// </summary>
-        public Task<List<AssetManagementNotificationDTO>> GetNotificationListByDeviceID(int deviceI3D)
-        {
-            string device = deviceI3D.ToString();
-            return GetDTOList(f => f.DeviceI3D == device);
-        }
+        public Task<List<AssetManagementNotificationDTO>> GetNotificationListByDeviceID(string deviceI3D) =>
+            GetDTOList(f => f.DeviceI3D == deviceI3D);
 
         public Task<Result<AssetManagementNotificationDTO>> SaveOrUpdateNotification(AssetManagementNotificationDTO notification) =>
             SaveDTOResult(notification);

@@ -2,31 +2,34 @@ using Bradefen.DAO;
 using Bradefen.DAO.Mappings.DocuBoard;
 using Bradefen.DAO.Mappings.Monitoring.Nable.Asset;
 using Bradefen.Data.WebServices.DocuBoard;
+using Bradefen.Data.WebServices.Monitoring;
+using Bradefen.Data.WebServices.Monitoring.Helper;
 using Bradefen.Host.Messages;
 using Bradefen.Host.RestRequests;
 using Bradefen.Host.Services;
 using Bradefen.Interfaces;
 using FluentNHibernate.Cfg.Db;
 using NHibernate;
+using TaldaLia.Bradefen.WebServices.RestRequests.Monitoring;
 
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// REST 14's organisational units on the program's own mappings; SQLite stands in for SQL Server.
+/// The REST asset-management partials (14, 24, ...) on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
-public sealed class OrgUnitTests : IDisposable
+public sealed class AssetManagementRestTests : IDisposable
 {
-    private readonly string _file = Path.Combine(Path.GetTempPath(), $"orgunit-{Guid.NewGuid():N}.db");
+    private readonly string _file = Path.Combine(Path.GetTempPath(), $"assetrest-{Guid.NewGuid():N}.db");
     private readonly ISessionFactory _sessionFactory;
 
-    public OrgUnitTests()
+    public AssetManagementRestTests()
     {
         _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
         Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices"],
             typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps));
-        session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0)").ExecuteUpdate();
+        session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0), (8, 7, 'pc8', 1), (9, 3, 'pc9', 0)").ExecuteUpdate();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
 
@@ -44,6 +47,18 @@ public sealed class OrgUnitTests : IDisposable
 
         await service.RemoveItemsFromUnit(new Request<RemoveItemsFromUnitRequest> { Data = new() { UnitI3D = unit.I3D, ItemsI3Ds = [5] } });
         Assert.Empty((await service.GetItemsFromOrgUnit(new Request<int> { Data = unit.I3D })).Result.Single().WindowsDevices);
+    }
+
+    [Fact]
+    public async Task ServiceWorkState_IsStored_AndTheCustomersActiveDevicesAreListed()
+    {
+        using var service = new BradefenRestService();
+        await service.UpdateAssetManagementDeviceServiceWorkState(new Request<UpdateAssetManagementDeviceServiceWorkStateRequest> { Data = new() { DeviceI3D = 6, ServiceWorkStatusType = ServiceWorkStatusType.InWork } });
+
+        var devices = (await service.GetAllActiveAssetManagementDevicesFromCustomer(new Request<AssetManagementDeviceShortFilter> { Data = new() { CustomerI3D = 7 } })).Result;
+
+        Assert.Equal(["pc5", "pc6"], devices.Select(d => d.ShortName).Order());
+        Assert.Equal(ServiceWorkStatusType.InWork, devices.Single(d => d.I3D == 6).ServiceWorkStatus);
     }
 
     public void Dispose()
