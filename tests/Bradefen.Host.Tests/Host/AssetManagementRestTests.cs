@@ -1,6 +1,7 @@
 using Bradefen.DAO;
 using Bradefen.DAO.Mappings.DocuBoard;
 using Bradefen.DAO.Mappings.Monitoring.Nable.Asset;
+using Bradefen.DAO.Mappings.Monitoring.Nable.Asset.Bitlocker;
 using Bradefen.Data.WebServices.DocuBoard;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Data.WebServices.Monitoring.Helper;
@@ -8,8 +9,10 @@ using Bradefen.Host.Messages;
 using Bradefen.Host.RestRequests;
 using Bradefen.Host.Services;
 using Bradefen.Interfaces;
+using Bradefen.Interfaces.Bitlocker;
 using FluentNHibernate.Cfg.Db;
 using NHibernate;
+using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.Bitlocker;
 using TaldaLia.Bradefen.WebServices.RestRequests.Monitoring;
 
 namespace Bradefen.Host.Tests.Host;
@@ -27,8 +30,9 @@ public sealed class AssetManagementRestTests : IDisposable
     {
         _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
-        Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices"],
-            typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps));
+        Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices", "AssetManagementBitlockerInformation", "AssetManagementBitlockerInformationKeyProtectors"],
+            typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps),
+            typeof(AssetManagementBitlockerInformationMaps), typeof(AssetManagementBitlockerInformationKeyProtectorMaps));
         session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0), (8, 7, 'pc8', 1), (9, 3, 'pc9', 0)").ExecuteUpdate();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
@@ -59,6 +63,22 @@ public sealed class AssetManagementRestTests : IDisposable
 
         Assert.Equal(["pc5", "pc6"], devices.Select(d => d.ShortName).Order());
         Assert.Equal(ServiceWorkStatusType.InWork, devices.Single(d => d.I3D == 6).ServiceWorkStatus);
+    }
+
+    [Fact]
+    public async Task KeyProtectorsDeletedByVolume_LeaveTheOtherVolumesKeyProtectors()
+    {
+        using var service = new BradefenRestService();
+        var volumes = (await service.SaveOrUpdateBitlockerInformations(new Request<List<AssetManagementBitlockerInformationDTO>> { Data =
+            [new() { ComputerName = "pc5", MountPoint = "C:", CustomerI3D = 7, DeviceI3D = 5 }, new() { ComputerName = "pc6", MountPoint = "C:", CustomerI3D = 7, DeviceI3D = 6 }] })).Result;
+        await service.SaveOrUpdateBitlockerInformationKeyProtectors(new Request<List<AssetManagementBitlockerInformationKeyProtectorDTO>> { Data =
+            [new() { AssetManagementBitlockerInformationI3D = volumes[0].I3D, KeyProtectorId = "a", KeyFileName = "", RecoveryPassword = "" },
+             new() { AssetManagementBitlockerInformationI3D = volumes[1].I3D, KeyProtectorId = "b", KeyFileName = "", RecoveryPassword = "" }] });
+
+        await service.DeleteBitlockerInformationKeyProtectorsByFilter(new Request<AssetManagementBitlockerInformationKeyProtectorFilter> { Data = new() { AssetManagementBitlockerInformationI3Ds = [volumes[0].I3D] } });
+
+        var left = (await service.GetBitlockerInformationKeyProtectorsByFilter(new Request<AssetManagementBitlockerInformationKeyProtectorFilter> { Data = new() })).Result;
+        Assert.Equal("b", Assert.Single(left).KeyProtectorId);
     }
 
     public void Dispose()
