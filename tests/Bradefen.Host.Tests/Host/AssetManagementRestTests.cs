@@ -30,9 +30,11 @@ public sealed class AssetManagementRestTests : IDisposable
     {
         _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
-        Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices", "AssetManagementBitlockerInformation", "AssetManagementBitlockerInformationKeyProtectors"],
+        Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices", "AssetManagementBitlockerInformation", "AssetManagementBitlockerInformationKeyProtectors",
+            "AssetManagementDiagrams", "AssetManagementDiagramPreviews"],
             typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps),
-            typeof(AssetManagementBitlockerInformationMaps), typeof(AssetManagementBitlockerInformationKeyProtectorMaps));
+            typeof(AssetManagementBitlockerInformationMaps), typeof(AssetManagementBitlockerInformationKeyProtectorMaps),
+            typeof(AssetManagementDiagramMaps), typeof(AssetManagementDiagramPreviewMaps));
         session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0), (8, 7, 'pc8', 1), (9, 3, 'pc9', 0)").ExecuteUpdate();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
@@ -79,6 +81,22 @@ public sealed class AssetManagementRestTests : IDisposable
 
         var left = (await service.GetBitlockerInformationKeyProtectorsByFilter(new Request<AssetManagementBitlockerInformationKeyProtectorFilter> { Data = new() })).Result;
         Assert.Equal("b", Assert.Single(left).KeyProtectorId);
+    }
+
+    [Fact]
+    public async Task SavedDiagram_IsFoundByItsText_WithItsPreview()
+    {
+        using var service = new BradefenRestService();
+        Assert.Equal(StatusCode.Success, (await service.SaveDiagram(new Request<AssetManagementDiagramDTO> { Data = new()
+            { CustomerI3D = 7, Name = "Office network", DiagramData = "<diagram/>", Images = [new() { Name = "p", Image = [1, 2] }] } })).Status);
+        await service.SaveDiagram(new Request<AssetManagementDiagramDTO> { Data = new() { CustomerI3D = 7, Name = "Racks" } });
+
+        var found = (await service.GetDiagrams(new Request<AssetManagementDiagramFilterRequest> { Data = new()
+            { Filter = new() { CustomerI3D = 7, SearchText = "network" }, IncludePreviewImages = true } })).Result;
+
+        var diagram = Assert.Single(found);
+        Assert.Equal("<diagram/>", diagram.DiagramData);
+        Assert.Equal([1, 2], Assert.Single(diagram.Images).Image);
     }
 
     public void Dispose()
