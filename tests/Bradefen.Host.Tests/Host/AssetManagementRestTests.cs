@@ -1,9 +1,11 @@
 using Bradefen.DAO;
 using Bradefen.DAO.Mappings.DocuBoard;
+using Bradefen.DAO.Mappings.Monitoring.Contracts;
 using Bradefen.DAO.Mappings.Monitoring.Nable.Asset;
 using Bradefen.DAO.Mappings.Monitoring.Nable.Asset.Bitlocker;
 using Bradefen.Data.WebServices.DocuBoard;
 using Bradefen.Data.WebServices.Monitoring;
+using Bradefen.Data.WebServices.Monitoring.Contracts;
 using Bradefen.Data.WebServices.Monitoring.Helper;
 using Bradefen.Host.Messages;
 using Bradefen.Host.RestRequests;
@@ -31,10 +33,11 @@ public sealed class AssetManagementRestTests : IDisposable
         _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
         Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices", "AssetManagementBitlockerInformation", "AssetManagementBitlockerInformationKeyProtectors",
-            "AssetManagementDiagrams", "AssetManagementDiagramPreviews"],
+            "AssetManagementDiagrams", "AssetManagementDiagramPreviews", "AssetManagementContracts", "AssetManagementContractToItems"],
             typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps),
             typeof(AssetManagementBitlockerInformationMaps), typeof(AssetManagementBitlockerInformationKeyProtectorMaps),
-            typeof(AssetManagementDiagramMaps), typeof(AssetManagementDiagramPreviewMaps));
+            typeof(AssetManagementDiagramMaps), typeof(AssetManagementDiagramPreviewMaps),
+            typeof(AssetManagementContractMaps), typeof(AssetManagementContractToItemMaps));
         session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0), (8, 7, 'pc8', 1), (9, 3, 'pc9', 0)").ExecuteUpdate();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
@@ -97,6 +100,21 @@ public sealed class AssetManagementRestTests : IDisposable
         var diagram = Assert.Single(found);
         Assert.Equal("<diagram/>", diagram.DiagramData);
         Assert.Equal([1, 2], Assert.Single(diagram.Images).Image);
+    }
+
+    [Fact]
+    public async Task ContractSavedAgain_ReplacesItsItems_AndIsListedForItsCustomerOnly()
+    {
+        using var service = new BradefenRestService();
+        var saved = (await service.SaveAssetManagementContract(new Request<AssetManagementContractDTO> { Data = new()
+            { CustomerI3D = 7, ContractNumber = "L-1", Items = [new() { ObjectI3D = 5, ObjectKind = BradefenObjectKindNumeric.AssetManagementDeviceClass }] } })).Result.Single();
+        saved.Items = [new() { ObjectI3D = 6, ObjectKind = BradefenObjectKindNumeric.AssetManagementDeviceClass }];
+        await service.SaveAssetManagementContract(new Request<AssetManagementContractDTO> { Data = saved });
+        await service.SaveAssetManagementContract(new Request<AssetManagementContractDTO> { Data = new() { CustomerI3D = 3, ContractNumber = "L-2" } });
+
+        var contract = Assert.Single((await service.GetAllAssetManagementContractsFromCustomer(new Request<int> { Data = 7 })).Result);
+        Assert.Equal("L-1", contract.ContractNumber);
+        Assert.Equal(6, Assert.Single(contract.Items).ObjectI3D);
     }
 
     public void Dispose()
