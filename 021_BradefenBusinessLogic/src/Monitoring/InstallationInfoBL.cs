@@ -16,11 +16,11 @@ namespace Bradefen.BusinessLogic.Monitoring
 
         /// <summary>
         /// The monitoring version that the agents and installers compare with. Reading chosen here (nothing in the tree
-        /// names it): the version of the running server, the assembly this business logic is built into.
+        /// names it): the version of the running server as its build states it (ThisAssembly of the host it is built into).
         /// </summary>
         public Task<Result<Version>> GetCurrentMonitoringVersion()
         {
-            return Task.FromResult(Result<Version>.AsSuccess(typeof(InstallationInfoBL).Assembly.GetName().Version));
+            return Task.FromResult(Result<Version>.AsSuccess(Version.Parse(Bradefen.Host.ThisAssembly.AssemblyVersion)));
         }
     }
 }
