@@ -3,6 +3,7 @@ using Bradefen.DAO.Mappings.DocuBoard;
 using Bradefen.DAO.Mappings.Monitoring.Contracts;
 using Bradefen.DAO.Mappings.Monitoring.Nable.Asset;
 using Bradefen.DAO.Mappings.Monitoring.Nable.Asset.Bitlocker;
+using Bradefen.DAO.Mappings.Monitoring.Nable.Asset.NetworkMap;
 using Bradefen.Data.WebServices.DocuBoard;
 using Bradefen.Data.WebServices.Monitoring;
 using Bradefen.Data.WebServices.Monitoring.Contracts;
@@ -14,6 +15,8 @@ using Bradefen.Interfaces;
 using Bradefen.Interfaces.Bitlocker;
 using FluentNHibernate.Cfg.Db;
 using NHibernate;
+using System.Drawing;
+using TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.Bitlocker;
 using TaldaLia.Bradefen.WebServices.RestRequests.Monitoring;
 
@@ -33,11 +36,13 @@ public sealed class AssetManagementRestTests : IDisposable
         _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
         Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices", "AssetManagementBitlockerInformation", "AssetManagementBitlockerInformationKeyProtectors",
-            "AssetManagementDiagrams", "AssetManagementDiagramPreviews", "AssetManagementContracts", "AssetManagementContractToItems"],
+            "AssetManagementDiagrams", "AssetManagementDiagramPreviews", "AssetManagementContracts", "AssetManagementContractToItems",
+            "NetworkMapViews", "NetworkMapItems"],
             typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps),
             typeof(AssetManagementBitlockerInformationMaps), typeof(AssetManagementBitlockerInformationKeyProtectorMaps),
             typeof(AssetManagementDiagramMaps), typeof(AssetManagementDiagramPreviewMaps),
-            typeof(AssetManagementContractMaps), typeof(AssetManagementContractToItemMaps));
+            typeof(AssetManagementContractMaps), typeof(AssetManagementContractToItemMaps),
+            typeof(NetworkMapViewMaps), typeof(NetworkMapItemMaps), typeof(NetworkMapConnectorMaps));
         session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0), (8, 7, 'pc8', 1), (9, 3, 'pc9', 0)").ExecuteUpdate();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
@@ -68,6 +73,20 @@ public sealed class AssetManagementRestTests : IDisposable
 
         Assert.Equal(["pc5", "pc6"], devices.Select(d => d.ShortName).Order());
         Assert.Equal(ServiceWorkStatusType.InWork, devices.Single(d => d.I3D == 6).ServiceWorkStatus);
+    }
+
+    [Fact]
+    public async Task NetworkMapView_IsReadBackWithItsConnectorsRectangleAndWaypoints()
+    {
+        using var service = new BradefenRestService();
+        await service.SaveOrUpdateNetworkMapView(new Request<NetworkMapViewDTO> { Data = new() { CustomerI3D = 7, Text = "LAN", Items =
+            [new NetworkMapConnectorDTO { Item = new Rectangle(1, 2, 30, 40), Waypoints = [new Point(5, 6), new Point(7, 8)], EndArrow = "arrow" }] } });
+
+        var view = Assert.Single((await service.GetNetworkMapViewsByFilter(new Request<NetworkMapViewFilter> { Data = new() { CustomerI3D = 7 } })).Result);
+
+        var connector = Assert.IsType<NetworkMapConnectorDTO>(Assert.Single(view.Items));
+        Assert.Equal(new Rectangle(1, 2, 30, 40), connector.Item);
+        Assert.Equal([new Point(5, 6), new Point(7, 8)], connector.Waypoints);
     }
 
     [Fact]
