@@ -196,6 +196,14 @@ namespace TaldaLia.Bradefen.WebServices.Connections
             yield return typeof(TaldaLia.Bradefen.WebServices.Entities.SelfCare.SelfCareShowMailOptionsDTO);
             yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Sales.Support.Projects.TicketProjectLogMetaDataDTO);
             yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Sales.Support.Projects.TicketProjectLogProgressDataDTO);
+            // The kinds of a network map view's items (NetworkMapViewDTO.Items holds the abstract NetworkMapItemDTO).
+            yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapConnectorDTO);
+            yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapContainerDTO);
+            yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapCustomDTO);
+            yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapDeviceDTO);
+            yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapImageDTO);
+            yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapRichTextDTO);
+            yield return typeof(TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap.NetworkMapSegmentDTO);
         }
         /// <summary>
         /// Builds fresh settings on every call, which re-enumerates the known type list each time.
