@@ -24,6 +24,9 @@ namespace Bradefen.Host.Messages
         NotAllowed,
 
         // Added for REST DirectNow's search without the DirectNow right (the first commit names it and gives no value).
-        MissingRights
+        MissingRights,
+
+        // Added for REST 14's device delete without the right (the first commit names it and gives no value).
+        Forbidden
     }
 }
