@@ -2,6 +2,7 @@ using Bradefen.BusinessLogic;
 using Bradefen.BusinessLogic.WebServices.DocuBoard;
 using Bradefen.BusinessLogic.WebServices.DocuBoard.PackageDeployment;
 using Bradefen.BusinessLogic.WebServices.Monitoring.Inventories;
+using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset;
 using Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.Partners;
 using Bradefen.Data.WebServices.CustomerArea;
 using Bradefen.Data.WebServices.DocuBoard.PackageDeployment.DeploymentRules;
@@ -214,13 +215,13 @@ namespace Bradefen.Host.Services
             var user = await GetLoggedInUserByTicket(request.Ticket, true);
 
             // Sessions opened through a monitoring token are turned away with an empty message and
-            // StatusCode.INVALID before any search runs, so customer search is only open to
+            // StatusCode.AccessError before any search runs, so customer search is only open to
             // interactive user logins.
             if (user.IsMonitoringTokenLogin)
             {
                 // The failure carries no message text; callers have to tell this case apart by the
                 // status code alone.
-                return Response<CustomerPreviewDTO>.AsFailure("", StatusCode.INVALID);
+                return Response<CustomerPreviewDTO>.AsFailure("", StatusCode.AccessError);
             }
 
             var models = await Session.GetBL<AssetManagementCustomerSearchWebServiceBL>()

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Bradefen.Core;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.DocuBoard.PackageDeployment.DeploymentRules;
 using Bradefen.Data.WebServices.DocuBoard.PackageDeployment.DeploymentRules;
@@ -49,6 +50,84 @@ public class DeploymentRuleWebServiceBL : BaseBL
             await Session.GetGenericDAO<DeploymentRule>().Delete(r => i3Ds.Contains(r.I3D));
         }
         return Result<List<int>>.AsSuccess(i3Ds);
+    }
+
+    public async Task<Result<List<PackageToDeploymentRuleAssignmentDTO>>> GetPackageToDeploymentRuleAssignments(PackageToDeploymentRuleAssignmentFilter filter)
+    {
+        var assignments = await Query(filter).ToListAsync();
+        return Result<List<PackageToDeploymentRuleAssignmentDTO>>.AsSuccess(ObjectMapper.Map<List<PackageToDeploymentRuleAssignment>, List<PackageToDeploymentRuleAssignmentDTO>>(assignments));
+    }
+
+    public async Task<Result<List<PackageToDeploymentRuleAssignmentDTO>>> SaveOrUpdatePackageToDeploymentRuleAssignments(List<PackageToDeploymentRuleAssignmentDTO> assignments)
+    {
+        return Result<List<PackageToDeploymentRuleAssignmentDTO>>.AsSuccess(await SaveOrUpdate<PackageToDeploymentRuleAssignment, PackageToDeploymentRuleAssignmentDTO>(assignments));
+    }
+
+    /// <summary>
+    /// Deletes the package assignments that match the filter and gives their number; an empty filter is refused.
+    /// </summary>
+    public async Task<Result<int>> DeletePackageToDeploymentRuleAssignments(PackageToDeploymentRuleAssignmentFilter filter)
+    {
+        Guard.Not(filter?.AssignmentI3Ds == null && filter?.RuleI3Ds == null, "Filter must not be empty");
+        var i3Ds = await Query(filter).Select(a => a.I3D).ToListAsync();
+        if (i3Ds.Count > 0)
+        {
+            await Session.GetGenericDAO<PackageToDeploymentRuleAssignment>().Delete(a => i3Ds.Contains(a.I3D));
+        }
+        return Result<int>.AsSuccess(i3Ds.Count);
+    }
+
+    public async Task<Result<List<OuToDeploymentRuleAssignmentDTO>>> GetOuToDeploymentRuleAssignments(OuToDeploymentRuleAssignmentFilter filter)
+    {
+        var assignments = await Query(filter).ToListAsync();
+        return Result<List<OuToDeploymentRuleAssignmentDTO>>.AsSuccess(ObjectMapper.Map<List<OuToDeploymentRuleAssignment>, List<OuToDeploymentRuleAssignmentDTO>>(assignments));
+    }
+
+    public async Task<Result<List<OuToDeploymentRuleAssignmentDTO>>> SaveOrUpdateOuToDeploymentRuleAssignments(List<OuToDeploymentRuleAssignmentDTO> assignments)
+    {
+        return Result<List<OuToDeploymentRuleAssignmentDTO>>.AsSuccess(await SaveOrUpdate<OuToDeploymentRuleAssignment, OuToDeploymentRuleAssignmentDTO>(assignments));
+    }
+
+    /// <summary>
+    /// Deletes the OU assignments that match the filter and gives their number; an empty filter is refused.
+    /// </summary>
+    public async Task<Result<int>> DeleteOuToDeploymentRuleAssignments(OuToDeploymentRuleAssignmentFilter filter)
+    {
+        Guard.Not(filter?.AssignmentI3Ds == null && filter?.RuleI3Ds == null, "Filter must not be empty");
+        var i3Ds = await Query(filter).Select(a => a.I3D).ToListAsync();
+        if (i3Ds.Count > 0)
+        {
+            await Session.GetGenericDAO<OuToDeploymentRuleAssignment>().Delete(a => i3Ds.Contains(a.I3D));
+        }
+        return Result<int>.AsSuccess(i3Ds.Count);
+    }
+
+    private async Task<List<TDTO>> SaveOrUpdate<TEntity, TDTO>(List<TDTO> dtos) where TEntity : Bradefen.Data.Entities.BaseEntity
+    {
+        var dao = Session.GetGenericDAO<TEntity>();
+        var saved = new List<TDTO>();
+        foreach (var dto in dtos ?? new List<TDTO>())
+        {
+            var entity = await dao.SaveOrUpdate(ObjectMapper.Map<TDTO, TEntity>(dto));
+            saved.Add(ObjectMapper.Map<TEntity, TDTO>(entity));
+        }
+        return saved;
+    }
+
+    private IQueryable<PackageToDeploymentRuleAssignment> Query(PackageToDeploymentRuleAssignmentFilter filter)
+    {
+        var query = Session.GetGenericDAO<PackageToDeploymentRuleAssignment>().Query();
+        if (filter?.AssignmentI3Ds != null) query = query.Where(a => filter.AssignmentI3Ds.Contains(a.I3D));
+        if (filter?.RuleI3Ds != null) query = query.Where(a => filter.RuleI3Ds.Contains(a.RuleI3D));
+        return query;
+    }
+
+    private IQueryable<OuToDeploymentRuleAssignment> Query(OuToDeploymentRuleAssignmentFilter filter)
+    {
+        var query = Session.GetGenericDAO<OuToDeploymentRuleAssignment>().Query();
+        if (filter?.AssignmentI3Ds != null) query = query.Where(a => filter.AssignmentI3Ds.Contains(a.I3D));
+        if (filter?.RuleI3Ds != null) query = query.Where(a => filter.RuleI3Ds.Contains(a.RuleI3D));
+        return query;
     }
 
     private IQueryable<DeploymentRule> Query(DeploymentRuleFilter filter)
