@@ -14,7 +14,6 @@ using Bradefen.BusinessLogic.WebServices.RMMMonitoring.Notification.MonActivityF
 using Bradefen.BusinessLogic.WebServices.Monitoring.Plugins;
 using Bradefen.BusinessLogic.WebServices.RMMMonitoring.Notification.Visoma;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.Notification.Visoma;
-using Bradefen.BusinessLogic.CustomEntities.Monitoring.BradefenCore.Notification.Event;
 using Bradefen.BusinessLogic.Monitoring;
 using Bradefen.BusinessLogic.Administration.Rights;
 using Bradefen.BusinessLogic.Administration.WebServiceConfiguration;

@@ -5,5 +5,7 @@ namespace Bradefen.BusinessLogic.Administration.Rights;
 /// </summary>
 public enum SystemRight
 {
-	SHOW_CRM_DETAILS = UserRightsConst.Sales.Customer.CustomerCommon.Crm.SHOW_CRM_DETAILS
+	SHOW_CRM_DETAILS = UserRightsConst.Sales.Customer.CustomerCommon.Crm.SHOW_CRM_DETAILS,
+	// Right 24090001 under 20800080, added by scripts 50788/50812 ("Globalen Kunden in regelbasierten Zuweisungen anzeigen").
+	CanUseGlobalCustomerAssignment = UserRightsConst.RiverSuiteCommonRights.RIVERSUITE_SHOW_CONDITIONAL_ASSIGNMET_GLOBAL_CUSTOMER
 }

@@ -31,6 +31,14 @@ namespace Bradefen.BusinessLogic.Administration.Rights
         }
 
         /// <summary>
+        /// The same check for a system right, awaited as the callers do.
+        /// </summary>
+        public static Task<bool> HasUserRight(this AppUser CurrUser, SystemRight right)
+        {
+            return CurrUser.HasUserRight((int)right);
+        }
+
+        /// <summary>
         /// Unlike HasUserRight, exceptions from these overloads reach the caller.
         /// </summary>
         public async static Task<bool> HasWebRight(this WebAccount webAccount,
