@@ -9,6 +9,8 @@ namespace Bradefen.Interfaces.DocuBoard.Device
     public enum UpdateInstallationKindEnum
     {
         [EnumMember] ManualInstallation = 0,
-        [EnumMember] TimedInstallation = 1
+        [EnumMember] TimedInstallation = 1,
+        // Updates approved for installation at once (named by the policy conversion); value chosen here.
+        [EnumMember] ImmediateUpdateApproval = 2
     }
 }

@@ -50,6 +50,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                         }
                     }
 
+                    // Inherit (an added member) leaves the decision to the next template by priority.
                     policyTemplate = relevantPolicies.Where(x => x is not null && x.Setting != PatchSetting.Inherit).MaxBy(x => x.Priority);
                 }
                 else
@@ -95,7 +96,8 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                 {
                     var winUpdatePolicyConversionHelper = new WinUpdatePolicyConversionHelper();
 
-                    var selectedTimePlan = newPolicy.TimedSettings.SelectedTimePlan == UpdateInstallationTimePlanEnum.EveryDay &&
+                    // Chosen reading: Always, SelectedDay and SelectedDayInAMonth are the plans Daily, Weekly and Monthly; the old plan EveryDay is Weekly.
+                    var selectedTimePlan = newPolicy.TimedSettings.SelectedTimePlan == UpdateInstallationTimePlanEnum.Weekly &&
                                            newPolicy.TimedSettings.Monday &&
                                            newPolicy.TimedSettings.Tuesday &&
                                            newPolicy.TimedSettings.Wednesday &&
@@ -103,16 +105,17 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                                            newPolicy.TimedSettings.Friday &&
                                            newPolicy.TimedSettings.Saturday &&
                                            newPolicy.TimedSettings.Sunday
-                                               ? TimePlanSettings.Always
-                                               : newPolicy.TimedSettings.SelectedTimePlan == UpdateInstallationTimePlanEnum.EveryDay
-                                                   ? TimePlanSettings.SelectedDay
-                                                   : TimePlanSettings.SelectedDayInAMonth;
+                                               ? TimePlanSettings.Daily
+                                               : newPolicy.TimedSettings.SelectedTimePlan == UpdateInstallationTimePlanEnum.Weekly
+                                                   ? TimePlanSettings.Weekly
+                                                   : TimePlanSettings.Monthly;
 
+                    // Chosen reading: Active/Inactive are PolicyActive/PolicyDisabled, the reboot a user may delay is Request, timing All is Timed.
                     policyTemplate = new WindowsUpdatePolicyDTO
                                      {
                                          Name = "Old Policy",
                                          Priority = 0,
-                                         Setting = newPolicy.IsActive ? PatchSetting.Active : PatchSetting.Inactive,
+                                         Setting = newPolicy.IsActive ? PatchSetting.PolicyActive : PatchSetting.PolicyDisabled,
                                          RebootSetting = new WindowsUpdateRebootSettingDTO
                                                          {
                                                              RebootSettings =
@@ -122,7 +125,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                                                                          newPolicy.Restart,
                                                                          newPolicy.Shutdown),
                                                              AllowUserToDelayReboot = winUpdatePolicyConversionHelper.GetUpdatedRebootSettings(newPolicy.Reboot, newPolicy.Restart, newPolicy.Shutdown) ==
-                                                                                      RebootSettings.Reboot &&
+                                                                                      RebootSettings.Request &&
                                                                                       newPolicy.MaxRestartRequests != null,
                                                              RestartRequestCount = newPolicy.MaxRestartRequests,
                                                              RestartRequestDelaySettings = winUpdatePolicyConversionHelper
@@ -154,76 +157,76 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                                                                },
                                          TimingSetting = new WindowsUpdateTimingSettingDTO
                                                          {
-                                                             InstallationSettings = InstallationSetting.All,
+                                                             InstallationSettings = InstallationSetting.Timed,
                                                              TimedTimePlanSetting = new WindowsUpdateTimedTimePlanSettingDTO
                                                                                     {
                                                                                         PatchTime = newPolicy.TimedSettings
                                                                                                              .TimedInstallationStartTime,
                                                                                         TimePlanSettings = selectedTimePlan,
                                                                                         MonthlyTimePlanSettings = selectedTimePlan ==
-                                                                                                                  TimePlanSettings.SelectedDayInAMonth
+                                                                                                                  TimePlanSettings.Monthly
                                                                                             ? (MonthlyTimePlanSettings?)winUpdatePolicyConversionHelper.GetUpdatedMonthlyTimePlanSetting(
                                                                                                   newPolicy.TimedSettings.SelectedDaySeedOptions)
                                                                                             : null,
                                                                                         Monday = selectedTimePlan switch
                                                                                                  {
-                                                                                                     TimePlanSettings.SelectedDay
+                                                                                                     TimePlanSettings.Weekly
                                                                                                          => newPolicy.TimedSettings.Monday,
-                                                                                                     TimePlanSettings.Always => false,
+                                                                                                     TimePlanSettings.Daily => false,
                                                                                                      _ => newPolicy.TimedSettings
                                                                                                                   .SelectedDayOption ==
                                                                                                           RecurrenceDayOption.Monday
                                                                                                  },
                                                                                         Tuesday = selectedTimePlan switch
                                                                                                   {
-                                                                                                      TimePlanSettings.SelectedDay => newPolicy
+                                                                                                      TimePlanSettings.Weekly => newPolicy
                                                                                                           .TimedSettings.Tuesday,
-                                                                                                      TimePlanSettings.Always => false,
+                                                                                                      TimePlanSettings.Daily => false,
                                                                                                       _ => newPolicy.TimedSettings
                                                                                                                    .SelectedDayOption ==
                                                                                                            RecurrenceDayOption.Tuesday
                                                                                                   },
                                                                                         Wednesday = selectedTimePlan switch
                                                                                                     {
-                                                                                                        TimePlanSettings.SelectedDay => newPolicy
+                                                                                                        TimePlanSettings.Weekly => newPolicy
                                                                                                             .TimedSettings.Wednesday,
-                                                                                                        TimePlanSettings.Always => false,
+                                                                                                        TimePlanSettings.Daily => false,
                                                                                                         _ => newPolicy.TimedSettings
                                                                                                                      .SelectedDayOption ==
                                                                                                              RecurrenceDayOption.Wednesday
                                                                                                     },
                                                                                         Thursday = selectedTimePlan switch
                                                                                                    {
-                                                                                                       TimePlanSettings.SelectedDay
+                                                                                                       TimePlanSettings.Weekly
                                                                                                            => newPolicy.TimedSettings.Thursday,
-                                                                                                       TimePlanSettings.Always => false,
+                                                                                                       TimePlanSettings.Daily => false,
                                                                                                        _ => newPolicy.TimedSettings
                                                                                                                     .SelectedDayOption ==
                                                                                                             RecurrenceDayOption.Thursday
                                                                                                    },
                                                                                         Friday = selectedTimePlan switch
                                                                                                  {
-                                                                                                     TimePlanSettings.SelectedDay
+                                                                                                     TimePlanSettings.Weekly
                                                                                                          => newPolicy.TimedSettings.Friday,
-                                                                                                     TimePlanSettings.Always => false,
+                                                                                                     TimePlanSettings.Daily => false,
                                                                                                      _ => newPolicy.TimedSettings
                                                                                                                   .SelectedDayOption ==
                                                                                                           RecurrenceDayOption.Friday
                                                                                                  },
                                                                                         Saturday = selectedTimePlan switch
                                                                                                    {
-                                                                                                       TimePlanSettings.SelectedDay
+                                                                                                       TimePlanSettings.Weekly
                                                                                                            => newPolicy.TimedSettings.Saturday,
-                                                                                                       TimePlanSettings.Always => false,
+                                                                                                       TimePlanSettings.Daily => false,
                                                                                                        _ => newPolicy.TimedSettings
                                                                                                                     .SelectedDayOption ==
                                                                                                             RecurrenceDayOption.Saturday
                                                                                                    },
                                                                                         Sunday = selectedTimePlan switch
                                                                                                  {
-                                                                                                     TimePlanSettings.SelectedDay
+                                                                                                     TimePlanSettings.Weekly
                                                                                                          => newPolicy.TimedSettings.Sunday,
-                                                                                                     TimePlanSettings.Always => false,
+                                                                                                     TimePlanSettings.Daily => false,
                                                                                                      _ => newPolicy.TimedSettings
                                                                                                                   .SelectedDayOption ==
                                                                                                           RecurrenceDayOption.Sunday

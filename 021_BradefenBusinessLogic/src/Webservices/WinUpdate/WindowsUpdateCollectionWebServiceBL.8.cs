@@ -197,6 +197,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
 
             // Known, available and downloaded updates are always kept; only installed ones go
             // through the policy check below.
+            // Known, Available and Downloaded are install states added for the collection (values chosen here).
             var knownUpdates = updateInformations.Where(x => x.DeviceInformation.InstallStatus == WindowsUpdateInstallState.Known || x.DeviceInformation.InstallStatus == WindowsUpdateInstallState.Available || x.DeviceInformation.InstallStatus == WindowsUpdateInstallState.Downloaded).ToList();
 
             foreach (var update in updateInformations.Where(x => x.DeviceInformation.InstallStatus == WindowsUpdateInstallState.Installed))

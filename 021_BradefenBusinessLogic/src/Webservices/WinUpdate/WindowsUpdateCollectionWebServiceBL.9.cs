@@ -155,7 +155,8 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
 
         // Missing, NotMeetingPreconditions and Downloaded pairs always count once policy filtering
         // is active; the policy flags only decide the NotApplicable pairs in the loop below.
-        int updateCount = filteredDevices.Count(x => x.DeviceInformation.InstallStatus is WindowsUpdateInstallState.Missing or WindowsUpdateInstallState.NotMeetingPreconditions or WindowsUpdateInstallState.Downloaded);
+        // Chosen reading: the state Missing is NotInstalled.
+        int updateCount = filteredDevices.Count(x => x.DeviceInformation.InstallStatus is WindowsUpdateInstallState.NotInstalled or WindowsUpdateInstallState.NotMeetingPreconditions or WindowsUpdateInstallState.Downloaded);
 
         // A NotApplicable pair counts only if IsUpdateAllowed accepts it for the device's resolved
         // policy, jobs and special products. Pairs whose device has no AssetManagementDevice row

@@ -338,7 +338,8 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         public async Task<List<AssetManagmentDeviceWindowsUpdatePolicy>> GetDeviceUpdatePoliciesByFilter(AssetManagementWindowsUpdatePolicyFilter filter)
         {
             Guard.NotNull(filter);
-            var expression = ValidateFilterExpression(CreateFilterExpression<AssetManagmentDeviceWindowsUpdatePolicy>, filter);
+            // An empty filter reads every policy: the Windows-update collection and the policy conversion ask for all with one.
+            var expression = ValidateFilterExpression(CreateFilterExpression<AssetManagmentDeviceWindowsUpdatePolicy>, filter, true);
             return (await Session.GetGenericDAO<AssetManagmentDeviceWindowsUpdatePolicy>().GetList(expression)).ToList();
         }
 

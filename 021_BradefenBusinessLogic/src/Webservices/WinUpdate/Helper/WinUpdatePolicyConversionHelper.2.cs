@@ -13,6 +13,8 @@ using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.ChecklistArea;
 using Bradefen.Data.Entities.CustomerArea;
+using Bradefen.Data.WebServices.Sales.Customers;
+using Bradefen.BusinessLogic.WebServices.DocuBoard;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.RMMMonitoring.ConditionalAssignment;
 using Bradefen.Interfaces.Administration.Settings;
@@ -39,7 +41,7 @@ public partial class WinUpdatePolicyConversionHelper
         //Umwandlungs Konfig
         List<MonConditionalAssignment> item = await conditionalAssignmentBl.GetMonConditionalAssignments(new MonConditionalAssignmentFilter
         {
-            ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdatePolicy
+            ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdate
         });
         // The migration runs only while no Windows Update policy assignment exists yet, which
         // makes a repeated call a no-op. A partial earlier run that saved even one assignment also
@@ -62,16 +64,17 @@ public partial class WinUpdatePolicyConversionHelper
         AppUser? AppUser = await new AppUserBL(session).GetAppUser(x => x.I3D == rmmDefaultAppUserI3D.Value);
 
         // Kundenliste holen für Lookup
-        IList<CustomerCompact> customers = await new AssetManagementCustomerSearchBL(session).SearchCustomersWithAssetManagementEntrys(string.Empty);
+        IList<CustomerPreviewDTO> customers = (await new AssetManagementCustomerSearchWebServiceBL(session).SearchCustomersWithAssetManagementEntrys(string.Empty, null)).Data;
         // Old policies are split into three buckets by installation kind and time plan. Each
         // bucket is grouped on its own key, so one template is created per distinct combination of
         // settings per customer. A timed policy with any other time plan lands in no bucket and
         // gets no template.
+        // Chosen reading: TimedUpdateApproval is TimedInstallation, the old plans Daily/Recurring are Weekly/Monthly; On/Off are PolicyActive/PolicyDisabled, RestartIfUpdatesWereInstalled is Request.
         List<AssetManagementWindowsUpdateDevicePolicyDTO> approveImediatly = PreparePoliciesForGroupBy(items.Where(x => x.UpdateInstallationKind == UpdateInstallationKindEnum.ImmediateUpdateApproval).ToList());
         // The null-forgiving operator assumes every timed policy carries TimedSettings; a timed
         // policy without them throws here.
-        List<AssetManagementWindowsUpdateDevicePolicyDTO> timedDaily = PreparePoliciesForGroupBy(items.Where(x => x.UpdateInstallationKind == UpdateInstallationKindEnum.TimedUpdateApproval && x.TimedSettings!.SelectedTimePlan == UpdateInstallationTimePlanEnum.Daily).ToList());
-        List<AssetManagementWindowsUpdateDevicePolicyDTO> timedRecurring = PreparePoliciesForGroupBy(items.Where(x => x.UpdateInstallationKind == UpdateInstallationKindEnum.TimedUpdateApproval && x.TimedSettings!.SelectedTimePlan == UpdateInstallationTimePlanEnum.Recurring).ToList());
+        List<AssetManagementWindowsUpdateDevicePolicyDTO> timedDaily = PreparePoliciesForGroupBy(items.Where(x => x.UpdateInstallationKind == UpdateInstallationKindEnum.TimedInstallation && x.TimedSettings!.SelectedTimePlan == UpdateInstallationTimePlanEnum.Weekly).ToList());
+        List<AssetManagementWindowsUpdateDevicePolicyDTO> timedRecurring = PreparePoliciesForGroupBy(items.Where(x => x.UpdateInstallationKind == UpdateInstallationKindEnum.TimedInstallation && x.TimedSettings!.SelectedTimePlan == UpdateInstallationTimePlanEnum.Monthly).ToList());
 
         //Update Sofort
         var groupedImediate = approveImediatly
@@ -100,19 +103,19 @@ public partial class WinUpdatePolicyConversionHelper
 
         foreach (var group in groupedImediate)
         {
-            CustomerCompact? customer = customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D);
+            CustomerPreviewDTO? customer = customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D);
             // A customer missing from the lookup is named "Unbekannt" when its id is positive. An
             // id of zero or below, such as -1 for a global policy, is named "Global".
             if (customer == null)
             {
-                customer = new CustomerCompact();
+                customer = new CustomerPreviewDTO();
                 customer.Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global";
             }
 
             WindowsUpdatePolicyDTO policy = new WindowsUpdatePolicyDTO
             {
                 Name = $"{customer.Name} - Sofortinstallation",
-                Setting = group.Key.IsActive ? PatchSetting.On : PatchSetting.Off,
+                Setting = group.Key.IsActive ? PatchSetting.PolicyActive : PatchSetting.PolicyDisabled,
                 AutoApprovalSetting = new WindowsUpdatePolicyAutoApprovalSettingDTO
                 {
                     Critical = GetUpdatedApprovalSetting(group.Key.Critical),
@@ -130,13 +133,13 @@ public partial class WinUpdatePolicyConversionHelper
                 RebootSetting = new WindowsUpdateRebootSettingDTO
                 {
                     RebootSettings = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown),
-                    AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown) == RebootSettings.RestartIfUpdatesWereInstalled && group.Key.MaxRestartRequests.HasValue,
+                    AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown) == RebootSettings.Request && group.Key.MaxRestartRequests.HasValue,
                     RestartRequestCount = group.Key.MaxRestartRequests,
                     RestartRequestDelaySettings = GetUpdateRestartDelaySettings(group.Key.RestartDelayOptions) 
                 },
                 TimingSetting = new WindowsUpdateTimingSettingDTO
                 {
-                    InstallationSettings = InstallationSetting.ImediatlySetting,
+                    InstallationSettings = InstallationSetting.Instant,
                     TimedTimePlanSetting = null
                 }
             };
@@ -198,10 +201,10 @@ public partial class WinUpdatePolicyConversionHelper
 
         foreach (var group in groupedWeekly)
         {
-            CustomerCompact? customer = customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D);
+            CustomerPreviewDTO? customer = customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D);
             if (customer == null)
             {
-                customer = new CustomerCompact();
+                customer = new CustomerPreviewDTO();
                 customer.Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global";
             }
 
@@ -209,8 +212,8 @@ public partial class WinUpdatePolicyConversionHelper
             // The daily time plan becomes an every-day template only when all seven days are set.
             // Otherwise it becomes a weekly template that lists the chosen days.
             var allDaysSelected = group.Key.Monday && group.Key.Tuesday && group.Key.Wednesday && group.Key.Thursday && group.Key.Friday && group.Key.Saturday && group.Key.Sunday;
-            var tplanSetting = GetUpdatedTimePlanSettings(UpdateInstallationTimePlanEnum.Daily, allDaysSelected);
-            if (tplanSetting == TimePlanSettings.EveryDaySetting)
+            var tplanSetting = GetUpdatedTimePlanSettings(UpdateInstallationTimePlanEnum.Weekly, allDaysSelected);
+            if (tplanSetting == TimePlanSettings.Daily)
             {
                 desc = $"{customer.Name} -  Täglich ({group.Key.TimeOfDay})";
             }
@@ -234,7 +237,7 @@ public partial class WinUpdatePolicyConversionHelper
             WindowsUpdatePolicyDTO policy = new WindowsUpdatePolicyDTO
             {
                 Name = desc,
-                Setting = group.Key.IsActive ? PatchSetting.On : PatchSetting.Off,
+                Setting = group.Key.IsActive ? PatchSetting.PolicyActive : PatchSetting.PolicyDisabled,
                 Priority = 0,
                 AutoApprovalSetting = new WindowsUpdatePolicyAutoApprovalSettingDTO
                 {
@@ -253,17 +256,17 @@ public partial class WinUpdatePolicyConversionHelper
                 RebootSetting = new WindowsUpdateRebootSettingDTO
                 {
                     RebootSettings = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown),
-                    AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown) == RebootSettings.RestartIfUpdatesWereInstalled && group.Key.MaxRestartRequests.HasValue,
+                    AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown) == RebootSettings.Request && group.Key.MaxRestartRequests.HasValue,
                     RestartRequestCount = group.Key.MaxRestartRequests,
                     RestartRequestDelaySettings = GetUpdateRestartDelaySettings(group.Key.RestartDelayOptions)
                 },
                 TimingSetting = new WindowsUpdateTimingSettingDTO
                 {
-                    InstallationSettings = InstallationSetting.TimedSetting,
+                    InstallationSettings = InstallationSetting.Timed,
                     TimedTimePlanSetting = new WindowsUpdateTimedTimePlanSettingDTO
                     {
                         PatchTime = group.First().TimedSettings!.TimedInstallationStartTime,
-                        TimePlanSettings = GetUpdatedTimePlanSettings(UpdateInstallationTimePlanEnum.Daily, allDaysSelected),
+                        TimePlanSettings = GetUpdatedTimePlanSettings(UpdateInstallationTimePlanEnum.Weekly, allDaysSelected),
                         MonthlyTimePlanSettings = null,
                         Monday = group.Key.Monday,
                         Tuesday = group.Key.Tuesday,
@@ -328,17 +331,17 @@ public partial class WinUpdatePolicyConversionHelper
 
         foreach (var group in groupedMonthly)
         {
-            CustomerCompact? customer = customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D);
+            CustomerPreviewDTO? customer = customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D);
             if (customer == null)
             {
-                customer = new CustomerCompact();
+                customer = new CustomerPreviewDTO();
                 customer.Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global";
             }
 
             WindowsUpdatePolicyDTO policy = new WindowsUpdatePolicyDTO
             {
                 Name = $"{customer.Name} -  Monatlich ({group.Key.SelectedDaySeedOptions.GetDescription()} {group.Key.SelectedDayOption.GetDescription()} - {group.Key.TimeOfDay})",
-                Setting = group.Key.IsActive ? PatchSetting.On : PatchSetting.Off,
+                Setting = group.Key.IsActive ? PatchSetting.PolicyActive : PatchSetting.PolicyDisabled,
                 Priority = 0,
                 AutoApprovalSetting = new WindowsUpdatePolicyAutoApprovalSettingDTO
                 {
@@ -357,17 +360,17 @@ public partial class WinUpdatePolicyConversionHelper
                 RebootSetting = new WindowsUpdateRebootSettingDTO
                 {
                     RebootSettings = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown),
-                    AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown) == RebootSettings.RestartIfUpdatesWereInstalled && group.Key.MaxRestartRequests.HasValue,
+                    AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart, group.Key.Shutdown) == RebootSettings.Request && group.Key.MaxRestartRequests.HasValue,
                     RestartRequestCount = group.Key.MaxRestartRequests,
                     RestartRequestDelaySettings = GetUpdateRestartDelaySettings(group.Key.RestartDelayOptions)
                 },
                 TimingSetting = new WindowsUpdateTimingSettingDTO
                 {
-                    InstallationSettings = InstallationSetting.TimedSetting,
+                    InstallationSettings = InstallationSetting.Timed,
                     TimedTimePlanSetting = new WindowsUpdateTimedTimePlanSettingDTO
                     {
                         PatchTime = group.First().TimedSettings!.TimedInstallationStartTime,
-                        TimePlanSettings = TimePlanSettings.MonthlySetting,
+                        TimePlanSettings = TimePlanSettings.Monthly,
                         MonthlyTimePlanSettings = GetUpdatedMonthlyTimePlanSetting(group.Key.SelectedDaySeedOptions),
                         Monday = group.Key.SelectedDayOption == RecurrenceDayOption.Monday,
                         Tuesday = group.Key.SelectedDayOption == RecurrenceDayOption.Tuesday,
@@ -459,7 +462,7 @@ public partial class WinUpdatePolicyConversionHelper
                     conditionalAssignment.Groups.First().Conditions.Add(new ()
                     {
                         FilterTarget = CheckBundleFilterTarget.DeviceI3D,
-                        FilterType = CheckBundleFilterType.Equals,
+                        FilterType = CheckBundleFilterType.IsExactly,
                         IsInverted = true,
                         FilterValue = ids.ToString()
                     });

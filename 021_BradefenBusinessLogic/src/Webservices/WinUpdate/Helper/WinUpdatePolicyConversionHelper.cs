@@ -3,6 +3,7 @@ using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.DataTransferObjects;
 using Bradefen.Core.Extensions;
 using Bradefen.Data.Entities;
 using Bradefen.Data.Entities.CustomerArea;
+using Bradefen.Data.WebServices.Sales.Customers;
 
 namespace Bradefen.BusinessLogic.WebServices.WinUpdate.Helper;
 
@@ -37,33 +38,34 @@ public partial class WinUpdatePolicyConversionHelper
 
         var updateCollectionWebServiceBl = new WindowsUpdateCollectionWebServiceBL(session);
 
-        var customerSearchBl = new BusinessLogic.DocuBoard.AssetManagementCustomerSearchBL(session);
+        var customerSearchBl = new BusinessLogic.WebServices.DocuBoard.AssetManagementCustomerSearchWebServiceBL(session);
 
         // An empty search term is passed to fetch the customers used for template names. Lookups
         // below fall back to a placeholder name if the list lacks a customer.
-        var customers = await customerSearchBl.SearchCustomersWithAssetManagementEntrys("");
+        var customers = (await customerSearchBl.SearchCustomersWithAssetManagementEntrys("", null)).Data;
 
         var assignments = new List<WindowsUpdatePolicyAssignmentDTO>();
 
         // Only AUTOMATIC policies, and time-based policies with a WEEKLY or MONTHLY plan, are
         // split out here. Any other kind or plan matches none of the three filters and is not
         // converted.
+        // Chosen reading: AUTOMATIC is the added kind ImmediateUpdateApproval, PLAIN_TIME_BASED_INSTALLATION is TimedInstallation, WEEKLY/MONTHLY the old plans Weekly/Monthly.
         var immediatePolicies =
             PreparePoliciesForGroupBy(oldPolicies.Where(x =>
-                x.UpdateInstallationKind == Interfaces.DocuBoard.Device.UpdateInstallationKindEnum.AUTOMATIC).ToList());
+                x.UpdateInstallationKind == Interfaces.DocuBoard.Device.UpdateInstallationKindEnum.ImmediateUpdateApproval).ToList());
         // TimedSettings is dereferenced for every time-based policy, so these policies are
         // expected to always carry it.
         var weeklyPolicies = PreparePoliciesForGroupBy(oldPolicies.Where(x =>
                 x.UpdateInstallationKind ==
-                Interfaces.DocuBoard.Device.UpdateInstallationKindEnum.PLAIN_TIME_BASED_INSTALLATION &&
+                Interfaces.DocuBoard.Device.UpdateInstallationKindEnum.TimedInstallation &&
                 x.TimedSettings.SelectedTimePlan ==
-                Interfaces.DocuBoard.Device.UpdateInstallationTimePlanEnum.WEEKLY)
+                Interfaces.DocuBoard.Device.UpdateInstallationTimePlanEnum.Weekly)
             .ToList());
         var monthlyPolicies = PreparePoliciesForGroupBy(oldPolicies.Where(x =>
                 x.UpdateInstallationKind ==
-                Interfaces.DocuBoard.Device.UpdateInstallationKindEnum.PLAIN_TIME_BASED_INSTALLATION &&
+                Interfaces.DocuBoard.Device.UpdateInstallationKindEnum.TimedInstallation &&
                 x.TimedSettings.SelectedTimePlan ==
-                Interfaces.DocuBoard.Device.UpdateInstallationTimePlanEnum.MONTHLY)
+                Interfaces.DocuBoard.Device.UpdateInstallationTimePlanEnum.Monthly)
             .ToList());
 
         // The key holds the customer and every setting copied into the template. Devices share a
@@ -113,6 +115,7 @@ public partial class WinUpdatePolicyConversionHelper
             return;
         }
 
+        // Chosen reading: PATCH_MANAGEMENT_ENABLED/DISABLED are PolicyActive/PolicyDisabled, REBOOT_ALLOW_USER_CANCEL is Request, INSTALL_IMMEDIATELY Instant, USE_NORMAL_SYSTEM_TIMING_BEHAVIOR Timed.
         foreach (var group in groupedImmediate)
         {
             // Customers come from one search made before the loops. If no customer matches, a
@@ -120,15 +123,15 @@ public partial class WinUpdatePolicyConversionHelper
             // -1) are labelled "Global". The label only feeds the template name.
             var customerName =
                 customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D) ??
-                new CustomerCompact() { Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global" };
+                new CustomerPreviewDTO() { Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global" };
 
             var createPolicy = new WindowsUpdatePolicyDTO
             {
                 Name = customerName.Name + " - Sofortinstallation",
                 Priority = 0,
                 Setting = group.Key.IsActive
-                    ? TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PATCH_MANAGEMENT_ENABLED
-                    : TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PATCH_MANAGEMENT_DISABLED,
+                    ? TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PolicyActive
+                    : TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PolicyDisabled,
             };
 
             createPolicy.AutoApprovalSetting =
@@ -158,7 +161,7 @@ public partial class WinUpdatePolicyConversionHelper
                         AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart,
                                                      group.Key.Shutdown) ==
                                                  TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
-                                                     .RebootSettings.REBOOT_ALLOW_USER_CANCEL &&
+                                                     .RebootSettings.Request &&
                                                  group.Key.MaxRestartRequests != null,
                         RestartRequestCount = group.Key.MaxRestartRequests,
                         RestartRequestDelaySettings = GetUpdateRestartDelaySettings(group.Key.RestartDelayOptions)
@@ -169,7 +172,7 @@ public partial class WinUpdatePolicyConversionHelper
                     WindowsUpdateTimingSettingDTO
                     {
                         InstallationSettings = TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
-                            .InstallationSetting.INSTALL_IMMEDIATELY,
+                            .InstallationSetting.Instant,
                         TimedTimePlanSetting = null
                     };
 
@@ -205,19 +208,19 @@ public partial class WinUpdatePolicyConversionHelper
         {
             var customerName =
                 customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D) ??
-                new CustomerCompact { Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global" };
+                new CustomerPreviewDTO { Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global" };
 
             var policyName = $"";
 
             // All seven days set is passed as the daily flag. The result chooses between the daily
             // name and the weekday-list name, and the same call sets TimePlanSettings below.
             var patchPlan = GetUpdatedTimePlanSettings(
-                Interfaces.DocuBoard.Device.UpdateInstallationTimePlanEnum.WEEKLY,
+                Interfaces.DocuBoard.Device.UpdateInstallationTimePlanEnum.Weekly,
                 group.Key.Monday && group.Key.Tuesday && group.Key.Wednesday && group.Key.Thursday &&
                 group.Key.Friday && group.Key.Saturday && group.Key.Sunday);
 
             if (patchPlan ==
-                TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.TimePlanSettings.TIME_PLAN_DAILY)
+                TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.TimePlanSettings.Daily)
             {
                 // Example name: "Acme -  Täglich (03:00:00)". TimeOfDay is a TimeSpan, so it
                 // formats as hh:mm:ss.
@@ -276,8 +279,8 @@ public partial class WinUpdatePolicyConversionHelper
                 Name = policyName,
                 Priority = 0,
                 Setting = group.Key.IsActive
-                    ? TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PATCH_MANAGEMENT_ENABLED
-                    : TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PATCH_MANAGEMENT_DISABLED,
+                    ? TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PolicyActive
+                    : TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PolicyDisabled,
             };
 
             createPolicy.AutoApprovalSetting =
@@ -306,7 +309,7 @@ public partial class WinUpdatePolicyConversionHelper
                         AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart,
                                                      group.Key.Shutdown) ==
                                                  TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
-                                                     .RebootSettings.REBOOT_ALLOW_USER_CANCEL &&
+                                                     .RebootSettings.Request &&
                                                  group.Key.MaxRestartRequests != null,
                         RestartRequestCount = group.Key.MaxRestartRequests,
                         RestartRequestDelaySettings = GetUpdateRestartDelaySettings(group.Key.RestartDelayOptions)
@@ -317,14 +320,14 @@ public partial class WinUpdatePolicyConversionHelper
                     WindowsUpdateTimingSettingDTO
                     {
                         InstallationSettings = TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
-                            .InstallationSetting.USE_NORMAL_SYSTEM_TIMING_BEHAVIOR,
+                            .InstallationSetting.Timed,
                         TimedTimePlanSetting = new TaldaLia.Bradefen.WebServices.Entities.WinUpdate.DataTransferObjects.
                             WindowsUpdateTimedTimePlanSettingDTO
                         {
                             PatchTime = group.First().TimedSettings.TimedInstallationStartTime,
 
                             TimePlanSettings = GetUpdatedTimePlanSettings(
-                                Interfaces.DocuBoard.Device.UpdateInstallationTimePlanEnum.WEEKLY,
+                                Interfaces.DocuBoard.Device.UpdateInstallationTimePlanEnum.Weekly,
                                 group.Key.Monday && group.Key.Tuesday && group.Key.Wednesday && group.Key.Thursday &&
                                 group.Key.Friday && group.Key.Saturday && group.Key.Sunday),
                             Monday = group.Key.Monday,
@@ -362,7 +365,7 @@ public partial class WinUpdatePolicyConversionHelper
         {
             var customerName =
                 customers.FirstOrDefault(x => x.I3D == group.Key.CustomerI3D) ??
-                new CustomerCompact { Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global" };
+                new CustomerPreviewDTO { Name = group.Key.CustomerI3D > 0 ? "Unbekannt" : "Global" };
 
             // Example name: "<customer> -  Monatlich (<seed description> <day description> -
             // 02:00:00)". Both parts come from the enum descriptions.
@@ -373,8 +376,8 @@ public partial class WinUpdatePolicyConversionHelper
                 Name = policyName,
                 Priority = 0,
                 Setting = group.Key.IsActive
-                    ? TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PATCH_MANAGEMENT_ENABLED
-                    : TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PATCH_MANAGEMENT_DISABLED,
+                    ? TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PolicyActive
+                    : TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy.PatchSetting.PolicyDisabled,
             };
 
             createPolicy.AutoApprovalSetting =
@@ -403,7 +406,7 @@ public partial class WinUpdatePolicyConversionHelper
                         AllowUserToDelayReboot = GetUpdatedRebootSettings(group.Key.Reboot, group.Key.Restart,
                                                      group.Key.Shutdown) ==
                                                  TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
-                                                     .RebootSettings.REBOOT_ALLOW_USER_CANCEL &&
+                                                     .RebootSettings.Request &&
                                                  group.Key.MaxRestartRequests != null,
                         RestartRequestCount = group.Key.MaxRestartRequests,
                         RestartRequestDelaySettings = GetUpdateRestartDelaySettings(group.Key.RestartDelayOptions)
@@ -414,29 +417,29 @@ public partial class WinUpdatePolicyConversionHelper
                     WindowsUpdateTimingSettingDTO
                     {
                         InstallationSettings = TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
-                            .InstallationSetting.USE_NORMAL_SYSTEM_TIMING_BEHAVIOR,
+                            .InstallationSetting.Timed,
                         TimedTimePlanSetting = new TaldaLia.Bradefen.WebServices.Entities.WinUpdate.DataTransferObjects.
                             WindowsUpdateTimedTimePlanSettingDTO
                         {
                             PatchTime = group.First().TimedSettings.TimedInstallationStartTime,
                             TimePlanSettings = TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
-                                .TimePlanSettings.TIME_PLAN_MONTHLY,
+                                .TimePlanSettings.Monthly,
                             MonthlyTimePlanSettings =
                                 GetUpdatedMonthlyTimePlanSetting(group.Key.SelectedDaySeedOptions),
                             Monday = group.Key.SelectedDayOption ==
-                                     Interfaces.ChecklistArea.RecurrenceDayOption.MONDAY,
+                                     Interfaces.ChecklistArea.RecurrenceDayOption.Monday,
                             Tuesday = group.Key.SelectedDayOption ==
-                                      Interfaces.ChecklistArea.RecurrenceDayOption.TUESDAY,
+                                      Interfaces.ChecklistArea.RecurrenceDayOption.Tuesday,
                             Wednesday = group.Key.SelectedDayOption ==
-                                        Interfaces.ChecklistArea.RecurrenceDayOption.WEDNESDAY,
+                                        Interfaces.ChecklistArea.RecurrenceDayOption.Wednesday,
                             Thursday = group.Key.SelectedDayOption ==
-                                       Interfaces.ChecklistArea.RecurrenceDayOption.THURSDAY,
+                                       Interfaces.ChecklistArea.RecurrenceDayOption.Thursday,
                             Friday = group.Key.SelectedDayOption ==
-                                     Interfaces.ChecklistArea.RecurrenceDayOption.FRIDAY,
+                                     Interfaces.ChecklistArea.RecurrenceDayOption.Friday,
                             Saturday = group.Key.SelectedDayOption ==
-                                       Interfaces.ChecklistArea.RecurrenceDayOption.SATURDAY,
+                                       Interfaces.ChecklistArea.RecurrenceDayOption.Saturday,
                             Sunday = group.Key.SelectedDayOption ==
-                                     Interfaces.ChecklistArea.RecurrenceDayOption.SUNDAY,
+                                     Interfaces.ChecklistArea.RecurrenceDayOption.Sunday,
                             PatchOnSameDay = group.Key.UseAllDayToPatch ?? false
                         }
                     };

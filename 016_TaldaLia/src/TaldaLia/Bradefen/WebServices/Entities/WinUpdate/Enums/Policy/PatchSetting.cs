@@ -15,6 +15,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
         [EnumMember]
         PolicyDisabled = 2,
         [EnumMember]
-        DontInterceptNormalWindowUpdates = 3
+        DontInterceptNormalWindowUpdates = 3,
+        // A template that leaves the decision to the next policy by priority (named by the policy lookup); value chosen here.
+        [EnumMember]
+        Inherit = 4
     }
 }

@@ -15,6 +15,17 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Update
         [EnumMember]
         Installed = 2,
         [EnumMember]
-        Obsolete = 3
+        Obsolete = 3,
+        // The states below are named by the Windows-update collection (Missing reads as NotInstalled); values chosen here.
+        [EnumMember]
+        Known = 4,
+        [EnumMember]
+        Available = 5,
+        [EnumMember]
+        Downloaded = 6,
+        [EnumMember]
+        NotMeetingPreconditions = 7,
+        [EnumMember]
+        NotApplicable = 8
     }
 }

@@ -1,0 +1,64 @@
+using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Monitoring.Nable.Assets;
+using Bradefen.Data.Entities.Ticketing;
+using Bradefen.Data.Entities.WinUpdate.Update;
+using Bradefen.Host.Messages;
+using Bradefen.Host.Services;
+using FluentNHibernate.Cfg.Db;
+using NHibernate;
+using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Update;
+using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter;
+
+namespace Bradefen.Host.Tests.Host;
+
+/// <summary>
+/// The Windows-update collection of REST .Wu on the program's own mappings; SQLite stands in for SQL Server.
+/// </summary>
+[Collection(nameof(DAOFactory))]
+public sealed class WindowsUpdateCollectionTests : IDisposable
+{
+    private readonly string _file = Path.Combine(Path.GetTempPath(), $"wucollection-{Guid.NewGuid():N}.db");
+    private readonly ISessionFactory _sessionFactory;
+
+    public WindowsUpdateCollectionTests()
+    {
+        _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
+        using var session = _sessionFactory.OpenSession();
+        Dao.MappedTables.Create(session, _file, ["Sichbenu", "ConnectionTickets", "Sichmemb", "Sichtrus", "Kunden", "CustomerSites", "AssetManagementDevices",
+            "WindowsUpdates", "WindowsUpdateDeviceInformation", "WindowsUpdateCategories", "WindowsUpdateCategoryToUpdates", "ApplicationSettings",
+            "AssetManagmentDeviceWindowsUpdatePolicy", "AssetManagementWindowsUpdateSpecialProductSettings", "WindowsUpdateJobs"],
+            typeof(DAOFactory).Assembly.GetTypes().Where(t => !t.IsAbstract && !t.IsGenericTypeDefinition && typeof(FluentNHibernate.IMappingProvider).IsAssignableFrom(t)).ToArray());
+        var userI3D = (int)session.Save(new AppUser { Name = "anna", Password = "secret" });
+        session.Save(new Ticket { TicketId = "t1", UserI3D = userI3D, ExpiryDate = DateTime.Now.AddHours(1) });
+        session.CreateSQLQuery("INSERT INTO Kunden (I3D, Name) VALUES (7, 'Acme')").ExecuteUpdate();
+        var deviceI3D = (int)session.Save(new AssetManagementDevice { CustomerI3D = 7, ShortName = "pc1", DeviceClass = "Workstation" });
+        foreach (var (updateId, state) in new[] { ("kb1", WindowsUpdateInstallState.NotApplicable), ("kb2", WindowsUpdateInstallState.NotInstalled) })
+        {
+            var updateI3D = (int)session.Save(new WindowsUpdate { Title = updateId, KBArticle = updateId, UpdateID = updateId, Languages = "de", LastDeploymentChangeTime = DateTime.Today });
+            session.Save(new WindowsUpdateDeviceInformation { WinUpdateI3D = updateI3D, UpdateID = updateId, DeviceI3D = deviceI3D, InstallStatus = state });
+        }
+        session.Flush();
+        typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
+    }
+
+    [Fact]
+    public async Task TheCount_KeepsAMissingUpdate_AndANotApplicableOneOfADeviceWithoutPolicyOnlyWhenThoseAreAsked()
+    {
+        using var service = new BradefenRestService();
+
+        var withoutPolicy = await service.GetWindowsUpdateDeviceInformationCountByFilter(new Request<FilteredWindowsUpdateRequest> { Ticket = "t1", Data = new() { UpdatesWithoutPolicy = true } });
+        var otherKinds = await service.GetWindowsUpdateDeviceInformationCountByFilter(new Request<FilteredWindowsUpdateRequest> { Ticket = "t1", Data = new() { Automatic = true, Manual = true, Ignore = true } });
+
+        Assert.Equal(StatusCode.Success, withoutPolicy.Status);
+        Assert.Equal((2, 1), (withoutPolicy.Result.Single(), otherKinds.Result.Single()));
+    }
+
+    public void Dispose()
+    {
+        typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, null);
+        _sessionFactory.Dispose();
+        System.Data.SQLite.SQLiteConnection.ClearAllPools();
+        File.Delete(_file);
+    }
+}
