@@ -10,7 +10,15 @@ using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.PasswordManager;
 using TaldaLia.Bradefen.WebServices.Entities.PasswordManager;
 using TaldaLia.Bradefen.WebServices.Entities.PasswordManager.Guideline;
+using Bradefen.Data.Entities.Accounts.HotlineArea;
+using Bradefen.Data.WebServices.Accounts;
+using Bradefen.Data.WebServices.Accounts.HotlineArea;
+using Bradefen.Interfaces.Accounts;
+using ClosedXML.Excel;
 using System;
+using System.Globalization;
+using System.IO;
+using System.Text;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -322,6 +330,192 @@ namespace Bradefen.BusinessLogic.WebServices.PasswordManager
         {
             var applications = await Session.GetGenericDAO<ExternalApplication>().GetList(a => a.CategoryI3D == categoryI3D);
             return Result<List<ExternalApplicationDTO>>.AsSuccess(applications.Select(ObjectMapper.Map<ExternalApplication, ExternalApplicationDTO>).ToList());
+        }
+
+        /// <summary>
+        /// The given applications become the category's external applications: stored ones not given are deleted.
+        /// </summary>
+        public async Task<Result> SavePasswordManagerExternalApplications(LoggedInUser user, int categoryI3D, IList<ExternalApplicationDTO> externalApplications)
+        {
+            var dao = Session.GetGenericDAO<ExternalApplication>();
+            var given = externalApplications ?? new List<ExternalApplicationDTO>();
+            var stored = await dao.GetList(a => a.CategoryI3D == categoryI3D);
+            var userI3D = user.UserI3D.GetValueOrDefault();
+            var now = DateTime.Now;
+
+            await dao.Delete(stored.Where(a => given.All(d => d.I3D != a.I3D)).ToList());
+            foreach (var dto in given)
+            {
+                var entity = stored.FirstOrDefault(a => a.I3D == dto.I3D && dto.I3D > 0)
+                    ?? new ExternalApplication { CreatedByI3D = userI3D, CreatedDate = now };
+                entity.CategoryI3D = categoryI3D;
+                entity.Image = dto.Image;
+                entity.Name = dto.Name;
+                entity.Path = dto.Path;
+                entity.CommandLineParameters = dto.CommandLineParameters;
+                entity.VPNRequired = dto.VPNRequired;
+                entity.ChangedByI3D = userI3D;
+                entity.ChangedDate = now;
+                await dao.SaveOrUpdate(entity);
+            }
+
+            return Result.AsSuccess();
+        }
+
+        /// <summary>
+        /// The excluded customers of the filter's guidelines; a filter without guidelines restricts nothing.
+        /// </summary>
+        public async Task<Result<List<PasswordManagerGuidelineExcludedCustomerDTO>>> GetPasswordManagerGuidelineExcludedCustomers(PasswordManagerGuidelineExcludedCustomersFilter filter)
+        {
+            var guidelineI3Ds = filter?.GuidelineI3Ds?.ToList() ?? new List<int>();
+            var excluded = await Session.GetGenericDAO<PasswordManagerGuidelineExcludedCustomer>().GetList(e => guidelineI3Ds.Count == 0 || guidelineI3Ds.Contains(e.GuidelineI3D));
+            return Result<List<PasswordManagerGuidelineExcludedCustomerDTO>>.AsSuccess(excluded.Select(ObjectMapper.Map<PasswordManagerGuidelineExcludedCustomer, PasswordManagerGuidelineExcludedCustomerDTO>).ToList());
+        }
+
+        /// <summary>
+        /// A new exclusion is stamped with the logged-in user and the current time.
+        /// </summary>
+        public async Task<Result<PasswordManagerGuidelineExcludedCustomerDTO>> SavePasswordManagerGuidelineExcludedCustomer(LoggedInUser user, PasswordManagerGuidelineExcludedCustomerDTO excludedCustomer)
+        {
+            var entity = ObjectMapper.Map<PasswordManagerGuidelineExcludedCustomerDTO, PasswordManagerGuidelineExcludedCustomer>(excludedCustomer);
+            if (entity.I3D <= 0)
+            {
+                entity.CreatedByI3D = user.UserI3D.GetValueOrDefault();
+                entity.CreatedDate = DateTime.Now;
+            }
+
+            entity = await Session.GetGenericDAO<PasswordManagerGuidelineExcludedCustomer>().SaveOrUpdate(entity);
+            return Result<PasswordManagerGuidelineExcludedCustomerDTO>.AsSuccess(ObjectMapper.Map<PasswordManagerGuidelineExcludedCustomer, PasswordManagerGuidelineExcludedCustomerDTO>(entity));
+        }
+
+        /// <summary>
+        /// Deletes the exclusion by its key, else the guideline's exclusion of the customer; refuses a DTO that names neither.
+        /// </summary>
+        public async Task<Result> DeletePasswordManagerGuidelineExcludedCustomer(PasswordManagerGuidelineExcludedCustomerDTO excludedCustomer)
+        {
+            if (excludedCustomer == null || (excludedCustomer.I3D <= 0 && (excludedCustomer.GuidelineI3D <= 0 || excludedCustomer.CustomerI3D <= 0)))
+            {
+                return Result.AsError("The excluded customer to delete is not named.");
+            }
+
+            // Chosen reading: the key names the exclusion, else its guideline and customer.
+            var i3d = excludedCustomer.I3D;
+            var guidelineI3D = excludedCustomer.GuidelineI3D;
+            var customerI3D = excludedCustomer.CustomerI3D;
+            await Session.GetGenericDAO<PasswordManagerGuidelineExcludedCustomer>().Delete(e => i3d > 0 ? e.I3D == i3d : e.GuidelineI3D == guidelineI3D && e.CustomerI3D == customerI3D);
+            return Result.AsSuccess();
+        }
+
+        /// <summary>
+        /// The customer's active categories; while the guideline management is active, only those that a
+        /// guideline in force grants the employee for the customer (a guideline without categories grants all).
+        /// </summary>
+        public async Task<Result<List<HotlineCustomCategoryDTO>>> PasswordManagerGetAvailableCategoriesForCustomerFromEmployee(LoggedInUser user, PasswordManagerGetAvailableCategoriesForCustomerFromEmployeeFilter filter)
+        {
+            var customerI3D = filter.CustomerI3D;
+            // Chosen reading: the customer's active categories that a guideline in force grants the employee (the current user unless another is named).
+            var employeeI3D = filter.CurrentUser == true || filter.EmployeeI3D == null ? user.UserI3D.GetValueOrDefault() : filter.EmployeeI3D.Value;
+            var categoryI3Ds = (await Session.GetGenericDAO<PasswordManagerCustomerCategory>().GetList(c => c.CustomerI3D == customerI3D)).Select(c => c.CategoryI3D).ToList();
+
+            if ((await GetPasswordManagerSettings()).Data.IsPasswordManagerGuidelineManagementActive)
+            {
+                var guidelines = (await Session.GetGenericDAO<PasswordManagerGuideline>().GetList(g => !g.Deactivated))
+                    .Where(g => IsInForce(g, DateTime.Now) && g.Employees.Any(e => e.EmployeeI3D == employeeI3D)
+                        && (g.Customers.Count == 0 || g.Customers.Any(c => c.CustomerI3D == customerI3D)))
+                    .ToList();
+                var excluded = await Session.GetGenericDAO<PasswordManagerGuidelineExcludedCustomer>().GetList(e => e.CustomerI3D == customerI3D);
+                guidelines = guidelines.Where(g => excluded.All(e => e.GuidelineI3D != g.I3D)).ToList();
+                categoryI3Ds = categoryI3Ds.Where(i3d => guidelines.Any(g => g.Categories.Count == 0 || g.Categories.Any(c => c.CategoryI3D == i3d))).ToList();
+            }
+
+            var categories = categoryI3Ds.Count == 0
+                ? new List<HotlineCustomCategory>()
+                : await Session.GetGenericDAO<HotlineCustomCategory>().GetList(c => c.IsActive && categoryI3Ds.Contains(c.I3D));
+            return Result<List<HotlineCustomCategoryDTO>>.AsSuccess(categories.Select(ObjectMapper.Map<HotlineCustomCategory, HotlineCustomCategoryDTO>).ToList());
+        }
+
+        /// <summary>
+        /// The customers that hold active access data (hotline custom items), by name.
+        /// </summary>
+        public async Task<Result<List<AccountSearchItemDTO>>> GetAllCustomerAccountsWithAccessData(LoggedInUser user)
+        {
+            // Chosen reading: a customer has access data when it has an active hotline custom item.
+            var customerI3Ds = (await Session.GetGenericDAO<HotlineCustomItem>().GetList(i => i.IsActive)).Select(i => i.CustomerI3D).Distinct().ToList();
+            var customers = customerI3Ds.Count == 0
+                ? new List<Customer>()
+                : await Session.GetGenericDAO<Customer>().GetList(c => customerI3Ds.Contains(c.I3D));
+            return Result<List<AccountSearchItemDTO>>.AsSuccess(customers.OrderBy(c => c.Name).Select(c => new AccountSearchItemDTO
+            {
+                I3D = c.I3D,
+                AccountType = AccountType.Customer,
+                AccountName = c.Name,
+                CustomerNumber = c.CustomerNumber,
+                IsActive = true,
+            }).ToList());
+        }
+
+        /// <summary>
+        /// One export per category of the customer's access data (hotline custom items): a table of the
+        /// category's items as XLSX or CSV.
+        /// </summary>
+        public async Task<Result<List<CustomerAccessDataExportDTO>>> GetCustomerAccessDataForExport(LoggedInUser user, int customerI3D, CustomerAccessDataExportType exportType, bool exportFileAndImageData)
+        {
+            var items = await Session.GetGenericDAO<HotlineCustomItem>().GetList(i => i.CustomerI3D == customerI3D);
+            var categoryI3Ds = items.Select(i => i.HotlineCustomCategoryI3D).Distinct().ToList();
+            var categories = categoryI3Ds.Count == 0
+                ? new List<HotlineCustomCategory>()
+                : await Session.GetGenericDAO<HotlineCustomCategory>().GetList(c => categoryI3Ds.Contains(c.I3D));
+
+            // Chosen reading: the table's columns are the items' own properties (no entity holds further
+            // item values, files or images, so ItemFilesAndImages stays empty whatever exportFileAndImageData says).
+            string[] columns = { nameof(HotlineCustomItem.I3D), nameof(HotlineCustomItem.Name), nameof(HotlineCustomItem.IsActive), nameof(HotlineCustomItem.CustomerI3D), nameof(HotlineCustomItem.EditorI3D) };
+            var exports = new List<CustomerAccessDataExportDTO>();
+            foreach (var category in categories.OrderBy(c => c.Name))
+            {
+                var rows = items.Where(i => i.HotlineCustomCategoryI3D == category.I3D).OrderBy(i => i.Name)
+                    .Select(i => new object[] { i.I3D, i.Name, i.IsActive, i.CustomerI3D, i.EditorI3D }).ToList();
+                var export = new CustomerAccessDataExportDTO { CategoryI3D = category.I3D, CategoryName = category.Name, CustomerAccessDataExportType = exportType };
+                if (exportType == CustomerAccessDataExportType.XLSX)
+                {
+                    export.CategoryItemsTableXLSX = ToXlsx(category.Name, columns, rows);
+                }
+                else
+                {
+                    export.CategoryItemsTableCSV = ToCsv(columns, rows);
+                }
+                exports.Add(export);
+            }
+
+            return Result<List<CustomerAccessDataExportDTO>>.AsSuccess(exports);
+        }
+
+        private static byte[] ToXlsx(string sheetName, string[] columns, List<object[]> rows)
+        {
+            using var workbook = new XLWorkbook();
+            var sheet = workbook.Worksheets.Add(string.IsNullOrWhiteSpace(sheetName) ? "Items" : new string(sheetName.Where(ch => !"[]:*?/\\".Contains(ch)).Take(31).ToArray()));
+            for (var column = 0; column < columns.Length; column++)
+            {
+                sheet.Cell(1, column + 1).Value = columns[column];
+                for (var row = 0; row < rows.Count; row++)
+                {
+                    sheet.Cell(row + 2, column + 1).Value = XLCellValue.FromObject(rows[row][column]);
+                }
+            }
+            using var stream = new MemoryStream();
+            workbook.SaveAs(stream);
+            return stream.ToArray();
+        }
+
+        private static byte[] ToCsv(string[] columns, List<object[]> rows)
+        {
+            static string Field(object value)
+            {
+                var text = Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
+                return text.IndexOfAny(new[] { ';', '"', '\r', '\n' }) >= 0 ? "\"" + text.Replace("\"", "\"\"") + "\"" : text;
+            }
+
+            var lines = new[] { string.Join(";", columns) }.Concat(rows.Select(r => string.Join(";", r.Select(Field))));
+            return Encoding.UTF8.GetBytes(string.Join("\r\n", lines) + "\r\n");
         }
 
         /// <summary>

@@ -1,3 +1,6 @@
+using Bradefen.BusinessLogic.Administration.Settings;
+using Bradefen.Data.Entities.Administration.Logins;
+using Bradefen.Interfaces.Administration.Settings;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.DocuBoard.OwnDeploymentPackage;
 using Bradefen.Interfaces.BL;
@@ -13,6 +16,22 @@ public class OwnDeployablePackageWebServiceBL : BaseBL
 {
     public OwnDeployablePackageWebServiceBL(DAOSession session) : base(session)
     {
+    }
+
+    /// <summary>
+    /// The address of the own packages, stored in setting DeployablePacakgesOwnPackageUrl (50028).
+    /// </summary>
+    public async Task SetDeployablePacakgesOwnPackageUrl(string url, LoggedInUser user)
+    {
+        var settings = await new AppSettingsBL(Session).GetSettingsForUpdate(ApplicationSettingID.DeployablePacakgesOwnPackageUrl);
+        settings.UpdateString(ApplicationSettingID.DeployablePacakgesOwnPackageUrl, url);
+        await settings.SaveSettings();
+    }
+
+    public async Task<string> GetDeployablePacakgesOwnPackageUrl()
+    {
+        var settings = await new AppSettingsBL(Session).GetSettings(ApplicationSettingID.DeployablePacakgesOwnPackageUrl);
+        return settings.GetString(ApplicationSettingID.DeployablePacakgesOwnPackageUrl);
     }
 
     /// <summary>
