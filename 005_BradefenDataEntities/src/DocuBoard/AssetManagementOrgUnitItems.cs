@@ -108,11 +108,11 @@ namespace Bradefen.Data.Entities.DocuBoard
 		public string AvailabilityImpact { get; set; }
 
 		/// <summary>
-		/// These lists are not created by the constructor and stay null until assigned.
+		/// These lists are not created by the constructor and stay null until assigned; IList, so that NHibernate can load them.
 		/// </summary>
-		public List<AssetManagementCveSecurityIssueApplication> CveSecurityIssueApplications { get; set; }
+		public IList<AssetManagementCveSecurityIssueApplication> CveSecurityIssueApplications { get; set; }
 
-		public List<AssetManagementCveSecurityIssueReferenceLink> CveSecurityIssueReferenceLinks { get; set; }
+		public IList<AssetManagementCveSecurityIssueReferenceLink> CveSecurityIssueReferenceLinks { get; set; }
 
 		public string IntegrityImpact { get; set; }
 

@@ -88,7 +88,7 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset.DriverDepot
         {
             return await session.GetSession()
                 .CreateSQLQuery("SELECT DISTINCT cs.Manufacturer AS Manufacturer, cs.Model AS Model, d.DeviceClass AS DeviceClass " +
-                                "FROM AssetManagementComputerSystem cs INNER JOIN AssetManagementDevice d ON d.I3D = cs.DeviceI3D " +
+                                "FROM AssetManagementComputerSystem cs INNER JOIN AssetManagementDevices d ON d.I3D = cs.DeviceI3D " +
                                 "WHERE cs.Manufacturer IS NOT NULL AND cs.Model IS NOT NULL")
                 .AddScalar("Manufacturer", NHibernate.NHibernateUtil.String)
                 .AddScalar("Model", NHibernate.NHibernateUtil.String)
