@@ -34,12 +34,12 @@ public class ReportServiceCustomerConfiguration : BaseEntity
 
     public virtual bool IsActive { get; set; }
 
-    public virtual List<ReportServiceMailingInfo> MailInformation { get; set; }
+    public virtual IList<ReportServiceMailingInfo> MailInformation { get; set; }
 
     /// <summary>
     /// Ids of the reports to send; the same link is also stored as assignment rows.
     /// </summary>
-    public virtual List<int> Reports { get; set; }
+    public virtual IList<int> Reports { get; set; }
 
     /// <summary>
     /// Each SendTo flag adds a role-based recipient on top of MailInformation.

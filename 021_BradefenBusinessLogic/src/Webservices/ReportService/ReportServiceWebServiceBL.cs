@@ -34,9 +34,14 @@ public class ReportServiceWebServiceBL : AssetManagementItemWebServiceBL<ReportS
         return saved.Status == ResultStatus.Success ? Result.AsSuccess() : Result.AsError(saved.Message);
     }
 
-    public Task<Result> DeleteReportServiceCustomerConfigurations(List<int> i3Ds)
+    /// <summary>
+    /// Deletes the configurations one by one, so that their recipients and report assignments go with them.
+    /// </summary>
+    public async Task<Result> DeleteReportServiceCustomerConfigurations(List<int> i3Ds)
     {
         List<int> ids = i3Ds ?? [];
-        return Delete(c => ids.Contains(c.I3D));
+        IList<ReportServiceCustomerConfiguration> configurations = await DAO.GetList(c => ids.Contains(c.I3D));
+        await DAO.Delete(configurations);
+        return Result.AsSuccess($"{configurations.Count} deleted.");
     }
 }
