@@ -37,12 +37,12 @@ public sealed class AssetManagementRestTests : IDisposable
         using var session = _sessionFactory.OpenSession();
         Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices", "AssetManagementBitlockerInformation", "AssetManagementBitlockerInformationKeyProtectors",
             "AssetManagementDiagrams", "AssetManagementDiagramPreviews", "AssetManagementContracts", "AssetManagementContractToItems",
-            "NetworkMapViews", "NetworkMapItems"],
+            "NetworkMapViews", "NetworkMapItems", "AssetManagementOS", "AssetManagementOSFeatures"],
             typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps),
             typeof(AssetManagementBitlockerInformationMaps), typeof(AssetManagementBitlockerInformationKeyProtectorMaps),
             typeof(AssetManagementDiagramMaps), typeof(AssetManagementDiagramPreviewMaps),
             typeof(AssetManagementContractMaps), typeof(AssetManagementContractToItemMaps),
-            typeof(NetworkMapViewMaps), typeof(NetworkMapItemMaps), typeof(NetworkMapConnectorMaps));
+            typeof(NetworkMapViewMaps), typeof(NetworkMapItemMaps), typeof(NetworkMapConnectorMaps), typeof(AssetManagementOSMaps), typeof(AssetManagementOSFeatureMaps));
         session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0), (8, 7, 'pc8', 1), (9, 3, 'pc9', 0)").ExecuteUpdate();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
@@ -134,6 +134,28 @@ public sealed class AssetManagementRestTests : IDisposable
         var contract = Assert.Single((await service.GetAllAssetManagementContractsFromCustomer(new Request<int> { Data = 7 })).Result);
         Assert.Equal("L-1", contract.ContractNumber);
         Assert.Equal(6, Assert.Single(contract.Items).ObjectI3D);
+    }
+
+    [Fact]
+    public async Task OperatingSystemsByCustomer_AreThoseOfItsDevices()
+    {
+        using var service = new BradefenRestService();
+        await service.SaveAssetManagementOS(new Request<AssetManagementOSDTO> { Data = new() { DeviceI3D = 5, ReportedOS = "Windows 11" } });
+        await service.SaveAssetManagementOS(new Request<AssetManagementOSDTO> { Data = new() { DeviceI3D = 9, ReportedOS = "Debian" } });
+
+        var os = await service.GetAssetManagementOSByCustomerId(new Request<int> { Data = 7 });
+
+        Assert.Equal("Windows 11", Assert.Single(os.Result).ReportedOS);
+    }
+
+    [Fact]
+    public async Task OsFeatureNames_AreListedOnceInOrder()
+    {
+        using var service = new BradefenRestService();
+        foreach (var name in new[] { "b", "a", "b" })
+            await service.SaveAssetManagementOSFeature(new Request<AssetManagementOSFeatureDTO> { Data = new() { DeviceI3D = 5, Name = name } });
+
+        Assert.Equal(["a", "b"], (await service.GetAssetManagementOsFeatureListDistinct(new Request())).Result);
     }
 
     public void Dispose()

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration.Company;
+using NHibernate.Linq;
 
 namespace Bradefen.BusinessLogic.Administration.Company;
 
@@ -55,15 +56,19 @@ public class NumberGroupBL : BaseBL
     /// </summary>
     public int GetNextNumber(NumberGroupEnum numberGroupEnum, NumberGroup? numberGroup, bool updateDatabase)
     {
-        var groupI3D = numberGroup?.I3D ?? Session.GetSession()
-            .CreateSQLQuery("SELECT TOP 1 I3D FROM dbo.Nummernkreis WHERE NummerArt = :kind AND ISNULL(FilialI3D,0) = 0 ORDER BY I3D")
-            .SetParameter("kind", (int)numberGroupEnum)
-            .UniqueResult<int?>() ?? throw new InvalidOperationException($"No number group for {numberGroupEnum}.");
+        var kind = (int)numberGroupEnum;
+        var groupI3D = numberGroup?.I3D ?? Session.Query<NumberGroup>().Where(g => g.NumberKind == kind && (g.BranchI3D ?? 0) == 0)
+            .OrderBy(g => g.I3D).Select(g => (int?)g.I3D).FirstOrDefault() ?? throw new InvalidOperationException($"No number group for {numberGroupEnum}.");
+        var group = Session.Query<NumberGroup>().Where(g => g.I3D == groupI3D);
 
-        var sql = updateDatabase
-            ? "UPDATE dbo.Nummernkreis SET Aktuell = ISNULL(Aktuell,1) + ISNULL(Intervall,1) OUTPUT deleted.Aktuell WHERE I3D = :id"
-            : "SELECT Aktuell FROM dbo.Nummernkreis WHERE I3D = :id";
-        var current = Session.GetSession().CreateSQLQuery(sql).SetParameter("id", groupI3D).UniqueResult<int?>();
-        return current ?? 1;
+        // The group moves on first, so its row stays locked until the number is read and the transaction ends.
+        return Session.WithTransaction(() =>
+        {
+            if (updateDatabase)
+                group.Update(g => new NumberGroup { Current = (g.Current ?? 1) + (g.Interval ?? 1) });
+
+            var row = group.Select(g => new { g.Current, g.Interval }).Single();
+            return (row.Current ?? 1) - (updateDatabase ? row.Interval ?? 1 : 0);
+        });
     }
 }

@@ -5,7 +5,9 @@ using System.Linq.Expressions;
 using System.Threading.Tasks;
 using Bradefen.DAO;
 using Bradefen.Data.Entities;
+using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Interfaces.BL;
+using NHibernate.Linq;
 
 namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
 {
@@ -90,14 +92,11 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
         }
 
         /// <summary>
-        /// The keys of the devices of a customer, read from the device table with a parameter.
+        /// The keys of the devices of a customer.
         /// </summary>
         protected async Task<IList<int>> GetDeviceI3DsOfCustomer(int customerI3D)
         {
-            return await Session.GetSession()
-                .CreateSQLQuery("SELECT I3D FROM AssetManagementDevice WHERE CustomerI3D = :customerI3D")
-                .SetInt32("customerI3D", customerI3D)
-                .ListAsync<int>();
+            return await Session.GetGenericDAO<AssetManagementDevice>().Query().Where(d => d.CustomerI3D == customerI3D).Select(d => d.I3D).ToListAsync();
         }
 
         /// <summary>

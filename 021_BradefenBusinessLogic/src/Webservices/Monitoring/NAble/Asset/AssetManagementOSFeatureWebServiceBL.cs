@@ -74,7 +74,7 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
         /// </summary>
         public async Task<Result<List<string>>> GetAssetManagementOsFeatureListDistinct()
         {
-            List<string> names = await DAO.Query().Select(f => f.Name).Distinct().OrderBy(n => n).ToListAsync();
+            List<string> names = (await DAO.Query().Select(f => f.Name).Distinct().ToListAsync()).Order().ToList();
             return Result<List<string>>.AsSuccess(names);
         }
 

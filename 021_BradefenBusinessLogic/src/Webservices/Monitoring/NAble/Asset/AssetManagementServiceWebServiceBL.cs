@@ -37,9 +37,8 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
             List<int> customerDeviceI3Ds = [];
             foreach (int customerI3D in customerI3Ds)
             {
-                customerDeviceI3Ds.AddRange(await Session.GetSession()
-                    .CreateSQLQuery("SELECT I3D FROM AssetManagementDevice WHERE CustomerI3D = :customerI3D")
-                    .SetInt32("customerI3D", customerI3D).ListAsync<int>());
+                customerDeviceI3Ds.AddRange(await Session.GetGenericDAO<AssetManagementDevice>().Query()
+                    .Where(d => d.CustomerI3D == customerI3D).Select(d => d.I3D).ToListAsync());
             }
 
             return ToDTOs(await DAO.GetList(f => (deviceI3Ds.Count == 0 || deviceI3Ds.Contains(f.DeviceI3D))
