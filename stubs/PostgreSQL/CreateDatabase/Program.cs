@@ -1,10 +1,16 @@
 // Stand-in tool (README, "Stand-ins"): makes a PostgreSQL database that the server starts on in place of SQL Server.
 // The schema comes from the program's own mappings; the T-SQL update scripts are recorded as done, not run.
+using System.Reflection;
 using Bradefen.BusinessLogic.Administration.Environments;
+using Bradefen.BusinessLogic.Administration.Rights;
 using Bradefen.BusinessLogic.Administration.Scripts;
+using Bradefen.BusinessLogic.WebServices.Administration.Rights;
 using Bradefen.DAO;
 using Bradefen.DAO.PostgreSQL;
 using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Administration.Logins;
+using Bradefen.Data.Entities.EmployeeArea;
+using Bradefen.Interfaces.BL;
 using NHibernate.Tool.hbm2ddl;
 using Npgsql;
 
@@ -49,11 +55,34 @@ int version = SqlServerBL.GetLatestScriptNumber();
 await Execute("INSERT INTO Stammdat (I3D, Wert) VALUES (2, @version)", ("version", version));
 Console.WriteLine($"Recorded {scripts.Count} update scripts as done; database version {version}.");
 
-using (var sessionFactory = configuration.BuildSessionFactory())
+// The user with an employee, as the program's users are (e.g. a DirectNow connection or device delete records the
+// user's employee), and what the update scripts insert on SQL Server: the rights (UserRightsConst, whose values SystemRight
+// and UserRights name) and web rights (WebAccountRightsConst) by number, and the group "Administratoren" with the user in it.
+IEnumerable<FieldInfo> Constants(Type type) => type.GetFields().Where(f => f.IsLiteral && f.FieldType == typeof(int)).Concat(type.GetNestedTypes().SelectMany(Constants));
+using var sessionFactory = configuration.BuildSessionFactory();
+int userI3D;
 using (var session = sessionFactory.OpenSession())
 {
-    session.Save(new AppUser { Name = args[4], Password = args[5] });
+    var employeeI3D = session.Save(new Employee { LastName = args[4] });
+    userI3D = (int)session.Save(new AppUser { Name = args[4], Password = args[5], Employee = session.Load<EmployeeCompact>(employeeI3D) });
+    foreach (var right in Constants(typeof(UserRightsConst)).DistinctBy(f => f.GetRawConstantValue()))
+        session.Save(new AppRight { I3D = (int)right.GetRawConstantValue()!, Text = $"{right.DeclaringType!.Name}.{right.Name}" });
+    foreach (var right in Enum.GetValues<WebAccountRightsConst>().Distinct())
+        session.Save(new WebRights { I3D = (int)right, Caption = right.ToString() });
+    session.Save(new AppUserMember { AppUserI3D = userI3D, GroupI3D = (int)session.Save(new AppGroup { Name = UserRightsConst.ADMIN_ACCOUNT }) });
     session.Flush();
 }
-Console.WriteLine($"Created the user {args[4]}.");
+// The group gets every right as an administrator's ResetDefaultRightGroups gives it.
+using (var daoSession = new DAOSession(sessionFactory))
+{
+    var user = await daoSession.GetGenericDAO<AppUser>().GetById(userI3D);
+    var reset = await new AppRightsWebserviceBL(daoSession).ResetDefaultRightGroups(new LoggedInUser(user));
+    if (reset.Status != ResultStatus.Success)
+    {
+        Console.Error.WriteLine(reset.Message);
+        return 1;
+    }
+    Console.WriteLine($"Created the user {args[4]} in group {UserRightsConst.ADMIN_ACCOUNT}, which holds all {daoSession.Query<AppRight>().Count()} rights; "
+                      + $"{daoSession.Query<WebRights>().Count()} web rights.");
+}
 return 0;

@@ -136,8 +136,8 @@ namespace Bradefen.Host.AspNetCore.WcfBridge
                 _method = method;
                 _requestType = requestType;
                 // A Task<T> return type is unwrapped so that serialization and error responses use
-                // T.
-                _responseType = global::Bradefen.Host.Logic.TypeHelper.UnwrapTaskType(responseType);
+                // T; a plain Task answers with a plain Response.
+                _responseType = responseType == typeof(Task) ? typeof(Host.Messages.Response) : global::Bradefen.Host.Logic.TypeHelper.UnwrapTaskType(responseType);
                 _useCompression = useCompression;
                 _isDevelopment = isDevelopment;
             }
@@ -371,7 +371,7 @@ namespace Bradefen.Host.AspNetCore.WcfBridge
 
             /// <summary>
             /// Awaits async methods and unwraps Task&lt;T&gt; through its Result property. A
-            /// non-generic Task yields null, which SerializeResponse then rejects.
+            /// non-generic Task answers an empty success response once it has run.
             /// </summary>
             private async Task<object> InvokeMethod(Host.Messages.Request request)
             {
@@ -383,13 +383,13 @@ namespace Bradefen.Host.AspNetCore.WcfBridge
                     if (result is Task task)
                     {
                         await task.ConfigureAwait(false);
-                        if (task.GetType().IsGenericType)
+                        if (_method.ReturnType.IsGenericType)
                         {
                             var resultProperty = task.GetType().GetProperty("Result");
                             return resultProperty?.GetValue(task);
                         }
 
-                        return null;
+                        return Host.Messages.Response.AsSuccess();
                     }
 
                     return result;
