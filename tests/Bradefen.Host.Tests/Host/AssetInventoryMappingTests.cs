@@ -38,11 +38,13 @@ public sealed class AssetInventoryMappingTests : IDisposable
         using var session = _sessionFactory.OpenSession();
         Dao.MappedTables.Create(session, _file, ["AssetManagementCustomCategoryColumns", "AssetManagementCustomCategoryData", "AssetManagementDevices",
             "AssetManagementDriverDepotTyp", "AssetManagementDriverDepotModel", "AssetManagementDriverDepotTypToModel", "AssetManagementLicenseContainer",
-            "AssetManagementLicenseProduct", "AssetManagementDalrotiaConfigurations", "AssetManagementSecurityIssues", "AssetManagementCveSecurityIssueApplications"],
+            "AssetManagementLicenseProduct", "AssetManagementDalrotiaConfigurations", "AssetManagementSecurityIssues", "AssetManagementCveSecurityIssueApplications",
+            "AssetManagementComputerSystem"],
             typeof(AssetManagementCustomCategoryColumnMaps), typeof(AssetManagementCustomCategoryDataMaps), typeof(AssetManagementDeviceMaps),
             typeof(AssetManagementDriverDepotTypMaps), typeof(AssetManagementDriverDepotModelMaps), typeof(AssetManagementDriverDepotTypToModelMaps),
             typeof(AssetManagementLicenseContainerMaps), typeof(AssetManagementLicenseProductMaps), typeof(AssetManagementDalrotiaConfigurationMaps),
-            typeof(AssetManagementSecurityIssueMaps), typeof(AssetManagementCveSecurityIssueApplicationMaps), typeof(AssetManagementCveSecurityIssueReferenceLinkMaps));
+            typeof(AssetManagementSecurityIssueMaps), typeof(AssetManagementCveSecurityIssueApplicationMaps), typeof(AssetManagementCveSecurityIssueReferenceLinkMaps),
+            typeof(AssetManagementComputerSystemMaps));
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
 
@@ -64,7 +66,6 @@ public sealed class AssetInventoryMappingTests : IDisposable
     {
         using (var session = _sessionFactory.OpenSession())
         {
-            session.CreateSQLQuery("CREATE TABLE AssetManagementComputerSystem (I3D INTEGER PRIMARY KEY, DeviceI3D INT, Manufacturer TEXT, Model TEXT)").ExecuteUpdate();
             session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, DeviceClass, Deleted) VALUES (5, 7, 'Server', 0)").ExecuteUpdate();
             session.CreateSQLQuery("INSERT INTO AssetManagementComputerSystem (DeviceI3D, Manufacturer, Model) VALUES (5, 'HPE', 'DL380')").ExecuteUpdate();
         }
