@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Stand-in (README, "Stand-ins"): makes a PostgreSQL 15 database that the server starts on in place of SQL Server.
 # Starts the local cluster if it is down, creates the role (or sets its password) and re-creates the database, then runs the tool beside this
-# script: the schema from the program's mappings, every update script recorded as done, and one user to log in with, an administrator.
+# script: the schema from the program's mappings, every update script recorded as done, one user to log in with, an administrator,
+# and the standard company with its number groups.
 #   usage: create-database.sh <database> <role> <role password> <login user> <login password>
 set -euo pipefail
 if [ $# -ne 5 ]; then

@@ -4,11 +4,14 @@ using System.Reflection;
 using Bradefen.BusinessLogic.Administration.Environments;
 using Bradefen.BusinessLogic.Administration.Rights;
 using Bradefen.BusinessLogic.Administration.Scripts;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.RecurringScriptMethods;
 using Bradefen.BusinessLogic.WebServices.Administration.Rights;
 using Bradefen.DAO;
 using Bradefen.DAO.PostgreSQL;
 using Bradefen.Data.Entities.Administration;
+using Bradefen.Data.Entities.Administration.Company;
 using Bradefen.Data.Entities.Administration.Logins;
+using Bradefen.Data.Entities.Administration.MandatoryArea;
 using Bradefen.Data.Entities.EmployeeArea;
 using Bradefen.Interfaces.BL;
 using NHibernate.Tool.hbm2ddl;
@@ -70,6 +73,8 @@ using (var session = sessionFactory.OpenSession())
     foreach (var right in Enum.GetValues<WebAccountRightsConst>().Distinct())
         session.Save(new WebRights { I3D = (int)right, Caption = right.ToString() });
     session.Save(new AppUserMember { AppUserI3D = userI3D, GroupI3D = (int)session.Save(new AppGroup { Name = UserRightsConst.ADMIN_ACCOUNT }) });
+    // The standard company, which every installation has and whose number groups give new customers their numbers.
+    session.Save(new MandatoryExtended { Mandator = "Standard", Default = 1 });
     session.Flush();
 }
 // The group gets every right as an administrator's ResetDefaultRightGroups gives it.
@@ -84,5 +89,13 @@ using (var daoSession = new DAOSession(sessionFactory))
     }
     Console.WriteLine($"Created the user {args[4]} in group {UserRightsConst.ADMIN_ACCOUNT}, which holds all {daoSession.Query<AppRight>().Count()} rights; "
                       + $"{daoSession.Query<WebRights>().Count()} web rights.");
+    // The number groups, as the recurring script service makes them.
+    var fixNumberGroups = new FixMissingNumberGroups().ExecuteScript(daoSession);
+    if (fixNumberGroups.Status != ResultStatus.Success)
+    {
+        Console.Error.WriteLine(fixNumberGroups.Message);
+        return 1;
+    }
+    Console.WriteLine($"Created the standard company with {daoSession.Query<NumberGroup>().Count()} number groups.");
 }
 return 0;

@@ -1,4 +1,8 @@
+using Bradefen.BusinessLogic.Administration.Company;
+using Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.RecurringScriptMethods;
 using Bradefen.DAO;
+using Bradefen.Data.Entities.Administration.Company;
+using Bradefen.Data.Entities.Administration.MandatoryArea;
 using Bradefen.Data.Entities.EmployeeArea;
 using Bradefen.Data.WebServices.Sales.Customers;
 using Bradefen.Host.Messages;
@@ -24,7 +28,7 @@ public sealed class MasterDataTests : IDisposable
         NHibernate.Tool.hbm2ddl.SchemaMetadataUpdater.QuoteTableAndColumns(configuration, new NHibernate.Dialect.SQLiteDialect());
         _sessionFactory = configuration.BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
-        Dao.MappedTables.Create(session, _file, ["Personal", "Land", "Kunden", "Nummernkreis"],
+        Dao.MappedTables.Create(session, _file, ["Personal", "Land", "Kunden", "Nummernkreis", "Mandant", "Filiale"],
             typeof(DAOFactory).Assembly.GetTypes().Where(t => !t.IsAbstract && !t.IsGenericTypeDefinition && typeof(FluentNHibernate.IMappingProvider).IsAssignableFrom(t)).ToArray());
         session.Save(new Employee { LastName = "active" });
         session.Save(new Employee { LastName = "gone" });
@@ -52,6 +56,23 @@ public sealed class MasterDataTests : IDisposable
         var second = await service.SaveCustomer(new Request<CustomerDTO> { Data = new() { Name = "Globex" } });
 
         Assert.Equal((10000, 10005), (first.Result.Single().I3D, second.Result.Single().I3D));
+    }
+
+    [Fact]
+    public void FixMissingNumberGroups_AddsTheStandardCompanysMissingKindsOnce()
+    {
+        using var session = new DAOSession(_sessionFactory);
+        session.GetSession().Save(new MandatoryExtended { Mandator = "Standard", Default = 1 });
+        session.GetSession().Flush();
+        var kinds = Enum.GetValues<NumberGroupEnum>().Select(k => (int)k).Distinct().Count();
+
+        new FixMissingNumberGroups().ExecuteScript(session);
+        new FixMissingNumberGroups().ExecuteScript(session);
+
+        var groups = session.Query<NumberGroup>().ToList();
+        Assert.Equal(kinds, groups.Count);
+        Assert.Equal(10000, groups.Single(g => g.NumberKind == (int)NumberGroupEnum.Customer).Current);
+        Assert.All(groups.Where(g => g.NumberKind != (int)NumberGroupEnum.Customer), g => Assert.Equal((1, 1, 1, 0), (g.MandatorI3D, g.Current, g.Interval, g.BranchI3D)));
     }
 
     public void Dispose()

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration.Company;
+using Bradefen.Data.Entities.Administration.MandatoryArea;
+using Bradefen.Data.Entities.BranchArea;
 using NHibernate.Linq;
 
 namespace Bradefen.BusinessLogic.Administration.Company;
@@ -14,21 +16,6 @@ namespace Bradefen.BusinessLogic.Administration.Company;
 /// </summary>
 public class NumberGroupBL : BaseBL
 {
-    // Adds the row of one number kind where it is missing, starting at 1 with step 1, as update script
-    // 11173 does for the ticket projects: branch 0 for the standard company, one row per branch otherwise.
-    private const string AddMissingNumberGroup = @"
-        INSERT INTO dbo.Nummernkreis (NummerArt, MandantI3D, Aktuell, Beschreibung, Intervall, FilialI3D)
-        SELECT :kind, M.I3D, 1, :description, 1, 0
-        FROM dbo.Mandant M
-        WHERE NOT EXISTS(SELECT * FROM dbo.Nummernkreis WHERE NummerArt = :kind AND MandantI3D = M.I3D AND ISNULL(FilialI3D,0) = 0)
-        AND M.Standard = 1
-        UNION ALL
-        SELECT :kind, M.I3D, 1, :description, 1, F.I3D
-        FROM dbo.Mandant M
-        INNER JOIN dbo.Filiale F ON F.MandantI3D = M.I3D
-        WHERE NOT EXISTS(SELECT * FROM dbo.Nummernkreis WHERE NummerArt = :kind AND MandantI3D = M.I3D AND ISNULL(FilialI3D,0) = F.I3D)
-        AND ISNULL(M.Standard,0) <> 1";
-
     public NumberGroupBL(DAOSession session) : base(session)
     {
     }
@@ -39,14 +26,33 @@ public class NumberGroupBL : BaseBL
     /// </summary>
     public void RefreshAllNumberGroups()
     {
-        foreach (var field in typeof(NumberGroupEnum).GetFields(BindingFlags.Public | BindingFlags.Static)
-                     .GroupBy(f => (int)f.GetValue(null)!).Select(g => g.First()))
+        // One group per kind for the standard company (branch 0), one per branch for any other company.
+        var owners = Session.Query<MandatoryExtended>().Where(m => m.Default == 1).Select(m => m.I3D).ToList().Select(m => (Mandator: m, Branch: 0))
+            .Concat((from m in Session.Query<MandatoryExtended>()
+                     join b in Session.Query<Branch>() on m.I3D equals b.MandantI3D
+                     where (m.Default ?? 0) != 1
+                     select new { m.I3D, Branch = b.I3D }).ToList().Select(o => (Mandator: o.I3D, o.Branch)))
+            .ToList();
+        var existing = Session.Query<NumberGroup>().Select(g => new { g.NumberKind, g.MandatorI3D, Branch = g.BranchI3D ?? 0 }).ToList()
+            .Select(g => (g.NumberKind, g.MandatorI3D, g.Branch)).ToHashSet();
+
+        Session.WithTransaction(() =>
         {
-            Session.GetSession().CreateSQLQuery(AddMissingNumberGroup)
-                .SetParameter("kind", (int)field.GetValue(null)!)
-                .SetParameter("description", field.GetCustomAttribute<DescriptionAttribute>()?.Description ?? field.Name)
-                .ExecuteUpdate();
-        }
+            foreach (var field in typeof(NumberGroupEnum).GetFields(BindingFlags.Public | BindingFlags.Static)
+                         .GroupBy(f => (int)f.GetValue(null)!).Select(g => g.First()))
+            {
+                var kind = (int)field.GetValue(null)!;
+                foreach (var (mandator, branch) in owners.Where(o => !existing.Contains((kind, o.Mandator, o.Branch))))
+                {
+                    Session.GetSession().Save(new NumberGroup
+                    {
+                        NumberKind = kind, MandatorI3D = mandator, BranchI3D = branch, Current = 1, Interval = 1,
+                        Description = field.GetCustomAttribute<DescriptionAttribute>()?.Description ?? field.Name
+                    });
+                }
+            }
+            return owners.Count;
+        });
     }
 
     /// <summary>
