@@ -11,10 +11,10 @@ namespace Bitdefender.Net.Contracts.JsonHelpers;
 public class OneOf2Converter<T1, T2> : JsonConverter<OneOf.OneOf<T1, T2>>
 {
     /// <summary>
-    /// CanRead is false, so the serializer does not call ReadJson for reading; only writing goes
+    /// CanRead is true, so the serializer calls ReadJson for reading; both reading and writing go
     /// through this converter.
     /// </summary>
-    public override bool CanRead => false;
+    public override bool CanRead => true;
     
     public override void WriteJson(JsonWriter writer, OneOf.OneOf<T1, T2> value, JsonSerializer serializer)
     {
