@@ -17,10 +17,10 @@ public class OneOf2Converter2<T1, T2> : JsonConverter<OneOf.OneOf<T1, T2>>
     private readonly object _t2DiscriminatorValue;
 
     /// <summary>
-    /// CanRead is false, so ReadJson is not used by the serializer; in practice this converter only
-    /// writes.
+    /// CanRead is true, so ReadJson is used by the serializer to select the type from the
+    /// discriminator.
     /// </summary>
-    public override bool CanRead => false;
+    public override bool CanRead => true;
 
     /// <summary>
     /// The two discriminator values must differ, or T2 can never be chosen because T1 is tested
