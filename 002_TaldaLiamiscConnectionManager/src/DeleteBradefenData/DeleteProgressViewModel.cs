@@ -24,6 +24,7 @@ namespace TaldaLia.misc.ConnectionManager.DeleteBradefenData
         private readonly List<DeleteItemViewModel> _directories;
         public event EventHandler? CloseRequested;
         private readonly CancellationTokenSource _cts = new CancellationTokenSource();
+        private int _successCount;
 
         public DeleteProgressViewModel(string connectionString, List<DeleteItemViewModel> views, List<DeleteItemViewModel> storedProcedures, List<DeleteItemViewModel> functions, List<DeleteItemViewModel> tables, List<DeleteItemViewModel> directories)
         {
@@ -73,6 +74,7 @@ namespace TaldaLia.misc.ConnectionManager.DeleteBradefenData
         private async Task StartDeletion()
         {
             var successCount = 0;
+            _successCount = 0;
             // Starts empty so that an error before the deletion loop returns (for example a failed
             // OpenAsync) still yields a non-null failure list.
             List<string> failedItems = new List<string>();
@@ -98,8 +100,9 @@ namespace TaldaLia.misc.ConnectionManager.DeleteBradefenData
             }
             finally
             {
-                // On cancel or error, successCount and failedItems keep their initial zero and
-                // empty values, because the tuple assignment never ran.
+                // On cancel or error, failedItems keeps its initial empty value, because the tuple
+                // assignment never ran; successCount is taken from the running count.
+                successCount = _successCount;
                 Result = new DeleteResult
                 {
                     SuccessCount = successCount,
@@ -162,7 +165,7 @@ namespace TaldaLia.misc.ConnectionManager.DeleteBradefenData
                     {
                         ReportProgress(currentItem, $"Lösche View {view.Name}...");
                         await BradefenDatabaseObjects.DropViewAsync(connection, view.Name);
-                        successCount++;
+                        _successCount = ++successCount;
                         currentItem++;
                         madeProgress = true;
                         AppendLog($"[OK] View: {view.Name}");
@@ -183,7 +186,7 @@ namespace TaldaLia.misc.ConnectionManager.DeleteBradefenData
                     {
                         ReportProgress(currentItem, $"Lösche Stored Procedure {view.Name}...");
                         await BradefenDatabaseObjects.DropStoredProcedureAsync(connection, view.Name);
-                        successCount++;
+                        _successCount = ++successCount;
                         currentItem++;
                         madeProgress = true;
                         AppendLog($"[OK] Stored Procedure: {view.Name}");
@@ -204,7 +207,7 @@ namespace TaldaLia.misc.ConnectionManager.DeleteBradefenData
                     {
                         ReportProgress(currentItem, $"Lösche Funktion {view.Name}...");
                         await BradefenDatabaseObjects.DropFunctionAsync(connection, view.Name);
-                        successCount++;
+                        _successCount = ++successCount;
                         currentItem++;
                         madeProgress = true;
                         AppendLog($"[OK] Funktion: {view.Name}");
@@ -225,7 +228,7 @@ namespace TaldaLia.misc.ConnectionManager.DeleteBradefenData
                     {
                         ReportProgress(currentItem, $"Lösche Tabelle {view.Name}...");
                         await BradefenDatabaseObjects.DropTableAsync(connection, view.Name);
-                        successCount++;
+                        _successCount = ++successCount;
                         currentItem++;
                         madeProgress = true;
                         AppendLog($"[OK] Tabelle: {view.Name}");
@@ -249,7 +252,7 @@ namespace TaldaLia.misc.ConnectionManager.DeleteBradefenData
                         // directory item, or the null-forgiving access throws and the item counts
                         // as failed.
                         await BradefenDatabaseObjects.DeleteDirectoryAsync(connection, view.Id!.Value);
-                        successCount++;
+                        _successCount = ++successCount;
                         currentItem++;
                         madeProgress = true;
                         AppendLog($"[OK] Verzeichnis: {view.Name}");
