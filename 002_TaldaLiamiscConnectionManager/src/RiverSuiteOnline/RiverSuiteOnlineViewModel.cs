@@ -794,7 +794,8 @@ public class RiverSuiteOnlineViewModel : BindableBase
 
         // StopService clears IsLoading when it finishes, so the loading state can drop while the
         // update is still running.
-        if (IsServiceRunning)
+        var wasServiceRunning = IsServiceRunning;
+        if (wasServiceRunning)
             await StopService();
 
         LoadingMessage = LocalizedStrings.RiverSuiteOnlineViewModel_UpdateConfig_Installiere_NodeJS____;
@@ -876,6 +877,9 @@ public class RiverSuiteOnlineViewModel : BindableBase
         _oldHostname = hostNameWithoutPrefix;
         _oldPort = Port;
         _oldCertificate = SslCertificate;
+
+        if (wasServiceRunning)
+            await StartServiceFunction();
 
         IsLoading = false;
     }
