@@ -35,13 +35,13 @@ namespace Bradefen.DAO
         public T SaveOrUpdate(T entity, bool FlushChanges = true, bool clearSession=false)
         {
             Session.SaveOrUpdate(entity);
-            if(clearSession)
-            {
-                Session.Clear();
-            }
             if (FlushChanges)
             {
                 base.Session.Flush();
+            }
+            if(clearSession)
+            {
+                Session.Clear();
             }
             return entity;
         }
@@ -166,7 +166,7 @@ namespace Bradefen.DAO
                 command.CommandText = sqlText;
                 command.CommandType = CommandType.Text;
                 var result = command.ExecuteScalar();
-                if (result == DBNull.Value)
+                if (result == null || result == DBNull.Value)
                 {
                     return 0;
                 }
