@@ -27,7 +27,7 @@ namespace Bradefen.DAO.Statistics.Administration.Employees
             using (IDbCommand command = Session.Connection.CreateCommand())
             {
                 command.CommandType = CommandType.Text;
-                command.CommandText = "SELECT P.Vorname + ' ' + P.Name FROM Personal P WHERE P.I3D = @I3D";
+                command.CommandText = "SELECT ISNULL(P.Vorname, '') + ' ' + ISNULL(P.Name, '') FROM Personal P WHERE P.I3D = @I3D";
 
                 IDbDataParameter parameter = command.CreateParameter();
                 parameter.DbType = DbType.Int32;
@@ -108,10 +108,9 @@ namespace Bradefen.DAO.Statistics.Administration.Employees
                     DoWriteServiceOrderInformations(item, employeeI3D, counter);
 
                     // The 8 is a fixed day length, independent of the employee's target hours.
-                    // Example: 3 billable, 1 invoiced and 2 service order hours leave 8 - 3 - 1 -
-                    // 2 = 2. Invoiced hours are already inside the billable total, so they are
-                    // subtracted twice here. The result can go negative.
-                    item.NotRecordedHours = 8 - item.CalculableHours - item.CalculatedHours - item.ServiceOrderHours;
+                    // Example: 3 billable, 1 non-billable and 2 service order hours leave 8 - 3 - 1 -
+                    // 2 = 2. The result can go negative.
+                    item.NotRecordedHours = 8 - item.CalculableHours - item.IncalculableHours - item.ServiceOrderHours;
                 }
 
                 items.Add(item);
@@ -157,10 +156,9 @@ namespace Bradefen.DAO.Statistics.Administration.Employees
                     item.ServiceOrderHours += difference;
 
                     decimal price = reader.AsDecimal("Price", Decimal.Zero);
-                    // AmountPlanned is set to the running total of service order hours, replacing
-                    // any helpdesk amount written earlier for the day. For this reason, this
-                    // method must run after DoWriteHelpdeskInformations.
-                    item.AmountPlanned = item.ServiceOrderHours;
+                    // AmountPlanned accumulates the service order prices on top of any helpdesk
+                    // amount written earlier for the day.
+                    item.AmountPlanned += price;
                 }
                 reader.Close();
             }
