@@ -63,7 +63,7 @@ namespace Bradefen.DAO.UserTypes
                 throw new NotSupportedException();
             }
 
-            NHibernateUtil.String.NullSafeSet(cmd, DateTime.Today.Add(time), index, session);
+            NHibernateUtil.DateTime.NullSafeSet(cmd, DateTime.Today.Add(time), index, session);
         }
         #endregion
 
