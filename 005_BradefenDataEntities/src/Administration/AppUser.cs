@@ -59,7 +59,7 @@ namespace Bradefen.Data.Entities.Administration
         [DataMember]
         public virtual AuthentificationKind AuthentificationKind { get; set; }
         /// <summary>
-        /// Fullname is serialized although it has no setter, so it is computed on the sending side
+        /// Fullname is serialized although its setter ignores the value, so it is computed on the sending side
         /// only.
         /// </summary>
         [DataMember]
@@ -101,6 +101,7 @@ namespace Bradefen.Data.Entities.Administration
 
                 return retVal;
             }
+            protected set { }
         }
 
         public virtual EmployeeCompact Employee { get; set; }
