@@ -27,7 +27,8 @@ namespace Bradefen.Data.Entities.Base.ReportEngine
             Description = dataBase.Description;
             // Copying through the Base64 property creates a new array instead of sharing the
             // source one.
-            ReportBase64 = dataBase.ReportBase64;
+            if (dataBase.ReportArray != null)
+                ReportBase64 = dataBase.ReportBase64;
         }
     }
 }
