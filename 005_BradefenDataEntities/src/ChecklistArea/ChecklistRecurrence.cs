@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Bradefen.Interfaces.ChecklistArea;
 using Bradefen.Core.Extensions;
 
@@ -91,9 +92,9 @@ namespace Bradefen.Data.Entities.ChecklistArea
 
         private DateTime GetNextWeeklyStartDateTime(DateTime lastStartDateTime)
         {
-            // WeeklyDays is an enum, so this check never fires; an empty set of days keeps the
-            // loop below from ending.
-            if(WeeklyDays == null)
+            // An empty set of days would keep the loop below from ending, so at least one
+            // weekday must be checked.
+            if(WeeklyDays == null || !Enum.GetValues(typeof(DayOfWeek)).Cast<DayOfWeek>().Any(d => WeeklyDays.DayOfWeekIsChecked(d)))
             {
                 throw new Exception("The property WeeklyDays is not set");
             }
@@ -103,8 +104,9 @@ namespace Bradefen.Data.Entities.ChecklistArea
                 throw new Exception("The property WeeklySeed is not set");
             }
 
-            // Starts one day after the last start, so the same day is never returned again.
-            lastStartDateTime = lastStartDateTime.AddDays(1);
+            // Starts one day after the last start, so the same day is never returned again. A last
+            // start on Sunday closes a week, so the (WeeklySeed - 1) weeks in between are skipped.
+            lastStartDateTime = lastStartDateTime.AddDays(lastStartDateTime.DayOfWeek == DayOfWeek.Sunday ? 1 + (7 * (WeeklySeed.Value - 1)) : 1);
             var sundayOccured = lastStartDateTime.DayOfWeek == DayOfWeek.Sunday;
 
             while (!WeeklyDays.DayOfWeekIsChecked(lastStartDateTime.DayOfWeek))
