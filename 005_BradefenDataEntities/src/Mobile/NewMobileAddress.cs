@@ -52,7 +52,7 @@ namespace Bradefen.Data.Entities.Mobile
 
             set
             {
-                this.ContactPersonsList = value.ToList();
+                this.ContactPersonsList = value != null ? value.ToList() : null;
             }
         }
         [DataMember]
