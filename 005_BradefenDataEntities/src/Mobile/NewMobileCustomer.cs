@@ -65,7 +65,7 @@ namespace Bradefen.Data.Entities.Mobile
 
             set
             {
-                this.AddressesList = value.ToList();
+                this.AddressesList = value == null ? null : value.ToList();
             }
         }
 
@@ -88,7 +88,7 @@ namespace Bradefen.Data.Entities.Mobile
 
             set
             {
-                CRMsList = value.ToList();
+                CRMsList = value == null ? null : value.ToList();
             }
         }
 
@@ -112,7 +112,7 @@ namespace Bradefen.Data.Entities.Mobile
 
             set
             {
-                HelpdesksList = value.ToList();
+                HelpdesksList = value == null ? null : value.ToList();
             }
         }
         [DataMember]
