@@ -18,8 +18,16 @@ namespace Bradefen.Data.Entities.Monitoring.GFI
         /// </summary>
         public GfiCheck(GfiCheck copy)
         {
+            MainCategoryI3D = copy.MainCategoryI3D;
+            SubCategory1I3D = copy.SubCategory1I3D;
+            SubCategory2I3D = copy.SubCategory2I3D;
+            HelpdeskPriority = copy.HelpdeskPriority;
+            HelpdeskType = copy.HelpdeskType;
             CheckID = copy.CheckID;
             ClientID = copy.ClientID;
+            ClientName = copy.ClientName;
+            SiteName = copy.SiteName;
+            SiteID = copy.SiteID;
             HelpdeskI3D = copy.HelpdeskI3D;
             UID = copy.UID;
             SyncStatus = copy.SyncStatus;
