@@ -23,10 +23,10 @@ public class AssetManagementADSiteLink : BaseEntity
     [Obsolete("Only for NHibernate mapping, use ReplicationInterval")]
     public virtual long? ReplicationIntervalTicks
     {
-        // A null interval is written as 0 ticks. On load, 0 comes back as TimeSpan.Zero, not null,
-        // so null does not survive a round trip.
-        get => ReplicationInterval?.Ticks ?? 0;
-        set => ReplicationInterval = TimeSpan.FromTicks(value ?? 0);
+        // A null interval is written as null ticks and loads back as null,
+        // so null survives a round trip.
+        get => ReplicationInterval?.Ticks;
+        set => ReplicationInterval = value.HasValue ? TimeSpan.FromTicks(value.Value) : (TimeSpan?)null;
     }
 
     public virtual ADSiteLinkTransportType? TransportType {get;set;}
