@@ -82,12 +82,12 @@ namespace Bradefen.Data.Entities
         }
 
         /// <summary>
-        /// returns -99 if the type has no I3D property, otherwise the default hash code
+        /// returns -99 if the type has no I3D property, otherwise a hash based on I3D or the default hash code
         /// </summary>
         public override int GetHashCode()
         {
-            // The result is -99 only when I3D equals -99; otherwise the default reference hash is
-            // returned.
+            // The result is -99 when I3D equals -99; a positive I3D gives its own hash; otherwise
+            // the default reference hash is returned.
             Type t1 = GetType();
             int i3d = -99;
 
@@ -97,7 +97,7 @@ namespace Bradefen.Data.Entities
 
             return i3d == -99
                 ? i3d
-                : base.GetHashCode();
+                : i3d > 0 ? i3d.GetHashCode() : base.GetHashCode();
         }
 
         public enum StateEnum
@@ -171,7 +171,7 @@ namespace Bradefen.Data.Entities
         }
 
         /// <summary>
-        /// returns -99 if the type has no I3D property, otherwise the default hash code
+        /// returns -99 if the type has no I3D property, otherwise a hash based on I3D or the default hash code
         /// </summary>
         public override int GetHashCode()
         {
@@ -184,7 +184,7 @@ namespace Bradefen.Data.Entities
 
             return i3d == -99
                 ? (int)i3d
-                : base.GetHashCode();
+                : i3d > 0 ? i3d.GetHashCode() : System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
         }
     }
 }
