@@ -33,12 +33,13 @@ public class ReportDataQuery : ReportDataQueryBase
     }
 
     /// <summary>
-    /// Copies into the same report and appends itself there; the source's FavouriteUsers list is
-    /// not set up by this constructor.
+    /// Copies into the same report and appends itself there; FavouriteUsers starts as a new empty
+    /// list and is not copied from the source.
     /// </summary>
     public ReportDataQuery(ReportDataQuery query)
         : base(query)
     {
+        Initialize();
         ReportData = query.ReportData;
         ReportData.Queries.Add(this);
     }
