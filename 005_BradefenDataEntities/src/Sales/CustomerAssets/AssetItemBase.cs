@@ -287,13 +287,15 @@ public abstract class AssetItemBase<T> : PersistedEntity, System.ComponentModel.
                 li = li.OrderBy((Func<IAssetItemDisplayBase, int>)((o) => o.PositionInternal)).ToList();
                 double result = 0;
                 int i = li.IndexOf(this);
-                // The walk stops at the first following item whose Indent is not exactly Indent +
-                // 1. Deeper-nested items are skipped entirely rather than summed, so only direct
+                // The walk stops at the first following item whose Indent is not greater than
+                // Indent. Deeper-nested items are skipped entirely rather than summed, so only direct
                 // children contribute.
                 for (int j = 1; Enumerable.ElementAtOrDefault(li, i + j) != null &&
-                    Enumerable.ElementAt(li, i + j).Indent == Indent + 1; j++)
+                    Enumerable.ElementAt(li, i + j).Indent > Indent; j++)
                 {
                     IAssetItemDisplayBase a = Enumerable.ElementAt(li, i + j);
+                    if (a.Indent != Indent + 1)
+                        continue;
                     double test;
                     // A zero-quantity header would divide by zero, so each child adds 0 instead.
                     if (Math.Abs(Quantity) < 0.0000001)
