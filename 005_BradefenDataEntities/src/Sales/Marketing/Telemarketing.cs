@@ -10,7 +10,7 @@ namespace Bradefen.Data.Entities.Sales.Marketing
     /// </summary>
     public class Telemarketing : DBEntity
     {
-        private IList<EmployeeCompact> _editors;
+        private IList<EmployeeCompact> _editors = new List<EmployeeCompact>();
         private ReadOnlyCollection<EmployeeCompact> _readOnlyEditors;
         public virtual int Number { get; set; }
         public virtual string Caption { get; set; }
