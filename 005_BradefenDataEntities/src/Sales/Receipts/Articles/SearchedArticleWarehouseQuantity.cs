@@ -43,7 +43,7 @@ namespace Bradefen.Data.Entities.Sales.Receipts.Articles
         {
             unchecked
             {
-                int hash = base.GetHashCode();
+                int hash = 0;
                 hash = (hash * 397) ^ ArticleI3D;
                 hash = (hash * 397) ^ IsExternalArticle.GetHashCode();
                 hash = (hash * 397) ^ WarehouseI3D.GetHashCode();
