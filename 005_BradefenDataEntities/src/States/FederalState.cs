@@ -10,10 +10,13 @@ namespace Bradefen.Data.Entities.States
     [System.Serializable]
     public class FederalState : BaseEntity
     {
+        [DataMember]
         public virtual string FederalStateName { get; set; }
 
+        [DataMember]
         public virtual int? State { get; set; }
 
+        [DataMember]
         public virtual Country Country { get; set; }
     }
 }
