@@ -42,7 +42,11 @@ namespace Bradefen.Data.Entities.TradePool
             // = 25.
             get
             {
-                // Min of 0 divides a decimal by zero and throws DivideByZeroException.
+                // Min of 0 has no defined percentage, so 0 is returned.
+                if (this.Min == 0)
+                {
+                    return 0;
+                }
                 return 100 / this.Min * this.Max - 100;
             }
         }
