@@ -1,3 +1,4 @@
+using System;
 using Bradefen.Interfaces.Warehousing.InventoryManagement;
 
 namespace Bradefen.Data.Entities.Warehousing.InventoryManagement
@@ -5,6 +6,7 @@ namespace Bradefen.Data.Entities.Warehousing.InventoryManagement
     /// <summary>
     /// Markup tier of a secondary material group, with the same tier fields as MaterialMarkup.
     /// </summary>
+    [Serializable]
     public class SecondaryMaterialMarkup : DBEntity, ISecondaryMaterialMarkup
     {
         public virtual int SecondaryMaterialGroupI3D { get; set; }
