@@ -1174,7 +1174,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 					{
 						// A warning from the split is passed on as a warning result, and the
 						// caller treats that as a failed receipt.
-						return Result<XmlElement>.AsWarning(doc.CreateElement(String.Empty), splittedItemsResult.Message);
+						return Result<XmlElement>.AsWarning((XmlElement)null, splittedItemsResult.Message);
 					}
 				}
 
@@ -1648,7 +1648,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Abacus
 					}
 					else
 					{
-						return Result<XmlElement>.AsWarning(doc.CreateElement(string.Empty), splittedItemsResult.Message);
+						return Result<XmlElement>.AsWarning((XmlElement)null, splittedItemsResult.Message);
 					}
 				}
 
