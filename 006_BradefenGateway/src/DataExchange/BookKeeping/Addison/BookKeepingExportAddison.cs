@@ -261,10 +261,9 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Addison
             // from a null value.
             item.Append(BookKeepingExportHelper.Instance.FormatStringForCsvFile(costCentreSplit?.CostCentre, true, 0, true)); //21 KOST 1
             item.Append(delimiter);
-            // The split lines of a receipt take their amount from the receipt total (net plus
-            // tax), not from the split item. As a result, every split and cost-centre line of one
-            // receipt shows the same amount.
-            var grossAmount = receipt.NetPriceComplete + receipt.TaxPriceComplete;
+            // The split lines of a receipt take their amount from the split item, or from the
+            // cost centre of a cost-centre line, not from the receipt total.
+            var grossAmount = costCentreSplit?.GrossAmount ?? splitItem.GrossAmount;
             // For invoices, a positive gross amount goes to debit (Soll) and a negative one goes
             // to credit (Haben) as its absolute value. For example, -119.00 writes Soll 0 and
             // Haben 119.00. A zero amount writes 0 in both columns.
@@ -361,9 +360,10 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Addison
             // debit, a negative amount to credit as its absolute value.
             if (customerReceipt.Type == 1 || customerReceipt.Type == 2)
             {
-                item.Append(customerReceipt.GrossAmountThroughAcountSplit >= decimal.Zero ? customerReceipt.GrossAmountThroughAcountSplit : 0);      //22 Soll Betrag
+                var grossAmount = costCentreSplit?.GrossAmount ?? splitItem.GrossAmount;
+                item.Append(grossAmount >= decimal.Zero ? grossAmount : 0);      //22 Soll Betrag
                 item.Append(delimiter);
-                item.Append(customerReceipt.GrossAmountThroughAcountSplit <= decimal.Zero ? customerReceipt.GrossAmountThroughAcountSplit * -1 : 0); //23 Haben Betrag 
+                item.Append(grossAmount <= decimal.Zero ? grossAmount * -1 : 0); //23 Haben Betrag 
                 item.Append(delimiter);
             }
             else
@@ -680,9 +680,10 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Addison
             // not from the booking total.
             if (supplierReceipt.Type == 3 || supplierReceipt.Type == 4)
             {
-                item.Append(splitItem.GrossAmount <= decimal.Zero ? splitItem.GrossAmount * -1 : 0); //22 Soll Betrag
+                var grossAmount = costCentreSplit?.GrossAmount ?? splitItem.GrossAmount;
+                item.Append(grossAmount <= decimal.Zero ? grossAmount * -1 : 0); //22 Soll Betrag
                 item.Append(delimiter);
-                item.Append(splitItem.GrossAmount >= decimal.Zero ? splitItem.GrossAmount : 0);       //23 Haben Betrag 
+                item.Append(grossAmount >= decimal.Zero ? grossAmount : 0);       //23 Haben Betrag 
                 item.Append(delimiter);
             }
             else
