@@ -79,8 +79,13 @@ public class BookKeepingImportAddison : IBookKeepingImportDataToBradefen
                     importData.Date = DateTime.ParseExact(value, "MMyyyy", CultureInfo.InvariantCulture);
                     break;
                 case 3:
-                // Both columns set ContraAccount; column 4 is handled after column 3 and
-                // overwrites it.
+                    // Column 3 is handled after column 1 and replaces the client number in Account.
+                    if (!int.TryParse(value, out int konto))
+                    {
+                        throw new ArgumentException("Kontonummer ist nicht numerisch");
+                    }
+                    importData.Account = konto;
+                    break;
                 case 4:
                     if (!int.TryParse(value, out int gegenkonto))
                     {
