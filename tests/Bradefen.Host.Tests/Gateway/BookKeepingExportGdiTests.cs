@@ -34,4 +34,16 @@ public class BookKeepingExportGdiTests
             "<GKt>=3400<Btr>=100.00<StB>=19.00<StS>=9"], lines);
         Assert.Equal("Li-Rechnung 8: Artikel A-1 hat kein Aufwandskonto.", Assert.Single(result.FailedList, f => f.Key == failing).Value);
     }
+
+    [Fact]
+    public async Task ReceiptTotalWithMoreThanTwoDecimals_IsExportedWithoutHanging()
+    {
+        var receipt = Receipt(7, 3400);
+        receipt.NetPriceComplete = 100.004m;
+
+        var result = await Task.Run(() => new BookKeepingExportGDI().GetReceiptsBookingData([receipt], new BookKeepingExportConfiguration(), new BookKeepingExportUserSettings()))
+            .WaitAsync(TimeSpan.FromSeconds(10));
+
+        Assert.Empty(result.FailedList);
+    }
 }

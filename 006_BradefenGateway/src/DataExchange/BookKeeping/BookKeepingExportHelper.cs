@@ -325,7 +325,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
         private Result EliminateAmountDifference(IBookKeepingReceipt receipt, IList<BookKeepingExportAccountSplitDTO> accountSplits)
         {
             var sumAmounts = accountSplits.Sum(s => s.Amount + s.TaxAmount);
-            var diffAmount = receipt.NetPriceComplete + receipt.TaxPriceComplete - sumAmounts;
+            var diffAmount = Math.Round(receipt.NetPriceComplete + receipt.TaxPriceComplete, 2, MidpointRounding.AwayFromZero) - sumAmounts;
 
             if (diffAmount != decimal.Zero)
             {
@@ -337,7 +337,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
             }
 
             sumAmounts = accountSplits.Sum(s => s.AmountFC + s.TaxAmountFC);
-            diffAmount = receipt.NetPriceFCComplete + receipt.TaxPriceFCComplete - sumAmounts;
+            diffAmount = Math.Round(receipt.NetPriceFCComplete + receipt.TaxPriceFCComplete, 2, MidpointRounding.AwayFromZero) - sumAmounts;
 
             if (diffAmount != decimal.Zero)
             {
@@ -473,9 +473,8 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping
             var sumAmounts = accountSplits.Sum(s => s.Amount + s.TaxAmount);
             var diffAmount = receipt.NetPriceComplete + receipt.TaxPriceComplete - sumAmounts;
 
-            // Only differences of +2.00 or more are refused here; negative differences of any size
-            // pass on to the correction.
-            if (!accountSplits.Any() || diffAmount >= 2.0M)
+            // Differences of 2.00 or more in either direction are refused here.
+            if (!accountSplits.Any() || Math.Abs(diffAmount) >= 2.0M)
             {
                 var caption = GetReceiptCaptionWithNumber(receipt);
                 return Result.AsError($"{caption}: Keine Splitbuchungen vorhanden, oder Betrag der Splitbuchungen weicht zu stark vom Rechnungsbetrag ab (diff: {diffAmount}).");
