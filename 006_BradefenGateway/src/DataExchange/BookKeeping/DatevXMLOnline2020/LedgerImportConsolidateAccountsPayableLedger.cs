@@ -291,9 +291,9 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020 {
                 return decimal.Parse(this.ExchangeRateAsString, new CultureInfo("en-US", false));
             }
             set {
-                // Six fixed decimals with en-US separators, e.g. 1.2345 becomes "1.234500". With
-                // "#", a rate below 1 has no leading zero: 0.85 becomes ".850000".
-                ExchangeRateAsString = value.ToString("#.000000", new CultureInfo("en-US", false));
+                // Six fixed decimals with en-US separators, e.g. 1.2345 becomes "1.234500". A
+                // rate below 1 keeps its leading zero: 0.85 becomes "0.850000".
+                ExchangeRateAsString = value.ToString("0.000000", new CultureInfo("en-US", false));
             }
         }
         

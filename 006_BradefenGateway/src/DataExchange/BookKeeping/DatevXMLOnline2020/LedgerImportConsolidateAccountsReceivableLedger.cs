@@ -258,8 +258,8 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020 {
         }
 
         /// <summary>
-        /// Reading throws if no rate was set. Writing uses six decimals, and values below 1 lose
-        /// the leading zero: 0.85 becomes ".850000".
+        /// Reading throws if no rate was set. Writing uses six decimals, and values below 1 keep
+        /// the leading zero: 0.85 becomes "0.850000".
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public decimal exchangeRate {
@@ -267,7 +267,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020 {
                 return Decimal.Parse(this.ExchangeRateAsString, new CultureInfo("en-US", false));
             }
             set {
-                ExchangeRateAsString = value.ToString("#.000000", new CultureInfo("en-US", false));
+                ExchangeRateAsString = value.ToString("0.000000", new CultureInfo("en-US", false));
             }
         }
         
