@@ -174,8 +174,8 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020 {
         
         /// <summary>
         /// Not serialized itself; it reads and writes TaxAsString. The setter rounds to two places
-        /// with a period, e.g. 19 becomes "19.00" and 7.456 becomes "7.46". Setting null stores ""
-        /// and not null, so an empty tax element is still written.
+        /// with a period, e.g. 19 becomes "19.00" and 7.456 becomes "7.46". Setting null stores
+        /// null, so the tax element is left out.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.Nullable<decimal> tax {
@@ -185,7 +185,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020 {
                 return string.IsNullOrEmpty(this.TaxAsString) ? (decimal?)null : decimal.Parse(this.TaxAsString, new CultureInfo("en-US", false));
             }
             set {
-                TaxAsString = value.HasValue ? Convert.ToDecimal(value).ToString("0.00", new CultureInfo("en-US", false)) : "";
+                TaxAsString = value.HasValue ? Convert.ToDecimal(value).ToString("0.00", new CultureInfo("en-US", false)) : null;
             }
         }
         

@@ -162,7 +162,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020 {
         
         /// <summary>
         /// Same rule as the payable tax: two decimals with a period, e.g. 19 becomes "19.00". Null
-        /// becomes "", which still writes an empty tax element.
+        /// leaves the element out.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.Nullable<decimal> tax {
@@ -170,7 +170,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020 {
                 return string.IsNullOrEmpty(this.TaxAsString) ? (decimal?)null : decimal.Parse(this.TaxAsString, new CultureInfo("en-US", false));
             }
             set {
-                TaxAsString = value.HasValue ? value.Value.ToString("0.00", new CultureInfo("en-US", false)) : "";
+                TaxAsString = value.HasValue ? value.Value.ToString("0.00", new CultureInfo("en-US", false)) : null;
             }
         }
         
