@@ -8,6 +8,7 @@ using Bradefen.Interfaces.BL;
 using Bradefen.Interfaces.DataExchange.BookKeeping;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -181,7 +182,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXmlOnline
             // would add a duplicate key and Dictionary.Add would throw.
             foreach (BookKeepingExportCustomerBookingPosDataDTO dataPosition in data.Items)
             {
-                attributes.Add("quantity", dataPosition.Quantity.ToString());
+                attributes.Add("quantity", dataPosition.Quantity.ToString(CultureInfo.InvariantCulture));
                 attributes.Add("description_short", dataPosition.Text);
                 // Each item gets its own invoice_item_list element, and the price and accounting
                 // nodes below go into that latest one.
@@ -192,11 +193,11 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXmlOnline
                 attributes.Add("currency", data.CurrencyISOCode);
                 // Unit price is derived as the line total divided by quantity, e.g. 119 over 2
                 // gives 59.5; a quantity of zero is not guarded.
-                attributes.Add("gross_price_line_amount", (dataPosition.GrossTotalPrice / dataPosition.Quantity).ToString());
-                attributes.Add("tax", dataPosition.TaxRate.ToString());
-                attributes.Add("net_price_line_amount", dataPosition.NetPrice.ToString());
+                attributes.Add("gross_price_line_amount", (dataPosition.GrossTotalPrice / dataPosition.Quantity).ToString(CultureInfo.InvariantCulture));
+                attributes.Add("tax", dataPosition.TaxRate.ToString(CultureInfo.InvariantCulture));
+                attributes.Add("net_price_line_amount", dataPosition.NetPrice.ToString(CultureInfo.InvariantCulture));
                 // Tax per unit is derived the same way, e.g. 19 over 2 gives 9.5.
-                attributes.Add("tax_amount", (dataPosition.TaxTotalPrice / dataPosition.Quantity).ToString());
+                attributes.Add("tax_amount", (dataPosition.TaxTotalPrice / dataPosition.Quantity).ToString(CultureInfo.InvariantCulture));
                 CreateNodeWithDataAndAttributeValue(ref xmlDocument, ref xmlNodeItemList, "price_line_amount", "", attributes);
 
                 //// ################ accounting_info
@@ -209,7 +210,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXmlOnline
             //// ################# total_amount
             attributes.Clear();
             attributes.Add("currency", data.CurrencyISOCode);
-            attributes.Add("total_gross_amount_excluding_third-party_collection", data.GrossAmountThroughAcountSplit.ToString());
+            attributes.Add("total_gross_amount_excluding_third-party_collection", data.GrossAmountThroughAcountSplit.ToString(CultureInfo.InvariantCulture));
             // total_amount is kept in xmlNodeTotalAmount so tax_line can be nested under it.
             CreateNodeWithAttributesForOtherSubNodes(ref xmlDocument, ref xmlNodeRoot, ref xmlNodeTotalAmount, "total_amount", attributes);
 
@@ -362,7 +363,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXmlOnline
             attributes.Clear();
             foreach (BookKeepingExportSupplierBookingPosDataDTO dataPosition in data.Items)
             {
-                attributes.Add("quantity", dataPosition.Quantity.ToString());
+                attributes.Add("quantity", dataPosition.Quantity.ToString(CultureInfo.InvariantCulture));
                 attributes.Add("description_short", dataPosition.Text);
                 CreateNodeWithAttributesForOtherSubNodes(ref xmlDocument, ref xmlNodeRoot, ref xmlNodeItemList, "invoice_item_list", attributes);
 
@@ -371,10 +372,10 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXmlOnline
                 attributes.Add("currency", data.CurrencyISOCode);
                 // Cast to double before dividing, so the per-unit value is formatted as a double,
                 // e.g. 100 over 3 gives 33.333333333333336.
-                attributes.Add("gross_price_line_amount", ((double)dataPosition.GrossTotalPrice / dataPosition.Quantity).ToString());
-                attributes.Add("tax", dataPosition.TaxRate.ToString());
-                attributes.Add("net_price_line_amount", dataPosition.NetPrice.ToString());
-                attributes.Add("tax_amount", ((double)dataPosition.TaxTotalPrice / dataPosition.Quantity).ToString());
+                attributes.Add("gross_price_line_amount", ((double)dataPosition.GrossTotalPrice / dataPosition.Quantity).ToString(CultureInfo.InvariantCulture));
+                attributes.Add("tax", dataPosition.TaxRate.ToString(CultureInfo.InvariantCulture));
+                attributes.Add("net_price_line_amount", dataPosition.NetPrice.ToString(CultureInfo.InvariantCulture));
+                attributes.Add("tax_amount", ((double)dataPosition.TaxTotalPrice / dataPosition.Quantity).ToString(CultureInfo.InvariantCulture));
                 CreateNodeWithDataAndAttributeValue(ref xmlDocument, ref xmlNodeItemList, "price_line_amount", "", attributes);
 
                 //// ################ accounting_info
@@ -387,7 +388,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXmlOnline
             //// ################# total_amount
             attributes.Clear();
             attributes.Add("currency", data.CurrencyISOCode);
-            attributes.Add("total_gross_amount_excluding_third-party_collection", data.GrossAmountThroughAcountSplit.ToString());
+            attributes.Add("total_gross_amount_excluding_third-party_collection", data.GrossAmountThroughAcountSplit.ToString(CultureInfo.InvariantCulture));
             CreateNodeWithAttributesForOtherSubNodes(ref xmlDocument, ref xmlNodeRoot, ref xmlNodeTotalAmount, "total_amount", attributes);
 
             //// ################# tax_line
