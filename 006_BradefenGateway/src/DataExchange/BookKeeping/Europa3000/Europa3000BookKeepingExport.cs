@@ -190,9 +190,9 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Europa3000
                 // decimal mark needs replacing.
                 CreateTextNode(ref objDoc, ref node, "BETRAG", data.GrossAmountThroughAcountSplit.ToString("0.00").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, DECIMAL_SEPERATOR));
                 CreateTextNode(ref objDoc, ref node, "ISO", data.CurrencyISOCode);
-                // The exchange factor is also cut to two decimals, so a factor such as 1.0825 is
-                // written as "1.08".
-                CreateTextNode(ref objDoc, ref node, "KURS", data.CurrencyFactor.ToString("0.00").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, DECIMAL_SEPERATOR));
+                // The exchange factor keeps its precision with at least two decimals and no
+                // exponent, in the invariant culture: 1.0825 is written as "1.0825", 1 as "1.00".
+                CreateTextNode(ref objDoc, ref node, "KURS", data.CurrencyFactor.ToString("0.00########", CultureInfo.InvariantCulture));
 
                 // With a bookkeeping number, only the number references the address. Without one,
                 // a full ADRESSE block is embedded so the booking still carries the customer's
@@ -475,7 +475,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Europa3000
                 CreateTextNode(ref objDoc, ref node, "REGNR", data.Number.ToString());
                 CreateTextNode(ref objDoc, ref node, "BETRAG", data.GrossAmountThroughAcountSplit.ToString("0.00").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, DECIMAL_SEPERATOR));
                 CreateTextNode(ref objDoc, ref node, "ISO", data.CurrencyISOCode);
-                CreateTextNode(ref objDoc, ref node, "KURS", data.CurrencyFactor.ToString("0.00").Replace(CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator, DECIMAL_SEPERATOR));
+                CreateTextNode(ref objDoc, ref node, "KURS", data.CurrencyFactor.ToString("0.00########", CultureInfo.InvariantCulture));
 
                 // A supplier with a bookkeeping number is referenced by that number. Otherwise an
                 // inline ADRESSE block is written, under the same street-or-box rule as customers.
