@@ -69,7 +69,11 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
             }
 
             data.Date = DateTime.Parse(columns[0]);
-            data.MaturityDate = DateTime.Parse(columns[0+add+1]);
+            DateTime maturityDate;
+            if (DateTime.TryParse(columns[0 + add + 1], out maturityDate))
+            {
+                data.MaturityDate = maturityDate;
+            }
             string temp2 = columns[0 + add + 2];
             string tempInvoice = string.Empty;
             int tempInt = 0;
@@ -110,8 +114,13 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
                 data.AmountDebit = amount * -1;
             }
             
-            // int.Parse throws on a non-numeric account column instead of skipping the line.
-            data.Account = int.Parse(columns[0 + add + 5]);
+            // A non-numeric account column discards the line.
+            int account;
+            if (!int.TryParse(columns[0 + add + 5], out account))
+            {
+                return null;
+            }
+            data.Account = account;
             data.BookKeepingText = columns[0+add+7];
             return data;
         }
