@@ -132,7 +132,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SAP
                 receiptItem.TaxPriceTotalFCComplete = Math.Round(receiptItem.TaxPriceTotalFCComplete, 2, MidpointRounding.AwayFromZero);
             }
 
-            decimal sumItems = receipt.Items.Sum(s => s.NetPriceTotalFCComplete + s.TaxPriceTotalFCComplete);
+            decimal sumItems = Math.Round(receipt.Items.Sum(s => s.NetPriceTotalFCComplete + s.TaxPriceTotalFCComplete), 2, MidpointRounding.AwayFromZero);
             decimal brutto = Math.Round(receipt.NetPriceFCComplete + receipt.TaxPriceFCComplete, 2, MidpointRounding.AwayFromZero);
 
             // If the rounded gross total and the item sum differ, the difference is spread over
