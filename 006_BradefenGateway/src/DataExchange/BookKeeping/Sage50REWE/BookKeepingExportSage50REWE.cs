@@ -169,7 +169,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
                 return false;
             }
 
-            if (data.BookKeepingNumber.Trim() == "")
+            if ((data.BookKeepingNumber ?? "").Trim() == "")
             {
                 message = string.Format("Der Kunde {0} kann nicht exportiert werden. Keine Buchhaltungsnummer angegeben.", data.AddressNumber);
                 return false;
@@ -708,7 +708,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
                 return false;
             }
 
-            if (data.BookKeepingNumber.Trim() == "")
+            if ((data.BookKeepingNumber ?? "").Trim() == "")
             {
                 message = string.Format("Der Lieferant {0} kann nicht exportiert werden. Keine Buchhaltungsnummer angegeben.", data.AddressNumber);
                 return false;
@@ -1049,9 +1049,9 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
                 return false;
             }
 
-            // BookKeepingNumber is trimmed without a null check, so null throws. The message
+            // A null BookKeepingNumber is treated as empty. The message
             // reuses the customer wording.
-            if (item.BookKeepingNumber.Trim() == "")
+            if ((item.BookKeepingNumber ?? "").Trim() == "")
             {
                 message = string.Format("Die {0} kann nicht exportiert werden. Keine Buchhaltungsnummer des Kunden vorhanden.", recipeTypeText);
                 return false;
@@ -1139,6 +1139,12 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
                 if (value.Length > length)
                 {
                     value = value.Substring(0, length);
+                    // A doubled quote split by the cut must not leave a single quote behind.
+                    int trailingQuotes = value.Length - value.TrimEnd('"').Length;
+                    if (trailingQuotes % 2 == 1)
+                    {
+                        value = value.Substring(0, value.Length - 1);
+                    }
                 }
 
                 int dummy;
