@@ -190,11 +190,11 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SchillingAS400
                 // Account fields are a one-digit prefix followed by the number. The customer
                 // account uses "1" and the revenue account uses "3". The result is left-bound in 9
                 // characters, so a number longer than 8 digits loses its trailing digits.
-                AddItem(ref line, "1" + data.CustomerBookKeepingNumber, 9, true, true);
+                AddItem(ref line, "1" + data.CustomerBookKeepingNumber, 9, false, true);
             }
             else
             {
-                AddItem(ref line, "3" + RevenueAccount.ToString(), 9, true, true);
+                AddItem(ref line, "3" + RevenueAccount.ToString(), 9, false, true);
             }
             if (!isSubsequentBooking)
             {
@@ -202,7 +202,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SchillingAS400
             }
             else
             {
-                AddItem(ref line, "1" + data.CustomerBookKeepingNumber, 9, true, true);
+                AddItem(ref line, "1" + data.CustomerBookKeepingNumber, 9, false, true);
             }
 
             // On the customer side the header and its split lines take opposite debit/credit
