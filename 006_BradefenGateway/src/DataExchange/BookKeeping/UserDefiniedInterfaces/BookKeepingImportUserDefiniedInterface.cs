@@ -340,8 +340,8 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
 
             decimal value;
             // A separator of the form "<k>n" means an implied decimal point k digits from the
-            // right. For example, "2n" turns "12345" into 123.45. If k is longer than the value,
-            // Substring throws.
+            // right. For example, "2n" turns "12345" into 123.45. A value with k digits or fewer
+            // is padded with leading zeros first.
             if (decimalSeparator.Contains("n"))
             {
                 var indexToDecimal = decimalSeparator.Substring(0, decimalSeparator.IndexOf('n'));
@@ -350,6 +350,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.UserDefiniedInterfaces
                     return null;
                 }
 
+                columnValue = columnValue.PadLeft(startDecimal + 1, '0');
                 var replacedSeparatorValue = $"{columnValue.Substring(0, columnValue.Length - startDecimal)}{CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator}{columnValue.Substring(columnValue.Length - startDecimal, startDecimal)}";
                 columnValue = replacedSeparatorValue;
             }
