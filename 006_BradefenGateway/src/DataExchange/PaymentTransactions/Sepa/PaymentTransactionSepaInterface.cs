@@ -498,7 +498,7 @@ namespace Bradefen.Gateway.DataExchange.PaymentTransactions.Sepa
                 {
                     MndtId = exportItem.BankAccount.AuthorizationNumber,
                     DtOfSgntr = exportItem.BankAccount.AuthorizationDate.Value,
-                    AmdmntInd = true
+                    AmdmntInd = false
                 }
             };
 
