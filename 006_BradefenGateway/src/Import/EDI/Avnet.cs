@@ -525,7 +525,7 @@ namespace Bradefen.Gateway.Import.EDI
 
         /// <summary>
         /// Builds one ImportOrderPosition per LineItem directly under the root, in document order.
-        /// Only the first ProductNumber, MonetaryAmount and DateStamp of each item are read.
+        /// Every ProductNumber of each item is read, but only the first MonetaryAmount and DateStamp.
         /// </summary>
         private class LineItems
         {
@@ -564,26 +564,21 @@ namespace Bradefen.Gateway.Import.EDI
 
             private void ParseProductNumber(ImportOrderPosition position, XElement rootElement)
             {
-                var element = rootElement.Element(PRODUCT_NUMBER);
-
-                if (element == null)
+                foreach (var element in rootElement.Elements(PRODUCT_NUMBER))
                 {
-                    return;
-                }
-
-                // Only the first ProductNumber element is examined. If it is of type EAN, neither
-                // ArticleCode nor ManufacturerNumber gets set, even when other ProductNumber
-                // elements follow.
-                switch (element.Attribute(PRODUCT_NUMBER_ATTRIBUTE).Value)
-                {
-                    case PRODUCT_NUMBER_ATTRIBUTE_DISTRIBUTOR:
-                        position.ArticleCode = element.Value;
-                        break;
-                    case PRODUCT_NUMBER_ATTRIBUTE_EAN:
-                        break;
-                    case PRODUCT_NUMBER_ATTRIBUTE_SUPPLIER:
-                        position.ManufacturerNumber = element.Value;
-                        break;
+                    // Every ProductNumber element is examined. One of type EAN sets neither
+                    // ArticleCode nor ManufacturerNumber.
+                    switch (element.Attribute(PRODUCT_NUMBER_ATTRIBUTE).Value)
+                    {
+                        case PRODUCT_NUMBER_ATTRIBUTE_DISTRIBUTOR:
+                            position.ArticleCode = element.Value;
+                            break;
+                        case PRODUCT_NUMBER_ATTRIBUTE_EAN:
+                            break;
+                        case PRODUCT_NUMBER_ATTRIBUTE_SUPPLIER:
+                            position.ManufacturerNumber = element.Value;
+                            break;
+                    }
                 }
             }
 
