@@ -27,11 +27,14 @@ namespace Bradefen.Gateway.Portal
             }
              // A non-success HTTP status throws WebException here, so error bodies never reach
              // deserialization.
-             var response =await request.GetResponseAsync();
+             using (var response =await request.GetResponseAsync())
+             using (var responseStream = response.GetResponseStream())
+             {
                
                 var responseSerializer = new DataContractJsonSerializer(typeof(TResponse));
-                TResponse responseObject = (TResponse)responseSerializer.ReadObject(response.GetResponseStream());
+                TResponse responseObject = (TResponse)responseSerializer.ReadObject(responseStream);
                 return responseObject;
+             }
             
             
         }
