@@ -37,7 +37,7 @@ public class Result
 
     /// <summary>
     /// Returns success when every result succeeded, including an empty array, and a warning joining
-    /// all warning messages when any warning is present, even if errors are present too.
+    /// all warning messages when any warning and no error is present.
     /// </summary>
     public static Result Combine(params Result[] results)
     {
@@ -47,15 +47,15 @@ public class Result
             return Result.AsSuccess();
         }
 
-        if (results.Any(f => f.Status == ResultStatus.Warning))
+        if (results.Any(f => f.Status == ResultStatus.Warning) && !results.Any(f => f.Status == ResultStatus.Error))
         {
             return Result.AsWarning(string.Join(Environment.NewLine,
                 results.Where(f => f.Status == ResultStatus.Warning).Select(f => f.Message)));
         }
 
-        // When only errors and successes are present this throws rather than returning an error
-        // result, unlike the generic Combine.
-        throw new NotSupportedException();
+        // When any error is present this returns an error joining all error messages.
+        return Result.AsError(string.Join(Environment.NewLine,
+            results.Where(f => f.Status == ResultStatus.Error).Select(f => f.Message)));
     }
 
     public static Result AsSuccess()

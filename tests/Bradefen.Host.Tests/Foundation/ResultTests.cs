@@ -9,12 +9,12 @@ public class ResultTests
     {
         Assert.Equal(ResultStatus.Success, Result.Combine(Result.AsSuccess(), Result.AsSuccess("ok")).Status);
 
-        var warning = Result.Combine(Result.AsWarning("w1"), Result.AsError("e"), Result.AsWarning("w2"));
-        Assert.Equal(ResultStatus.Warning, warning.Status);
-        Assert.Equal("w1" + Environment.NewLine + "w2", warning.Message);
+        var mixed = Result.Combine(Result.AsWarning("w1"), Result.AsError("e"), Result.AsWarning("w2"));
+        Assert.Equal(ResultStatus.Error, mixed.Status);
+        Assert.Equal("e", mixed.Message);
 
-        // The non-generic Combine has no error outcome; the generic one joins the error messages.
-        Assert.Throws<NotSupportedException>(() => Result.Combine(Result.AsError("e")));
+        // An error outweighs warnings; both Combines join the error messages.
+        Assert.Equal(ResultStatus.Error, Result.Combine(Result.AsError("e")).Status);
         var error = Result<int>.Combine(7, Result.AsError("e1"), Result.AsSuccess(), Result.AsError("e2"));
         Assert.Equal(ResultStatus.Error, error.Status);
         Assert.Equal("e1" + Environment.NewLine + "e2", error.Message);
