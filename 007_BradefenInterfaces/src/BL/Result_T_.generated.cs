@@ -134,7 +134,7 @@ public class Result<T> : Result
 
     /// <summary>
     /// Returns success with data when all results succeeded or the array is empty, and a warning
-    /// with data when any warning exists, even if errors exist.
+    /// with data when any warning exists and no error exists.
     /// </summary>
     public static Result<T> Combine(T data, params Result[] results)
     {
@@ -143,7 +143,7 @@ public class Result<T> : Result
             return Result<T>.AsSuccess(data);
         }
 
-        if (results.Any(f => f.Status == ResultStatus.Warning))
+        if (results.Any(f => f.Status == ResultStatus.Warning) && !results.Any(f => f.Status == ResultStatus.Error))
         {
             return Result<T>.AsWarning(data, string.Join(Environment.NewLine,
                 results.Where(f => f.Status == ResultStatus.Warning).Select(f => f.Message)));
