@@ -39,9 +39,10 @@ namespace Bradefen.Interfaces.CustomerArea
 		[EnumMember()]
 		LendAdvanceDeliveryList = 8,
 		/// <summary>
-		/// Unlike its neighbours this value carries no EnumMember attribute, so the data contract
-		/// does not list it.
+		/// Like its neighbours this value carries an EnumMember attribute, so the data contract
+		/// lists it.
 		/// </summary>
+		[EnumMember()]
 		Offer = 9,
 		[EnumMember()]
 		Order = 10,
