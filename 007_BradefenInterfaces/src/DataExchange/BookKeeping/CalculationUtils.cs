@@ -158,9 +158,9 @@ public static class CalculationUtils
             currencyFactor = 1;
         }
 
-        // This overload divides by 1 plus the rebate percent, not 1 minus, before removing tax and
+        // This overload divides by 1 minus the rebate percent before removing tax and
         // factor.
-        return Math.Round(Math.Round(price, precision, MidpointRounding.AwayFromZero) / (1 + (rabate / 100)), precision, MidpointRounding.AwayFromZero) / (1 + (taxRate / 100)) / currencyFactor;
+        return Math.Round(Math.Round(price, precision, MidpointRounding.AwayFromZero) / (1 - (rabate / 100)), precision, MidpointRounding.AwayFromZero) / (1 + (taxRate / 100)) / currencyFactor;
     }
 
     /// <summary>
