@@ -3,13 +3,13 @@ using System.Runtime.Serialization;
 namespace Bradefen.Interfaces.Mail.Enums
 {
     /// <summary>
-    /// Members have no EnumMember attribute; order sets the numbers, Global being 0.
+    /// Members carry the EnumMember attribute; order sets the numbers, Global being 0.
     /// </summary>
     [DataContract]
     public enum MailTemplatePrio
     {
-        Global,
-        ContractType,
-        Contract
+        [EnumMember] Global,
+        [EnumMember] ContractType,
+        [EnumMember] Contract
     }
 }
