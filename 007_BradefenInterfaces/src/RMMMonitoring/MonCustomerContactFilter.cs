@@ -9,8 +9,10 @@ namespace Bradefen.Interfaces.RMMMonitoring
     [DataContract]
     public class MonCustomerContactFilter
     {
+        [DataMember]
         public List<int> I3Ds { get; set; }
 
+        [DataMember]
         public List<int> CustomerI3Ds { get; set; }
     }
 }
