@@ -9,10 +9,13 @@ namespace Bradefen.Interfaces.RMMMonitoring
     [DataContract]
     public class MonCustomerFilter
     {
+        [DataMember]
         public List<int> I3Ds { get; set; }
 
+        [DataMember]
         public List<string> Numbers { get; set; }
 
+        [DataMember]
         public List<string> ExternalIds { get; set; }
     }
 }

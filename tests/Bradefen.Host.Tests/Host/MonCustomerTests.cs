@@ -5,6 +5,7 @@ using Bradefen.Host.Services;
 using Bradefen.Interfaces.RMMMonitoring;
 using FluentNHibernate.Cfg.Db;
 using NHibernate;
+using TaldaLia.Bradefen.WebServices.Connections.Serializer;
 using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring;
 
 namespace Bradefen.Host.Tests.Host;
@@ -39,6 +40,21 @@ public sealed class MonCustomerTests : IDisposable
         Assert.Equal("Kept", Assert.Single(read.Result).Name);
         using var session = _sessionFactory.OpenSession();
         Assert.Equal(1L, session.CreateSQLQuery("select count(*) from MonCustomers where IsDeleted = 1").UniqueResult<long>());
+    }
+
+    [Fact]
+    public async Task FilterSentInTheDataContractFormat_ReadsOnlyTheNamedCustomers()
+    {
+        using var service = new BradefenRestService();
+        await service.SaveOrUpdateMonCustomers(new Request<List<MonCustomerDTO>> { Data = [new() { Number = "1", Name = "Wanted" }, new() { Number = "2", Name = "Other" }] });
+        var serializer = ContentType.DataContractSerializer.Serializer;
+        using var body = new MemoryStream();
+        await serializer.Serialize(typeof(Request<MonCustomerFilter>), new Request<MonCustomerFilter> { Data = new() { Numbers = ["1"] } }, body, CancellationToken.None);
+
+        var request = (Request<MonCustomerFilter>)await serializer.Deserialize(typeof(Request<MonCustomerFilter>), new MemoryStream(body.ToArray()), CancellationToken.None);
+        var read = await service.GetMonCustomers(request);
+
+        Assert.Equal("Wanted", Assert.Single(read.Result).Name);
     }
 
     public void Dispose()
