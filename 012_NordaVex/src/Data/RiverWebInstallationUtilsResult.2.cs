@@ -98,7 +98,7 @@ namespace NordaVex.Data
             {
                 return RiverWebInstallationUtilsResult<T>.AsSuccess(data);
             }
-            else if (results.Any(f => f.Status == ResultStatus.Warning))
+            else if (results.Any(f => f.Status == ResultStatus.Warning) && !results.Any(f => f.Status == ResultStatus.Error))
             {
                 return RiverWebInstallationUtilsResult<T>.AsWarning(data,string.Join(Environment.NewLine, results.Where(f => f.Status == ResultStatus.Warning).Select(f => f.Message)));
             } else 
