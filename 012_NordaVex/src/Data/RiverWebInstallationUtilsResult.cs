@@ -21,6 +21,10 @@ namespace NordaVex.Data
             {
                 return RiverWebInstallationUtilsResult.AsSuccess();
             }
+            else if (results.Any(f => f.Status == ResultStatus.Error))
+            {
+                return RiverWebInstallationUtilsResult.AsError(string.Join(Environment.NewLine, results.Where(f => f.Status != ResultStatus.Success).Select(f => f.Message)), results.First(f => f.Status == ResultStatus.Error).Error);
+            }
             else if (results.Any(f => f.Status == ResultStatus.Warning))
             {
                 return RiverWebInstallationUtilsResult.AsWarning(string.Join(Environment.NewLine, results.Where(f => f.Status == ResultStatus.Warning).Select(f => f.Message)));
