@@ -169,6 +169,8 @@ namespace NordaVex.Helper
         {
             try
             {
+                _tcpConnInfoArray = _ipGlobalProperties.GetActiveTcpConnections();
+                if (_ipGlobalProperties.GetActiveTcpListeners().Any(l => l.Port == port)) return GetUnblockedPort(++port);
                 for(int i = 0;i < _tcpConnInfoArray.Length;i++)
                 {
                     // If port is used, increase port
