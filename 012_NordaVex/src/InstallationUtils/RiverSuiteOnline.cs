@@ -317,7 +317,9 @@ namespace NordaVex.InstallationUtils
                 if (installationPath.EndsWith("\\"))
                     installationPath = installationPath.Remove(installationPath.Length - 1);
 
-                await Cli.Wrap("npm")
+                var node = Path.Combine(@"C:\Program Files\nodejs", "npm.cmd");
+
+                await Cli.Wrap(node)
                     .WithArguments("run uninstall-windows-service")
                     .WithWorkingDirectory(installationPath)
                     .WithValidation(CommandResultValidation.None)
