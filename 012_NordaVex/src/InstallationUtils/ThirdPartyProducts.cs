@@ -26,7 +26,7 @@ namespace NordaVex.InstallationUtils
                 var msiPath = Path.Combine(tempPath, DownloadHelper.NodeFile);
                 await Cli.Wrap("msiexec")
                     .WithArguments("/i " + msiPath + " /q")
-                    .WithValidation(CommandResultValidation.None)
+                    .WithValidation(CommandResultValidation.ZeroExitCode)
                     .ExecuteAsync();
 
                 return RiverWebInstallationUtilsResult.AsSuccess();
@@ -48,7 +48,7 @@ namespace NordaVex.InstallationUtils
                 var msiPath = Path.Combine(tempPath, DownloadHelper.UrlRewriteFile);
                 await Cli.Wrap("msiexec")
                     .WithArguments("/i " + msiPath + " /q")
-                    .WithValidation(CommandResultValidation.None)
+                    .WithValidation(CommandResultValidation.ZeroExitCode)
                     .ExecuteAsync();
 
                 return RiverWebInstallationUtilsResult.AsSuccess();
@@ -68,7 +68,7 @@ namespace NordaVex.InstallationUtils
             {
                 await Cli.Wrap(@"C:\Windows\System32\inetsrv\appcmd.exe")
                     .WithArguments("set config  -section:system.webServer/proxy /enabled:\"True\"  /commit:apphost")
-                    .WithValidation(CommandResultValidation.None)
+                    .WithValidation(CommandResultValidation.ZeroExitCode)
                     .ExecuteAsync();
 
                 return RiverWebInstallationUtilsResult.AsSuccess();
@@ -90,7 +90,7 @@ namespace NordaVex.InstallationUtils
                 var msiPath = Path.Combine(tempPath, DownloadHelper.ArrFile);
                 await Cli.Wrap("msiexec")
                     .WithArguments("/i " + msiPath + " /q")
-                    .WithValidation(CommandResultValidation.None)
+                    .WithValidation(CommandResultValidation.ZeroExitCode)
                     .ExecuteAsync();
 
                 return RiverWebInstallationUtilsResult.AsSuccess();
