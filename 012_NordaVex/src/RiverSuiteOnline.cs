@@ -273,13 +273,13 @@ namespace NordaVex
             {
                 List<Version> versions = new List<Version>();
 
-                // Every subfolder name must parse as a Version. A single folder with another name
-                // throws, and the catch turns that into an empty string.
+                // A subfolder whose name is not a Version is skipped.
                 string[] dirs = Directory.GetDirectories("C:\\Program Files (x86)\\Zenvirix\\RiverSuite Online");
 
                 foreach (string s in dirs)
                 {
-                    versions.Add(new Version(s.Substring(s.LastIndexOf("\\", StringComparison.Ordinal) + 1)));
+                    Version parsed;
+                    if (Version.TryParse(s.Substring(s.LastIndexOf("\\", StringComparison.Ordinal) + 1), out parsed)) versions.Add(parsed);
                 }
 
                 if (versions.Any())

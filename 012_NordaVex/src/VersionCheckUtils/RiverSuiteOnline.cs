@@ -21,9 +21,9 @@ namespace NordaVex.VersionCheckUtils
 
                 foreach (string s in dirs)
                 {
-                    // A folder name that is not a Version makes the constructor throw, and the
-                    // catch returns that exception as the result.
-                    versions.Add(new Version(s.Substring(s.LastIndexOf("\\", StringComparison.Ordinal) + 1)));
+                    // A folder name that is not a Version is skipped.
+                    Version parsed;
+                    if (Version.TryParse(s.Substring(s.LastIndexOf("\\", StringComparison.Ordinal) + 1), out parsed)) versions.Add(parsed);
                 }
 
                 if (versions.Any())
