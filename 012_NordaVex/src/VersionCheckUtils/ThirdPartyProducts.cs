@@ -50,9 +50,8 @@ namespace NordaVex.VersionCheckUtils
         {
             try
             {
-                // The key is opened writable, which needs administrative rights; without them
-                // OpenSubKey throws and the catch returns the error.
-                using (RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\IIS Extensions\URL Rewrite", true))
+                // The key is opened read-only, so no administrative rights are needed.
+                using (RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\IIS Extensions\URL Rewrite", false))
                 {
                     if (rk == null) return RiverWebInstallationUtilsResult<Version>.AsError("Reg Key is null");
 
@@ -74,9 +73,9 @@ namespace NordaVex.VersionCheckUtils
         {
             try
             {
-                // Same rules as the URL Rewrite check: the key is opened writable, and a missing
+                // Same rules as the URL Rewrite check: the key is opened read-only, and a missing
                 // or unparsable Version value throws into the catch.
-                using (RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\IIS Extensions\Application Request Routing", true))
+                using (RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\IIS Extensions\Application Request Routing", false))
                 {
                     if (rk == null) return RiverWebInstallationUtilsResult<Version>.AsError("Reg Key is null");
 
