@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Net;
 using System.Text;
 using System.Xml.Linq;
@@ -38,5 +39,21 @@ public class ITscopeApiTests
         // More than 50 codes are refused before any request is sent.
         var tooMany = await Assert.ThrowsAsync<ITscopeException>(() => api.GetProductsByManufacturerCodesAsync(new string[51]));
         Assert.IsType<ArgumentException>(tooMany.InnerException);
+    }
+
+    [Fact]
+    public void QuotaParser_ReadsFractionalQuotaUnderGermanCulture()
+    {
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            var quota = new ITscopeApiKeyQuotaParser().Parse(XElement.Parse("""<quotas><quota productName="API access">1000.5</quota></quotas>"""));
+            Assert.Equal(1000, quota.ApiAccess);
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Xml.Linq;
 
 using Bradefen.APIs.ITscopeDataAccess.Data;
@@ -34,9 +35,9 @@ internal class ITscopeApiKeyQuotaParser : IParser<ITscopeApiKeyQuota>
             return -1;
         }
 
-        // Parsed as double with the current culture, so a value like "1000.5" becomes 1000 after
+        // Parsed as double with the invariant culture, so a value like "1000.5" becomes 1000 after
         // truncation; unparsable text gives null.
-        if (!double.TryParse(element.Value, out var result))
+        if (!double.TryParse(element.Value, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out var result))
         {
             return null;
         }
