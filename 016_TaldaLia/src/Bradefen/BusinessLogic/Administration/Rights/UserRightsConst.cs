@@ -166,8 +166,8 @@ namespace Bradefen.BusinessLogic.Administration.Rights
         public const int RIGHT_INVDRUCK = 20400046;
         public const int RIGHT_INVOPTIONENAENDERN = 20400047;
         /// <summary>
-        /// BESTELLUNGANLEGEN (20400048) has the same value as Inventory.UNLOCK_INVENTORY_GROUP.
-        /// Both names grant the same permission.
+        /// BESTELLUNGANLEGEN (20400048) is not Inventory.UNLOCK_INVENTORY_GROUP, which has the
+        /// same value as RIGHT_INVENTURGRUPPENENTSPERREN (20400253).
         /// </summary>
         public const int RIGHT_BESTELLUNGANLEGEN = 20400048;
         public const int RIGHT_FEHLSNSANZEIGEN = 20400051;
@@ -560,7 +560,7 @@ namespace Bradefen.BusinessLogic.Administration.Rights
                 public const int DELETE_INVENTORY_GROUP = 20400045;
                 public const int PRINT_INVENTORY_STATISTIC = 20400046;
                 public const int CHANGE_INVENTORY_SETTINGS = 20400047;
-                public const int UNLOCK_INVENTORY_GROUP = 20400048;
+                public const int UNLOCK_INVENTORY_GROUP = 20400253;
             }
             /// <summary>
             /// Supplier-side document rights. The ONLY_OWN_BRANCH codes are separate values, so a
