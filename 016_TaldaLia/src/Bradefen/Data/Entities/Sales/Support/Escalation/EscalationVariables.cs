@@ -266,9 +266,9 @@ namespace Bradefen.Data.Entities.Sales.Support.Escalation
                             decimal? value = (decimal?)prop.GetValue(assetItem);
 
                             // Format "f" gives two decimals in the current culture, e.g. 12.5
-                            // becomes "12.50" (or "12,50"). A null value sets SubValue to null,
-                            // and Regex.Replace then treats that as an empty replacement.
-                            item.SubValue = value.HasValue ? value.Value.ToString("f") : null;
+                            // becomes "12.50" (or "12,50"). A null value sets SubValue to an
+                            // empty string.
+                            item.SubValue = value.HasValue ? value.Value.ToString("f") : string.Empty;
                         }
 
                         if (prop.PropertyType == typeof(int) || (Nullable.GetUnderlyingType(prop.PropertyType) == typeof(int)))
