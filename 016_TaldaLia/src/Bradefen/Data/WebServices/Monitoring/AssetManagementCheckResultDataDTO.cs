@@ -46,8 +46,8 @@ namespace Bradefen.Data.WebServices.Monitoring
 		{
 			get
 			{
-                // The field starts as an empty string, so on a new instance this branch is skipped
-                // and the date is never formatted. It runs when the value was set to null, or
+                // The field starts as null, so on a new instance the date is formatted on first
+                // read. It also runs when the value was set to null, or
                 // after DataContractSerializer deserialization left the member out, since that
                 // serializer skips field initializers.
                 if (lastActionDateAsString == null)
@@ -64,6 +64,6 @@ namespace Bradefen.Data.WebServices.Monitoring
                 lastActionDateAsString = value;
 			}
 		}
-		private string lastActionDateAsString = string.Empty;
+		private string lastActionDateAsString = null;
 	}
 }
