@@ -45,8 +45,8 @@ namespace Bradefen.Data.WebServices.Monitoring
         public string LastActionResult { get; set; }
 
         /// <summary>
-        /// Same caching pattern as LastActionDateAsString. Because the field starts empty,
-        /// formatting only happens once the value is null. Dates in year 1900 or earlier give an
+        /// Same caching pattern as LastActionDateAsString. Because the field starts null,
+        /// formatting happens on first read unless a value was set. Dates in year 1900 or earlier give an
         /// empty string, and the formatted text follows the server culture.
         /// </summary>
         [DataMember]
@@ -85,10 +85,10 @@ namespace Bradefen.Data.WebServices.Monitoring
         }
 
         /// <summary>
-        /// Initialized to empty rather than null, which on a constructed object stops the getters
-        /// from formatting the dates.
+        /// Initialized to null, so on a constructed object the getters
+        /// format the dates on first read.
         /// </summary>
-        private string transactionTimeAsString = string.Empty;
-		private string lastActionDateAsString = string.Empty;
+        private string transactionTimeAsString = null;
+		private string lastActionDateAsString = null;
     }
 }
