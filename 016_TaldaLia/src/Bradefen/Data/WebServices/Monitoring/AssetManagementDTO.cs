@@ -101,11 +101,10 @@ namespace Bradefen.Data.WebServices.Monitoring
             set { transactionTimeAsString = value; }
         }
         /// <summary>
-        /// Initialised to empty, so the getter's null branch runs only after null is assigned or
-        /// when DataContractSerializer creates the object without running field initialisers and
-        /// the payload lacks this member.
+        /// Starts as null, so the first read computes the text from TransactionTime unless a value
+        /// was assigned or deserialized before.
         /// </summary>
-        private string transactionTimeAsString = string.Empty;
+        private string transactionTimeAsString = null;
 
         /// <summary>
         /// Drive Name
@@ -212,7 +211,7 @@ namespace Bradefen.Data.WebServices.Monitoring
         /// Same rules as the field in AssetManagementCheckStatusReportDTO. The fallback from
         /// TransactionTime applies only when this field is null.
         /// </summary>
-        private string transactionTimeAsString = string.Empty;
+        private string transactionTimeAsString = null;
 
         /// <summary>
         /// Drive Name
