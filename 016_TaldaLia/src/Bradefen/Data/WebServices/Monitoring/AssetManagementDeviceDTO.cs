@@ -111,6 +111,7 @@ namespace Bradefen.Data.WebServices.Monitoring
         /// <summary>
         /// Status of the device.
         /// </summary>
+        [DataMember]
         public virtual int? Status { get; set; }
 
         /// <summary>
