@@ -52,9 +52,9 @@ namespace Bradefen.Data.WebServices.Monitoring
         public virtual int DeviceI3D { get; set; }
 
         /// <summary>
-        /// Has no [DataMember], so the data contract serializer neither sends nor receives this
-        /// value. It stays 0 on the receiving side.
+        /// Number of emergency plans for this monitor.
         /// </summary>
+        [DataMember]
         public virtual int EmergencyPlanCount { get; set; }
     }
 }
