@@ -68,9 +68,9 @@ namespace Bradefen.Data.WebServices.Monitoring
         public virtual int DeviceI3D { get; set; }
 
         /// <summary>
-        /// Without DataMember this count is never serialized, so a client always reads 0 whatever
-        /// the server set.
+        /// Number of emergency plans for this startup program.
         /// </summary>
+        [DataMember]
         public virtual int EmergencyPlanCount { get; set; }
 
         [DataMember]
