@@ -128,6 +128,7 @@ namespace Bradefen.Data.WebServices.Monitoring.RemoteManagers
         /// Bit flags meant to be OR-ed together, e.g. wallpaper 1 plus theming 8 gives 9. Zero is
         /// TS_PERF_DISABLE_NOTHING, not None.
         /// </summary>
+        [System.Flags]
         public enum PerfomanceOptions : int
         {
             TS_PERF_DISABLE_CURSOR_SHADOW = 32,
