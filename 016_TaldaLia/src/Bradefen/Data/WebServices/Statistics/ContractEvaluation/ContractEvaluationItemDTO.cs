@@ -365,8 +365,8 @@ namespace Bradefen.Data.WebServices.Statistics.ContractEvaluation
         {
             get
             {
-                // Sums only stored hours; CalculatedHour is not included.
-                return NoCalculableHour + VirtualRavenueHour;
+                // Sums stored hours, including CalculatedHour.
+                return NoCalculableHour + CalculatedHour + VirtualRavenueHour;
             }
         }
 
@@ -377,7 +377,7 @@ namespace Bradefen.Data.WebServices.Statistics.ContractEvaluation
         {
             get
             {
-                // Unlike the hour total, this includes CalculatedRevenue.
+                // Like the hour total, this includes CalculatedRevenue.
                 return NoCalculableRevenue + CalculatedRevenue + VirtualRevenueService;
             }
         }
