@@ -59,6 +59,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.DocuBoard.OwnDeployablePackage
         [DataMember]
         public DeployableVersionArchitecture Architecture { get; set; }
 
+        [DataMember]
         public DeployablePackagePSVersion PowershellVersions { get; set; }
 
         [DataMember]
