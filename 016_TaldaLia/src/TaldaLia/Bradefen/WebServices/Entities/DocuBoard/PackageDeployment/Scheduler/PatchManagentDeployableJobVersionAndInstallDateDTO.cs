@@ -26,8 +26,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.DocuBoard.PackageDeployment.Sch
 	[DataContract]
     public class PatchManagentDeployableJobVersionAndInstallDateDTO
     {
+        [DataMember]
         public string Version { get; set; }
 
+        [DataMember]
         public DateTime? InstallDate { get; set; }
     }
 
