@@ -9,7 +9,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Monitoring.WindowsUpdates
 	[DataContractAttribute]
 	public enum WindowsUpdateTypes
 	{
+		[EnumMemberAttribute]
 		utSoftware = 1,
+		[EnumMemberAttribute]
 		utDriver = 2,
 	}
 
