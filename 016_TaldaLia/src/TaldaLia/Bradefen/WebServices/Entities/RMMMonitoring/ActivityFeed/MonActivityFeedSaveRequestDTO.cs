@@ -32,9 +32,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.ActivityFeed
         public BradefenObjectKindNumeric? SecondTargetType { get; set; }
 
         /// <summary>
-        /// This has no DataMember, so it is never serialized and the third target id is lost on the
-        /// wire while its type is still sent.
+        /// The third target id, serialized alongside its type.
         /// </summary>
+        [DataMember]
         public int? TertTargetI3D { get; set; }
 
         [DataMember]
