@@ -20,11 +20,11 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
             DateTimeOffset endTime = targetDateTime;
             DateTimeOffset hourly;
 
-            endTime = endTime.Date
+            endTime = new DateTimeOffset(endTime.Date, endTime.Offset)
                 .AddHours(scheduleConfig.ToTime.Hour)
                 .AddMinutes(scheduleConfig.ToTime.Minutes);
 
-            startTime = startTime.Date
+            startTime = new DateTimeOffset(startTime.Date, startTime.Offset)
                 .AddHours(scheduleConfig.FromTime.Hour)
                 .AddMinutes(scheduleConfig.FromTime.Minutes);
 
@@ -103,7 +103,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
             int secondsPast = targetRuntime.Minute;
             DateTimeOffset targetDateTime = targetRuntime.AddDays(1);
     
-            targetDateTime = targetDateTime.Date.AddMinutes(secondsPast);
+            targetDateTime = new DateTimeOffset(targetDateTime.Date, targetDateTime.Offset).AddMinutes(secondsPast);
 
             return targetDateTime;
         }
@@ -116,7 +116,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
             DateTimeOffset tmpdate = lastExecutionTime;
             DateTimeOffset addedTime;
       
-            tmpdate = lastExecutionTime.Date
+            tmpdate = new DateTimeOffset(lastExecutionTime.Date, lastExecutionTime.Offset)
                 .AddHours(lastExecutionTime.Hour)
                 .AddMinutes(iteration);
 
@@ -190,7 +190,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
 
             // Snap to the first of the month. SecondsPast counts from there, e.g. 345600 gives the
             // 5th at 00:00. AddMonths from day 1 keeps day 1.
-            tmp = tmp.Date.AddDays(1 - tmp.Day);
+            tmp = new DateTimeOffset(tmp.Date.AddDays(1 - tmp.Day), tmp.Offset);
             tmp = tmp.AddHours(0);
             tmp = tmp.AddMinutes(0);
             tmp = tmp.AddSeconds(0);
