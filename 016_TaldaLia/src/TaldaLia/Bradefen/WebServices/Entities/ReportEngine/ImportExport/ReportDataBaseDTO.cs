@@ -15,8 +15,8 @@ namespace TaldaLia.Bradefen.WebServices.Entities.ReportEngine.ImportExport
         }
 
         /// <summary>
-        /// Copies Description and the report bytes through ReportBase64, so the source ReportArray
-        /// must not be null.
+        /// Copies Description and the report bytes through ReportBase64; a null source ReportArray
+        /// is copied as null.
         /// </summary>
         public ReportDataBaseDTO(ReportDataBaseDTO dataBase)
             : base(dataBase)
@@ -35,10 +35,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.ReportEngine.ImportExport
         public string ReportBase64
         {
             // ReportArray is the only stored value; this property serializes it as Base64 text. A
-            // null ReportArray makes the getter throw, and a null or malformed value makes the
-            // setter throw.
-            get { return Convert.ToBase64String(this.ReportArray); }
-            set { this.ReportArray = Convert.FromBase64String(value); }
+            // null ReportArray reads as null and a null value sets it to null; a malformed value
+            // makes the setter throw.
+            get { return this.ReportArray == null ? null : Convert.ToBase64String(this.ReportArray); }
+            set { this.ReportArray = value == null ? null : Convert.FromBase64String(value); }
         }
     }
 }
