@@ -92,9 +92,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 		/// <returns></returns>
 		public static BradefenConnectionSelfCareFormFieldDTO Create(SelfCareFormFieldDTO dto)
 		{
-			// Unlike the form-level lists, ComboboxItemList is mapped without a null check, so a
-			// source field with a null list throws ArgumentNullException from Select. Answer is
-			// always handed to the Create factory of its own type, even when it is null.
+			// Like the form-level lists, ComboboxItemList is mapped with a null check, so a
+			// source field with a null list keeps a null list. A null Answer stays null; any
+			// other Answer is handed to the Create factory of its own type.
 			// SelfCareFormFieldType is assigned directly, so both sides must share that type or
 			// have an implicit conversion.
 			return new BradefenConnectionSelfCareFormFieldDTO
@@ -105,12 +105,12 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 				Label = dto.Label,
 				VariablesName = dto.VariablesName,
 				SelfCareFormFieldType = (BradefenConnectionSelfCareFormFieldType)dto.SelfCareFormFieldType,
-				Answer = BradefenConnectionModuleCustomPropertyValueDTO.Create(dto.Answer),
+				Answer = dto.Answer == null ? null : BradefenConnectionModuleCustomPropertyValueDTO.Create(dto.Answer),
 				HideAnswer = dto.HideAnswer,
 				IsCrypted = dto.IsCrypted,
 				IsMandatory = dto.IsMandatory,
 				ReadRight = dto.ReadRight,
-				ComboboxItemList = dto.ComboboxItemList.Select(BradefenConnectionSelfCareFormFieldComboboxItemDTO.Create).ToList(),
+				ComboboxItemList = dto.ComboboxItemList?.Select(BradefenConnectionSelfCareFormFieldComboboxItemDTO.Create).ToList(),
 				ListItems = dto.ListItems,
 				SortItemsAlphabetically = dto.SortItemsAlphabetically,
 				Description = dto.Description,
@@ -124,10 +124,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 		/// <inheritdoc />
 		public SelfCareFormFieldDTO ToBradefenDto()
 		{
-			// Answer.ToDto() and ComboboxItemList.Select are called without null checks. A field
-			// received over the wire without an Answer or without a combobox list throws
-			// NullReferenceException or ArgumentNullException here, and that failure also aborts
-			// the conversion of the whole parent form.
+			// Answer.ToDto() and ComboboxItemList.Select are called with null checks. A field
+			// received over the wire without an Answer or without a combobox list keeps a null
+			// Answer or a null list here, and the conversion of the whole parent form goes on.
 			return new SelfCareFormFieldDTO
 			{
 				SelfCareFormI3D = this.SelfCareFormI3D,
@@ -136,12 +135,12 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
 				Label = this.Label,
 				VariablesName = this.VariablesName,
 				SelfCareFormFieldType = (global::Bradefen.Interfaces.SelfCare.SelfCareFormFieldType)this.SelfCareFormFieldType,
-				Answer = this.Answer.ToDto(),
+				Answer = this.Answer?.ToDto(),
 				HideAnswer = this.HideAnswer,
 				IsCrypted = this.IsCrypted,
 				IsMandatory = this.IsMandatory,
 				ReadRight = this.ReadRight,
-                ComboboxItemList = this.ComboboxItemList.Select(x => x.ToBradefenDto()).ToList(),
+                ComboboxItemList = this.ComboboxItemList?.Select(x => x.ToBradefenDto()).ToList(),
 				ListItems = this.ListItems,
 				SortItemsAlphabetically = this.SortItemsAlphabetically,
 				Description = this.Description,
