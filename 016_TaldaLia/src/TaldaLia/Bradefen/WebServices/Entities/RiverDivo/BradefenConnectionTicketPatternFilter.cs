@@ -105,6 +105,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RiverDivo
                 TicketPatternI3Ds = TicketPatternI3Ds,
                 ArticleI3Ds = ArticleI3Ds,
                 MaterialGroupI3Ds = MaterialGroupI3Ds,
+                SecondaryMaterialGroupI3Ds = SecondaryMaterialGroupI3Ds,
                 CustomerI3Ds = CustomerI3Ds,
                 AccountCustomFilterI3Ds = AccountCustomFilterI3Ds,
                 WithOutSelfCareFormFields = WithOutSelfCareFormFields,
