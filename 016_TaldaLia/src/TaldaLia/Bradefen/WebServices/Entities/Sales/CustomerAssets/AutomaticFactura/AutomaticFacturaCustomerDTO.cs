@@ -16,6 +16,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Sales.CustomerAssets.AutomaticF
             {
                 return I3D == 0 ? null : (int?)I3D;
             }
+            private set { }
         }
 
         [DataMember]
