@@ -49,9 +49,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Sales.Receipts.ContractLists
         [DataMember]
         public decimal? VATRate { get; set; }
         /// <summary>
-        /// Without [DataMember] this property is not serialized, so it is lost across the service
-        /// boundary and arrives null.
+        /// Reference to the special agreement; it is serialized so the link reaches the other side
+        /// of the service boundary.
         /// </summary>
+        [DataMember]
         public int? SpecialAgreementI3D { get; set; }
         [DataMember]
         public int? CostCenterI3D { get; set; }
@@ -75,8 +76,9 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Sales.Receipts.ContractLists
         [DataMember]
         public int? RevenueAccount { get; set; }
         /// <summary>
-        /// Without [DataMember] this property is not serialized and arrives as the enum default.
+        /// Serialized so the visibility setting reaches the other side.
         /// </summary>
+        [DataMember]
         public ReceiptItemVisibility Visible { get; set; }
         [DataMember]
         public int? FontStyle { get; set; }
