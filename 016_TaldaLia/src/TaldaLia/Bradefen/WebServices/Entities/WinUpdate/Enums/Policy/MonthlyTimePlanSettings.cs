@@ -8,10 +8,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Policy
     [DataContract]
     public enum MonthlyTimePlanSettings
     {
-        First = 0,
-        Second = 1,
-        Third = 3,
-        Fourth = 4,
-        Last = 5
+        [EnumMember] First = 0,
+        [EnumMember] Second = 1,
+        [EnumMember] Third = 3,
+        [EnumMember] Fourth = 4,
+        [EnumMember] Last = 5
     }
 }
