@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter
 {
     /// <summary>
-    /// None of these properties has DataMember, so under DataContract none of them is serialized.
+    /// Each of these properties has DataMember, so under DataContract each of them is serialized.
     /// </summary>
     [DataContract]
     public class WindowsUpdateFilterRequest
@@ -11,21 +11,25 @@ namespace TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Filter
         /// <summary>
         /// Selected Device
         /// </summary>
+        [DataMember]
         public int? DeviceI3D { get; set; }
 
         /// <summary>
         /// Selected Status
         /// </summary>
+        [DataMember]
         public bool AutomaticInstall { get; set; }
         
         /// <summary>
         /// Install-mode flag, in line with AutomaticInstall and IgnoreInstall.
         /// </summary>
+        [DataMember]
         public bool ManualInstall { get; set; }
 
         /// <summary>
         /// Selected Status
         /// </summary>
+        [DataMember]
         public bool IgnoreInstall { get; set; }
     }
 }
