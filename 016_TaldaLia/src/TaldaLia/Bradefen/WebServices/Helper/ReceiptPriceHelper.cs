@@ -264,6 +264,8 @@ namespace TaldaLia.Bradefen.WebServices.Helper
             }
 
             var price = basePrice * (isForeignCurrency ? currencyFactor : 1);
+            // A precision of -1 means no rounding of the unit price.
+            if (precision == -1) return price * ((100 - discount) / 100);
             // The converted price is rounded before the discount and again after it. Example:
             // 9.995 at precision 2 gives 10.00; with a 15 discount that becomes 8.50.
             var roundedPrice = Math.Round(price, precision, MidpointRounding.AwayFromZero);
