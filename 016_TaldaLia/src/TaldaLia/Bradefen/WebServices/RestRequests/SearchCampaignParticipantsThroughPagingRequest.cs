@@ -12,16 +12,19 @@ namespace TaldaLia.Bradefen.WebServices.RestRequests
         /// <summary>
         /// Gets/Sets the current page index
         /// </summary>
+        [DataMember]
         public int Page { get; set; }
 
         /// <summary>
         /// Gets/Sets the count of entries per page
         /// </summary>
+        [DataMember]
         public int EntriesPerPage { get; set; }
 
         /// <summary>
         /// Gets/Sets the filter to search for campaign participants
         /// </summary>
+        [DataMember]
         public CampaignParticipantsSearchFilter Filter { get; set; }
     }
 }
