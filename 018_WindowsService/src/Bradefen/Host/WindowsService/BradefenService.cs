@@ -22,10 +22,10 @@ public class BradefenService : ServiceBase {
 		}
 	}
 
-	protected override async void OnStop() {
+	protected override void OnStop() {
 		try {
 			Logger.Info("OnStop started.");
-			await BradefenHost.Instance.Stop();
+			BradefenHost.Instance.Stop().GetAwaiter().GetResult();
 			Logger.Info("OnStop finished successfully.");
 		} catch (Exception ex) {
 			Logger.Error(ex, "OnStop error: " + ex.Message);
