@@ -144,7 +144,14 @@ public class EventAggregator : IEventAggregator, IDisposable
 				{
 					break;
 				}
-				Publish(result);
+				try
+				{
+					Publish(result);
+				}
+				catch (Exception)
+				{
+					// A failing message must not end the loop; later messages are still delivered.
+				}
 			}
 		}
 	}
