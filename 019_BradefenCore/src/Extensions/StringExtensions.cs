@@ -259,10 +259,12 @@ public static class StringExtensions
 		string value = match.Value;
 		// Cuts off "&#" or "&#x" and the ";". For "&#123;" that leaves "123", which becomes '{'.
 		string s = value.Substring(2 + (hex ? 1 : 0), value.Length - (3 + (hex ? 1 : 0)));
-		// "&#;" gives an empty string here, and int.Parse throws on it.
-		int num = int.Parse(s, hex ? NumberStyles.HexNumber : NumberStyles.Integer);
-		// Casting to char keeps only 16 bits, so code points above 0xFFFF come out as a different
-		// character.
+		// "&#;" gives an empty string here, which does not parse, so the entity is left for HtmlDecode.
+		if (!int.TryParse(s, hex ? NumberStyles.HexNumber : NumberStyles.Integer, CultureInfo.CurrentCulture, out int num) || num > 0xFFFF)
+		{
+			// Code points above 0xFFFF do not fit in one char, so HtmlDecode handles them.
+			return value;
+		}
 		return ((char)num).ToString();
 	}
 
