@@ -26,9 +26,13 @@ namespace Bradefen.Core.Extensions
         private DateTime FirstDateOfWeek(int year, int weekOfYear, System.Globalization.CultureInfo cultureInfo)
         {
             DateTime jan1 = new DateTime(year, 1, 1);
-            // This can be negative or positive, so the result is the culture's week start nearest
-            // to 1 January. That may fall in the previous year.
+            // This is zero or negative, so the result is the culture's week start on or before
+            // 1 January. That may fall in the previous year.
             int daysOffset = (int)cultureInfo.DateTimeFormat.FirstDayOfWeek - (int)jan1.DayOfWeek;
+            if (daysOffset > 0)
+            {
+                daysOffset -= 7;
+            }
             DateTime firstMonday = jan1.AddDays(daysOffset);
 
             var calendar = cultureInfo.Calendar;
