@@ -17,7 +17,7 @@ namespace Bradefen.Core.Extensions
 
 			var member = self.GetType().GetField(self.ToString());
 			var attribute = member
-				.GetCustomAttributes(typeof(DescriptionAttribute), false)
+				?.GetCustomAttributes(typeof(DescriptionAttribute), false)
 				.OfType<DescriptionAttribute>()
 				.FirstOrDefault();
 

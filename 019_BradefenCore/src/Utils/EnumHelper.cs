@@ -13,7 +13,7 @@ namespace Bradefen.Core.Utils
             // A value that matches no single named member, such as a flag combination, finds no
             // field here.
             var fi = value.GetType().GetField(value.ToString());
-            var attributes = (DescriptionAttribute[])fi.GetCustomAttributes(typeof(DescriptionAttribute), false);
+            var attributes = fi == null ? new DescriptionAttribute[0] : (DescriptionAttribute[])fi.GetCustomAttributes(typeof(DescriptionAttribute), false);
 
             if (attributes.Length == 0)
             {
