@@ -7,8 +7,7 @@ class FixGdataActiveDevices : BaseRecurringScriptMethod
     public override IEnumerable<string> GetScripts()
     {
         // Active-device rows must be deleted before their device information rows, because this
-        // join needs those rows. Only AVProduct 1 is filtered here; the second query removes every
-        // product.
+        // join needs those rows. Both queries are limited to AVProduct 1.
         yield return
             "DELETE GD\r\n"
             + "FROM AntivirusActiveDevices GD\r\n"
@@ -18,6 +17,6 @@ class FixGdataActiveDevices : BaseRecurringScriptMethod
 
         yield return
             "DELETE FROM AntivirusDeviceInformation\r\n"
-            + "WHERE DATEDIFF(DAY, LastGatewayStart, GETDATE()) > 45";
+            + "WHERE AVProduct = 1 AND DATEDIFF(DAY, LastGatewayStart, GETDATE()) > 45";
     }
 }
