@@ -66,6 +66,7 @@ internal class ScriptMethod10220 : IScriptMethod
             "cvw_CreditVoucherPos",
             "cvw_OfferHead",
             "cvw_OrderHead",
+            "cvw_DeliveryListHead",
             "cvw_PickupListHead",
             "cvw_InvoiceHead",
             "cvw_CreditVoucherHead",
