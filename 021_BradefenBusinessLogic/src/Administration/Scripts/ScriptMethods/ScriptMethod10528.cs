@@ -29,14 +29,22 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 return result;
             }
 
-            // Its result is not checked, so the step still reports success after it.
-            await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "Acquision");
+            // An erroneous result stops the step, so it does not report success.
+            var acquisionResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "Acquision");
+            if (acquisionResult.Status == ResultStatus.Error)
+            {
+                return acquisionResult;
+            }
 
             // Befehl muss ausgeführt werden, falls die Spalte VORHER nicht existiert hat;
             // die erste Ausführung würde schon die Spalte befüllen
             if (result.Data == 0)
             {
-                await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "Update");
+                var updateResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "Update");
+                if (updateResult.Status == ResultStatus.Error)
+                {
+                    return updateResult;
+                }
             }
 
             return Result.AsSuccess();
