@@ -174,7 +174,7 @@ UNION ALL
 SELECT         4 AS Type, IH.I3D, IH.Number, '' AS Caption, ISNULL(RK.VarFeld1,'') AS VariableTextField1, RK.GutschriftsNr AS ExternalReceiptNumber, 
                    CASE WHEN YEAR(RK.GutschriftsDatum) < 1905 THEN NULL ELSE RK.GutschriftsDatum END AS ExternalReceiptDate, 
                    CASE WHEN YEAR(RK.FaelligAm) < 1905 THEN NULL ELSE RK.FaelligAm END AS DueDate, IH.Date, IH.Version,
-        ISNULL(LF.BuchhaltNr,K.Datev) AS AddressBookKeepingNumber,'' AS BookKeepingNumberDifferentInvoiceAddress, K.SteuerNr AS TaxNumber, ZK.Zahlungstyp AS PaymentTypeNumber, ZK.Untdid4461, 
+        CASE WHEN LF.BuchhaltNr = '' THEN K.Datev ELSE ISNULL(LF.BuchhaltNr, K.Datev) END AS AddressBookKeepingNumber,'' AS BookKeepingNumberDifferentInvoiceAddress, K.SteuerNr AS TaxNumber, ZK.Zahlungstyp AS PaymentTypeNumber, ZK.Untdid4461, 
                    ZK.Kurztext AS PaymentConditionsText, rk.ZahlKondText AS PaymentConditionFull, K.I3D AS AddressNumber, ZK.FaelligPlusTage AS DuePlusDays, '' AS OwnSupplierNumber,
         LK2.Land AS Country, ZK.LaenPer1 AS Skonto1OffDay, ZK.Skonto1 AS Skonto1Percent, 
                    P.KurzZeich AS LastChangedBy,
