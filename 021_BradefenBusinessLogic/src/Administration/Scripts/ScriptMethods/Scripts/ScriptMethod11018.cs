@@ -6,8 +6,8 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 {
     /// <summary>
     /// Replaces the cvw_Tickets view in place, so every column kept here is the full column set
-    /// callers see afterwards. Because Kunden is joined with INNER JOIN, a ticket whose KundeI3D
-    /// has no customer row is left out of the view. Ids stored as zero or negative come out as
+    /// callers see afterwards. Because Kunden is joined with LEFT OUTER JOIN, a ticket whose KundeI3D
+    /// has no customer row stays in the view. Ids stored as zero or negative come out as
     /// NULL.
     /// </summary>
     internal class ScriptMethod11018 : BaseScriptMethod
@@ -151,7 +151,7 @@ SELECT hr.I3D
   , vertArt.Bezeichnung AS ContractTypeCaption
   , (SELECT COUNT(*) FROM dbo.hlpdsk_history hh WHERE hh.RequestI3D = hr.I3D) as HistoryCount
 FROM dbo.hlpdsk_requests AS hr
-INNER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
+LEFT OUTER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
 LEFT OUTER JOIN dbo.hlpdsk_status AS hs ON hs.I3D = hr.Status
 LEFT OUTER JOIN dbo.hlpdsk_prioritaeten AS hp ON hp.I3D = hr.Prioritaet
 LEFT OUTER JOIN dbo.hlpdsk_typen AS ht ON ht.I3D = hr.hlpdsk_typenI3D

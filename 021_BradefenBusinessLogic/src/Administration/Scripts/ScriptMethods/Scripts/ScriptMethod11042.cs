@@ -163,7 +163,7 @@ SELECT hr.I3D
   , hr.CreatedFromTicketPatternI3D
   , hr.ProjectNumber
 FROM dbo.hlpdsk_requests AS hr
-INNER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
+LEFT OUTER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
 LEFT OUTER JOIN dbo.hlpdsk_status AS hs ON hs.I3D = hr.Status
 LEFT OUTER JOIN dbo.hlpdsk_prioritaeten AS hp ON hp.I3D = hr.Prioritaet
 LEFT OUTER JOIN dbo.hlpdsk_typen AS ht ON ht.I3D = hr.hlpdsk_typenI3D
