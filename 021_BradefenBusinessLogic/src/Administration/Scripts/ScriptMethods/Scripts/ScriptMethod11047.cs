@@ -43,9 +43,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 
 		private string updateBetreff = "UPDATE  MailVorlagen Set Betreff = REPLACE(Betreff,'@@RechnungsNr@@', '@@RechnungsNR@@') where ObjectKind = 22 and TemplatePrio = 0 and SubObjectKind = 1";
 		/// <summary>
-		/// Body is cast to varchar(max) so that REPLACE can work on it. Characters outside the
-		/// database code page can be lost in that cast.
+		/// Body is cast to nvarchar(max) so that REPLACE can work on it. Unicode characters
+		/// are kept in that cast.
 		/// </summary>
-		private string updateBody = "UPDATE  MailVorlagen Set Body = REPLACE(cast(Body as varchar(max)),'@@RechnungsNr@@', '@@RechnungsNR@@') where ObjectKind = 22 and TemplatePrio = 0 and SubObjectKind = 1";
+		private string updateBody = "UPDATE  MailVorlagen Set Body = REPLACE(cast(Body as nvarchar(max)),'@@RechnungsNr@@', '@@RechnungsNR@@') where ObjectKind = 22 and TemplatePrio = 0 and SubObjectKind = 1";
 	}
 }
