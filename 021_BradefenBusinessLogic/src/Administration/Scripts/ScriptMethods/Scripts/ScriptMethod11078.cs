@@ -16,8 +16,8 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
         public override ScriptCollectionSource ScriptCollection => ScriptCollectionSource.SQLScriptCollection4;
         public override IEnumerable<string> GetSqlQueries()
         {
-            // The inner join on Kunden drops every ticket whose customer row is missing. That
-            // includes KundeI3D of zero, even though CustomerI3D maps it to NULL. Each timer's net
+            // The outer join on Kunden keeps every ticket whose customer row is missing. That
+            // includes KundeI3D of zero, which CustomerI3D maps to NULL. Each timer's net
             // seconds are Timer minus pause and lunch; for example 3600 - 600 - 1800 gives 1200. A
             // timer that counts as calculable and not planned is billed when it has an order,
             // delivery or invoice item, and not billed otherwise, so those two sums add up to the
@@ -144,7 +144,7 @@ SELECT hr.I3D
   , hr.ProjectNumber
   , hr.ParentHelpdeskI3D
 FROM dbo.hlpdsk_requests AS hr
-INNER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
+LEFT OUTER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
 LEFT OUTER JOIN dbo.hlpdsk_status AS hs ON hs.I3D = hr.Status
 LEFT OUTER JOIN dbo.hlpdsk_prioritaeten AS hp ON hp.I3D = hr.Prioritaet
 LEFT OUTER JOIN dbo.hlpdsk_typen AS ht ON ht.I3D = hr.hlpdsk_typenI3D
