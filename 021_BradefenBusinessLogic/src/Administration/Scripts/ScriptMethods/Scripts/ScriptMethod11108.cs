@@ -105,7 +105,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 						WHEN 0 THEN
 						(
 							CASE 
-								WHEN (IsNull(KU.MahnungNachTagen2, 0) <= 0) THEN RK.FaelligAm + (SELECT Wert FROM Stammdat WHERE I3D = 243)
+								WHEN (IsNull(KU.MahnungNachTagen, 0) <= 0) THEN RK.FaelligAm + (SELECT Wert FROM Stammdat WHERE I3D = 243)
 								ELSE RK.FaelligAm + KU.MahnungNachTagen
 							END
 						)
