@@ -27,7 +27,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
             // lunch time, and each sum adds only the rows that fit its condition. For example,
             // Timer 3600 with 600 paused counts 3000. A timer counts as billed once it has an
             // order, delivery or invoice position; a NULL Berechenbar falls out of both the
-            // calculable and the not-calculable sums. The INNER JOIN on Kunden hides tickets whose
+            // calculable and the not-calculable sums. The outer join on Kunden keeps tickets whose
             // customer row is missing. The RMA subquery is grouped so that several RMA heads per
             // ticket cannot duplicate ticket rows. For the advisers, a non-empty value stored on
             // the ticket wins over the customer's assigned staff member.
@@ -157,7 +157,7 @@ SELECT hr.I3D
   , CASE WHEN ISNULL(hr.KundeTechniker, '') <> '' THEN hr.KundeTechniker ELSE adviser3.KurzZeich END AS Adviser3
   , CASE WHEN ISNULL(hr.KundeTechniker2, '') <> '' THEN hr.KundeTechniker2 ELSE adviser4.KurzZeich END AS Adviser4
 FROM dbo.hlpdsk_requests AS hr
-INNER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
+LEFT OUTER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
 LEFT OUTER JOIN dbo.hlpdsk_status AS hs ON hs.I3D = hr.Status
 LEFT OUTER JOIN dbo.hlpdsk_prioritaeten AS hp ON hp.I3D = hr.Prioritaet
 LEFT OUTER JOIN dbo.hlpdsk_typen AS ht ON ht.I3D = hr.hlpdsk_typenI3D

@@ -45,7 +45,7 @@ internal class ScriptMethod11205 : BaseScriptMethod
     /// Key columns holding 0 or less come out as NULL, and dates before 1910 come out as NULL. Long
     /// texts are cut to 747 characters with " […]" appended, so a text of 800 characters shows as
     /// 751. Timer sums use the net time Timer - PausedTime - LunchTime, so a row with 3600, 300 and
-    /// 1800 adds 1500 seconds. The INNER JOIN on Kunden drops tickets whose customer row is
+    /// 1800 adds 1500 seconds. The outer join on Kunden keeps tickets whose customer row is
     /// missing.
     /// </summary>
     private string _updateView => """
@@ -176,7 +176,7 @@ internal class ScriptMethod11205 : BaseScriptMethod
 				  , CASE WHEN ISNULL(hr.KundeTechniker2, '') <> '' THEN hr.KundeTechniker2 ELSE adviser4.KurzZeich END AS Adviser4
 				  , hr.ArticleWorkItemI3D
 				FROM dbo.hlpdsk_requests AS hr
-				INNER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
+				LEFT OUTER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
 				LEFT OUTER JOIN dbo.hlpdsk_status AS hs ON hs.I3D = hr.Status
 				LEFT OUTER JOIN dbo.hlpdsk_prioritaeten AS hp ON hp.I3D = hr.Prioritaet
 				LEFT OUTER JOIN dbo.hlpdsk_typen AS ht ON ht.I3D = hr.hlpdsk_typenI3D
