@@ -96,8 +96,8 @@ FROM
 
         /// <summary>
         /// Deactivates every active VertragGeraete row whose device has more than one active link
-        /// and whose contract has a VertragPos row for that device. When every duplicate link has
-        /// such a position, all of them become inactive; when none do, none are touched.
+        /// and whose contract has no VertragPos row for that device, while another link of that
+        /// device has one. When every duplicate link has such a position, or none do, none are touched.
         /// </summary>
         private string _fixDuplicateValues = @"
 -- Get the possible duplicate entries in VertragGereate
@@ -112,7 +112,7 @@ WITH ContainsDuplicates AS
 -- Get the ContractI3Ds which are not the duplicate value
 NotTheDuplicate AS
 (
-	SELECT VK.I3D AS ContractI3D
+	SELECT VK.I3D AS ContractI3D, VP.GeraeteKopfI3D
 	FROM VertragKopf VK
 	INNER JOIN VertragPos VP ON VP.VertragKopfI3D = VK.I3D AND VP.GeraeteKopfI3D IS NOT NULL
 	INNER JOIN containsDuplicates CD ON CD.GeraeteKopfI3D = VP.GeraeteKopfI3D
@@ -123,7 +123,9 @@ UPDATE VG
 SET VG.Status = 0
 FROM VertragGeraete VG
 INNER JOIN ContainsDuplicates CD ON CD.GeraeteKopfI3D = VG.GeraeteKopfI3D
-INNER JOIN NotTheDuplicate ND ON ND.ContractI3D = VG.VertragKopfI3D
+LEFT OUTER JOIN NotTheDuplicate ND ON ND.ContractI3D = VG.VertragKopfI3D AND ND.GeraeteKopfI3D = VG.GeraeteKopfI3D
+WHERE ND.ContractI3D IS NULL
+	AND EXISTS (SELECT 1 FROM NotTheDuplicate N2 WHERE N2.GeraeteKopfI3D = VG.GeraeteKopfI3D)
     ";
 
         /// <summary>
