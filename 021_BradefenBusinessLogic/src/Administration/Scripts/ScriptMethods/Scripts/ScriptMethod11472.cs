@@ -78,7 +78,7 @@ FROM GeraeteKopf GK
 LEFT OUTER JOIN GeraetePos GP ON GP.I3D = GK.HauptgeraetI3D 
 LEFT OUTER JOIN ARTIK A ON A.I3D = GP.ArtikelI3D
 LEFT OUTER JOIN Kunden k ON k.I3D = GK.KundenI3D
-LEFT OUTER JOIN Personen P ON P.I3D = GK.Ansprech
+LEFT OUTER JOIN Personen P ON P.I3D = GK.PersonID
 LEFT OUTER JOIN Barcode B ON B.GeraetePosI3D = GP.I3D  AND B.ArtikelI3D = GP.ArtikelI3D 
 LEFT OUTER JOIN RechKopf RK ON RK.Nummer = GK.Rechnummer AND RK.Nummer <> 0
 LEFT OUTER JOIN VertragGeraete vg ON vg.GeraeteKopfI3D = GK.I3D AND vg.Status = 1
