@@ -15,7 +15,7 @@ ADD CONSTRAINT [Check_Source] CHECK ([Source] IN ('All', 'ServiceOnly', 'Product
         private const string _updateCheckConstraintItems = @"
 ALTER TABLE dbo.ReceiptProvisionItems DROP CONSTRAINT [Check_ReceiptProvisionItems_Source];
 
-ALTER TABLE dbo.ReceiptProvisionSchemaItems
+ALTER TABLE dbo.ReceiptProvisionItems
 ADD CONSTRAINT [Check_ReceiptProvisionItems_Source] CHECK ([Source] IN ('All', 'ServiceOnly', 'ProductsOnly', 'MaterialGroups'));";
 
         public override int ScriptNumber => 11216;
