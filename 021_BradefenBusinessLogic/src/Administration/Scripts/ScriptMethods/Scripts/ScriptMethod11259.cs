@@ -92,11 +92,11 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 					
 					GrossPriceComplete = IH.NetPriceComplete + IH.TaxPriceComplete,
 					CreditVoucherGrossAmount = cv.grossamount,
-					PayedGrossAmount = CONVERT(DECIMAL(19,2), (ISNULL(IH.Payed, 0) / IH.CurrencyFactor) - cv.grossamount),
+					PayedGrossAmount = CONVERT(DECIMAL(19,2), (ISNULL(IH.Payed, 0) / IH.CurrencyFactor) - ISNULL(cv.grossamount, 0)),
 				
 					GrossPriceFCComplete = IH.NetPriceFCComplete + IH.TaxPriceFCComplete,
 					CreditVoucherFCGrossAmount = cv.grossamountfc,
-					PayedFCGrossAmount = CONVERT(DECIMAL(19,2),ISNULL(IH.Payed, 0) - cv.grossamountfc),
+					PayedFCGrossAmount = CONVERT(DECIMAL(19,2),ISNULL(IH.Payed, 0) - ISNULL(cv.grossamountfc, 0)),
 				
 					IH.CurrencyString,
 					IH.CurrencyFactor,
@@ -131,7 +131,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 						WHEN 0 THEN
 						(
 							CASE 
-								WHEN (IsNull(KU.MahnungNachTagen2, 0) <= 0) THEN RK.FaelligAm + (SELECT Wert FROM Stammdat WHERE I3D = 243)
+								WHEN (IsNull(KU.MahnungNachTagen, 0) <= 0) THEN RK.FaelligAm + (SELECT Wert FROM Stammdat WHERE I3D = 243)
 								ELSE RK.FaelligAm + KU.MahnungNachTagen
 							END
 						)
