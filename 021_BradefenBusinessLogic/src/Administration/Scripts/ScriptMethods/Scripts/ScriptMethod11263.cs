@@ -109,7 +109,7 @@ INNER JOIN dbo.cvw_InvoiceHead IH ON IH.I3D = IP.HeadI3D
 INNER JOIN dbo.RechKopf RK ON RK.I3D = IP.HeadI3D
 LEFT OUTER JOIN dbo.Artik A ON A.I3D = RP.ArtikelI3D
 LEFT OUTER JOIN dbo.ArtikelBranchErloeskonto AB ON AB.ArtikelI3D = A.I3D AND AB.BranchI3D = IH.BranchI3D
-INNER JOIN dbo.WAREN W ON W.Warengruppe = A.Warengruppe
+LEFT OUTER JOIN dbo.WAREN W ON W.Warengruppe = A.Warengruppe
 LEFT OUTER JOIN dbo.WarenFilialeErloeskonto WB ON WB.WarengruppeI3D = W.I3D AND WB.BranchI3D = IH.BranchI3D
 LEFT OUTER JOIN dbo.UNTERWAREN UW ON UW.I3D = A.WEBKategorie
 LEFT OUTER JOIN dbo.UnterwarenFilialeErloeskonto UWB ON UWB.UnterwarengruppeI3D = UW.I3D AND UWB.BranchI3D = IH.BranchI3D
@@ -169,7 +169,7 @@ INNER JOIN dbo.cvw_CreditVoucherHead IH ON IH.I3D = IP.HeadI3D
 INNER JOIN dbo.GutKopf RK ON RK.I3D = IP.HeadI3D
 LEFT OUTER JOIN dbo.Artik A ON A.I3D = RP.ArtikelI3D
 LEFT OUTER JOIN dbo.ArtikelBranchErloeskonto AB ON AB.ArtikelI3D = A.I3D AND AB.BranchI3D = IH.BranchI3D
-INNER JOIN dbo.WAREN W ON W.Warengruppe = A.Warengruppe
+LEFT OUTER JOIN dbo.WAREN W ON W.Warengruppe = A.Warengruppe
 LEFT OUTER JOIN dbo.WarenFilialeErloeskonto WB ON WB.WarengruppeI3D = W.I3D AND WB.BranchI3D = IH.BranchI3D
 LEFT OUTER JOIN dbo.UNTERWAREN UW ON UW.I3D = A.WEBKategorie
 LEFT OUTER JOIN dbo.UnterwarenFilialeErloeskonto UWB ON UWB.UnterwarengruppeI3D = UW.I3D AND UWB.BranchI3D = IH.BranchI3D
@@ -216,7 +216,7 @@ INNER JOIN dbo.KalkKopf RK ON RK.I3D = IP.HeadI3D
 LEFT OUTER JOIN dbo.SupplierDeliveryListItems deliveryItems ON deliveryItems.I3D = RP.UebernommenAusI3D
 LEFT OUTER JOIN dbo.SupplierDeliveryLists deliveryHead ON deliveryHead.I3D = deliveryItems.ReceiptI3D
 LEFT OUTER JOIN dbo.Artik A ON A.I3D = RP.ArtikelI3D
-INNER JOIN dbo.WAREN W ON W.Warengruppe = A.Warengruppe
+LEFT OUTER JOIN dbo.WAREN W ON W.Warengruppe = A.Warengruppe
 LEFT OUTER JOIN dbo.UNTERWAREN UW ON UW.I3D = A.WEBKategorie
 LEFT OUTER JOIN dbo.Kostenstellen KST ON KST.I3D = RP.Kostenstelle
 LEFT OUTER JOIN dbo.Kostentraeger KTR ON KTR.I3D = RP.Kostentraeger
@@ -253,7 +253,7 @@ LEFT OUTER JOIN dbo.SupplierInvoiceItems invoiceItems ON invoiceItems.I3D = RP.U
 LEFT OUTER JOIN dbo.SupplierDeliveryListItems deliveryItems ON deliveryItems.I3D = invoiceItems.OriginReceiptItemI3D
 LEFT OUTER JOIN dbo.SupplierDeliveryLists deliveryHead ON deliveryHead.I3D = deliveryItems.ReceiptI3D
 LEFT OUTER JOIN dbo.Artik A ON A.I3D = RP.ArtikelI3D
-INNER JOIN dbo.WAREN W ON W.Warengruppe = A.Warengruppe
+LEFT OUTER JOIN dbo.WAREN W ON W.Warengruppe = A.Warengruppe
 LEFT OUTER JOIN dbo.UNTERWAREN UW ON UW.I3D = A.WEBKategorie
 LEFT OUTER JOIN dbo.Kostenstellen KST ON KST.I3D = RP.Kostenstelle
 LEFT OUTER JOIN dbo.Kostentraeger KTR ON KTR.I3D = RP.Kostentraeger
