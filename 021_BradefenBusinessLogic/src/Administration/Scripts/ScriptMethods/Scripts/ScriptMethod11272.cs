@@ -36,19 +36,19 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
         /// </summary>
         private const string _deactivateUnusedCFlowMailTemplates_1 = @"UPDATE MailVorlagen set Status = 0 WHERE I3D IN 
             (SELECT I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 1 AND Status = 1 EXCEPT
-            SELECT top 1 I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 1 AND Status = 1 ORDER BY GeaendertDatum DESC)";
+            SELECT I3D FROM (SELECT top 1 I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 1 AND Status = 1 ORDER BY GeaendertDatum DESC) AS Newest)";
 
         private const string _deactivateUnusedCFlowMailTemplates_2 = @"UPDATE MailVorlagen set Status = 0 WHERE I3D IN 
             (SELECT I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 2 AND Status = 1 EXCEPT
-            SELECT top 1 I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 2 AND Status = 1 ORDER BY GeaendertDatum DESC)";
+            SELECT I3D FROM (SELECT top 1 I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 2 AND Status = 1 ORDER BY GeaendertDatum DESC) AS Newest)";
 
         private const string _deactivateUnusedCFlowMailTemplates_3 = @"UPDATE MailVorlagen set Status = 0 WHERE I3D IN 
             (SELECT I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 3 AND Status = 1 EXCEPT
-            SELECT top 1 I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 3 AND Status = 1 ORDER BY GeaendertDatum DESC)";
+            SELECT I3D FROM (SELECT top 1 I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 3 AND Status = 1 ORDER BY GeaendertDatum DESC) AS Newest)";
 
         private const string _deactivateUnusedCFlowMailTemplates_4 = @"UPDATE MailVorlagen set Status = 0 WHERE I3D IN 
             (SELECT I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 4 AND Status = 1 EXCEPT
-            SELECT top 1 I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 4 AND Status = 1 ORDER BY GeaendertDatum DESC)";
+            SELECT I3D FROM (SELECT top 1 I3D FROM MailVorlagen WHERE ObjectKind = 7600102 AND ObjectI3D = 4 AND Status = 1 ORDER BY GeaendertDatum DESC) AS Newest)";
 
         /// <summary>
         /// The four statements touch separate ObjectI3D groups, so their order does not matter, and
