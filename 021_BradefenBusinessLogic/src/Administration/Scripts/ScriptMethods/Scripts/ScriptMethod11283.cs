@@ -37,7 +37,7 @@ SELECT
 	Editor = CONCAT(Peditor.Vorname, ' ', Peditor.Name, ' (', Peditor.KurzZeich, ')'),
 	ChangedBy = CONCAT(PchangedBy.Vorname, ' ', PchangedBy.Name, ' (', PchangedBy.KurzZeich, ')'),
 	ChangedDate = t.BearbeitungsDatum,
-	ChangedByI3D = t.BearbeiterI3D,
+	ChangedByI3D = t.GeaendertVonI3D,
 	ChangedVersion = t.GeaendertVersion,
 	CreatedBy = CONCAT(PcreatedBy.Vorname, ' ', PcreatedBy.Name, ' (', PcreatedBy.KurzZeich, ')'),
 	CreatedDate = t.ErstellDatum,
