@@ -35,9 +35,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
             yield return ScriptHelpers.AddColumnIfNotExists("hlpdsk_requests", "EscalationLevel", "int", false, defaultValue: "0");
             // ALTER VIEW replaces the whole definition, so every column the view already exposed
             // is restated here along with the new EscalationLevel at the end. Dropping one from
-            // this text removes it from the overview. The INNER JOIN to Kunden hides tickets whose
-            // customer row is absent, including KundeI3D <= 0, even though CustomerI3D maps such
-            // values to NULL. Long texts are cut to 747 characters plus ' […]', at most 752. Dates
+            // this text removes it from the overview. The outer join to Kunden keeps tickets whose
+            // customer row is absent, including KundeI3D <= 0, which CustomerI3D maps to NULL.
+            // Long texts are cut to 747 characters plus ' […]', at most 752. Dates
             // with a year before 1910, and a NULL read as 0, which is 1900-01-01, show as NULL.
             // Each timer sum uses net seconds, Timer minus PausedTime minus LunchTime. For
             // example, 3600 - 300 - 1800 gives 1500, counted only in the bucket whose flags match.
@@ -174,7 +174,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
 				  , hr.ArticleWorkItemI3D
 				  , hr.EscalationLevel
 				FROM dbo.hlpdsk_requests AS hr
-				INNER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
+				LEFT OUTER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
 				LEFT OUTER JOIN dbo.hlpdsk_status AS hs ON hs.I3D = hr.Status
 				LEFT OUTER JOIN dbo.hlpdsk_prioritaeten AS hp ON hp.I3D = hr.Prioritaet
 				LEFT OUTER JOIN dbo.hlpdsk_typen AS ht ON ht.I3D = hr.hlpdsk_typenI3D
