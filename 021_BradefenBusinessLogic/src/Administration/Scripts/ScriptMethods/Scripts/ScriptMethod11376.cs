@@ -76,7 +76,7 @@ INNER JOIN dbo.Accounts Acc ON Acc.I3D = AA.AccountI3D;";
             //unfortunatelly we cant just update the columns because they are somehow in the index, 
             //so we need to use the ScriptHelper method to remove and re-add the indexes.
 
-            Result<int> dropViewSQl = await session.Advanced.RawSqlAccess.ExecuteNonQuery(@"DROP VIEW [dbo].[cvw_AccountActivitiesOverview];");
+            Result<int> dropViewSQl = await session.Advanced.RawSqlAccess.ExecuteNonQuery(@"IF OBJECT_ID(N'[dbo].[cvw_AccountActivitiesOverview]', N'V') IS NOT NULL DROP VIEW [dbo].[cvw_AccountActivitiesOverview];");
             // Stop before any column change if the drop fails, because every later step assumes
             // the view is gone.
             dropViewSQl.ThrowIfError();
