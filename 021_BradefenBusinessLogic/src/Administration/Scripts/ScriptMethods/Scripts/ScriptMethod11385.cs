@@ -23,7 +23,7 @@ internal class ScriptMethod11385 : BaseScriptMethod
     /// the date of the current level. That is FaelligAm at level 0, then Mahnung1Datum, then
     /// Mahnung2Datum, then Mahnung3Datum for level 3 and above. Customer day counts are used when
     /// the customer value is positive, otherwise the Stammdat values. Level 0 tests
-    /// MahnungNachTagen2 but adds MahnungNachTagen. Levels above 2 reuse the Stammdat 245 value and
+    /// and adds MahnungNachTagen. Levels above 2 reuse the Stammdat 245 value and
     /// MahnungNachTagen3.
     /// </summary>
     private string _invoiceDunningView =
@@ -126,7 +126,7 @@ internal class ScriptMethod11385 : BaseScriptMethod
         		WHEN 0 THEN
         		(
         			CASE 
-        				WHEN (IsNull(KU.MahnungNachTagen2, 0) <= 0) THEN RK.FaelligAm + (SELECT Wert FROM Stammdat WHERE I3D = 243)
+        				WHEN (IsNull(KU.MahnungNachTagen, 0) <= 0) THEN RK.FaelligAm + (SELECT Wert FROM Stammdat WHERE I3D = 243)
         				ELSE RK.FaelligAm + KU.MahnungNachTagen
         			END
         		)
