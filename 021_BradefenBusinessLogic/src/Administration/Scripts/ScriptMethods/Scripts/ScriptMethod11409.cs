@@ -55,7 +55,7 @@ With Names AS
 	INNER JOIN Personal personal ON webReceipt.EmployeeI3D = personal.I3D
 )
 UPDATE ReceiptComments
-SET OwnerDisplayName = CASE WHEN IsOwnerComment = 1 THEN (SELECT EmployeeOwnerName FROM Names WHERE WebReceiptCommentI3D = I3D) ELSE (SELECT CustomerOwnerName FROM Names WHERE WebReceiptCommentI3D = I3D) END;
+SET OwnerDisplayName = COALESCE(CASE WHEN IsOwnerComment = 1 THEN (SELECT EmployeeOwnerName FROM Names WHERE WebReceiptCommentI3D = I3D) ELSE (SELECT CustomerOwnerName FROM Names WHERE WebReceiptCommentI3D = I3D) END, OwnerDisplayName);
 
 --adds the OwnerI3D, it the comment was from an employee
 With Names AS 
