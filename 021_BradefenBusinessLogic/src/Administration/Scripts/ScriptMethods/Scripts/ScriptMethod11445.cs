@@ -10,7 +10,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
     {
         private const string _deleteDocument = "delete from EDIDocuments where OwnerKind = 8";
         private const string _truncItemsToOrder = "truncate table EDIDeliveryItemsToOrder";
-        private const string _truncItems = "truncate table EDIDeliveryItemsToOrder";
+        private const string _truncItems = "truncate table EDIDeliveryItems";
         private const string _truncHead = "truncate table EDIDeliveryHead";
 
         public override Version ApplicationVersion { get { return new Version(2, 0, 2303, 0); } }
@@ -23,7 +23,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
         {
             yield return _deleteDocument;
             yield return _truncItemsToOrder;
-            yield return _truncItemsToOrder;
+            yield return _truncItems;
             yield return _truncHead;
         }
     }
