@@ -172,8 +172,8 @@ LEFT OUTER JOIN dbo.AccountCustomers AC ON AC.Number = CUS.CustomerNumber
         /// department contact, contact, name. This order differs from the Accounts view, which is
         /// fine because the columns are matched by name. In this view the address and contact I3D
         /// also serve as the old reference I3D, and a missing contact gives 0 with
-        /// IsDefaultAddressContact set to 1. The KTK join uses TOP (1) over the whole
-        /// KundeToKonzern table ordered by I3D, so at most one customer in the result gets a
+        /// IsDefaultAddressContact set to 1. The KTK join takes the first KundeToKonzern row
+        /// ordered by I3D for each customer, so every customer gets at most one
         /// company group.
         /// </summary>
         private string _alterView_cvw_AccountSearch = @"
@@ -296,7 +296,7 @@ LEFT OUTER JOIN (SELECT CustomerI3D, COUNT(*) AS RemoteCount FROM dbo.RemoteConn
 LEFT OUTER JOIN dbo.Vertriebsgebiete SArea ON SArea.I3D = K.VertriebsgebietI3D
 LEFT OUTER JOIN dbo.KundenKlassifizierung KClassif ON KClassif.I3D = K.KlassifizierungI3D
 LEFT OUTER JOIN dbo.Vertriebssteuerung KVert ON Kvert.I3D = K.VertriebssteuerungI3D
-LEFT OUTER JOIN (SELECT TOP (1) * FROM KundeToKonzern Order By I3D) KTK ON KTK.KundenI3D = K.I3D
+OUTER APPLY (SELECT TOP (1) * FROM KundeToKonzern WHERE KundenI3D = K.I3D Order By I3D) KTK
 LEFT OUTER JOIN dbo.Kunden KON ON Kon.I3D = KTK.KonzernI3D
 
 UNION ALL
@@ -382,7 +382,7 @@ SELECT
     , P.Tel5 AS AddressContactPhone5
     , P.Fax1 AS AddressContactFax1
     , P.Fax2 AS AddressContactFax2
-    , CASE WHEN RC.CustomerI3D IS NOT NULL THEN 1 ELSE 0 END AS HasRemoteConnections
+    , 0 AS HasRemoteConnections
     , NULL AS SalesAreaI3D
     , NULL AS SalesAreaCaption
     , CAST(0 AS BIT) AS AddressGeoInfoUpdateFailed
