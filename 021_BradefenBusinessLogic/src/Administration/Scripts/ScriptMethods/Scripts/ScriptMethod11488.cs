@@ -160,7 +160,7 @@ private const string Update_View_cvw_Tickets = @"
 				  , hr.LastEmailDate
 				  , (SELECT TOP 1 C.State FROM dbo.AccountOrderProcessingContracts C WHERE C.CustomerI3D = K.I3D ORDER BY CASE WHEN C.State = 2 THEN 1 WHEN C.State = 1 THEN 2 WHEN C.State = 5 THEN 3 WHEN C.State = 3 THEN 4 WHEN C.State = 4 THEN 5 ELSE 6 END) AS AccountOrderProcessingContractState
 				FROM dbo.hlpdsk_requests AS hr
-				INNER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
+				LEFT OUTER JOIN dbo.Kunden K ON K.I3D = hr.KundeI3D
 				LEFT OUTER JOIN dbo.hlpdsk_status AS hs ON hs.I3D = hr.Status
 				LEFT OUTER JOIN dbo.hlpdsk_prioritaeten AS hp ON hp.I3D = hr.Prioritaet
 				LEFT OUTER JOIN dbo.hlpdsk_typen AS ht ON ht.I3D = hr.hlpdsk_typenI3D
