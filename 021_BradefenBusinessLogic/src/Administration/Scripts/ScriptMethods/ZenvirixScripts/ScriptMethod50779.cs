@@ -21,9 +21,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixSc
                     , ("DeployStartTime", "datetime2", true, string.Empty)
                     , ("IsDefault", "bit", false, string.Empty)
                     );
-            // Seeds the default group with weight 0 and target 11.0.2401.1. This statement has no
-            // existence check of its own.
-            yield return "INSERT INTO RMMAgentUpdateGroups (Name, Weight, TargetVersion, IsDefault) VALUES ('Default', 0, '11.0.2401.1', 1)";
+            // Seeds the default group with weight 0 and target 11.0.2401.1. The insert is skipped
+            // when a default group already exists.
+            yield return "IF NOT EXISTS (SELECT 1 FROM RMMAgentUpdateGroups WHERE IsDefault = 1) INSERT INTO RMMAgentUpdateGroups (Name, Weight, TargetVersion, IsDefault) VALUES ('Default', 0, '11.0.2401.1', 1)";
 
         }
     }
