@@ -44,7 +44,7 @@ EXEC('
 		WHERE DeviceI3D = dev.I3D
 		AND IsNetEnabled = 1 AND Gateway IS NOT NULL AND Gateway != ''''
 		for xml path ('''')
-		), 1, 1, '''') as PrivateIP
+		), 1, 2, '''') as PrivateIP
 	) AS IPs
 	WHERE dev.DeviceClass IN (''Workstation'', ''Server'', ''Mac'', ''Linux'')
 ')
