@@ -127,7 +127,7 @@ LEFT OUTER JOIN dbo.Laenkenn AL ON AL.I3D = A.Land
 LEFT OUTER JOIN dbo.Personen P ON (P.AnschriftID = A.I3D)
 LEFT OUTER JOIN dbo.Anrede PA ON PA.I3D = P.AnredeI3D
 LEFT OUTER JOIN (SELECT CustomerI3D, COUNT(*) AS RemoteCount FROM dbo.RemoteConnections GROUP BY CustomerI3D) RC ON RC.CustomerI3D = K.I3D
-LEFT OUTER JOIN (SELECT TOP (1) * FROM KundeToKonzern Order By I3D) KTK ON KTK.KundenI3D = K.I3D
+OUTER APPLY (SELECT TOP (1) * FROM KundeToKonzern WHERE KundenI3D = K.I3D Order By I3D) KTK
 LEFT OUTER JOIN dbo.Kunden KON ON Kon.I3D = KTK.KonzernI3D
 
 UNION ALL
@@ -213,7 +213,7 @@ SELECT
     , P.Tel5 AS AddressContactPhone5
     , P.Fax1 AS AddressContactFax1
     , P.Fax2 AS AddressContactFax2
-    , CASE WHEN RC.CustomerI3D IS NOT NULL THEN 1 ELSE 0 END AS HasRemoteConnections
+    , 0 AS HasRemoteConnections
     , NULL AS SalesAreaI3D
     , NULL AS SalesAreaCaption
     , CAST(0 AS BIT) AS AddressGeoInfoUpdateFailed
