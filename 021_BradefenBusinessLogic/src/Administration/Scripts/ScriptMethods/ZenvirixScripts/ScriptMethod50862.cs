@@ -165,7 +165,7 @@ LEFT OUTER JOIN dbo.Laenkenn AL ON AL.I3D = A.Land
 LEFT OUTER JOIN dbo.Personen P ON (P.AnschriftID = A.I3D)
 LEFT OUTER JOIN dbo.Anrede PA ON PA.I3D = P.AnredeI3D
 LEFT OUTER JOIN (SELECT CustomerI3D, COUNT(*) AS RemoteCount FROM dbo.RemoteConnections GROUP BY CustomerI3D) RC ON RC.CustomerI3D = K.I3D
-LEFT OUTER JOIN (SELECT TOP (1) * FROM KundeToKonzern Order By I3D) KTK ON KTK.KundenI3D = K.I3D
+OUTER APPLY (SELECT TOP (1) * FROM KundeToKonzern WHERE KundenI3D = K.I3D Order By I3D) KTK
 LEFT OUTER JOIN dbo.Kunden KON ON Kon.I3D = KTK.KonzernI3D
 
 UNION ALL
@@ -236,9 +236,9 @@ SELECT
     , CASE WHEN P.I3D IS NULL THEN 1 ELSE ISNULL(P.Standard,0) END AS IsDefaultAddressContact
     , PA.I3D AS AddressContactTitleI3D
     , PA.Anrede AS AddressContactTitle
-	, PA.Briefanrede AS AddressContactLetterSalutation
     , P.AnsprechVorname AS AddressContactFirstname
     , P.Ansprech AS AddressContactLastname
+	, PA.Briefanrede AS AddressContactLetterSalutation
     , P.AbteilungText AS AddressContactDepartment
     , P.Email1 AS AddressContactEMail1
 	  , P.Mailing1 AS AddressContactMailing1
@@ -251,7 +251,7 @@ SELECT
     , P.Tel5 AS AddressContactPhone5
     , P.Fax1 AS AddressContactFax1
     , P.Fax2 AS AddressContactFax2
-    , CASE WHEN RC.CustomerI3D IS NOT NULL THEN 1 ELSE 0 END AS HasRemoteConnections
+    , 0 AS HasRemoteConnections
     , NULL AS SalesAreaI3D
     , NULL AS SalesAreaCaption
     , NULL AS CompanyGroupI3D
