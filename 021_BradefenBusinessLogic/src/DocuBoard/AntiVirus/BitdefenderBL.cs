@@ -125,6 +125,11 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
 
                     var data = await session.GetEntity(CreateCompanyFilterExpression(filter));
 
+                    if (data == null)
+                    {
+                        return Result<BitdefenderCompanyDTO>.AsError("Company not found.");
+                    }
+
                     return MapToCompanyDTO(data);
                 }
             }
@@ -165,9 +170,12 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
             {
                 if (filter.CustomerI3D.HasValue)
                 {
-                    // Assumes a company row exists for the customer; a missing row makes the next
-                    // line fail on company.I3D.
+                    // A missing company row for the customer yields no package.
                     BitdefenderCompany company = await customers.GetEntity(c => c.CustomerI3D == filter.CustomerI3D);
+                    if (company == null)
+                    {
+                        return null;
+                    }
                     return await packages.GetEntity(p => p.CompanyI3D == company.I3D);
                 } else if (filter.InstallPackageI3D.HasValue)
                 {
@@ -190,6 +198,11 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
 
             var package = await GetInstallationPackage(filter);
 
+            if (package == null)
+            {
+                return Result<BitdefenderInstallationInfoDTO>.AsError("No installation package found.");
+            }
+
             // The architecture picks the Windows full-kit link only; a missing filter or
             // architecture falls back to X64, and any other value throws.
             var installUrl = GetInstallUrlForArchitecture(package, (Architecture?)filter?.Architecture ?? Architecture.X64);
@@ -197,6 +210,11 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
             // The secret always comes from the partner registration, even when the package belongs
             // to a customer company.
             var companyResult = await GetCompany(null);
+
+            if (companyResult.Data == null)
+            {
+                return Result<BitdefenderInstallationInfoDTO>.AsError("Failed to get partner for installation information.");
+            }
             
             // Basic auth is built as "secret:" with an empty password, then Base64-encoded; the
             // header text includes the "Authorization: " name so the caller can use it verbatim.
