@@ -29,12 +29,12 @@ public class ImageProcessingHelper
 
         try
         {
-            Image image = GetImageFromBytes(imageBytes);
+            using Image image = GetImageFromBytes(imageBytes);
             // Integer division gives a whole-number shrink factor, at least 1 so smaller images
             // keep their size. Example: width 1000 with maximum 300 gives ratio 3 and width 333;
             // width 500 gives ratio 1 and stays 500 wide, above the maximum.
             int ratio = Math.Max(1, image.Width / maxWith);
-            Bitmap source = ResizeImage(image, image.Width / ratio, image.Height / ratio);
+            using Bitmap source = ResizeImage(image, image.Width / ratio, image.Height / ratio);
             return ImageToByte(source);
         }
         catch (Exception ex)
