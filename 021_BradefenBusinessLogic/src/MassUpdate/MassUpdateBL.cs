@@ -444,11 +444,19 @@ namespace Bradefen.BusinessLogic.MassUpdate
                     Guard.NotNegativeOrZero(item.I3D, nameof(item.I3D));
                     using var blSession = new BLSession();
                     // Each item gets a new receipt version through its own BLSession, with
-                    // callbacks suppressed. ThrowIfError means a failure here aborts the whole run
-                    // instead of being recorded on the item, and nothing after that point,
-                    // including the template save, takes place.
-                    var receiptResult =
-                        blSession.GetBL<ReceiptBL>().CreateNewVersion(item.ObjectKind, item.ObjectI3D, null, null, loggedInUser.User, new CreateNewVersionData { IgnoreCallbacks = true }).ThrowIfError();
+                    // callbacks suppressed. A failure here is recorded on the item and the run
+                    // continues with the next item.
+                    var newVersionResult =
+                        blSession.GetBL<ReceiptBL>().CreateNewVersion(item.ObjectKind, item.ObjectI3D, null, null, loggedInUser.User, new CreateNewVersionData { IgnoreCallbacks = true });
+
+                    if (newVersionResult.Status == ResultStatus.Error)
+                    {
+                        item.IsExecuted = false;
+                        item.FailureMessage = newVersionResult.Message;
+                        continue;
+                    }
+
+                    var receiptResult = newVersionResult.Data;
 
                     Guard.NotNull(receiptResult, nameof(receiptResult));
 
