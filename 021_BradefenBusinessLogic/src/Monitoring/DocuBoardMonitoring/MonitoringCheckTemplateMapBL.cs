@@ -89,6 +89,7 @@ namespace Bradefen.BusinessLogic.Monitoring.DocuBoardMonitoring
                         }
 
                         var messagetemplateName = string.Empty;
+                        var anyInsertFailed = false;
                         foreach (var item in checkTemplateMapList)
                         {
                             var record = item.Select(x => x).ToList();
@@ -107,7 +108,8 @@ namespace Bradefen.BusinessLogic.Monitoring.DocuBoardMonitoring
                                 // The out parameter replaces message on every call, so each
                                 // non-empty result is gathered into messagetemplateName before the
                                 // next group runs.
-                                isSuccess = InsertChecks(checkTemplateRecord, items2, customerId, out message, manualProcessCase, saveChecksLogically: true);
+                                isSuccess = InsertChecks(checkTemplateRecord, items2, customerId, out message, manualProcessCase, saveChecksLogically: true) && !anyInsertFailed;
+                                anyInsertFailed = !isSuccess;
                                 if (!string.IsNullOrEmpty(message))
                                 {
                                     messagetemplateName += message + Environment.NewLine;
