@@ -59,7 +59,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                             // A match needs the same backup type and the same job id, compared
                             // case-insensitively, so "Job1" and "JOB1" count as the same job.
                             if (backupChechList.Where(f => f.BackupTypeI3D == backupTypeId
-                                         && f.BackupJobId.ToLower().Equals(backupJobId.ToLower())).FirstOrDefault() != null)
+                                         && f.BackupJobId != null && f.BackupJobId.ToLower().Equals(backupJobId.ToLower())).FirstOrDefault() != null)
                             {
                                 return true;
                             }
