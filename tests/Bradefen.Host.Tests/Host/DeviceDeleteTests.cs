@@ -65,6 +65,24 @@ public sealed class DeviceDeleteTests : IDisposable
         Assert.Equal(6, Assert.Single(session.Query<AssetManagementLogicalDeviceHistory>().ToList()).DeviceI3D);
     }
 
+    [Fact]
+    public async Task DeviceWithAGuidButNoCustomer_IsDeleted()
+    {
+        using (var session = _sessionFactory.OpenSession())
+        {
+            session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, ShortName, Deleted) VALUES (8, 'pc8', 0)").ExecuteUpdate();
+            session.Get<AssetManagementDevice>(8).DeviceGuid = Guid.NewGuid();
+            session.Flush();
+        }
+
+        using var service = new BradefenRestService();
+        var deleted = await service.AssetManagementDeleteDevicesByI3Ds(new Request<List<int>> { Ticket = "t1", Data = [8] });
+
+        Assert.Equal(StatusCode.Success, deleted.Status);
+        using var check = _sessionFactory.OpenSession();
+        Assert.DoesNotContain(8, check.Query<AssetManagementDevice>().Select(d => d.I3D).ToList());
+    }
+
     public void Dispose()
     {
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, null);

@@ -243,9 +243,9 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 _logger.Error(deleteLocalGroupResult.Error, "Delete Device -> Delete Local groups -> " + deleteLocalGroupResult.Message);
             }
 
-            // Login tokens are keyed by device GUID and customer. The customer is read with
-            // .Value, so a device that has a GUID is expected to also have a customer.
-            if (device.DeviceGuid != null)
+            // Login tokens are keyed by device GUID and customer, so they are only removed when
+            // the device has both.
+            if (device.DeviceGuid != null && device.CustomerI3D != null)
             {
                 await new PermanentLoginTokenBL(Session).DeletePermanentLoginTokens(
                     new PermanentLoginTokenFilter()
@@ -292,15 +292,17 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                     }
                     // The response is awaited on a background task so the delete returns without
                     // waiting on the update service; the loop repeats the request every five
-                    // minutes until it answers with 200 OK.
+                    // minutes until it answers with a success status.
                     Task.Run(async () =>
                     {
                         while (true)
                         {
-                            var resultResponse = (HttpWebResponse)request.GetResponse();
-                            if (resultResponse.StatusCode == HttpStatusCode.OK)
+                            using (var resultResponse = (HttpWebResponse)request.GetResponse())
                             {
-                                break;
+                                if ((int)resultResponse.StatusCode >= 200 && (int)resultResponse.StatusCode < 300)
+                                {
+                                    break;
+                                }
                             }
                             await Task.Delay(TimeSpan.FromMinutes(5));
                         }
