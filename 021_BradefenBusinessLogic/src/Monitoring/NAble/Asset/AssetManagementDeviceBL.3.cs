@@ -225,7 +225,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                         CreatedAt = DateTime.Now,
                         SourceKind = MonSourceKind.UserGroup,
                         TargetType = BradefenObjectKindNumeric.ActivityFeedDevice,
-                        TargetI3D = device.CustomerI3D.GetValueOrDefault(),
+                        TargetI3D = device.I3D,
                         UserI3D = user.User.Employee.I3D
                     }
                 });
