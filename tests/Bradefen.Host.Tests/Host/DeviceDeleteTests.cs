@@ -3,6 +3,7 @@ using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.EmployeeArea;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Ticketing;
+using Bradefen.Data.Entities.WinUpdate.Update;
 using Bradefen.Host.Messages;
 using Bradefen.Host.Services;
 using FluentNHibernate.Cfg.Db;
@@ -32,7 +33,7 @@ public sealed class DeviceDeleteTests : IDisposable
             "AssetManagementSocustomer", "AssetManagementUSBDevice", "AssetManagementVideoController", "AssetManagementDrivers",
             "AssetManagementVendorWarrantyChecks", "AssetManagementMonitors", "PatchManagementDeployableJobInstallationHistory",
             "AssetManagementDalrotiaDeviceInformation", "AssetManagementAntivirusProducts", "AssetManagementBatteryInfos", "AssetManagementFirewallStatus",
-            "AssetManagementDeviceEventLogTypes", "AssetManagementEventlog", "WindowsUpdateDeviceInformation",
+            "AssetManagementDeviceEventLogTypes", "AssetManagementEventlog", "WindowsUpdateDeviceInformation", "WindowsUpdates", "WindowsUpdateCategories", "WindowsUpdateCategoryToUpdates",
             "WindowsUpdateHistories", "AntivirusDeviceInformation", "AssetManagementLocalGroup", "WoasiSettings", "MonActivityFeeds"],
             typeof(DAOFactory).Assembly.GetTypes().Where(t => !t.IsAbstract && !t.IsGenericTypeDefinition && typeof(FluentNHibernate.IMappingProvider).IsAssignableFrom(t)).ToArray());
         session.CreateSQLQuery("INSERT INTO Personal (I3D, Name) VALUES (1, 'anna')").ExecuteUpdate();
@@ -81,6 +82,30 @@ public sealed class DeviceDeleteTests : IDisposable
         Assert.Equal(StatusCode.Success, deleted.Status);
         using var check = _sessionFactory.OpenSession();
         Assert.DoesNotContain(8, check.Query<AssetManagementDevice>().Select(d => d.I3D).ToList());
+    }
+
+    [Fact]
+    public async Task UpdateOfTheDeletedDevice_GoesWithItsLinkToACategoryThatAnotherDevicesUpdateKeeps()
+    {
+        using (var session = _sessionFactory.OpenSession())
+        {
+            var categoryI3D = (int)session.Save(new WindowsUpdateCategory { Name = "Security", CategoryGUID = "c1" });
+            foreach (var (deviceI3D, updateId) in new[] { (5, "kb1"), (6, "kb2") })
+            {
+                var updateI3D = (int)session.Save(new WindowsUpdate { Title = updateId, KBArticle = updateId, UpdateID = updateId, Languages = "de", LastDeploymentChangeTime = DateTime.Today });
+                session.Save(new WindowsUpdateDeviceInformation { WinUpdateI3D = updateI3D, UpdateID = updateId, DeviceI3D = deviceI3D });
+                session.Save(new WindowsUpdateCategoryToUpdate { WindowsUpdateCategoryI3D = categoryI3D, WindowsUpdateI3D = updateI3D });
+            }
+            session.Flush();
+        }
+
+        using var service = new BradefenRestService();
+        await service.AssetManagementDeleteDevicesByI3Ds(new Request<List<int>> { Ticket = "t1", Data = [5] });
+
+        using var check = _sessionFactory.OpenSession();
+        var kept = Assert.Single(check.Query<WindowsUpdate>().ToList());
+        Assert.Equal("kb2", kept.UpdateID);
+        Assert.Equal(kept.I3D, Assert.Single(check.Query<WindowsUpdateCategoryToUpdate>().ToList()).WindowsUpdateI3D);
     }
 
     public void Dispose()

@@ -185,6 +185,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 foreach (var chunk in removableIds.Batch(BulkInClauseChunkSize))
                 {
                     var chunkList = chunk.ToList();
+                    await Session.GetGenericDAO<WindowsUpdateCategoryToUpdate>().DeleteByLong<WindowsUpdateCategoryToUpdate>(link => chunkList.Contains(link.WindowsUpdateI3D));
                     await Session.GetGenericDAO<WindowsUpdate>().Delete<WindowsUpdate>(update => chunkList.Contains(update.I3D));
                 }
             }
