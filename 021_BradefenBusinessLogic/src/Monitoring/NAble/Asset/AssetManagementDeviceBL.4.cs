@@ -153,12 +153,12 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 otherCategoryUpdateIds.AddRange(batchOtherCategoryLinks);
             }
 
-            // A category counts as removable only when exactly one link row exists for it across
-            // all updates. With links C1→U5 and C1→U9 it has two rows and is kept, even if both U5
-            // and U9 are being deleted. With C2→U5 alone it has one row and is deleted.
+            // A category counts as removable only when every link row for it, across all updates,
+            // belongs to an update being deleted. With links C1→U5 and C1→U9 it is deleted when
+            // both U5 and U9 are being deleted, and kept when only U5 is.
             var categoryIdsWithOnlyThisUpdate = otherCategoryUpdateIds
                 .GroupBy(l => l.WindowsUpdateCategoryI3D)
-                .Where(g => g.Count() == 1)
+                .Where(g => g.All(l => updateIdsToDelete.Contains(l.WindowsUpdateI3D)))
                 .Select(g => g.Key)
                 .ToList();
 

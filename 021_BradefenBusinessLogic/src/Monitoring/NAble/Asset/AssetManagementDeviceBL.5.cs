@@ -88,11 +88,11 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 				linksPointingToCategories.AddRange(Session.GetSession().QueryOver<WindowsUpdateCategoryToUpdate>().Where(link => link.WindowsUpdateCategoryI3D.IsIn(categoryLinksBatch)).List());
 			}
 
-			// A category counts as orphaned only when exactly one link points to it. For example,
-			// a category linked to updates 7 and 9 has a count of 2 and is kept, even if both
+			// A category counts as orphaned only when every link pointing to it belongs to an update
+			// being deleted. For example, a category linked to updates 7 and 9 is removed when both
 			// updates are being deleted.
 			IGrouping<int, WindowsUpdateCategoryToUpdate>[] orphanedCategories = linksPointingToCategories.GroupBy(cat => cat.WindowsUpdateCategoryI3D)
-				.Where(grouped => grouped.Count() == 1).ToArray();
+				.Where(grouped => grouped.All(link => updatesToDelete.Any(update => update.I3D == link.WindowsUpdateI3D))).ToArray();
 			List<int> categoryIDs = orphanedCategories.Select(key => key.Key).ToList();
 			if (categoryIDs.Any())
 			{
@@ -107,8 +107,8 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 				}
 			}
 
-			// Links of orphaned categories are deleted one row at a time, after their categories.
-			foreach (IGrouping<int, WindowsUpdateCategoryToUpdate> orphanedCategory in orphanedCategories)
+			// Links to deleted updates are deleted one row at a time, after orphaned categories.
+			foreach (IGrouping<int, WindowsUpdateCategoryToUpdate> orphanedCategory in categoryLinks.GroupBy(link => link.WindowsUpdateCategoryI3D))
 			{
 				foreach (WindowsUpdateCategoryToUpdate update in orphanedCategory)
 				{
