@@ -58,6 +58,11 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
             // Every sub-group is already wrapped in parentheses, so mixing AND/OR across nesting
             // levels keeps its grouping. Example: A and B plus sub-group (C OR D) under AND gives
             // "A AND B AND (C OR D)".
+            if (group.LogicalOperationType == LogicalOperationType.XOR)
+            {
+                return "(" + string.Join($"\n {logicalOp} ", conditions.Select(c => $"(CASE WHEN {c} THEN 1 ELSE 0 END)")) + ") = 1";
+            }
+
             return string.Join($"\n {logicalOp} ", conditions);
         }
 
@@ -211,8 +216,8 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.ConditionalAssignment
 
         private static string GetLogicalOperation(LogicalOperationType logicalOperationType)
         {
-            // ExclusiveOr maps to "^", which joins the conditions with the same bitwise operator
-            // as the other operators.
+            // ExclusiveOr maps to "^", which BuildWhereClause applies to the 0/1 value of each
+            // condition.
             return logicalOperationType switch
             {
                 LogicalOperationType.OR => "OR",
