@@ -68,12 +68,12 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                     }
 
                     // Operator precedence matters: && binds tighter than ||, so the first clause
-                    // is (customer matches AND no site) and each later alternative is tested on
+                    // is (customer matches AND no site, category or device) and each later alternative is tested on
                     // its own. A mode for a specific device matches by DeviceI3D alone, whatever
                     // its customer or site.
                     var serviceModes = monServiceModes.Where(x =>
                         x.CustomerI3D == device.CustomerI3D &&
-                        x.CustomerSiteI3D == null ||
+                        x.CustomerSiteI3D == null && x.DeviceCategory == null && x.DeviceI3D == null ||
                         (x.CustomerSiteI3D != null && x.CustomerSiteI3D == device.CustomerSiteI3D && x.DeviceCategory == null) ||
                         (x.DeviceCategory ==
                          (device.DeviceClass.Equals("Server", StringComparison.InvariantCultureIgnoreCase) ? ChecklistVirtualObjectKind.Server :

@@ -73,7 +73,7 @@ public partial class MonCheckNotificationBL : BaseBL
                 }
 
                 var activeSettings = monServiceModes.Where(x =>
-                        (x.CustomerI3D == device.CustomerI3D && x.CustomerSiteI3D == null)
+                        (x.CustomerI3D == device.CustomerI3D && x.CustomerSiteI3D == null && x.DeviceCategory == null && x.DeviceI3D == null)
                         || (x.CustomerSiteI3D != null && x.CustomerSiteI3D == device.CustomerSiteI3D &&
                             x.DeviceCategory == null)
                         || ((x.DeviceCategory == (device.DeviceClass.Equals("Server", StringComparison.InvariantCultureIgnoreCase) ? ChecklistVirtualObjectKind.Server  : (device.DeviceClass.Equals("Workstation", StringComparison.InvariantCultureIgnoreCase) ? ChecklistVirtualObjectKind.Workstation 
