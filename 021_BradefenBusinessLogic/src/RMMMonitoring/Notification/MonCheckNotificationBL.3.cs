@@ -421,7 +421,7 @@ public partial class MonCheckNotificationBL : BaseBL
 					channelId = "alert-notifications"
 				};
 
-				HttpClient httpClient = new()
+				using HttpClient httpClient = new()
 				{
 					BaseAddress = new Uri("https://exp.host")
 				};
@@ -431,7 +431,7 @@ public partial class MonCheckNotificationBL : BaseBL
 					DateFormatHandling = DateFormatHandling.MicrosoftDateFormat
 				};
 
-				HttpResponseMessage response = await httpClient.PostAsync("--/api/v2/push/send?useFcmV1=true",
+				using HttpResponseMessage response = await httpClient.PostAsync("--/api/v2/push/send?useFcmV1=true",
 					new StringContent(JsonConvert.SerializeObject(expoData, jsonSetting), Encoding.UTF8,
 						"application/json"));
 			});
