@@ -155,8 +155,8 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
 
                     // Sending runs detached and is not awaited, so the loop moves on at once and
                     // errors here never reach the outer catch. Retries repeat every 5 minutes
-                    // until an HTTP 200 arrives, with no limit, and they keep the shared
-                    // HttpClient in use.
+                    // until a success status arrives or the request is refused for good, and they
+                    // keep the shared HttpClient in use.
                     _ = Task.Run(async () =>
                     {
                         while (true)
@@ -166,9 +166,18 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                                 _logger.Info($"Sending Visoma request. Result is {deviceResult.CheckResult} for check {check.Name}");
                                 HttpResponseMessage httpResponseMessage = await httpClient.PostAsync("api2/rmmfailedcheck/?token=" + monVisomaSettings.Token, content: new StringContent(JsonConvert.SerializeObject(visomaRequest), Encoding.UTF8, "application/json"));
 
-                                if (httpResponseMessage.StatusCode == HttpStatusCode.OK)
+                                if (httpResponseMessage.IsSuccessStatusCode)
                                 {
                                     _logger.Info($"Visoma Statuscode was {httpResponseMessage.StatusCode}.");
+                                    break;
+                                }
+
+                                var statusCode = (int)httpResponseMessage.StatusCode;
+                                if (statusCode >= 400 && statusCode < 500 &&
+                                    httpResponseMessage.StatusCode != HttpStatusCode.RequestTimeout &&
+                                    statusCode != 429)
+                                {
+                                    _logger.Warn($"Visoma Statuscode was {httpResponseMessage.StatusCode}. Request not repeated.");
                                     break;
                                 }
                                 _logger.Warn($"Visoma Statuscode was {httpResponseMessage.StatusCode}. Expected OK. Retrying in 5 minutes.");

@@ -166,7 +166,7 @@ public partial class MonCheckNotificationBL : BaseBL
                         };
                     }
 
-                    cvisioRequest.CustomFields.Add(customCategoryColumn.Name.Substring(5), fieldValue.Value);
+                    cvisioRequest.CustomFields.Add(customCategoryColumn.Name.Substring("cevisio".Length), fieldValue.Value);
                 }
 
                 _ = Task.Run(async () =>
@@ -180,8 +180,18 @@ public partial class MonCheckNotificationBL : BaseBL
                             var response = await httpClient.PostAsync(cvisioSettings.Url,
                                 new StringContent(JsonConvert.SerializeObject(cvisioRequest), Encoding.UTF8,
                                     "application/json"));
-                            if (response.StatusCode == System.Net.HttpStatusCode.OK)
+                            if (response.IsSuccessStatusCode)
                             {
+                                break;
+                            }
+
+                            var statusCode = (int)response.StatusCode;
+                            if (statusCode >= 400 && statusCode < 500 &&
+                                response.StatusCode != System.Net.HttpStatusCode.RequestTimeout &&
+                                statusCode != 429)
+                            {
+                                _logger.Warn(
+                                    $"Cevisio Statuscode was {response.StatusCode}. Request not repeated.");
                                 break;
                             }
 
