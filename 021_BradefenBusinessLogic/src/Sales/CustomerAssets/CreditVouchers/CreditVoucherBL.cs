@@ -44,9 +44,9 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.CreditVouchers
         /// <returns>The created and saved credit voucher.</returns>
         protected override CreditVoucher GetNewAsset(AppUser currentUser, Data.Entities.CustomerArea.CustomerCompact customer, int? addressI3D = default, int? contactI3D = default, bool createPreviewVersion = false)
         {
-            // The preview flag is not passed on; the base is always called with false, so a
-            // preview request still creates a full asset here.
-            var creditVoucher = base.GetNewAsset(currentUser, customer, addressI3D, contactI3D, false);
+            // The preview flag is passed on to the base, so a preview request only previews the
+            // counter.
+            var creditVoucher = base.GetNewAsset(currentUser, customer, addressI3D, contactI3D, createPreviewVersion);
 
             // A null from the base is passed straight back without setting the value flag.
             if (creditVoucher == null)
