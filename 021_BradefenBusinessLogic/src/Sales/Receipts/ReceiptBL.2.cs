@@ -124,8 +124,8 @@ public partial class ReceiptBL : BaseBL
             var mail = BradefenMailFactory.Instance.GetMail(Session);
             mail.From = new(currentUser.Employee.Email);
             mail.To = new([employee.Email]);
-            mail.CC = new([mailTemplate.CC == null ? [] : new List<string> { mailTemplate.CC }]);
-            mail.BCC = new([mailTemplate.BCC == null ? [] : new List<string> { mailTemplate.BCC }]);
+            mail.CC = new([.. (mailTemplate.CC == null ? [] : new List<string> { mailTemplate.CC })]);
+            mail.BCC = new([.. (mailTemplate.BCC == null ? [] : new List<string> { mailTemplate.BCC })]);
             mail.Subject = innerSubject;
             mail.Body = new(innerBody);
             // A new MemoryStream is created per recipient, so each mail gets its own attachment
