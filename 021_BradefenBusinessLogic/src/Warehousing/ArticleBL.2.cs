@@ -65,26 +65,27 @@ namespace Bradefen.BusinessLogic.Warehousing
 
 					// The sum adds every other row of the parent's part list plus this article's
 					// new price. This article's own row is left out because its stored price has
-					// not been updated yet. For example, with a quantity of 2, sibling prices of
-					// 10 and 5, and a new price of 7, the result is 2*10 + 2*5 + 2*7 = 44.
+					// not been updated yet. Each row is weighted by its own quantity. For example,
+					// with sibling rows of quantity 1 at 10 and quantity 3 at 5, and this row of
+					// quantity 2 at a new price of 7, the result is 1*10 + 3*5 + 2*7 = 39.
 					var vk1 = parentParticle.ParentArticle.PartListArticles
 						.Where(f => f.I3D != parentParticle.I3D)
-						.Sum(f => parentParticle.Quantity * f.Price1)
+						.Sum(f => f.Quantity * f.Price1)
 						+ parentParticle.Quantity * (decimal)article.Price1;
 
 					var vk2 = parentParticle.ParentArticle.PartListArticles
 						.Where(f => f.I3D != parentParticle.I3D)
-						.Sum(f => parentParticle.Quantity * f.Price2)
+						.Sum(f => f.Quantity * f.Price2)
 						+ parentParticle.Quantity * (decimal)article.Price2;
 
 					var vk3 = parentParticle.ParentArticle.PartListArticles
 						.Where(f => f.I3D != parentParticle.I3D)
-						.Sum(f => parentParticle.Quantity * f.Price3)
+						.Sum(f => f.Quantity * f.Price3)
 						+ parentParticle.Quantity * (decimal)article.Price3;
 
 					var vk4 = parentParticle.ParentArticle.PartListArticles
 						.Where(f => f.I3D != parentParticle.I3D)
-						.Sum(f => parentParticle.Quantity * f.Price4)
+						.Sum(f => f.Quantity * f.Price4)
 						+ parentParticle.Quantity * (decimal)article.Price4;
 
 					// The parent's four prices are written with a bulk update, converted from
