@@ -43,7 +43,7 @@ public partial class ArticleBL : Bradefen.BusinessLogic.BaseBL
                     base.Session.GetGenericDAO<Bradefen.DAO.TemporaryEntities.AngKopf>().Query()
                         .Where(f => innerQueryOfferExternal.Contains(f.I3D))
                         .UpdateBuilder()
-                        .Set(g => g.GUI3D, (System.Nullable<System.Guid>)default(System.Guid))
+                        .Set(g => g.GUI3D, default(System.Guid?))
                         .Update();
 
                     System.Linq.IQueryable<int> innerQueryOrderExternal = base.Session.GetGenericDAO<Bradefen.Data.Entities.Sales.CustomerAssets.Orders.OrderItem>().Query()
