@@ -352,10 +352,10 @@ namespace Bradefen.BusinessLogic.WebServices.CustomCategory
 
                     case "N":
                             
-                        // NumberStyles.Any accepts thousands separators, so with invariant culture
-                        // "1,5" parses as 15 and never reaches the German attempt; "1.5" gives
+                        // Thousands separators are not accepted here, so with invariant culture
+                        // "1,5" is rejected and goes on to the German attempt; "1.5" gives
                         // 1.5.
-                        if (decimal.TryParse(number, System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out var decValueEn))
+                        if (decimal.TryParse(number, System.Globalization.NumberStyles.Any & ~System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out var decValueEn))
                         {
                             returnValue.Value = decValueEn.ToString(System.Globalization.CultureInfo.InvariantCulture);
                             return new IntegerProcessingResult
