@@ -210,10 +210,15 @@ public class DeployablePackageWebServiceBL : BaseBL
 
     /// <summary>
     /// Tags are rebuilt as new objects with the caller's ids instead of being loaded from the
-    /// session; a null tag list throws.
+    /// session; a null tag list gives an empty list.
     /// </summary>
     private List<DeployablePackageTag> ToEntity(List<DeployablePackageTagDTO> dto)
     {
+        if (dto == null)
+        {
+            return new List<DeployablePackageTag>();
+        }
+
         return dto.Select(x => new DeployablePackageTag
         {
             I3D = x.I3D,
