@@ -111,8 +111,10 @@ namespace Bradefen.BusinessLogic.WebServices.DocuBoard.MonScripts
             Guard.NotNegativeOrZero(scriptI3D, nameof(scriptI3D));
             // The script row is deleted first, then its parameters (with their values) and its
             // return parameters. The Result returned reflects only the script delete, and the
-            // cascade runs whatever that result says.
+            // cascade runs only when that delete did not report ERROR.
             var result = await _monScriptsBL.DeleteMonScript(scriptI3D);
+            if (result.Status == ResultStatus.Error)
+                return result;
             await DeleteScriptParameters(new MonScriptParameterFilter
             {
                 ScriptI3Ds = new List<int> { scriptI3D }
