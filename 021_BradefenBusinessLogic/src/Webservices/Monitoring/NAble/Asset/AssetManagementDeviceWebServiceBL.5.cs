@@ -267,12 +267,11 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
                             // without a matching location keeps its incoming MemoryArrayI3D and
                             // DeviceI3D.
                             foreach (AssetManagementMemoryDTO assetManagementMemoryDto in wmiInformation
-                                         .AssetManagementMemoryDTO)
+                                         .AssetManagementMemoryDTO.EmptyIfNull())
                             {
-                                // This FirstOrDefault is called without a null guard, so
-                                // AssetManagementPhysicalMemoryLocation must be non-null whenever
-                                // memory arrays are present.
-                                var location = wmiInformation.AssetManagementPhysicalMemoryLocation
+                                // A missing AssetManagementPhysicalMemoryLocation list is treated
+                                // as empty, so no module finds a location.
+                                var location = wmiInformation.AssetManagementPhysicalMemoryLocation.EmptyIfNull()
                                     .FirstOrDefault(f =>
                                         f.PhysicalMemoryTag?.Trim() == assetManagementMemoryDto.Tag?.Trim());
 
@@ -293,13 +292,13 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
                             await assetManagementMemoryWebServiceBL.DeleteAssetManagementMemoryByFilter(
                                 new AssetManagementMemoryFilter
                                 {
-                                    DeviceI3Ds = wmiInformation.AssetManagementMemoryDTO.Select(x => x.DeviceI3D)
+                                    DeviceI3Ds = wmiInformation.AssetManagementMemoryDTO.EmptyIfNull().Select(x => x.DeviceI3D)
                                         .ToList()
                                 });
                             foreach (var assetManagementMemoryDto in wmiInformation
-                                         .AssetManagementMemoryDTO)
+                                         .AssetManagementMemoryDTO.EmptyIfNull())
                             {
-                                var location = wmiInformation.AssetManagementPhysicalMemoryLocation
+                                var location = wmiInformation.AssetManagementPhysicalMemoryLocation.EmptyIfNull()
                                     .FirstOrDefault(f =>
                                         f.PhysicalMemoryTag?.Trim() == assetManagementMemoryDto.Tag?.Trim());
 
