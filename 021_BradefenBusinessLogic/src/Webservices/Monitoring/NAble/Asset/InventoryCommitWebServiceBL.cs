@@ -74,6 +74,9 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
             // Cleanup old cache entries (keep last hour)
             CleanupOldCacheEntries();
 
+            try
+            {
+
             Logger.Info("Processing inventory commit {CommitId} for device {DeviceI3D}, IsInitialCommit: {IsInitialCommit}", 
                 commit.CommitId, deviceI3D, commit.IsInitialCommit);
 
@@ -126,6 +129,12 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
             await ProcessNetworkAdapterConfigurationsSnapshot(commit, deviceI3D);
 
             Logger.Info("Successfully processed commit {CommitId}", commit.CommitId);
+            }
+            catch
+            {
+                _recentlyProcessedCommits.TryRemove(commitKey, out _);
+                throw;
+            }
         }
 
         /// <summary>
@@ -210,6 +219,14 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
                 DeviceI3Ds = deviceI3DList
             });
             await new AssetManagementMemoryWebServiceBL(this.Session).DeleteAssetManagementMemoryByFilter(new global::Bradefen.Interfaces.Monitoring.AssetManagement.Filters.AssetManagementMemoryFilter
+            {
+                DeviceI3Ds = deviceI3DList
+            });
+            await new AssetManagementPrinterWebServiceBL(this.Session).DeleteAssetManagementPrintersByFilter(new global::Bradefen.Interfaces.Monitoring.AssetManagement.Filters.AssetManagementPrinterFilter
+            {
+                DeviceI3Ds = deviceI3DList
+            });
+            await new AssetManagementProcessorWebServiceBL(this.Session).DeleteAssetManagementProcessorByFilter(new global::Bradefen.Interfaces.Monitoring.AssetManagement.Filters.AssetManagementProcessorFilter
             {
                 DeviceI3Ds = deviceI3DList
             });
