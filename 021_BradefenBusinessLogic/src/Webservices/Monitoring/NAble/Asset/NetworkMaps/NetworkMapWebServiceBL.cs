@@ -45,20 +45,21 @@ public class NetworkMapWebServiceBL : BaseBL
         var allManagementDevices =
             await this._assetManagementBL.GetAllAssetManagementSNMPDetailByCustomer(filter.CustomerI3D, null);
 
-        // An empty filter is passed, so views are not narrowed by filter.CustomerI3D; only the
-        // device list is per customer, and the result reflects whatever views the unfiltered query
-        // returns.
+        // An empty filter is passed, so the views returned are narrowed to filter.CustomerI3D
+        // below; both the device list and the views are per customer.
         var allViewsResult = await GetNetworkMapViewsByFilter(new NetworkMapViewFilter());
         if (allViewsResult.Status == ResultStatus.Error)
         {
             return Result<IList<NewAssetManagementDeviceForNetworkMapDTO>>.FromResult(allViewsResult);
         }
 
+        var customerViews = allViewsResult.Data.Where(v => v.CustomerI3D == filter.CustomerI3D).ToList();
+
         // With no views at all, every device of the customer is returned with its view list left
         // unset, so callers must accept a null
         // NetworkMapViewWhereAssetManagementDeviceIsNotPresent here, unlike the loop below where
         // it always holds at least one view I3D.
-        if (allViewsResult.Data.Any() == false)
+        if (customerViews.Any() == false)
         {
             return Result<IList<NewAssetManagementDeviceForNetworkMapDTO>>.AsSuccess(
                 allManagementDevices.Select(f => new NewAssetManagementDeviceForNetworkMapDTO()
@@ -74,7 +75,7 @@ public class NetworkMapWebServiceBL : BaseBL
 
         foreach (var currentDevice in allManagementDevices)
         {
-            foreach (var currentView in allViewsResult.Data)
+            foreach (var currentView in customerViews)
             {
                 // A device counts as present in a view only through a device item whose
                 // AssetManagementDeviceI3D matches; connectors, containers and other item types
