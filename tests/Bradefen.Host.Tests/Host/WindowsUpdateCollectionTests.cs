@@ -2,6 +2,7 @@ using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
 using Bradefen.Data.Entities.Ticketing;
+using Bradefen.Data.Entities.WinUpdate.Policy;
 using Bradefen.Data.Entities.WinUpdate.Update;
 using Bradefen.Host.Messages;
 using Bradefen.Host.Services;
@@ -27,7 +28,7 @@ public sealed class WindowsUpdateCollectionTests : IDisposable
         using var session = _sessionFactory.OpenSession();
         Dao.MappedTables.Create(session, _file, ["Sichbenu", "ConnectionTickets", "Sichmemb", "Sichtrus", "Kunden", "CustomerSites", "AssetManagementDevices",
             "WindowsUpdates", "WindowsUpdateDeviceInformation", "WindowsUpdateCategories", "WindowsUpdateCategoryToUpdates", "ApplicationSettings",
-            "AssetManagmentDeviceWindowsUpdatePolicy", "AssetManagementWindowsUpdateSpecialProductSettings", "WindowsUpdateJobs"],
+            "AssetManagmentDeviceWindowsUpdatePolicy", "AssetManagementWindowsUpdateSpecialProductSettings", "WindowsUpdateJobs", "WindowsUpdatePolicyAssignments"],
             typeof(DAOFactory).Assembly.GetTypes().Where(t => !t.IsAbstract && !t.IsGenericTypeDefinition && typeof(FluentNHibernate.IMappingProvider).IsAssignableFrom(t)).ToArray());
         var userI3D = (int)session.Save(new AppUser { Name = "anna", Password = "secret" });
         session.Save(new Ticket { TicketId = "t1", UserI3D = userI3D, ExpiryDate = DateTime.Now.AddHours(1) });
@@ -52,6 +53,24 @@ public sealed class WindowsUpdateCollectionTests : IDisposable
 
         Assert.Equal(StatusCode.Success, withoutPolicy.Status);
         Assert.Equal((2, 1), (withoutPolicy.Result.Single(), otherKinds.Result.Single()));
+    }
+
+    [Fact]
+    public async Task PolicyAssignmentsOfADevice_AreDeleted_OthersKept()
+    {
+        using (var session = _sessionFactory.OpenSession())
+        {
+            session.Save(new WindowsUpdatePolicyAssignment { PolicyI3D = 1, DeviceI3D = 5 });
+            session.Save(new WindowsUpdatePolicyAssignment { PolicyI3D = 1, DeviceI3D = 6 });
+            session.Flush();
+        }
+
+        using var service = new BradefenRestService();
+        var deleted = await service.DeleteWindowsUpdatePolicyAssignmentsByFilter(new Request<WindowsUpdatePolicyFilter> { Ticket = "t1", Data = new() { DeviceI3D = 5 } });
+
+        Assert.Equal(StatusCode.Success, deleted.Status);
+        using var check = _sessionFactory.OpenSession();
+        Assert.Equal(6, Assert.Single(check.Query<WindowsUpdatePolicyAssignment>().ToList()).DeviceI3D);
     }
 
     public void Dispose()

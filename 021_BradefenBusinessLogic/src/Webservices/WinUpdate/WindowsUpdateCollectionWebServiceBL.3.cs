@@ -89,7 +89,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
     public async Task DeleteWindowsUpdatePolicyAssignmentsByFilter(WindowsUpdatePolicyFilter filter)
     {
         Guard.NotNull(filter);
-        Guard.Not(filter.EmptyFilter ? filter.Global is null
+        Guard.Not(!filter.EmptyFilter ? filter.Global is null
                                        && filter.CustomerI3D is null
                                        && filter.CustomerSiteI3D is null
                                        && filter.DeviceCategory is null
