@@ -26,7 +26,8 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         if (categoryMatchingUpdateI3Ds is { Count: 0 })
             return new List<WindowsUpdateDeviceDTO>();
 
-        // Page by DB-side LIMIT/OFFSET — ordering happens inside the DB so paging is correct.
+        // Page by DB-side LIMIT/OFFSET when the IN lists are small; larger lists are paged in
+        // memory after sorting by title, so paging stays correct.
         var windowsUpdateEntityList = await LoadDistinctUpdateEntities(
             updateI3Ds, categoryMatchingUpdateI3Ds, filter.Offset, filter.PageSize);
 
@@ -72,6 +73,15 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
 
         // Counts across all input-independent updates: no update I3D list is passed, unlike the
         // result query.
+        if (categoryMatchingUpdateI3Ds?.Count > 500)
+        {
+            var total = 0;
+            foreach (var batch in categoryMatchingUpdateI3Ds.Batch(500))
+                total += await Session.GetGenericDAO<Data.Entities.WinUpdate.Update.WindowsUpdate>()
+                    .GetCountOfRecords(BuildDistinctUpdatePredicate(null, batch.ToHashSet()));
+            return total;
+        }
+
         var predicate = BuildDistinctUpdatePredicate(null, categoryMatchingUpdateI3Ds);
         return await Session.GetGenericDAO<Data.Entities.WinUpdate.Update.WindowsUpdate>().GetCountOfRecords(predicate);
     }
@@ -119,6 +129,12 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
         // Paginated path: single query with LIMIT/OFFSET — preserves server-side ordering
         if (offset.HasValue && pageSize.HasValue)
         {
+            if ((inputUpdateI3Ds?.Count ?? 0) + (categoryMatchingUpdateI3Ds?.Count ?? 0) > 500)
+            {
+                var all = await LoadDistinctUpdateEntities(inputUpdateI3Ds, categoryMatchingUpdateI3Ds, null, null);
+                return all.OrderBy(x => x.Title).Skip(offset.Value).Take(pageSize.Value).ToList();
+            }
+
             var predicate = BuildDistinctUpdatePredicate(inputUpdateI3Ds, categoryMatchingUpdateI3Ds);
             // Sorted by Title ascending; the false flag is taken as non-descending.
             return (await dao.GetPageList(predicate, nameof(Data.Entities.WinUpdate.Update.WindowsUpdate.Title), false, offset.Value, pageSize.Value)).ToList();
@@ -133,11 +149,20 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
             foreach (var batch in inputUpdateI3Ds.Batch(500))
             {
                 var batchList = batch.ToList();
-                var predicate = BuildDistinctUpdatePredicate(batchList, categoryMatchingUpdateI3Ds);
-                loaded.AddRange(await dao.GetEntityList(predicate));
+                var predicate = BuildDistinctUpdatePredicate(batchList, null);
+                loaded.AddRange((await dao.GetEntityList(predicate))
+                    .Where(x => categoryMatchingUpdateI3Ds == null || categoryMatchingUpdateI3Ds.Contains(x.I3D)));
             }
 
             return loaded;
+        }
+
+        if (categoryMatchingUpdateI3Ds?.Count > 500)
+        {
+            var loadedByCategory = new List<Data.Entities.WinUpdate.Update.WindowsUpdate>();
+            foreach (var batch in categoryMatchingUpdateI3Ds.Batch(500))
+                loadedByCategory.AddRange(await dao.GetEntityList(BuildDistinctUpdatePredicate(null, batch.ToHashSet())));
+            return loadedByCategory;
         }
 
         // No up-front I3D list (e.g. website all-updates query): combine predicates in one SQL
