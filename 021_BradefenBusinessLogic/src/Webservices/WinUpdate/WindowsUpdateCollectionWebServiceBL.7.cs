@@ -236,8 +236,9 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
             if (device.P3BuildsId != 0)
             {
                 var build = await buildDao.GetById(device.P3BuildsId);
-                // This assumes the build exists. If GetById returns null, this line throws.
-                deviceDTO.WinUpdateDeviceInformation.P3BuildsDescription = build.Description_P3BuildInformation;
+                // The description is left unset when the build no longer exists.
+                if (build != null)
+                    deviceDTO.WinUpdateDeviceInformation.P3BuildsDescription = build.Description_P3BuildInformation;
             }
 
             //Windows update policies assigned to the device
