@@ -172,10 +172,7 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                                     break;
                                 }
 
-                                var statusCode = (int)httpResponseMessage.StatusCode;
-                                if (statusCode >= 400 && statusCode < 500 &&
-                                    httpResponseMessage.StatusCode != HttpStatusCode.RequestTimeout &&
-                                    statusCode != 429)
+                                if (IsRefusedForGood(httpResponseMessage))
                                 {
                                     _logger.Warn($"Visoma Statuscode was {httpResponseMessage.StatusCode}. Request not repeated.");
                                     break;

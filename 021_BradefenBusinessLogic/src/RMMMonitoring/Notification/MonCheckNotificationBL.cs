@@ -185,10 +185,7 @@ public partial class MonCheckNotificationBL : BaseBL
                                 break;
                             }
 
-                            var statusCode = (int)response.StatusCode;
-                            if (statusCode >= 400 && statusCode < 500 &&
-                                response.StatusCode != System.Net.HttpStatusCode.RequestTimeout &&
-                                statusCode != 429)
+                            if (IsRefusedForGood(response))
                             {
                                 _logger.Warn(
                                     $"Cevisio Statuscode was {response.StatusCode}. Request not repeated.");
@@ -213,6 +210,18 @@ public partial class MonCheckNotificationBL : BaseBL
                 _logger.Error(exception, $"Error when handling Cevisio notification{Environment.NewLine}{exception.Message}");
             }
         }
+    }
+
+    /// <summary>
+    /// A client error other than a timeout (408) or too many requests (429) will not change on
+    /// a retry, so the notification is not sent again.
+    /// </summary>
+    private static bool IsRefusedForGood(HttpResponseMessage response)
+    {
+        var statusCode = (int)response.StatusCode;
+        return statusCode >= 400 && statusCode < 500 &&
+               response.StatusCode != System.Net.HttpStatusCode.RequestTimeout &&
+               statusCode != 429;
     }
     #endregion
 }
