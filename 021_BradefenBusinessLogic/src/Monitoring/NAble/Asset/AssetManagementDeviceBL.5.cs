@@ -108,12 +108,9 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 			}
 
 			// Links to deleted updates are deleted one row at a time, after orphaned categories.
-			foreach (IGrouping<int, WindowsUpdateCategoryToUpdate> orphanedCategory in categoryLinks.GroupBy(link => link.WindowsUpdateCategoryI3D))
+			foreach (WindowsUpdateCategoryToUpdate link in categoryLinks)
 			{
-				foreach (WindowsUpdateCategoryToUpdate update in orphanedCategory)
-				{
-					await Session.GetGenericDAO<WindowsUpdateCategoryToUpdate>().DeleteByLong<WindowsUpdateCategoryToUpdate>(linkToUpdateCat => linkToUpdateCat.I3D == update.I3D);
-				}
+				await Session.GetGenericDAO<WindowsUpdateCategoryToUpdate>().DeleteByLong<WindowsUpdateCategoryToUpdate>(linkToUpdateCat => linkToUpdateCat.I3D == link.I3D);
 			}
 
 			// Updates are deleted only after their category links have been read. Those links were
