@@ -169,7 +169,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
                 return false;
             }
 
-            if ((data.BookKeepingNumber ?? "").Trim() == "")
+            if (string.IsNullOrWhiteSpace(data.BookKeepingNumber))
             {
                 message = string.Format("Der Kunde {0} kann nicht exportiert werden. Keine Buchhaltungsnummer angegeben.", data.AddressNumber);
                 return false;
@@ -708,7 +708,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
                 return false;
             }
 
-            if ((data.BookKeepingNumber ?? "").Trim() == "")
+            if (string.IsNullOrWhiteSpace(data.BookKeepingNumber))
             {
                 message = string.Format("Der Lieferant {0} kann nicht exportiert werden. Keine Buchhaltungsnummer angegeben.", data.AddressNumber);
                 return false;
@@ -1051,7 +1051,7 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.Sage50REWE
 
             // A null BookKeepingNumber is treated as empty. The message
             // reuses the customer wording.
-            if ((item.BookKeepingNumber ?? "").Trim() == "")
+            if (string.IsNullOrWhiteSpace(item.BookKeepingNumber))
             {
                 message = string.Format("Die {0} kann nicht exportiert werden. Keine Buchhaltungsnummer des Kunden vorhanden.", recipeTypeText);
                 return false;
