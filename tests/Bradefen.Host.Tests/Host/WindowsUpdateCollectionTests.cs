@@ -1,11 +1,13 @@
 using Bradefen.DAO;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Monitoring.Nable.Assets;
+using Bradefen.Data.Entities.RMMMonitoring.ConditionalAssignment;
 using Bradefen.Data.Entities.Ticketing;
 using Bradefen.Data.Entities.WinUpdate.Policy;
 using Bradefen.Data.Entities.WinUpdate.Update;
 using Bradefen.Host.Messages;
 using Bradefen.Host.Services;
+using Bradefen.Interfaces.RMMMonitoring.ConditionalAssignment;
 using FluentNHibernate.Cfg.Db;
 using NHibernate;
 using TaldaLia.Bradefen.WebServices.Entities.WinUpdate.Enums.Update;
@@ -28,7 +30,8 @@ public sealed class WindowsUpdateCollectionTests : IDisposable
         using var session = _sessionFactory.OpenSession();
         Dao.MappedTables.Create(session, _file, ["Sichbenu", "ConnectionTickets", "Sichmemb", "Sichtrus", "Kunden", "CustomerSites", "AssetManagementDevices",
             "WindowsUpdates", "WindowsUpdateDeviceInformation", "WindowsUpdateCategories", "WindowsUpdateCategoryToUpdates", "ApplicationSettings",
-            "AssetManagmentDeviceWindowsUpdatePolicy", "AssetManagementWindowsUpdateSpecialProductSettings", "WindowsUpdateJobs", "WindowsUpdatePolicyAssignments"],
+            "AssetManagmentDeviceWindowsUpdatePolicy", "AssetManagementWindowsUpdateSpecialProductSettings", "WindowsUpdateJobs", "WindowsUpdatePolicyAssignments",
+            "MonConditionalAssignments", "MonConditionalAssignmentFilterGroups", "MonConditionalAssignmentFilterConditions", "WindowsUpdatePolicies"],
             typeof(DAOFactory).Assembly.GetTypes().Where(t => !t.IsAbstract && !t.IsGenericTypeDefinition && typeof(FluentNHibernate.IMappingProvider).IsAssignableFrom(t)).ToArray());
         var userI3D = (int)session.Save(new AppUser { Name = "anna", Password = "secret" });
         session.Save(new Ticket { TicketId = "t1", UserI3D = userI3D, ExpiryDate = DateTime.Now.AddHours(1) });
@@ -71,6 +74,24 @@ public sealed class WindowsUpdateCollectionTests : IDisposable
         Assert.Equal(StatusCode.Success, deleted.Status);
         using var check = _sessionFactory.OpenSession();
         Assert.Equal(6, Assert.Single(check.Query<WindowsUpdatePolicyAssignment>().ToList()).DeviceI3D);
+    }
+
+    [Fact]
+    public async Task MatchingPolicies_LeaveOutAnAssignmentWhosePolicyIsDeleted()
+    {
+        int deviceI3D;
+        using (var session = _sessionFactory.OpenSession())
+        {
+            deviceI3D = session.Query<AssetManagementDevice>().Single().I3D;
+            session.Save(new MonConditionalAssignment { CustomerI3D = 7, ParentObjectType = MonConditionalAssignmentParentType.WindowsUpdate, ParentObjectI3D = 99 });
+            session.Flush();
+        }
+
+        using var service = new BradefenRestService();
+        var policies = await service.GetAllMatchingWindowsUpdatePoliciesForDevice(new Request<int> { Ticket = "t1", Data = deviceI3D });
+
+        Assert.Equal(StatusCode.Success, policies.Status);
+        Assert.Empty(policies.Result);
     }
 
     public void Dispose()

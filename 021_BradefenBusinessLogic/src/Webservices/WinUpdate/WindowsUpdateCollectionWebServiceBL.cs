@@ -53,9 +53,10 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
             var devicesInGroup = await _conditionalAssignmentBl.GetDevicesFromFilterGroups(assignment);
             // An assignment for the customer or site applies only if its filter groups actually
             // contain this device. Matching the customer alone is not enough.
-            if (devicesInGroup.Contains(device.I3D))
+            if (devicesInGroup.Contains(device.I3D)
+                && await _policyBl.GetWindowsUpdatePolicyTemplateByI3D(assignment.ParentObjectI3D) is { } policy)
             {
-                matchingPolicies.Add(await _policyBl.GetWindowsUpdatePolicyTemplateByI3D(assignment.ParentObjectI3D));
+                matchingPolicies.Add(policy);
             }
         }
 
