@@ -25,6 +25,7 @@ public class WinGetPackageBL : BaseBL
     /// DateTime.MinValue means no sync is in progress.
     /// </summary>
     private static DateTime _syncExecute = DateTime.MinValue;
+    private static readonly object _syncLock = new object();
 
     private readonly OfficeClient _officeClient;
     private readonly WinGetPackageVersionBL _winGetPackageVersionBl;
@@ -155,15 +156,20 @@ public class WinGetPackageBL : BaseBL
 
     public async Task<Result> SyncWinGetPackages()
     {
-        if (IsPackageSyncRunning())
+        DateTime runStarted;
+        lock (_syncLock)
         {
-            return Result.AsError("The synchronization is already running.");
-        }
+            if (IsPackageSyncRunning())
+            {
+                return Result.AsError("The synchronization is already running.");
+            }
 
-        _syncLastError = null;
-        // Set before the work starts so that concurrent calls to IsPackageSyncRunning see the run.
-        // The finally block resets it whatever the outcome.
-        _syncExecute = DateTime.Now;
+            _syncLastError = null;
+            // Set before the work starts so that concurrent calls to IsPackageSyncRunning see the run.
+            // The finally block resets it whatever the outcome, unless a newer run has started.
+            _syncExecute = DateTime.Now;
+            runStarted = _syncExecute;
+        }
 
         try
         {
@@ -187,7 +193,13 @@ public class WinGetPackageBL : BaseBL
         }
         finally
         {
-            _syncExecute = DateTime.MinValue;
+            lock (_syncLock)
+            {
+                if (_syncExecute == runStarted)
+                {
+                    _syncExecute = DateTime.MinValue;
+                }
+            }
         }
     }
 
