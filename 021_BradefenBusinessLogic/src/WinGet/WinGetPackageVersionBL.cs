@@ -58,8 +58,8 @@ namespace Bradefen.BusinessLogic.WinGet
             Guard.NotNull(filter, nameof(filter));
 
             // A package-id list over 2000 entries is split into queries of at most 2000 ids each,
-            // with results concatenated in batch order; only PackageI3Ds is carried into each
-            // batch, so any I3Ds criteria on the filter are dropped on this path. For example,
+            // with results concatenated in batch order; any I3Ds criteria on the filter are
+            // carried into each batch alongside its PackageI3Ds. For example,
             // 4500 ids run three queries of 2000, 2000 and 500.
             if (filter.PackageI3Ds?.Count > 2000)
             {
@@ -68,6 +68,7 @@ namespace Bradefen.BusinessLogic.WinGet
                 {
                     var tempFilter = new WinGetPackageVersionFilter
                     {
+                        I3Ds = filter.I3Ds,
                         PackageI3Ds = packageIdsBatch.ToList()
                     };
                     // Each batch runs as its own query, so an entity is returned once per batch

@@ -18,9 +18,9 @@ public sealed class WinGetPackageTests : IDisposable
     public WinGetPackageTests()
     {
         _sessionFactory = FluentNHibernate.Cfg.Fluently.Configure().Database(SQLiteConfiguration.Standard.UsingFile(_file))
-            .Mappings(m => m.FluentMappings.Add<DAO.Mappings.WinGet.WinGetPackageMaps>()).BuildSessionFactory();
+            .Mappings(m => m.FluentMappings.Add<DAO.Mappings.WinGet.WinGetPackageMaps>().Add<DAO.Mappings.WinGet.WinGetPackageVersionMaps>()).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
-        Dao.MappedTables.Create(session, _file, ["WinGetPackages"], typeof(DAO.Mappings.WinGet.WinGetPackageMaps));
+        Dao.MappedTables.Create(session, _file, ["WinGetPackages", "WinGetPackageVersions"], typeof(DAO.Mappings.WinGet.WinGetPackageMaps), typeof(DAO.Mappings.WinGet.WinGetPackageVersionMaps));
     }
 
     private static WinGetPackage Package(string id, string name, bool available) => new() { PackageID = id, PackageName = name, Available = available };
@@ -38,6 +38,18 @@ public sealed class WinGetPackageTests : IDisposable
 
         Assert.Equal(["Firefox", "Git", "GitHub CLI"], found.Select(p => p.PackageName).OrderBy(n => n));
         Assert.Equal(["Git", "GitHub CLI"], page.Select(p => p.PackageName));
+    }
+
+    [Fact]
+    public async Task Versions_OfMoreThan2000Packages_KeepTheVersionIdCriteria()
+    {
+        using var session = new DAOSession(_sessionFactory);
+        var bl = new WinGetPackageVersionBL(session);
+        var saved = await bl.SaveOrUpdateWinGetPackageVersions([new() { PackageI3D = 1, Version = "1.0" }, new() { PackageI3D = 1, Version = "2.0" }]);
+
+        var found = await bl.GetWinGetPackageVersions(new WinGetPackageVersionFilter { I3Ds = [saved[1].I3D], PackageI3Ds = [.. Enumerable.Range(1, 2001)] });
+
+        Assert.Equal("2.0", Assert.Single(found).Version);
     }
 
     public void Dispose()
