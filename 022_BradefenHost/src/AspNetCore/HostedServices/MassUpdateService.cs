@@ -18,11 +18,15 @@ namespace Bradefen.Host.AspNetCore.HostedServices;
 /// </summary>
 public class MassUpdateService : BackgroundService
 {
+    private static readonly NLog.ILogger Logger = NLog.LogManager.GetCurrentClassLogger();
+
     protected override async Task ExecuteAsync(CancellationToken stoppingToken)
     {
         await Task.Delay(TimeSpan.FromSeconds(20), stoppingToken);
         while (!stoppingToken.IsCancellationRequested)
         {
+            try
+            {
             using (BLSession session = new BLSession())
             {
                 var actualMassUpdates =
@@ -40,6 +44,12 @@ public class MassUpdateService : BackgroundService
                 }
 
                 // No cancellation token is passed, so shutdown waits for up to five minutes here.
+                await Task.Delay(TimeSpan.FromMinutes(5));
+            }
+            }
+            catch (Exception exception)
+            {
+                Logger.Error(exception, "MassUpdate ERROR");
                 await Task.Delay(TimeSpan.FromMinutes(5));
             }
         }
