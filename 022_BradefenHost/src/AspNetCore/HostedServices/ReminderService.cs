@@ -48,6 +48,7 @@ public class ReminderService : BackgroundService
         using (DAOSession session = new DAOSession())
         {
             DateTime startTime = DateTime.Now;
+            startTime = startTime.AddTicks(-(startTime.Ticks % TimeSpan.TicksPerMinute));
             DateTime endTime = startTime.AddMinutes(15);
 
             var WebLinkBL = new WebLinkBL(session);
@@ -63,7 +64,7 @@ public class ReminderService : BackgroundService
                     // whole window and triggers the five minute back-off.
                     return new ReminderAction(x);
                 })
-                .Where(f => f.Option.ReminderDate >= startTime && f.Option.ReminderDate <= endTime)
+                .Where(f => f.Option.ReminderDate >= startTime && f.Option.ReminderDate < endTime)
                 .OrderBy(c => c.Option.ReminderDate)
                 .ToList();
 
