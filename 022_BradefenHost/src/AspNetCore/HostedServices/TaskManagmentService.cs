@@ -127,8 +127,8 @@ public class TaskManagmentService : BackgroundService
 
         try
         {
-            // StartNew with an async lambda returns a nested task, so the outer await finishes
-            // once the lambda reaches its first await, not when ExecuteTask completes.
+            // StartNew with an async lambda returns a nested task; Unwrap makes the await
+            // finish only when ExecuteTask completes.
             await Task.Factory
                 .StartNew(async () =>
                     {
@@ -139,6 +139,7 @@ public class TaskManagmentService : BackgroundService
                         }
                     },
                     TaskCreationOptions.LongRunning)
+                .Unwrap()
                 .WithCancellation(cts.Token);
         }
         catch (OperationCanceledException ex)
