@@ -34,7 +34,7 @@ public class TodoService : BackgroundService
         if (_lastExecutionDate == null || DateTime.Today - _lastExecutionDate >= TimeSpan.FromDays(7))
         {
             using BLSession session = new BLSession();
-            var bradefenSystemUser = session.GetBL<AppUserBL>().GetBradefenSystemUser();
+            var bradefenSystemUser = session.GetBL<AppUserBL>().GetBradefenSystemUser().GetAwaiter().GetResult();
 
             if (bradefenSystemUser != null)
             {
