@@ -39,19 +39,19 @@ public static class LocalizationHandler
             return null;
         }
 
-        if (knownLanguages.ContainsKey(language))
+        var parsedLanguage = ParseHeader(language);
+
+        if (knownLanguages.ContainsKey(parsedLanguage))
         {
-            return knownLanguages[language];
+            return knownLanguages[parsedLanguage];
         }
 
         try
         {
-            var parsedLanguage = ParseHeader(language);
-
             var culture = CultureInfo.GetCultureInfo(parsedLanguage, true);
             if (culture is not null)
             {
-                knownLanguages.TryAdd(language, culture);
+                knownLanguages.TryAdd(parsedLanguage, culture);
                 return culture;
             }
         }
@@ -59,7 +59,6 @@ public static class LocalizationHandler
         {
         }
 
-        knownLanguages.TryAdd(language, null);
         return null;
     }
 
