@@ -1,6 +1,7 @@
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
 using System.IO;
+using System.Threading;
 using System.Threading.Tasks;
 
 namespace Bradefen.Host.AspNetCore
@@ -8,6 +9,7 @@ namespace Bradefen.Host.AspNetCore
     public class MissingEndpointMiddleware
     {
         private readonly RequestDelegate _next;
+        private static readonly SemaphoreSlim _fileLock = new SemaphoreSlim(1, 1);
 
         public MissingEndpointMiddleware(RequestDelegate next)
         {
@@ -36,7 +38,15 @@ namespace Bradefen.Host.AspNetCore
                 Directory.CreateDirectory(Path.GetDirectoryName(filePath));
             }
 
-            await File.AppendAllLinesAsync(filePath, new[] { endpoint });
+            await _fileLock.WaitAsync();
+            try
+            {
+                await File.AppendAllLinesAsync(filePath, new[] { endpoint });
+            }
+            finally
+            {
+                _fileLock.Release();
+            }
         }
 
         private string GetMappingsFilePath()
