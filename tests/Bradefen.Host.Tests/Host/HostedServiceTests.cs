@@ -186,6 +186,34 @@ public sealed class HostedServiceTests : IDisposable
         Assert.Contains(requests, r => r.StartsWith("PUT ") && r.Contains("\"name\":\"new\"") && r.Contains("\"externalIdentifier\":\"2\""));
     }
 
+    [Fact]
+    public async Task Activate2FaForCometUserAccounts_SkipsTheAccountWhoseCustomerHasNoCredentials()
+    {
+        var crypto = new Bradefen.Common.TextCoding.AESCryptoLogic();
+        using (var seed = CreateTables(["CometClients", "CometBackupUserAccountSecretKeys", "CometCredentials"], typeof(DAO.Mappings.Comet.CometClientsMaps),
+                   typeof(DAO.Mappings.Comet.CometBackupUserAccountSecretKeyMaps), typeof(DAO.Mappings.Comet.CometCredentialsMaps)))
+        {
+            seed.Save(new Bradefen.Data.Entities.Comet.CometClients { Name = "client", OwnCustomerI3D = 7, Username = "user", Password = crypto.EncryptText("password", "master") });
+            seed.Flush();
+        }
+        // The job decrypts the account passwords with the hotline master key from its file.
+        var keyFile = Bradefen.BusinessLogic.Administration.BradefenConfigDb.BradefenConfigurationDbBL.MasterKeyFilePath;
+        File.WriteAllText(keyFile, crypto.EncryptText("master"));
+        try
+        {
+            // It runs once and returns; customer 7 has no credentials, so its account is left without a secret.
+            await (Task)typeof(BackgroundService).GetMethod("ExecuteAsync", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)!
+                .Invoke(new Activate2FaForCometUserAccounts(), [CancellationToken.None])!;
+        }
+        finally
+        {
+            File.Delete(keyFile);
+        }
+
+        using var check = _sessionFactory.OpenSession();
+        Assert.Empty(await check.Query<Bradefen.Data.Entities.Comet.CometBackupUserAccountSecretKey>().ToListAsync());
+    }
+
     public void Dispose()
     {
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, null);

@@ -61,8 +61,14 @@ public class Activate2FaForCometUserAccounts : BackgroundService
             var profile = localSession.GetSession().QueryOver<CometCredentials>()
                 .Where(x => x.CustomerI3D == account.Key.OwnCustomerI3D).List().FirstOrDefault();
 
-            // A null profile, meaning no credentials for the customer, throws here and ends the
-            // whole job.
+            // A null profile, meaning no credentials for the customer, is logged and the account is
+            // skipped.
+            if (profile == null)
+            {
+                _logger.Error($"Could not load comet credentials for user {account.Key.Username}");
+                continue;
+            }
+
             var app = await rmmBackupApi.LoginCometClient((cometUserAccounts.First(userAccount => userAccount.I3D == account.Key.I3D)), profile.ServerAddress);
           
             // A failed login skips the account without logging or calling Logout, because no
