@@ -62,6 +62,8 @@ public class ZenvirixSyncBradefenCustomers : BackgroundService
             else
                 await Task.Delay(TimeSpan.FromHours(1), stoppingToken);
 
+            try
+            {
             using (var session = new DAOSession())
             {
                 var appSettingsBl = new BusinessLogic.Administration.Settings.AppSettingsBL(session);
@@ -102,6 +104,11 @@ public class ZenvirixSyncBradefenCustomers : BackgroundService
                 var syncResult = await syncBl.SyncBradefenCustomers(loggedInUser);
                 if (syncResult.Status != ResultStatus.Success)
                     _logger.Error("SyncBradefenCustomers failed: " + syncResult.Message);
+            }
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(ex, "bradefen customer sync pass failed");
             }
         }
     }
