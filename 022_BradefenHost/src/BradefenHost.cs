@@ -73,9 +73,10 @@ public class BradefenHost
                 return oldGetIpAddress();
             }
 
-            if (context.Request.Headers.TryGetValue("X-Forwarded-For", out var forwardedForValue))
+            if (context.Connection.RemoteIpAddress is { } remoteIp && System.Net.IPAddress.IsLoopback(remoteIp)
+                && context.Request.Headers.TryGetValue("X-Forwarded-For", out var forwardedForValue))
             {
-                return forwardedForValue;
+                return forwardedForValue.ToString().Split(',')[^1].Trim();
             }
 
             return context.Connection.RemoteIpAddress.ToString();
