@@ -169,7 +169,7 @@ public class PhyNetHub : BradefenHub<PhyNetHub, IPhyNetHubClient>
 
     private static void AddWireguardConnection(string serverId, string initiatorConnectionId, string targetConnctionId, string initiatorIpAdress, string targetIpAdress)
     {
-        _activeWireguardConnections.TryAdd(serverId, (initiatorConnectionId, targetConnctionId, initiatorIpAdress, targetIpAdress));
+        _activeWireguardConnections[serverId] = (initiatorConnectionId, targetConnctionId, initiatorIpAdress, targetIpAdress);
     }
 
     private static void RemoveWireguardConnection(string serverId)
