@@ -123,7 +123,7 @@ namespace Bradefen.Host.Services
                 .Select(b => (b, valueType: b.b.b.column.DataKind switch
                 {
                     Interfaces.CustomCategory.AssetManagementCustomCategoryFieldType.Integer => MonScriptParameterValueType.Integer,
-                    Interfaces.CustomCategory.AssetManagementCustomCategoryFieldType.Text => MonScriptParameterValueType.Long,
+                    Interfaces.CustomCategory.AssetManagementCustomCategoryFieldType.Text => MonScriptParameterValueType.Text,
                     Interfaces.CustomCategory.AssetManagementCustomCategoryFieldType.Decimal => MonScriptParameterValueType.Double,
                     _ => throw new System.NotSupportedException($"Type {b.b.b.column.DataKind} is not supported for MonScriptParameters")
                 }))
