@@ -17,23 +17,23 @@ namespace Bradefen.Host.Services
     partial class BradefenRestService
     {       
         /// <summary>
-        /// Saving a job returns only the data part of the business-logic result, so any failure
-        /// status or message it carries is dropped and the caller always sees success.
+        /// Saving a job passes on the business-logic result, so any failure status or message it
+        /// carries reaches the caller.
         /// </summary>
         public async Task<Response<DeployableJobDTO>> SaveDeployableJobDetails(Request<DeployableJobDTO> request)
         {
             var result = await Session.GetBL<DeployableJobWebServiceBL>().SaveDeployableJobDetails(request.Data);         
-            return Response<DeployableJobDTO>.AsSuccess(result.Data);
+            return Response<DeployableJobDTO>.FromBLResult(result);
         }
 
         /// <summary>
-        /// Returns the ids of the saved jobs, and like the single save it wraps only the data part
-        /// of the result as a success.
+        /// Returns the ids of the saved jobs, and like the single save it passes on the
+        /// business-logic result.
         /// </summary>
         public async Task<Response<IList<int>>> SaveDeployableJobMultipleDetails(Request<IList<DeployableJobDTO>> request)
         {
             var result = await Session.GetBL<DeployableJobWebServiceBL>().SaveDeployableJobMultipleDetails(request.Data);
-            return Response<IList<int>>.AsSuccess(result.Data);
+            return Response<IList<int>>.FromBLResult(result);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace Bradefen.Host.Services
         public async Task<Response<DeployablePackageLogDTO>> SaveDeployablePackageLogDetails(Request<DeployablePackageLogDTO> request)
         {
             var result = await Session.GetBL<DeployablePackageLogWebServiceBL>().SaveDeployablePackageLogDetails(request.Data);
-            return Response<DeployablePackageLogDTO>.AsSuccess (result.Data);
+            return Response<DeployablePackageLogDTO>.FromBLResult(result);
         }
 
         public async Task<Response> DeleteDeployablePackageLogDetailsByFilter(Request<DeployablePackageLogFilter> request)
