@@ -94,6 +94,20 @@ public class OpenVasNetTests : IDisposable
     }
 
     [Fact]
+    public void EmptyCount_LeavesTheFollowingTasksInPlace()
+    {
+        var tasks = ResponseBuilder<OVTask>.GetResponse("""
+            <get_tasks_response status="200" status_text="OK">
+              <task id="t1"><name>weekly</name><report_count/></task>
+              <task id="t2"><name>daily</name></task>
+              <tasks start="1" max="10"/><task_count>2</task_count>
+            </get_tasks_response>
+            """);
+        Assert.Equal(new[] { "weekly", "daily" }, tasks.Results.Select(t => t.Name));
+        Assert.Equal(2, tasks.Count.Value);
+    }
+
+    [Fact]
     public async Task Daemon_SendsRequestsThroughTheClientAndReadsReplies()
     {
         using var context = await Login();

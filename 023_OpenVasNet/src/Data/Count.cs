@@ -30,7 +30,9 @@ public class Count : IXmlSerializable
     public void ReadXml(XmlReader reader)
     {
         // Steps past the start tag, so the loop only sees the element's content.
+        var isEmpty = reader.IsEmptyElement;
         reader.Read();
+        if (isEmpty) return;
         while (reader.NodeType != XmlNodeType.EndElement)
         {
             if (reader.Name == "growing")
