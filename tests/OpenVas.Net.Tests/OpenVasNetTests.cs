@@ -108,6 +108,20 @@ public class OpenVasNetTests : IDisposable
     }
 
     [Fact]
+    public void Severities_KeepEachSourcesScore()
+    {
+        var nvt = XmlUtils.GetElementWithRootOverride<NVTResult>("""
+            <nvt oid="1.3.6.1.4.1.25623.1.0.10330"><name>Services</name>
+              <severities score="5.0">
+                <severity type="cvss_base_v3"><origin/><date>2024-01-01T00:00:00Z</date><score>5.0</score><value>CVSS:3.1/AV:N/AC:L</value></severity>
+                <severity type="cvss_base_v2"><origin/><date>2024-01-01T00:00:00Z</date><score>4.3</score><value>AV:N/AC:M</value></severity>
+              </severities>
+            </nvt>
+            """, "nvt");
+        Assert.Equal(new[] { ("cvss_base_v3", 5.0), ("cvss_base_v2", 4.3) }, nvt.Severities.SeverityList.Select(s => (s.Type, s.Score)));
+    }
+
+    [Fact]
     public async Task Daemon_SendsRequestsThroughTheClientAndReadsReplies()
     {
         using var context = await Login();

@@ -154,10 +154,9 @@ public class Severities
     public double Score { get; set; }
 
     /// <summary>
-    /// No XmlArrayItem, so each item element takes the default name for the Severity type inside
-    /// the severity wrapper.
+    /// Each repeated severity element binds directly as one entry of the list, with no wrapper.
     /// </summary>
-    [XmlArray("severity")]
+    [XmlElement("severity")]
     [JsonPropertyName("severity")]
     [JsonProperty("severity")]
     public List<Severity> SeverityList { get; set; }
