@@ -122,6 +122,23 @@ public class OpenVasNetTests : IDisposable
     }
 
     [Fact]
+    public void HelpSchema_KeepsEveryCommand()
+    {
+        var help = XmlBuilder.Deserialize<OVASHelpResponse>("""
+            <help_response status="200" status_text="OK">
+              <schema format="XML" extension="xml" content_type="text/xml">
+                <protocol><name>Management Protocol</name><abbreviation>GMP</abbreviation><version>22.4</version>
+                  <type><name>uuid</name></type><type><name>boolean</name></type>
+                  <command><name>authenticate</name></command><command><name>get_tasks</name></command>
+                </protocol>
+              </schema>
+            </help_response>
+            """);
+        Assert.Equal(new[] { "authenticate", "get_tasks" }, help!.Schema.Protocol.Command.Select(c => c.Name));
+        Assert.Equal(new[] { "uuid", "boolean" }, help.Schema.Protocol.Type.Select(t => t.Name));
+    }
+
+    [Fact]
     public async Task Daemon_SendsRequestsThroughTheClientAndReadsReplies()
     {
         using var context = await Login();

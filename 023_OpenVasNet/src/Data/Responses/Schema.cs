@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Text.Json.Serialization;
@@ -71,18 +72,17 @@ public class Protocol
 
 
     /// <summary>
-    /// Maps a single type element and a single command element. When several appear, XmlSerializer
-    /// keeps only one of them.
+    /// Maps every type element and every command element of the schema.
     /// </summary>
     [XmlElement("type")]
     [JsonPropertyName("type")]
     [JsonProperty("type")]
-    public Type Type { get; set; }
+    public List<Type> Type { get; set; }
 
     [XmlElement("command")]
     [JsonPropertyName("command")]
     [JsonProperty("command")]
-    public Command Command { get; set; }
+    public List<Command> Command { get; set; }
 }
 
 /// <summary>
