@@ -139,6 +139,13 @@ public class OpenVasNetTests : IDisposable
     }
 
     [Fact]
+    public void StartTaskReply_GivesTheReportId()
+    {
+        var started = XmlBuilder.Deserialize<StartTaskResponse>("<start_task_response status=\"202\" status_text=\"OK, request submitted\"><report_id>r1</report_id></start_task_response>");
+        Assert.Equal("r1", started!.ReportID);
+    }
+
+    [Fact]
     public async Task Daemon_SendsRequestsThroughTheClientAndReadsReplies()
     {
         using var context = await Login();

@@ -17,7 +17,7 @@ public class StartTaskResponse: OVBaseResponse
     /// be requested after the task has already started. The ID
     /// is useless, unless the task has already started.
     /// </summary>
-    [XmlAttribute("report_id")]
+    [XmlElement("report_id")]
     [JsonPropertyName("report_id")]
     [JsonProperty("report_id")]
     public string ReportID { get; set; }
