@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Xml;
 using System.Xml.Serialization;
 
@@ -5,6 +6,7 @@ namespace OpenVas.Net.Utils
 {
     public static class XmlBuilder
     {
+        private static readonly ConcurrentDictionary<(Type, XmlAttributeOverrides?), XmlSerializer> SerializerCache = new();
         public static string SerializeObject<T>(T obj)
         {
             // An empty namespace, no declaration and no indentation keep the output to one bare
@@ -30,7 +32,7 @@ namespace OpenVas.Net.Utils
                 var settings = new XmlReaderSettings() { IgnoreWhitespace = true, IgnoreComments = true };
                 using var sr = new StringReader(xmlData);
                 using var reader = XmlReader.Create(sr, settings);
-                var serializer = new XmlSerializer(typeof(TData), overrides);
+                var serializer = SerializerCache.GetOrAdd((typeof(TData), overrides), key => new XmlSerializer(key.Item1, key.Item2));
                 return (TData?)serializer.Deserialize(reader);
             }
             catch (Exception ex)
