@@ -194,6 +194,13 @@ public class OpenVasNetTests : IDisposable
     }
 
     [Fact]
+    public void RemoveEmptyTags_KeepsParentsOfElementsWithAttributes()
+    {
+        Assert.Equal("<target><port_list><port_range start=\"1\" end=\"80\" /></port_list></target>",
+            XmlUtils.RemoveEmptyTags("<target><comment/><port_list><port_range start=\"1\" end=\"80\"/></port_list></target>"));
+    }
+
+    [Fact]
     public void MalformedXml_IsReportedAsError()
     {
         Assert.Throws<Exception>(() => XmlBuilder.Deserialize<OVAuthenticateResponse>("<authenticate_response status=\"200\"><role>"));

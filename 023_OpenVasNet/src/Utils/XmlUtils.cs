@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.ComponentModel;
 using System.Net;
 using System.Reflection;
@@ -13,6 +14,7 @@ namespace OpenVas.Net.Utils
     // Utility class specifically for building and deserializing schema-sensitive XML
     public static class XmlUtils
     {
+        private static readonly ConcurrentDictionary<(Type, string?), XmlSerializer> RootOverrideSerializers = new();
         [Description("This ensure the xml text argument in the shell is read correctly")]
         internal static string EscapeQuotesInXml(this string xml)
             => xml.Replace("\"", OVSettings.InnerEscapePattern);
@@ -73,10 +75,13 @@ namespace OpenVas.Net.Utils
         {
             try
             {
-                var overrides = new XmlAttributeOverrides();
-                var overrideResult = new XmlAttributes { XmlRoot = new XmlRootAttribute(newRoot) };
-                overrides.Add(typeof(T), overrideResult);
-                var serializer = new XmlSerializer(typeof(T), overrides);
+                var serializer = RootOverrideSerializers.GetOrAdd((typeof(T), newRoot), _ =>
+                {
+                    var overrides = new XmlAttributeOverrides();
+                    var overrideResult = new XmlAttributes { XmlRoot = new XmlRootAttribute(newRoot) };
+                    overrides.Add(typeof(T), overrideResult);
+                    return new XmlSerializer(typeof(T), overrides);
+                });
                 using var reader = new StringReader(fromXml);
                 return (T)serializer.Deserialize(reader);
             }
@@ -134,7 +139,7 @@ namespace OpenVas.Net.Utils
             }
 
             // Remove all empty elements
-            xml.Descendants().Where(e => (e.IsEmpty || string.IsNullOrWhiteSpace(e.Value)) && !e.HasAttributes).Remove();
+            xml.Descendants().Where(e => (e.IsEmpty || string.IsNullOrWhiteSpace(e.Value)) && !e.DescendantsAndSelf().Any(d => d.HasAttributes)).Remove();
 
             // Serialize XML-Document to a string
             return xml.ToString(SaveOptions.DisableFormatting);
