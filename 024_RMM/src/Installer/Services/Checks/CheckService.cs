@@ -52,18 +52,19 @@ namespace RMM.Installer.Services.Checks
         }
 
         /// <summary>
-        /// Valid when the OS version compares greater than 6.1. It is also valid when the version
-        /// is equal to 6.1 and the service pack major version is at least 1.
+        /// Valid when the OS version, major and minor only, compares greater than 6.1. It is also
+        /// valid when it is equal to 6.1 and the service pack major version is at least 1.
         /// </summary>
         private void CheckOperatingSystem(CheckResult result)
         {
             try
             {
                 var windows7 = new Version(6, 1);
-                var windows7AndHigher = Environment.OSVersion.Version > windows7;
+                var osVersion = new Version(Environment.OSVersion.Version.Major, Environment.OSVersion.Version.Minor);
+                var windows7AndHigher = osVersion > windows7;
                 // The && short-circuits, so WMI is queried only when the version equals 6.1
                 // exactly.
-                var windows7SP1 = Environment.OSVersion.Version == windows7 && HasServicePackOne();
+                var windows7SP1 = osVersion == windows7 && HasServicePackOne();
 
                 result.OperationSystemIsValid = windows7AndHigher || windows7SP1;
 
@@ -126,7 +127,9 @@ namespace RMM.Installer.Services.Checks
             {
                 // The started process is not waited on. Only an exception from Process.Start marks
                 // PowerShell as unavailable.
-                Process.Start("powershell.exe");
+                using (Process.Start("powershell.exe", "-NoProfile -NonInteractive -Command exit"))
+                {
+                }
                 result.PowershellAvailable = true;
             }
             catch (Exception exception)
