@@ -40,12 +40,12 @@ namespace RMM.Shared
                     handler.Proxy = new WebProxy(Url, Port.GetValueOrDefault())
                     {
                         BypassProxyOnLocal = BypassProxyOnLocal,
+                        UseDefaultCredentials = UseDefaultCredentials,
                         Credentials = UseDefaultCredentials
-                           ? (ICredentials)null
+                           ? CredentialCache.DefaultCredentials
                            : (string.IsNullOrEmpty(Username)
                               ? (ICredentials)null
-                              : new NetworkCredential(Username, Password, Domain)),
-                        UseDefaultCredentials = UseDefaultCredentials
+                              : new NetworkCredential(Username, Password, Domain))
                     };
                     break;
             }
