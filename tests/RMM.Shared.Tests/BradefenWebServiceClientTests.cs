@@ -71,6 +71,20 @@ public class BradefenWebServiceClientTests
     }
 
     [Fact]
+    public async Task SendRequest_OtherStatus_ThrowsWithoutResending()
+    {
+        using var server = new LocalServer(_ => (200, "{\"Status\":5,\"Message\":\"nicht gefunden\"}"));
+        var client = Client(server.Url);
+        using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(10));
+
+        var failure = await Assert.ThrowsAsync<BradefenServerErrorException>(
+            () => client.SendRequest<Request<string>, Response<string>>("/Data", new Request<string>(), timeout.Token));
+
+        Assert.Equal("nicht gefunden", failure.Message);
+        Assert.Single(server.Requests);
+    }
+
+    [Fact]
     public async Task PluginVersion_And_Download_ComeFromThePackageServer()
     {
         using var server = new LocalServer(request => request.Path switch

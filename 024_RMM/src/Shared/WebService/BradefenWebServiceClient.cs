@@ -132,7 +132,7 @@ namespace RMM.Shared.WebService
 
                     if (response.Status != StatusCode.InvalidTicket)
                     {
-                        continue;
+                        throw new BradefenServerErrorException(response.Message);
                     }
 
                     if (isRetryAfterLogin)
@@ -273,11 +273,15 @@ namespace RMM.Shared.WebService
                 HttpResponseMessage response = await client.GetAsync("/monitoring/agents/" + version + ".zip", token);
                 response.EnsureSuccessStatusCode();
 
-                using (var fileStream = File.Create(targetPath))
+                string partialPath = targetPath + ".part";
+
+                using (var fileStream = File.Create(partialPath))
                 using (var responseBody = await response.Content.ReadAsStreamAsync())
                 {
                     await responseBody.CopyToAsync(fileStream);
                 }
+
+                File.Move(partialPath, targetPath);
             });
         }
 
