@@ -23,6 +23,7 @@ public class DeployablePackageBL : BaseBL
     /// Shared by every instance, so a sync started through one session is seen by all; MinValue means none runs.
     /// </summary>
     private static DateTime _syncExecute = DateTime.MinValue;
+    private static readonly object _syncLock = new object();
 
     private static string _syncLastError;
 
@@ -61,13 +62,19 @@ public class DeployablePackageBL : BaseBL
     /// </summary>
     public async Task<Result> SyncPackages(AppUser appUser)
     {
-        if (IsPackageSyncRunning())
+        DateTime runStarted;
+        lock (_syncLock)
         {
-            return Result.AsError("The synchronization is already running.");
+            if (IsPackageSyncRunning())
+            {
+                return Result.AsError("The synchronization is already running.");
+            }
+
+            _syncLastError = null;
+            _syncExecute = DateTime.Now;
+            runStarted = _syncExecute;
         }
 
-        _syncLastError = null;
-        _syncExecute = DateTime.Now;
         try
         {
             var started = DateTime.Now;
@@ -92,7 +99,13 @@ public class DeployablePackageBL : BaseBL
         }
         finally
         {
-            _syncExecute = DateTime.MinValue;
+            lock (_syncLock)
+            {
+                if (_syncExecute == runStarted)
+                {
+                    _syncExecute = DateTime.MinValue;
+                }
+            }
         }
     }
 
