@@ -31,7 +31,7 @@ public class MassUpdateService : BackgroundService
             {
                 var actualMassUpdates =
                     session.GetBL<MassUpdateWebServiceBL>().GetAllMassUpdates(new MassUpdateFilter { IsActive = true});
-                var bradefenSystemUser = session.GetBL<AppUserBL>().GetBradefenSystemUser();
+                var bradefenSystemUser = await session.GetBL<AppUserBL>().GetBradefenSystemUser();
 
                 // Rechecks IsActive locally and skips updates with an UpdateExecutedAt, so a
                 // started update is not started again on a later pass.
