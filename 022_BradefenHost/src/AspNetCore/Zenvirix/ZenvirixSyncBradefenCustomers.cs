@@ -31,7 +31,9 @@ public class ZenvirixSyncBradefenCustomers : BackgroundService
         while (!stoppingToken.IsCancellationRequested)
         {
             var firstStart = false;
-            bool syncEnabled;
+            bool syncEnabled = false;
+            try
+            {
             using (var checkSession = new DAOSession())
             {
                 var appSettingsBl = new BusinessLogic.Administration.Settings.AppSettingsBL(checkSession);
@@ -47,6 +49,11 @@ public class ZenvirixSyncBradefenCustomers : BackgroundService
                     firstStart = (lastSync.GetDateTime(ApplicationSettingID.LastBradefenCustomerSyncDate, DateTime.MinValue) ?? DateTime.MinValue) ==
                                  DateTime.MinValue;
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(ex, "bradefen customer sync check failed");
             }
 
             if (!syncEnabled)
