@@ -22,11 +22,18 @@ public class SyncRiverSuiteDevicesToBradefenService : BackgroundService
     {
         while (!stoppingToken.IsCancellationRequested)
         {
-            bool syncEnabled;
+            bool syncEnabled = false;
+            try
+            {
             using (var checkSession = new DAOSession())
             {
                 var settings = await new AppSettingsBL(checkSession).GetSettings(ApplicationSettingID.BradefenCustomerSyncEnabled);
                 syncEnabled = settings.GetBool(ApplicationSettingID.BradefenCustomerSyncEnabled, false);
+            }
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(ex, "Error while checking whether devices are synced to bradefen webservice");
             }
 
             if (!syncEnabled)
@@ -35,16 +42,21 @@ public class SyncRiverSuiteDevicesToBradefenService : BackgroundService
                 continue;
             }
 
+            try
+            {
             using (var session = new DAOSession())
             {
                 var bl = new SyncRiverSuiteDevicesToBradefenBL(session);
 
-                // Nothing here catches exceptions, so an exception from the setting check or the
-                // sync ends this loop.
                 var result = await bl.SyncRiverSuiteDevicesToBradefen();
                 if (result.Status != Interfaces.BL.ResultStatus.Success)
                     _logger.Error("Error while syncing devices to bradefen webservice. Additional info: " +
                                           result.Message);
+            }
+            }
+            catch (Exception ex)
+            {
+                _logger.Error(ex, "Error while syncing devices to bradefen webservice");
             }
 
             await Task.Delay(TimeSpan.FromMinutes(45), stoppingToken);
