@@ -17,12 +17,20 @@ public class TodoService : BackgroundService
     /// Kept in memory only, so a restart creates them again on the first pass.
     /// </summary>
     private DateTime? _lastExecutionDate;
+    private static readonly NLog.ILogger Logger = NLog.LogManager.GetCurrentClassLogger();
 
     protected override async Task ExecuteAsync(CancellationToken stoppingToken)
     {
         while (!stoppingToken.IsCancellationRequested)
         {
-            CreateBirthdayTodos();
+            try
+            {
+                CreateBirthdayTodos();
+            }
+            catch (Exception exception)
+            {
+                Logger.Error(exception, "Birthday todos ERROR");
+            }
             await Task.Delay(TimeSpan.FromHours(6), stoppingToken);
         }
     }
