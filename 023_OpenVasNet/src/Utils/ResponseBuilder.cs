@@ -12,6 +12,8 @@ namespace OpenVas.Net.Utils
     /// </summary>
     public static class ResponseBuilder<TType, TCast> where TType : OVBaseIdentifiable where TCast : OVBaseIdentifiable
     {
+        // The first overrides are kept, so XmlBuilder reuses one serializer per type pair.
+        private static XmlAttributeOverrides? _overrides;
         public static OVGetResponse<TCast> GetResponse(string xml)
         {
             // Override deserialization root attribute
@@ -42,7 +44,7 @@ namespace OpenVas.Net.Utils
             overrides.Add(targetType, "Count", countOverride);
             overrides.Add(targetType, "Range", rangeOverride);
 
-            var result = XmlBuilder.Deserialize<OVGetResponse<TCast>>(xml, overrides);
+            var result = XmlBuilder.Deserialize<OVGetResponse<TCast>>(xml, _overrides ??= overrides);
             return result;
         }
 
