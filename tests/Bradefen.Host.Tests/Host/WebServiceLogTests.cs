@@ -13,7 +13,7 @@ public class WebServiceLogTests
     public async Task LatestWebServiceLogs_ReadTheShippedConfigsLogCsv()
     {
         var previous = LogManager.Configuration;
-        LogManager.Setup().LoadConfigurationFromFile(Path.Combine(AppContext.BaseDirectory, "../../../../../018_WindowsService/NLog.config"));
+        LogManager.Setup().LoadConfigurationFromFile(Path.Combine(AppContext.BaseDirectory, "../../../../../Bradefen.Host.WindowsService/NLog.config"));
         try
         {
             LogManager.GetLogger("test").Info("written to the log file");
