@@ -21,7 +21,7 @@ using TaldaLia.Bradefen.WebServices.RestRequests.NetworkMap;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The monitoring records of issue 32 (notifications, credentials, backup jobs, inventory rows, special devices, SupRemo
+/// The monitoring records (notifications, credentials, backup jobs, inventory rows, special devices, SupRemo
 /// settings, deployment rules, report-service configurations) through the REST service on the program's own mappings;
 /// SQLite stands in for SQL Server.
 /// </summary>
