@@ -820,7 +820,7 @@ namespace Bradefen.Interfaces.Administration.Settings
         CRMPurchaseOrderMailSubject, CRMPurchaseOrderMailText, EmailReminderSubjectDelegationHeader, EmailReminderSubjectResubmissionHeader, EmailReminderSubjectAcceptanceHeader,
         EmailReminderSubjectEndOfDelegationHeader, EmailReminderSubjectDelegationForChangeHeader, EGISValPasswordSF, SecDispatchKeyValue, COPValPassword, EGISValPassword, EDIValPassword, SecDispatchKeyPassword,
 
-        // Whether customers are administered with bradefen (REST 13): no value in the tree, chosen here apart from the list above.
+        // Whether customers are administered with bradefen: no value in the tree, chosen here apart from the list above.
         UseCustomerAdministrationWithBradefen = 100850
     }
 }
