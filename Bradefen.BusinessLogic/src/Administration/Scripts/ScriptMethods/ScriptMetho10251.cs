@@ -36,7 +36,6 @@ internal class ScriptMetho10251 : IScriptMethod
 
         // The index statement runs only when all three views succeeded. Its result becomes the
         // step's result.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateIndexOnTerminplanungAndTerminplanungPersonTable");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateIndexOnTerminplanungAndTerminplanungPersonTable");
     }
 }

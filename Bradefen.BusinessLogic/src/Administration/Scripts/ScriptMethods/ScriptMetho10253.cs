@@ -16,7 +16,6 @@ internal class ScriptMetho10253 : IScriptMethod
     public async Task<Interfaces.BL.Result> ExecuteScript(DAOSession session)
     {
         // The helper's result is passed back unchanged, whether it is success or error.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateTableArticleUnit");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateTableArticleUnit");
     }
 }

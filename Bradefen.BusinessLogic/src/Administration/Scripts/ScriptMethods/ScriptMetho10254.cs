@@ -13,7 +13,6 @@ internal class ScriptMetho10254 : IScriptMethod
     public async Task<Interfaces.BL.Result> ExecuteScript(DAOSession session)
     {
         // This step runs one update statement, and its status is the step's result.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "UpdateChecklistTemplatesItems");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "UpdateChecklistTemplatesItems");
     }
 }

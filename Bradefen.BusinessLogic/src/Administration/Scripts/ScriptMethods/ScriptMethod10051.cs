@@ -17,9 +17,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             var script = "InventoryAddNewColumns";
-            var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, script);
-
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, script);
         }
     }
 }

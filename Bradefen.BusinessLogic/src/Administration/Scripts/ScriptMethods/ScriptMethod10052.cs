@@ -21,9 +21,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
                 var script = "AssetManagementDeviceRating";
 
-                var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, script);
-
-                return result;
+                return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, script);
         }
     }
 }

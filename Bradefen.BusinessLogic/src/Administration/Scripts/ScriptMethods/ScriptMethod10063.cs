@@ -22,9 +22,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             var script = "InsertReportGroups94to100";
 
-            var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, script);
-
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, script);
         }
     }
 }

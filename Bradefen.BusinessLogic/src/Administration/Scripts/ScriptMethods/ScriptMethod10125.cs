@@ -37,8 +37,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
             // The statement's Result becomes the step's Result as it is, so any non-error status
             // passes through unchanged as well.
-            Result result2 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, "CreateApplicationUserStatistics");
-            return result2;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection1, ScriptNumber, "CreateApplicationUserStatistics");
         }
     }
 }

@@ -21,8 +21,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // Whatever result the helper gives, success or failure, is returned as this step's
             // result.
-            var resultCreateSpecialObjectAlterIfExists = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_ArticleSearch");
-            return resultCreateSpecialObjectAlterIfExists;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_ArticleSearch");
         }
     }
 }

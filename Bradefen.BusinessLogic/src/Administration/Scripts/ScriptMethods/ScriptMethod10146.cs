@@ -21,8 +21,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The helper is called with the table function kind, so the stored text must define a
             // table-valued function.
-            var resultCreateSpecialObjectAlterIfExists = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.TableFunction, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cfn_FormatArticleCaption");
-            return resultCreateSpecialObjectAlterIfExists;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.TableFunction, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cfn_FormatArticleCaption");
         }
     }
 }

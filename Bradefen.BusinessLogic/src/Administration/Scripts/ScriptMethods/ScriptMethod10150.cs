@@ -19,8 +19,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             // The helper's result is returned as-is, whether it succeeded or failed.
-            var resultExecuteScriptStatement = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddIstVorschauParameterToReceiptGroups");
-            return resultExecuteScriptStatement;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddIstVorschauParameterToReceiptGroups");
         }
     }
 }

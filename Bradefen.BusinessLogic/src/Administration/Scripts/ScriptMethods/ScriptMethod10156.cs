@@ -18,8 +18,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             // The helper's result is returned as this step's outcome.
-            var resultCreateSpecialObjectAlterIfExists = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_BookKeepingReceipts");
-            return resultCreateSpecialObjectAlterIfExists;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_BookKeepingReceipts");
         }
     }
 }

@@ -22,8 +22,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The scalar function kind is passed here, so the stored text must define a scalar
             // function.
-            var resultCreateSpecialObjectAlterIfExists = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.ScalarFunction, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cfn_CalculateReceiptSpecialPosition");
-            return resultCreateSpecialObjectAlterIfExists;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.ScalarFunction, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cfn_CalculateReceiptSpecialPosition");
         }
     }
 }

@@ -17,11 +17,8 @@ internal class ScriptMethod10215 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddColumnsToWebAccounts");
-
         // The statement result is returned directly, so failure or success passes straight to the
         // caller.
-        return sqlExecResult;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddColumnsToWebAccounts");
     }
 }

@@ -18,11 +18,8 @@ internal class ScriptMethod10223 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
-                "AddColumnsToWebAccounts");
-
         // The single statement result is returned unchanged to the caller.
-        return sqlExecResult;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
+                "AddColumnsToWebAccounts");
     }
 }

@@ -18,12 +18,9 @@ internal class ScriptMethod10224 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+        // The view result is returned directly, so a failed alter shows up as this step's failure.
+        return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
                 ScriptCollectionSource.SQLScriptCollection2,
                 ScriptNumber, "cvw_InvoiceHead");
-
-        // The view result is returned directly, so a failed alter shows up as this step's failure.
-        return sqlExecResult;
     }
 }

@@ -18,12 +18,9 @@ internal class ScriptMethod10225 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+        // Returned directly; the caller handles success or failure.
+        return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
                 ScriptCollectionSource.SQLScriptCollection2,
                 ScriptNumber, "cvw_Tickets");
-
-        // Returned directly; the caller handles success or failure.
-        return sqlExecResult;
     }
 }

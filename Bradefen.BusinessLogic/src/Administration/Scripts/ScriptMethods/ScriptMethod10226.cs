@@ -19,11 +19,8 @@ internal class ScriptMethod10226 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
-                "UpdateAnschriftSonderartikel");
-
         // The statement result is returned unchanged, so a failure stops the upgrade at this step.
-        return sqlExecResult;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
+                "UpdateAnschriftSonderartikel");
     }
 }

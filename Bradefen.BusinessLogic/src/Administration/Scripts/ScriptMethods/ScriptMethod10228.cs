@@ -18,11 +18,8 @@ internal class ScriptMethod10228 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
-                "AddIsSelectedForPdfGenerationColumnToReceiptProjectLayoutsTable");
-
         // The statement result is returned directly to the caller.
-        return sqlExecResult;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
+                "AddIsSelectedForPdfGenerationColumnToReceiptProjectLayoutsTable");
     }
 }

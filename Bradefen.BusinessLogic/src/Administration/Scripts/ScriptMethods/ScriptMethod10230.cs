@@ -18,12 +18,9 @@ internal class ScriptMethod10230 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+        // Returned directly; a failure here fails the step.
+        return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
                 ScriptCollectionSource.SQLScriptCollection2,
                 ScriptNumber, "cvw_Tickets");
-
-        // Returned directly; a failure here fails the step.
-        return sqlExecResult;
     }
 }

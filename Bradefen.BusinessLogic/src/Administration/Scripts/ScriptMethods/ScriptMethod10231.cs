@@ -17,11 +17,8 @@ internal class ScriptMethod10231 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
-                "AddC2ReportI3DToVertragsArtTable");
-
         // The statement result is returned unchanged to the caller.
-        return sqlExecResult;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
+                "AddC2ReportI3DToVertragsArtTable");
     }
 }

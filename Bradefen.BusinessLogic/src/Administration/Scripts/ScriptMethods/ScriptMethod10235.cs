@@ -18,12 +18,9 @@ internal class ScriptMethod10235 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+        // The view result is returned unchanged to the caller.
+        return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
                 ScriptCollectionSource.SQLScriptCollection2,
                 ScriptNumber, "cvw_CustomerUnpaidInvoices");
-
-        // The view result is returned unchanged to the caller.
-        return sqlExecResult;
     }
 }

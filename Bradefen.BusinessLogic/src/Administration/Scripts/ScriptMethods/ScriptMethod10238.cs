@@ -18,11 +18,8 @@ internal class ScriptMethod10238 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
-                "CreateRightShowOnlyOwnTicketsIfNotExists");
-
         // The statement result is returned directly.
-        return sqlExecResult;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
+                "CreateRightShowOnlyOwnTicketsIfNotExists");
     }
 }

@@ -18,11 +18,8 @@ internal class ScriptMethod10239 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        Result<int> sqlExecResult =
-            await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
-                "CreateSpecialArticleToContract");
-
         // The statement result is returned unchanged to the caller.
-        return sqlExecResult;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber,
+                "CreateSpecialArticleToContract");
     }
 }

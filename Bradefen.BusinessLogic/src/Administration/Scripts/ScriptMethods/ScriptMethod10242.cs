@@ -16,7 +16,6 @@ internal class ScriptMethod10242 : IScriptMethod
     public async Task<Interfaces.BL.Result> ExecuteScript(DAOSession session)
     {
         // The helper's result is returned as it is, so an error reaches the caller unchanged.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateTableTanss");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateTableTanss");
     }
 }

@@ -17,7 +17,6 @@ internal class ScriptMethod10244 : IScriptMethod
     {
         // With a single script there is nothing to stop early, so the helper's result is returned
         // directly.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddIsActiveToBradefenUiProfilesTable");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddIsActiveToBradefenUiProfilesTable");
     }
 }

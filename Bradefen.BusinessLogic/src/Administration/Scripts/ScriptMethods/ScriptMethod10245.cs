@@ -17,7 +17,6 @@ internal class ScriptMethod10245 : IScriptMethod
     public async Task<Interfaces.BL.Result> ExecuteScript(DAOSession session)
     {
         // The status of this one statement becomes the result of the whole step.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddBradefenUiProfileI3DColumnToEmployeeSettingsProfileNetTable");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddBradefenUiProfileI3DColumnToEmployeeSettingsProfileNetTable");
     }
 }

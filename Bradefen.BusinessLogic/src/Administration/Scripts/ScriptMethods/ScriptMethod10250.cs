@@ -13,7 +13,6 @@ internal class ScriptMethod10250 : IScriptMethod
     public async Task<Interfaces.BL.Result> ExecuteScript(DAOSession session)
     {
         // This step runs one statement, and its result is returned unchanged.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddMissingColumnsToAssetManagementDevices");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddMissingColumnsToAssetManagementDevices");
     }
 }

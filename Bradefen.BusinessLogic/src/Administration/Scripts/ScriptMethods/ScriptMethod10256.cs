@@ -17,7 +17,6 @@ internal class ScriptMethod10256 : IScriptMethod
     {
         // The helper's result is returned directly, so the step fails exactly when this statement
         // fails.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddAccountI3DToCustomerCostCenter");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddAccountI3DToCustomerCostCenter");
     }
 }

@@ -17,7 +17,6 @@ internal class ScriptMethod10259 : IScriptMethod
     {
         // The same statement name also runs in step 10260, but there it is taken from that step's
         // script set.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "FixAccountAddressGeoInfoColumn");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "FixAccountAddressGeoInfoColumn");
     }
 }

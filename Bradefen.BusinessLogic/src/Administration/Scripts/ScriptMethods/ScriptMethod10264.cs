@@ -17,7 +17,6 @@ internal class ScriptMethod10264 : IScriptMethod
     {
         // The statement name says it creates the groups only if they do not exist. The step
         // returns whatever status the helper reports.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateReportGroupsForCoreDataAndAddressManagementIfNotExists");
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateReportGroupsForCoreDataAndAddressManagementIfNotExists");
     }
 }

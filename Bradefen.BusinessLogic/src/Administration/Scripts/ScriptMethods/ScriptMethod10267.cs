@@ -27,8 +27,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The statement's result is returned unchanged, so a failure here becomes the step's
             // failure.
-            Result result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "ChangeNameOfRightFinanzstatus");
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "ChangeNameOfRightFinanzstatus");
         }
     }
 }

@@ -26,8 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             // Returns the statement's result directly, with no further steps.
-            Result result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateIsInvoiceMailCCReceiverForTableAccountAddressContacts");
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateIsInvoiceMailCCReceiverForTableAccountAddressContacts");
         }
     }
 }

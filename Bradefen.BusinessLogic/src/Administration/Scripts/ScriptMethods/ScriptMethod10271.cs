@@ -36,8 +36,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
             }
 
             // Runs only after every view succeeded; its result becomes the step's result.
-            Result result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "UpdateCaptionOfAccountNumbers");
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "UpdateCaptionOfAccountNumbers");
         }
     }
 }

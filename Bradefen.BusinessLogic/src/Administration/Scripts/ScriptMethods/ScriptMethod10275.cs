@@ -26,8 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             // The statement's result, success or failure, is the step's result.
-            Result result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddColumnCommentToBankverbindungenTable");
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddColumnCommentToBankverbindungenTable");
         }
     }
 }

@@ -26,8 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             // Passing the Trigger kind makes the helper treat this entry as a trigger definition.
-            Result result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.Trigger, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "triUpdateTanssBradefenInvoiceNumber");
-            return result;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.Trigger, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "triUpdateTanssBradefenInvoiceNumber");
         }
     }
 }

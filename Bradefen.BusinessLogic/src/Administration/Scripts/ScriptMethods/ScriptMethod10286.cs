@@ -26,8 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             // The entry filed under this script number is used, not the one from 10284.
-            Result result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_ContractHead");
-            return result;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_ContractHead");
         }
     }
 }

@@ -26,8 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             // The statement name must exist in SQLScriptCollection3 under this number.
-            Result result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "AddPurchasePriceSupplierI3DColumnToAufPosAndAufPosVersionsTable");
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "AddPurchasePriceSupplierI3DColumnToAufPosAndAufPosVersionsTable");
         }
     }
 }

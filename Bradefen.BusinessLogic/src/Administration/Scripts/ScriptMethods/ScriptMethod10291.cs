@@ -26,8 +26,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             // The ScalarFunction kind tells the helper which object type this entry defines.
-            Result result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.ScalarFunction, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "cfn_Geography_GetPoint");
-            return result;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.ScalarFunction, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "cfn_Geography_GetPoint");
         }
     }
 }

@@ -18,12 +18,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
-                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "ContractContingentBooked");
-
             // The helper's result is passed through unchanged, so a failure here is reported as
             // this step's failure.
-            return result;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "ContractContingentBooked");
         }
     }
 }

@@ -29,11 +29,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 return addTableResult;
             }
             
-            var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
-                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "cvw_AccountActivitiesOverview");
-
             // The view's result becomes the step's result.
-            return result;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "cvw_AccountActivitiesOverview");
         }
     }
 }

@@ -19,11 +19,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             //add SP
-            var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure,
-                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "procKontingentRest");
-            
             // Whatever the helper returns, success or failure, is returned as is.
-            return result;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure,
+                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "procKontingentRest");
         }
     }
 }

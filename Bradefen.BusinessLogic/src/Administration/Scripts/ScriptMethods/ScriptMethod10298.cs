@@ -19,11 +19,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         public async Task<Result> ExecuteScript(DAOSession session)
         {
             //add View
-            var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
-                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "cvw_AccountActivitiesOverview");
-            
             // The helper's result is returned unchanged.
-            return result;
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+                SqlStatements.ScriptCollectionSource.SQLScriptCollection3, ScriptNumber, "cvw_AccountActivitiesOverview");
         }
     }
 }

@@ -29,12 +29,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
                 
             }
 
-            var addCfgResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
-                ScriptNumber, "CreateAccountCustomFilterTables");
-
             // The table statement's result alone decides the step's outcome once the view has
             // succeeded.
-            return addCfgResult;
+            return await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
+                ScriptNumber, "CreateAccountCustomFilterTables");
 
         }
 

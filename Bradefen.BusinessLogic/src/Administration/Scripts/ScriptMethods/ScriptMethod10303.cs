@@ -18,11 +18,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var addIndexResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
-                ScriptNumber, "ChangeSichbenuLoginIPToBeLonger");
-
             // The statement's result is returned directly as the step's result.
-            return addIndexResult;
+            return await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
+                ScriptNumber, "ChangeSichbenuLoginIPToBeLonger");
         }
     }
 }

@@ -18,11 +18,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var addTableResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
-                ScriptNumber, "AddConfigIDAndSupplierI3DToSondervereinbarungTable");
-            
             // The statement's result is returned as is, with no further steps.
-            return addTableResult;
+            return await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
+                ScriptNumber, "AddConfigIDAndSupplierI3DToSondervereinbarungTable");
         }
     }
 }

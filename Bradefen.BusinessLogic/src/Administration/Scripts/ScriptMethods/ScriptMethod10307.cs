@@ -18,12 +18,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
-                ScriptNumber, "CreateOfferStatisticRightIfNotExist");
-
             // The statement's result is returned directly, so any failure propagates to the
             // caller.
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
+                ScriptNumber, "CreateOfferStatisticRightIfNotExist");
         }
     }
 }

@@ -17,11 +17,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
-                ScriptNumber, "CreateExportWithoutFixedInvoiceFlagColumnOnBookKeepingExport");
-            
             // The statement's result is returned directly as the step's result.
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
+                ScriptNumber, "CreateExportWithoutFixedInvoiceFlagColumnOnBookKeepingExport");
         }
 
     }

@@ -18,11 +18,9 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
-                ScriptNumber, "AddAssetManagementColumns");
-
             // The statement's result is returned as the step's result.
-            return result;
+            return await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
+                ScriptNumber, "AddAssetManagementColumns");
         }
 
     }

@@ -21,12 +21,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         /// </summary>
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.ExecuteScriptStatement(session,
+            return await ScriptHelpers.ExecuteScriptStatement(session,
                                              SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
                                              ScriptNumber,
                                              "CreateReceiptTemplateTables");
-
-            return result;
         }
     }
 }

@@ -25,12 +25,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         /// </summary>
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session,
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session,
                                                                         ScriptSpecialObjects.StoredProcedure,
                                                                         SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
                                                                         ScriptNumber, "procGetActiveDeviceClass");
-
-            return result;
         }
     }
 }

@@ -20,12 +20,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         /// </summary>
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.ExecuteScriptStatement(session,
+            return await ScriptHelpers.ExecuteScriptStatement(session,
                                              SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
                                              ScriptNumber,
                                              "CreateColumnDateFormat");
-
-            return result;
         }
     }
 }

@@ -22,12 +22,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         /// </summary>
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session,
+            return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session,
                                                                         ScriptSpecialObjects.TableFunction,
                                                                         SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
                                                                         ScriptNumber, "cfn_GetRelatedItemsForObject");
-
-            return result;
         }
     }
 }

@@ -17,12 +17,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         /// </summary>
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.ExecuteScriptStatement(session,
+            return await ScriptHelpers.ExecuteScriptStatement(session,
                                              SqlStatements.ScriptCollectionSource.SQLScriptCollection3,
                                              ScriptNumber,
                                              "UpdateForeignKeyFK_AccountActivities_TodoI3D");
-
-            return result;
         }
     }
 }

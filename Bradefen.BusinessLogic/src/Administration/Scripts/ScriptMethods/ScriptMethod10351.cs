@@ -20,9 +20,8 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The statement name must match an entry stored under ScriptNumber, because the name
             // and the number together select the SQL.
-            var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber,
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3, ScriptNumber,
                 "FixMissingValuesAnschriftSonderartikel");
-            return result;
         }
     }
 }

@@ -20,9 +20,8 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The Result<int> is returned as a Result, so the caller sees its status, including
             // any error.
-            Result<int> result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3,
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3,
                 ScriptNumber, "FixIsFreightCostFreeColumns");
-            return result;
         }
     }
 }

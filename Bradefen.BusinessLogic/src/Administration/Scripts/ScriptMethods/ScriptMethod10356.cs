@@ -20,9 +20,8 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
         {
             // The statement's result is passed back unchanged, so its status decides whether the
             // step succeeded.
-            Result<int> result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3,
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3,
                 ScriptNumber, "AddReceiptConditionCreditVoucherI3DToAccountSuppliers");
-            return result;
         }
     }
 }

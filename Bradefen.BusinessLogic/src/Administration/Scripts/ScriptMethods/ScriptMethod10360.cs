@@ -22,9 +22,8 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
         public async Task<Result> ExecuteScript(DAOSession session)
         {
-            Result<int> result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3,
+            return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection3,
                   ScriptNumber, "ChangeAccountSupplierAlkaSupplierNumberColumn");
-            return result;
         }
     }
 }

@@ -25,13 +25,11 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods
 
         public async Task<Bradefen.Interfaces.BL.Result> ExecuteScript(DAOSession session)
         {
-            var result = await ScriptHelpers.ExecuteScriptStatement(
+            return await ScriptHelpers.ExecuteScriptStatement(
             session,
             SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1,
             this.ScriptNumber,
             "ChangeDeployableJobCustomerI3DToBeNullable");
-
-            return result;
         }
     }
 }

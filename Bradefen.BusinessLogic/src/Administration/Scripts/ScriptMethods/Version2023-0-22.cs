@@ -120,9 +120,8 @@ class ScriptMethod10166 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "RemoveReceiptDockLayout");
         // The helper's result is returned as is, whether it is a success or a failure.
-        return result;
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "RemoveReceiptDockLayout");
     }
 }
 
@@ -213,9 +212,8 @@ class ScriptMethod10170 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2,
+        return await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollection2,
             ScriptNumber, "CreateLatestUsedBradefenObjectsTable");
-        return result;
     }
 }
 
@@ -329,10 +327,8 @@ class ScriptMethod10175 : IScriptMethod
     {
         // The helper's result is returned directly, so a failure here ends the step with that
         // failure.
-        var result = await ScriptHelpers.ExecuteScriptStatement(session,
+        return await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "ChangeTypeOfhlpdsk_requestsDokumentationColumn");
-
-        return result;
     }
 }
 
@@ -376,10 +372,8 @@ class ScriptMethod10177 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session,
+        return await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "UpdateTaskManagementTaskTextColumns");
-
-        return result;
     }
 }
 
@@ -393,10 +387,8 @@ class ScriptMethod10178 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session,
+        return await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AssetManagementSecurityIssuesAddCveID");
-
-        return result;
     }
 }
 
@@ -410,10 +402,8 @@ class ScriptMethod10179 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session,
+        return await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "BarcodeManagementCreateTableBarcodeConditions");
-
-        return result;
     }
 }
 
@@ -427,10 +417,8 @@ class ScriptMethod10180 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session,
+        return await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "BarcodeManagementAddColumnBarcodeConditionI3DToTableBarcode");
-
-        return result;
     }
 }
 
@@ -446,10 +434,8 @@ class ScriptMethod10181 : IScriptMethod
     {
         // The overview view is recreated under this step's number. Its result, success or failure,
         // is returned unchanged.
-        var result = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
+        return await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.View,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "cvw_BarcodesOverview");
-
-        return result;
     }
 }
 
@@ -503,10 +489,8 @@ class ScriptMethod10183 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session,
+        return await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "CreateTableReceiptItemServiceArticleClassifications");
-
-        return result;
     }
 }
 
@@ -557,10 +541,8 @@ class ScriptMethod10185 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session,
+        return await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddColumnsSpaceAndPathToAssetManagementMappedDriveTable");
-
-        return result;
     }
 }
 
@@ -607,10 +589,8 @@ class ScriptMethod10187 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result = await ScriptHelpers.ExecuteScriptStatement(session,
+        return await ScriptHelpers.ExecuteScriptStatement(session,
             ScriptCollectionSource.SQLScriptCollection2, ScriptNumber, "AddSortColumnToApplicationClassifications");
-
-        return result;
     }
 }
 

@@ -36,8 +36,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.Scripts
         {
             // Every seeded counter starts inactive (IsActive = 0), and BradefenCounterTypeI3D stays
             // NULL until it is mapped.
-            string insert = @"INSERT INTO DocuFormSettings (DocuFormCounter, IsActive) VALUES ('" + docuFormCounter + "',0)";
-            return insert;
+            return @"INSERT INTO DocuFormSettings (DocuFormCounter, IsActive) VALUES ('" + docuFormCounter + "',0)";
         }
 
         /// <summary>

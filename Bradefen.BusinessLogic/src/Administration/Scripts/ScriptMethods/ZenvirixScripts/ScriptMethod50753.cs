@@ -19,8 +19,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixSc
         {
             // Widens Result to NVARCHAR(MAX) NULL. The helper result is passed through, so a
             // failure reaches the caller.
-            var result = await ScriptHelpers.AlterColumnTypeIndexSafe(session, "RMMAgentCommandQueue", "Result", "[NVARCHAR](MAX) NULL");
-            return result;
+            return await ScriptHelpers.AlterColumnTypeIndexSafe(session, "RMMAgentCommandQueue", "Result", "[NVARCHAR](MAX) NULL");
         }
     }
 }

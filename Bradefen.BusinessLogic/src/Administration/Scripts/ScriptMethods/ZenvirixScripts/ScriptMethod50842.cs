@@ -19,12 +19,10 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixSc
         {
             // The column stays NOT NULL, so existing rows need no default. The helper name
             // suggests indexes on the column are handled around the type change.
-            var result = await ScriptHelpers.AlterColumnTypeIndexSafe(session,
+            return await ScriptHelpers.AlterColumnTypeIndexSafe(session,
                 "ZenvirixAgentDeploymentRuleLogs",
                 "Message",
                 "nvarchar(4000) NOT NULL");
-
-            return result;
         }
     }
 }
