@@ -18,7 +18,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixSc
             // external contact.
             yield return ScriptHelpers.AddColumnIfNotExists("AccountAddressContacts", "ExternalContactI3D", "int", true, null);
             // Indexed because contacts are looked up by their linked external contact.
-            yield return (string)new Index("AccountAddressContacts", new[] { "ExternalContactI3D" });
+            yield return new Index("AccountAddressContacts", new[] { "ExternalContactI3D" });
         }
     }
 }

@@ -119,7 +119,7 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixSc
 
             // --- MonCheckDeviceLatestResults: composite index for LEFT JOIN with device+check filter ---
             // Also add an index on CheckResult for aggregation queries.
-            yield return (string)new Index("MonCheckDeviceLatestResults",
+            yield return new Index("MonCheckDeviceLatestResults",
                 new[] { "DeviceI3D", "CheckI3D" },
                 new[] { "CheckResult", "ExecutedAt", "CheckDeviceResultI3D", "BundleI3D" },
                 null,
@@ -127,21 +127,21 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixSc
 
             // Key columns and included columns are swapped compared with the composite index
             // above. This one serves scans that filter or group by CheckResult.
-            yield return (string)new Index("MonCheckDeviceLatestResults",
+            yield return new Index("MonCheckDeviceLatestResults",
                 new[] { "CheckResult" },
                 new[] { "DeviceI3D", "CheckI3D" },
                 null,
                 "IX_MonCheckDeviceLatestResults_CheckResult");
 
             // --- PermanentLoginToken: index on DeviceGuid for LEFT JOIN ---
-            yield return (string)new Index("PermanentLoginToken",
+            yield return new Index("PermanentLoginToken",
                 new[] { "DeviceGuid" },
                 new[] { "LastContact", "CustomerI3D" },
                 null,
                 "IX_PermanentLoginToken_DeviceGuid");
 
             // --- AssetManagementAntivirusProducts: index on DeviceI3D for antivirus subquery ---
-            yield return (string)new Index("AssetManagementAntivirusProducts",
+            yield return new Index("AssetManagementAntivirusProducts",
                 new[] { "DeviceI3D" },
                 new[] { "DisplayName", "ProductState" },
                 null,
