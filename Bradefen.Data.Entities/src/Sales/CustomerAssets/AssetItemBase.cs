@@ -224,7 +224,7 @@ public abstract class AssetItemBase<T> : PersistedEntity, System.ComponentModel.
                 // Owner is accessed dynamically and must expose Positions, CurrencyFactor,
                 // IsCashAsset, ExclusiveOfVAT and CurrencyString. A missing member fails only at
                 // run time.
-                dynamic s = Owner as dynamic;
+                dynamic s = Owner;
                 var li = s.Positions as IList;
                 // This is the 1-based number among article items only, by Position. Free-text
                 // items get 0. An item missing from Positions also gives 0, because IndexOf
@@ -284,7 +284,7 @@ public abstract class AssetItemBase<T> : PersistedEntity, System.ComponentModel.
                 // list gets index -1 and the walk starts at the first item.
                 dynamic s = Owner;
                 var li = (s.Positions as IList).Cast<IAssetItemDisplayBase>().ToList();
-                li = li.OrderBy((Func<IAssetItemDisplayBase, int>)((o) => o.PositionInternal)).ToList();
+                li = li.OrderBy((o) => o.PositionInternal).ToList();
                 double result = 0;
                 int i = li.IndexOf(this);
                 // The walk stops at the first following item whose Indent is not greater than

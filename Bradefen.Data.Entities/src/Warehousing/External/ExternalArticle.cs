@@ -102,7 +102,7 @@ public class ExternalArticle : PersistedEntity, IArticle
     /// </summary>
     public virtual double GrossPrice
     {
-        get { return (double)SuggestedRetailPrice; }
+        get { return SuggestedRetailPrice; }
         set
         {
         }

@@ -115,7 +115,7 @@ namespace Bradefen.Data.Entities.Sales.Receipts.Invoices
             }
             // The cast through the concrete type cannot fail here because the type test above
             // already passed.
-            this.Items.Add((IReceiptInvoiceItem)(ReceiptInvoiceItem)receiptItem);
+            this.Items.Add((ReceiptInvoiceItem)receiptItem);
         }
         /// <inheritdoc/>
         public override void RemoveItem(IReceiptItemBase receiptItem)

@@ -61,15 +61,15 @@ public class ReceiptSupplierCreditVoucher : ReceiptBase, IReceiptSupplierCreditV
             return;
         }
 
-        this.Items.Add(((IReceiptSupplierCreditVoucherItem)(ReceiptSupplierCreditVoucherItem)receiptItem));
+        this.Items.Add((ReceiptSupplierCreditVoucherItem)receiptItem);
     }
 
     public override void RemoveItem(IReceiptItemBase receiptItem)
     {
         // The Contains check means a non-matching item, passed as null, leaves the list untouched.
-        if (this.Items.Contains(((IReceiptSupplierCreditVoucherItem)(receiptItem as ReceiptSupplierCreditVoucherItem)!)))
+        if (this.Items.Contains((receiptItem as ReceiptSupplierCreditVoucherItem)!))
         {
-            this.Items.Remove(((IReceiptSupplierCreditVoucherItem)(receiptItem as ReceiptSupplierCreditVoucherItem)!));
+            this.Items.Remove((receiptItem as ReceiptSupplierCreditVoucherItem)!);
         }
     }
 }

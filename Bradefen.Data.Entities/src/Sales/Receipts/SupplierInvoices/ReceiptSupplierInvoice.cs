@@ -48,13 +48,13 @@ namespace Bradefen.Data.Entities.Sales.Receipts.SupplierInvoices;
             // is ignored.
             if (receiptItem is not ReceiptSupplierInvoiceItem) return;
 
-            Items.Add((IReceiptSupplierInvoiceItem)(ReceiptSupplierInvoiceItem)receiptItem);
+            Items.Add((ReceiptSupplierInvoiceItem)receiptItem);
         }
 
         public override void RemoveItem(IReceiptItemBase receiptItem)
         {
             // Other types become null and are not found, so nothing is removed.
-            Items.Remove((IReceiptSupplierInvoiceItem)(receiptItem as ReceiptSupplierInvoiceItem));
+            Items.Remove(receiptItem as ReceiptSupplierInvoiceItem);
         }
 		
         public virtual IList<IReceiptSupplierInvoiceItem> Items { get; set; }
