@@ -19,13 +19,13 @@ internal class ScriptMethod50052 : IScriptMethod
     /// </summary>
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        var result01 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate24");
+        var result24 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate24");
 
         // Stops before any alter runs, so a failure here leaves the three asset management
         // statements untouched.
-        if (result01.Status == ResultStatus.Error)
+        if (result24.Status == ResultStatus.Error)
         {
-            return result01;
+            return result24;
         }
 
         var alterStatements = new[]
@@ -48,11 +48,11 @@ internal class ScriptMethod50052 : IScriptMethod
         }
 
         // Runs only after all three alters succeed.
-        var result26 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate25");
+        var result25 = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "MonitoringUpdate25");
 
-        if (result26.Status == ResultStatus.Error)
+        if (result25.Status == ResultStatus.Error)
         {
-            return result26;
+            return result25;
         }
 
         var views = new[]
