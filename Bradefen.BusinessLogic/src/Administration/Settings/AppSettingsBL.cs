@@ -45,9 +45,9 @@ public class AppSettingsBL : BaseBL
         if (ids.Count == 0)
             return values;
 
-        var c = Columns(IsBasicSetting<TKey>());
+        var columns = Columns(IsBasicSetting<TKey>());
         var rows = await Session.GetSession()
-            .CreateSQLQuery($"SELECT I3D, {c.Number}, {c.Text}, {c.LargeText}, {c.Decimal} FROM {c.Table} WHERE I3D IN (:ids)")
+            .CreateSQLQuery($"SELECT I3D, {columns.Number}, {columns.Text}, {columns.LargeText}, {columns.Decimal} FROM {columns.Table} WHERE I3D IN (:ids)")
             .SetParameterList("ids", ids)
             .ListAsync<object[]>();
         foreach (var row in rows)
@@ -66,10 +66,10 @@ public class AppSettingsBL : BaseBL
 
     private async Task SaveSetting(bool basicSettings, int id, SettingValue value)
     {
-        var c = Columns(basicSettings);
+        var columns = Columns(basicSettings);
         var sql = value.Stored
-            ? $"UPDATE {c.Table} SET {c.Number} = :number, {c.Text} = :text, {c.LargeText} = :largeText, {c.Decimal} = :dec WHERE I3D = :id"
-            : $"INSERT INTO {c.Table} (I3D, {c.Number}, {c.Text}, {c.LargeText}, {c.Decimal}) VALUES (:id, :number, :text, :largeText, :dec)";
+            ? $"UPDATE {columns.Table} SET {columns.Number} = :number, {columns.Text} = :text, {columns.LargeText} = :largeText, {columns.Decimal} = :dec WHERE I3D = :id"
+            : $"INSERT INTO {columns.Table} (I3D, {columns.Number}, {columns.Text}, {columns.LargeText}, {columns.Decimal}) VALUES (:id, :number, :text, :largeText, :dec)";
         await Session.GetSession().CreateSQLQuery(sql)
             .SetParameter("id", id)
             .SetParameter("number", value.Number, NHibernate.NHibernateUtil.Int32)
