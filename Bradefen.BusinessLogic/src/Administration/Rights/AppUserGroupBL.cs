@@ -69,11 +69,11 @@ namespace Bradefen.BusinessLogic.Administration.Rights
             // returning empty.
             if (filter.I3D != null && filter.I3D > 0)
             {
-                var g = await Session.GetGenericDAO<Data.Entities.Administration.AppGroup>().GetById(filter.I3D);
-                if (g != null)
+                var group = await Session.GetGenericDAO<Data.Entities.Administration.AppGroup>().GetById(filter.I3D);
+                if (group != null)
                 {
                     IList<Data.Entities.Administration.AppGroup> result = new List<Data.Entities.Administration.AppGroup>();
-                    result.Add(g);
+                    result.Add(group);
                     return result;
                 }
             }
@@ -111,17 +111,17 @@ namespace Bradefen.BusinessLogic.Administration.Rights
             return Result.AsSuccess();
         }
 
-        public async Task<Result<List<AppGroup>>> SaveOrUpdateGroup(List<AppGroup> group)
+        public async Task<Result<List<AppGroup>>> SaveOrUpdateGroup(List<AppGroup> groups)
         {
-            var groups = new List<AppGroup>();
+            var savedGroups = new List<AppGroup>();
 
-            foreach (var g in group)
+            foreach (var g in groups)
             {
                 // Each group is saved on its own, and the returned list keeps the input order.
-                groups.Add(await Session.GetGenericDAO<AppGroup>().SaveOrUpdate(g, true, false));
+                savedGroups.Add(await Session.GetGenericDAO<AppGroup>().SaveOrUpdate(g, true, false));
             }
 
-            return Result<List<AppGroup>>.AsSuccess(groups);
+            return Result<List<AppGroup>>.AsSuccess(savedGroups);
         }
 
         public async Task<Result> DeleteUserGroups(List<int> groupIds)
