@@ -89,14 +89,14 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SchillingAS400
                 if (singleBooking)
                 {
                     costCentreName = splits.First().CostCentres.Any() ? splits.First().CostCentres.First().CostCentre : string.Empty;
-                    sb += CreateCustomerBookingDataLine(item, costCentreName, null, splits.First().TaxId, splits.First().Account, (double)item.GrossAmountThroughAcountSplit, (double)splits.First().TaxRate, (double)wert, settings.CompanyNumber,
+                    sb += CreateCustomerBookingDataLine(item, costCentreName, null, splits.First().TaxId, splits.First().Account, (double)item.GrossAmountThroughAcountSplit, (double)splits.First().TaxRate, wert, settings.CompanyNumber,
                             false, singleBooking);
                 }
                 else
                 {
                     // The header line passes no account, VAT code or tax rate. Those values belong
                     // only to the split lines.
-                    sb += CreateCustomerBookingDataLine(item, null, null, null, 0, (double)item.GrossAmountThroughAcountSplit, 0, (double)wert, settings.CompanyNumber, false, singleBooking);
+                    sb += CreateCustomerBookingDataLine(item, null, null, null, 0, (double)item.GrossAmountThroughAcountSplit, 0, wert, settings.CompanyNumber, false, singleBooking);
                 }
                 sb += Environment.NewLine;
                 if (!singleBooking)
@@ -601,12 +601,12 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.SchillingAS400
                 if (singleBooking)
                 {
                     costCentreName = splits.First().CostCentres.Any() ? splits.First().CostCentres.First().CostCentre : string.Empty;
-                    sb += this.CreateSupplierBookingDataLine(item, costCentreName, null, splits.First().TaxId, splits.First().Account, (double)item.GrossAmountThroughAcountSplit, (double)splits.First().TaxRate, (double)wert, settings.CompanyNumber,
+                    sb += this.CreateSupplierBookingDataLine(item, costCentreName, null, splits.First().TaxId, splits.First().Account, (double)item.GrossAmountThroughAcountSplit, (double)splits.First().TaxRate, wert, settings.CompanyNumber,
                             false, singleBooking);
                 }
                 else
                 {
-                    sb += this.CreateSupplierBookingDataLine(item, null, null, null, 0, (double)item.GrossAmountThroughAcountSplit, 0, (double)wert, settings.CompanyNumber, false, singleBooking);
+                    sb += this.CreateSupplierBookingDataLine(item, null, null, null, 0, (double)item.GrossAmountThroughAcountSplit, 0, wert, settings.CompanyNumber, false, singleBooking);
                 }
                 sb += Environment.NewLine;
                 if (!singleBooking)
