@@ -4,13 +4,13 @@ namespace Bradefen.Interfaces.Mailing
     {
         public static bool IsOldFormat(this MailingDataSourceKind kind)
         {
-            // Kind zero counts as old format here and also as an Excel mailing below.
-            return (int) kind == 0 || kind == MailingDataSourceKind.AccountSearch;
+            // Excel (kind zero) counts as old format here and also as an Excel mailing below.
+            return kind == MailingDataSourceKind.Excel || kind == MailingDataSourceKind.AccountSearch;
         }
 
         public static bool IsExcelMailing(this MailingDataSourceKind kind)
         {
-            return (int) kind == 0 || kind == MailingDataSourceKind.ExcelV2;
+            return kind == MailingDataSourceKind.Excel || kind == MailingDataSourceKind.ExcelV2;
         }
     }
 }
