@@ -23,8 +23,8 @@ internal class ScriptMethod50055 : IScriptMethod
             return result;
         }
         // A one-element array keeps the same loop shape as steps that alter several objects.
-        string[] array = new[] { "procGetPatchesOverviewByCustomer" };
-        foreach (string scriptName in array)
+        string[] scriptNames = new[] { "procGetPatchesOverviewByCustomer" };
+        foreach (string scriptName in scriptNames)
         {
             Result createSPResult = await ScriptHelpers.CreateSpecialObjectAlterIfExists(session, ScriptSpecialObjects.StoredProcedure, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
             if (createSPResult.Status == ResultStatus.Error)

@@ -11,8 +11,8 @@ internal class ScriptMethod50056 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        string[] array = new[] { "cvw_DeviceHelpdeskOverviews" };
-        foreach (string scriptName in array)
+        string[] scriptNames = new[] { "cvw_DeviceHelpdeskOverviews" };
+        foreach (string scriptName in scriptNames)
         {
             // The view is altered in place when it exists, so rerunning this step does not fail on
             // an existing object.

@@ -16,8 +16,8 @@ internal class ScriptMethod50058 : IScriptMethod
     public async Task<Result> ExecuteScript(DAOSession session)
     {
         // The script name must match an entry in the script collection exactly.
-        string[] array = new[] { "AddSortOrderToModuleCustomProperties" };
-        foreach (string scriptName in array)
+        string[] scriptNames = new[] { "AddSortOrderToModuleCustomProperties" };
+        foreach (string scriptName in scriptNames)
         {
             Result createSPResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
             if (createSPResult.Status == ResultStatus.Error)

@@ -16,8 +16,8 @@ internal class ScriptMethod50060 : IScriptMethod
     public async Task<Result> ExecuteScript(DAOSession session)
     {
         // If these tables reference each other, this order decides which table exists first.
-        string[] array = new[] { "RBScheduleJobs", "RBScheduleMailRecipients", "RBScheduleReportMappings", "RBScheduleStatus" };
-        foreach (string scriptName in array)
+        string[] scriptNames = new[] { "RBScheduleJobs", "RBScheduleMailRecipients", "RBScheduleReportMappings", "RBScheduleStatus" };
+        foreach (string scriptName in scriptNames)
         {
             Result createSPResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
             if (createSPResult.Status == ResultStatus.Error)

@@ -17,9 +17,9 @@ internal class ScriptMethod50064 : IScriptMethod
     {
         // The column is added before the array table is created. A failure in the first statement
         // skips the second.
-        string[] array = new[] { "AddColumnMemoryArrayI3DToAssetManagementMemory", "CreateAssetManagementMemoryArray" };
+        string[] scriptNames = new[] { "AddColumnMemoryArrayI3DToAssetManagementMemory", "CreateAssetManagementMemoryArray" };
 
-        foreach (string scriptName in array)
+        foreach (string scriptName in scriptNames)
         {
             Result createSPResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
             if (createSPResult.Status == ResultStatus.Error)

@@ -15,9 +15,9 @@ internal class ScriptMethod50071 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        string[] array = new[] { "AddColumnFileUpdateDateDriverDepot" };
+        string[] scriptNames = new[] { "AddColumnFileUpdateDateDriverDepot" };
 
-        foreach (string scriptName in array)
+        foreach (string scriptName in scriptNames)
         {
             Result createSPResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
             if (createSPResult.Status == ResultStatus.Error)

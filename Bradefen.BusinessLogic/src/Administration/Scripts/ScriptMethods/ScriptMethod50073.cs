@@ -15,9 +15,9 @@ internal class ScriptMethod50073 : IScriptMethod
 
     public async Task<Result> ExecuteScript(DAOSession session)
     {
-        string[] array = new[] { "CreateAndUpdateDriverDepotTablesV3" };
+        string[] scriptNames = new[] { "CreateAndUpdateDriverDepotTablesV3" };
 
-        foreach (string scriptName in array)
+        foreach (string scriptName in scriptNames)
         {
             Result createSPResult = await ScriptHelpers.ExecuteScriptStatement(session, SqlStatements.ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, scriptName);
             if (createSPResult.Status == ResultStatus.Error)
