@@ -74,17 +74,17 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.LexwarePro2011
             {
                 data.MaturityDate = maturityDate;
             }
-            string temp2 = columns[0 + add + 2];
+            string billNumberText = columns[0 + add + 2];
             string tempInvoice = string.Empty;
             int tempInt = 0;
             string numberWithoutBintestaben = "";
             // Non-digits are stripped, so "RE-2024/17" becomes "202417". An empty result or one
             // beyond int range discards the line.
             Regex regex = new Regex("[^0-9]");
-            numberWithoutBintestaben = regex.Replace(temp2, "");
-            temp2 = numberWithoutBintestaben;
+            numberWithoutBintestaben = regex.Replace(billNumberText, "");
+            billNumberText = numberWithoutBintestaben;
             
-            if (int.TryParse(temp2, out tempInt))
+            if (int.TryParse(billNumberText, out tempInt))
             {
                 tempInvoice = tempInt.ToString();
                 int parsedInvoiceNumber = 0;
