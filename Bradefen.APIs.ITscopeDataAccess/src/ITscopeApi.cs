@@ -45,12 +45,11 @@ public class ITscopeApi : IITscopeApi
             string uri = "https://api.itscope.com/2.0/info/quota";
             // The quota document has no wrapping element per item, so the root itself is handed to
             // the parser as the single element.
-            IList<ITscopeApiKeyQuota> array = await this.CallApiAsync(
+            IList<ITscopeApiKeyQuota> source = await this.CallApiAsync(
                 uri,
                 new ITscopeApiKeyQuotaParser(),
                 (XDocument f) => new List<XElement> { f.Root }
             );
-            IList<ITscopeApiKeyQuota> source = array;
             // First() throws on an empty list, which happens when the endpoint returns 404; that
             // surfaces as an ITscopeException.
             return source.First();
@@ -66,12 +65,11 @@ public class ITscopeApi : IITscopeApi
         try
         {
             string uri = $"https://api.itscope.com/2.0/products/id/{id}/standard.xml";
-            IList<Product> obj = await this.CallApiAsync(
+            IList<Product> source = await this.CallApiAsync(
                 uri,
                 new ProductParser(),
                 (XDocument f) => f.Root.Elements((XName)"product")
             );
-            IList<Product> source = obj;
             // A 404 yields an empty list, so an unknown id returns null rather than throwing.
             return source.FirstOrDefault();
         }
@@ -86,12 +84,11 @@ public class ITscopeApi : IITscopeApi
         try
         {
             string uri = "https://api.itscope.com/2.0/business/quotes/" + id + "/quote.xml";
-            IList<QuoteInfo> array = await this.CallApiAsync(
+            IList<QuoteInfo> source = await this.CallApiAsync(
                 uri,
                 new QuoteInfoParser(),
                 (XDocument f) => f.Root.Elements((XName)"quote")
             );
-            IList<QuoteInfo> source = array;
             return source.FirstOrDefault();
         }
         catch (Exception innerException) when (innerException is not ITscopeException)
@@ -105,12 +102,11 @@ public class ITscopeApi : IITscopeApi
         try
         {
             string uri = "https://api.itscope.com/2.0/business/deals/" + id + "/deal.xml";
-            IList<OrderInfo> array = await this.CallApiAsync(
+            IList<OrderInfo> source = await this.CallApiAsync(
                 uri,
                 new OrderInfoParser(),
                 (XDocument f) => f.Root.Elements((XName)"deal")
             );
-            IList<OrderInfo> source = array;
             return source.FirstOrDefault();
         }
         catch (Exception innerException)
@@ -124,14 +120,12 @@ public class ITscopeApi : IITscopeApi
         try
         {
             // The service filters by calendar day; the time part of lastDate is dropped.
-            string text = "yyyy-MM-dd";
-            string uri = "https://api.itscope.com/2.1/business/deals/deal.xml?lastUpdateDateFrom=" + lastDate.ToString(text) + "&archiv=NOTARCHIVED";
-            IList<OrderInfo> obj = await this.CallApiAsync(
+            string uri = "https://api.itscope.com/2.1/business/deals/deal.xml?lastUpdateDateFrom=" + lastDate.ToString("yyyy-MM-dd") + "&archiv=NOTARCHIVED";
+            IList<OrderInfo> source = await this.CallApiAsync(
                 uri,
                 new OrderInfoParser(),
                 (XDocument f) => f.Root.Elements((XName)"deal")
             );
-            IList<OrderInfo> source = obj;
             return source.ToList();
         }
         catch (Exception innerException)
@@ -149,7 +143,7 @@ public class ITscopeApi : IITscopeApi
         try
         {
             string uri = "https://api.itscope.com/2.1/business/deals/archive/" + id;
-            Stream stream = await this.SendRequestAsync(uri, "PUT");
+            await this.SendRequestAsync(uri, "PUT");
             result = Result.AsSuccess();
         }
         catch (Exception ex)
@@ -219,12 +213,11 @@ public class ITscopeApi : IITscopeApi
         {
             eanCode = eanCode.Trim();
             string uri = "https://api.itscope.com/2.0/products/ean/" + eanCode + "/standard.xml?realtime=true&plzproducts=false";
-            IList<Product> array = await this.CallApiAsync(
+            IList<Product> source = await this.CallApiAsync(
                 uri,
                 new ProductParser(),
                 (XDocument f) => f.Root.Elements((XName)"product")
             );
-            IList<Product> source = array;
             return source.FirstOrDefault();
         }
         catch (Exception innerException) when (innerException is not ITscopeException)
@@ -241,12 +234,11 @@ public class ITscopeApi : IITscopeApi
             // encoded "%3D"; for example "A/B" becomes "A%252FB".
             manufacturerCode = Uri.EscapeDataString(Uri.EscapeDataString(manufacturerCode.Trim()));
             string uri = "https://api.itscope.com/2.0/products/search/hstpid%3D" + manufacturerCode + "/standard.xml?realtime=true&plzproducts=false&page=1&item=0&sort=DEFAULT";
-            IList<Product> obj = await this.CallApiAsync(
+            IList<Product> source = await this.CallApiAsync(
                 uri,
                 new ProductParser(),
                 (XDocument f) => f.Root.Elements((XName)"product")
             );
-            IList<Product> source = obj;
             return source.FirstOrDefault();
         }
         catch (Exception innerException) when (innerException is not ITscopeException)
@@ -272,13 +264,11 @@ public class ITscopeApi : IITscopeApi
                                          select Uri.EscapeDataString(Uri.EscapeDataString(hpcode.Trim()));
             string text = string.Join(",", source);
             string uri = "https://api.itscope.com/2.0/products/search/hstpid%3D" + text + "/standard.xml?realtime=true&plzproducts=false&page=1&item=0&sort=DEFAULT";
-            IList<Product> obj = await this.CallApiAsync(
+            return await this.CallApiAsync(
                 uri,
                 new ProductParser(),
                 (XDocument f) => f.Root.Elements((XName)"product")
             );
-            IList<Product> result = obj;
-            return result;
         }
         catch (Exception innerException) when (innerException is not ITscopeException)
         {
@@ -318,13 +308,11 @@ public class ITscopeApi : IITscopeApi
 
             keywords = Uri.EscapeDataString(Uri.EscapeDataString(keywords.Trim()));
             string uri = $"https://api.itscope.com/2.0/products/search/keywords%3D{keywords}/standard.xml?realtime=false&plzproducts=false&page={page}&sort=DEFAULT";
-            IList<Product> obj = await this.CallApiAsync(
+            return await this.CallApiAsync(
                 uri,
                 new ProductParser(),
                 (XDocument f) => f.Root.Elements((XName)"product")
             );
-            IList<Product> result = obj;
-            return result;
         }
         catch (Exception innerException) when (innerException is not ITscopeException)
         {
@@ -337,14 +325,12 @@ public class ITscopeApi : IITscopeApi
         try
         {
             string uri = "https://api.itscope.com/2.0/company/distributor/company.xml";
-            IList<Supplier> obj = await this.CallApiAsync(
+            return await this.CallApiAsync(
                 uri,
                 new SupplierParser(),
                 (XDocument f) => from company in f.Root.Elements((XName)"company")
                                  select company.Element((XName)"supplier")
             );
-            IList<Supplier> result = obj;
-            return result;
         }
         catch (Exception innerException) when (innerException is not ITscopeException)
         {
