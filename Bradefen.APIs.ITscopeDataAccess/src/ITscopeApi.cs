@@ -68,7 +68,7 @@ public class ITscopeApi : IITscopeApi
             IList<Product> source = await this.CallApiAsync(
                 uri,
                 new ProductParser(),
-                (XDocument f) => f.Root.Elements((XName)"product")
+                (XDocument f) => f.Root.Elements("product")
             );
             // A 404 yields an empty list, so an unknown id returns null rather than throwing.
             return source.FirstOrDefault();
@@ -87,7 +87,7 @@ public class ITscopeApi : IITscopeApi
             IList<QuoteInfo> source = await this.CallApiAsync(
                 uri,
                 new QuoteInfoParser(),
-                (XDocument f) => f.Root.Elements((XName)"quote")
+                (XDocument f) => f.Root.Elements("quote")
             );
             return source.FirstOrDefault();
         }
@@ -105,7 +105,7 @@ public class ITscopeApi : IITscopeApi
             IList<OrderInfo> source = await this.CallApiAsync(
                 uri,
                 new OrderInfoParser(),
-                (XDocument f) => f.Root.Elements((XName)"deal")
+                (XDocument f) => f.Root.Elements("deal")
             );
             return source.FirstOrDefault();
         }
@@ -124,7 +124,7 @@ public class ITscopeApi : IITscopeApi
             IList<OrderInfo> source = await this.CallApiAsync(
                 uri,
                 new OrderInfoParser(),
-                (XDocument f) => f.Root.Elements((XName)"deal")
+                (XDocument f) => f.Root.Elements("deal")
             );
             return source.ToList();
         }
@@ -196,7 +196,7 @@ public class ITscopeApi : IITscopeApi
             // Ids are sent 50 per request; for example 120 ids give three requests of 50, 50 and
             // 20, all run concurrently.
             IEnumerable<string> source = ids.Batch(50).Select((IList<long> f) => string.Join(",", f));
-            List<Task<IList<Product>>> tasks = source.Select((string f) => $"https://api.itscope.com/2.0/products/search/id%3D{f}/standard.xml?realtime=false&plzproducts=false&page=1&sort=DEFAULT").Select((string d) => this.CallApiAsync(d, new ProductParser(), (XDocument f) => f.Root.Elements((XName)"product"))).ToList();
+            List<Task<IList<Product>>> tasks = source.Select((string f) => $"https://api.itscope.com/2.0/products/search/id%3D{f}/standard.xml?realtime=false&plzproducts=false&page=1&sort=DEFAULT").Select((string d) => this.CallApiAsync(d, new ProductParser(), (XDocument f) => f.Root.Elements("product"))).ToList();
             await Task.WhenAll(tasks);
             // Results keep batch order; a batch that hit 404 contributes an empty list.
             return tasks.SelectMany((Task<IList<Product>> f) => f.Result ?? new List<Product>()).ToList();
@@ -216,7 +216,7 @@ public class ITscopeApi : IITscopeApi
             IList<Product> source = await this.CallApiAsync(
                 uri,
                 new ProductParser(),
-                (XDocument f) => f.Root.Elements((XName)"product")
+                (XDocument f) => f.Root.Elements("product")
             );
             return source.FirstOrDefault();
         }
@@ -237,7 +237,7 @@ public class ITscopeApi : IITscopeApi
             IList<Product> source = await this.CallApiAsync(
                 uri,
                 new ProductParser(),
-                (XDocument f) => f.Root.Elements((XName)"product")
+                (XDocument f) => f.Root.Elements("product")
             );
             return source.FirstOrDefault();
         }
@@ -267,7 +267,7 @@ public class ITscopeApi : IITscopeApi
             return await this.CallApiAsync(
                 uri,
                 new ProductParser(),
-                (XDocument f) => f.Root.Elements((XName)"product")
+                (XDocument f) => f.Root.Elements("product")
             );
         }
         catch (Exception innerException) when (innerException is not ITscopeException)
@@ -286,7 +286,7 @@ public class ITscopeApi : IITscopeApi
             IList<Product> source = await this.CallApiAsync(
                 uri,
                 new ProductParser(),
-                (XDocument f) => f.Root.Elements((XName)"product")
+                (XDocument f) => f.Root.Elements("product")
             );
             return source.ToList();
         }
@@ -311,7 +311,7 @@ public class ITscopeApi : IITscopeApi
             return await this.CallApiAsync(
                 uri,
                 new ProductParser(),
-                (XDocument f) => f.Root.Elements((XName)"product")
+                (XDocument f) => f.Root.Elements("product")
             );
         }
         catch (Exception innerException) when (innerException is not ITscopeException)
@@ -328,8 +328,8 @@ public class ITscopeApi : IITscopeApi
             return await this.CallApiAsync(
                 uri,
                 new SupplierParser(),
-                (XDocument f) => from company in f.Root.Elements((XName)"company")
-                                 select company.Element((XName)"supplier")
+                (XDocument f) => from company in f.Root.Elements("company")
+                                 select company.Element("supplier")
             );
         }
         catch (Exception innerException) when (innerException is not ITscopeException)

@@ -9,11 +9,11 @@ internal class ITscopeApiKeyQuotaParser : IParser<ITscopeApiKeyQuota>
 {
     public ITscopeApiKeyQuota Parse(XElement element)
     {
-        IEnumerable<XElement> source = element.Elements((XName)"quota");
+        IEnumerable<XElement> source = element.Elements("quota");
         // Quotas are identified by their productName attribute; a missing entry gives null for
         // that quota.
-        XElement element2 = source.FirstOrDefault((XElement f) => f.Attribute((XName)"productName")?.Value == "Platform access");
-        XElement element3 = source.FirstOrDefault((XElement f) => f.Attribute((XName)"productName")?.Value == "API access");
+        XElement element2 = source.FirstOrDefault((XElement f) => f.Attribute("productName")?.Value == "Platform access");
+        XElement element3 = source.FirstOrDefault((XElement f) => f.Attribute("productName")?.Value == "API access");
         return new ITscopeApiKeyQuota
         {
             PlatformAccess = ParseQuota(element2),

@@ -10,8 +10,8 @@ internal class OrderInfoParser : IParser<OrderInfo>
     {
         return new OrderInfo
         {
-            Id = (string)element.Element((XName)"id"),
-            DocumentUrl = (string)element.Element((XName)"documentUrl")
+            Id = (string)element.Element("id"),
+            DocumentUrl = (string)element.Element("documentUrl")
         };
     }
 }

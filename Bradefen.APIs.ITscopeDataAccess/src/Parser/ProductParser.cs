@@ -11,12 +11,12 @@ internal class ProductParser : IParser<Product>
         // Missing children give null (or 0 for the id).
         return new Product
         {
-            Id = (long?)element.Element((XName)"id") ?? 0L,
-            Name = (string)element.Element((XName)"name"),
-            ManufacturerCode = (string)element.Element((XName)"hstpid"),
-            Ean = (string)element.Element((XName)"ean"),
-            PdfUrl = (string)element.Element((XName)"pdfUrl"),
-            ThumbnailImageUrl = (string)element.Element((XName)"thumbnailImageUrl")
+            Id = (long?)element.Element("id") ?? 0L,
+            Name = (string)element.Element("name"),
+            ManufacturerCode = (string)element.Element("hstpid"),
+            Ean = (string)element.Element("ean"),
+            PdfUrl = (string)element.Element("pdfUrl"),
+            ThumbnailImageUrl = (string)element.Element("thumbnailImageUrl")
         };
     }
 }

@@ -10,8 +10,8 @@ internal class QuoteInfoParser : IParser<QuoteInfo>
     {
         return new QuoteInfo
         {
-            Id = (string)element.Element((XName)"id"),
-            DocumentUrl = (string)element.Element((XName)"documentUrl")
+            Id = (string)element.Element("id"),
+            DocumentUrl = (string)element.Element("documentUrl")
         };
     }
 }

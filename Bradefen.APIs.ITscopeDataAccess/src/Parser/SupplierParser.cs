@@ -10,8 +10,8 @@ internal class SupplierParser : IParser<Supplier>
     {
         return new Supplier
         {
-            Id = (long?)element.Element((XName)"id") ?? 0L,
-            Name = (string)element.Element((XName)"name")
+            Id = (long?)element.Element("id") ?? 0L,
+            Name = (string)element.Element("name")
         };
     }
 }
