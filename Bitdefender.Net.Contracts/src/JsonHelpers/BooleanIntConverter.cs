@@ -40,7 +40,7 @@ public class BooleanIntConverter : JsonConverter
         }
         
         // Some servers will give the integers as strings in JSON
-        if (reader.TokenType == JsonToken.String && int.TryParse(((object)reader.Value).ToString(), out var value))
+        if (reader.TokenType == JsonToken.String && int.TryParse(reader.Value.ToString(), out var value))
         {
             return value != 0;
         }

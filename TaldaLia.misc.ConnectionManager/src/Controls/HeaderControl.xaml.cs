@@ -46,7 +46,7 @@ public partial class HeaderControl : UserControl
 
     public object AdditionalContent
     {
-        get => (object)GetValue(AdditionalContentProperty);
+        get => GetValue(AdditionalContentProperty);
         set => SetValue(AdditionalContentProperty, value);
     }
 }
