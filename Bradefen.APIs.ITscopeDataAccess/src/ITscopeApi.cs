@@ -262,8 +262,8 @@ public class ITscopeApi : IITscopeApi
             IEnumerable<string> source = from hpcode in manufacturerCodes
                                          where !string.IsNullOrWhiteSpace(hpcode)
                                          select Uri.EscapeDataString(Uri.EscapeDataString(hpcode.Trim()));
-            string text = string.Join(",", source);
-            string uri = "https://api.itscope.com/2.0/products/search/hstpid%3D" + text + "/standard.xml?realtime=true&plzproducts=false&page=1&item=0&sort=DEFAULT";
+            string searchTerm = string.Join(",", source);
+            string uri = "https://api.itscope.com/2.0/products/search/hstpid%3D" + searchTerm + "/standard.xml?realtime=true&plzproducts=false&page=1&item=0&sort=DEFAULT";
             return await this.CallApiAsync(
                 uri,
                 new ProductParser(),

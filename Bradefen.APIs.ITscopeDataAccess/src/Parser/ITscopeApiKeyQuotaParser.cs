@@ -12,12 +12,12 @@ internal class ITscopeApiKeyQuotaParser : IParser<ITscopeApiKeyQuota>
         IEnumerable<XElement> source = element.Elements("quota");
         // Quotas are identified by their productName attribute; a missing entry gives null for
         // that quota.
-        XElement element2 = source.FirstOrDefault((XElement f) => f.Attribute("productName")?.Value == "Platform access");
-        XElement element3 = source.FirstOrDefault((XElement f) => f.Attribute("productName")?.Value == "API access");
+        XElement platformAccessElement = source.FirstOrDefault((XElement f) => f.Attribute("productName")?.Value == "Platform access");
+        XElement apiAccessElement = source.FirstOrDefault((XElement f) => f.Attribute("productName")?.Value == "API access");
         return new ITscopeApiKeyQuota
         {
-            PlatformAccess = ParseQuota(element2),
-            ApiAccess = ParseQuota(element3)
+            PlatformAccess = ParseQuota(platformAccessElement),
+            ApiAccess = ParseQuota(apiAccessElement)
         };
     }
 
