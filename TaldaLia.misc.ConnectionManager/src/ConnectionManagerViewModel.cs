@@ -842,7 +842,7 @@ namespace TaldaLia.misc.ConnectionManager
         {
             // -1 means that no row was read or that the query failed. Callers compare the result
             // with > 0, so a failure counts as no affected users.
-            int TMP = -1;
+            int value = -1;
             try
             {
                 using (SqlConnection connection = new SqlConnection(connectionString))
@@ -855,16 +855,16 @@ namespace TaldaLia.misc.ConnectionManager
                         while (await reader.ReadAsync())
                         {
                             // The cast requires that column 0 is an int. COUNT returns int, and
-                            // any other type throws and falls through to returning TMP. When there
+                            // any other type throws and falls through to returning value. When there
                             // are several rows, the last one wins.
-                            TMP = (int)reader[0];
+                            value = (int)reader[0];
                         }
                         reader.Close();
-                        return TMP;
+                        return value;
                     }
                     catch
                     {
-                        return TMP;
+                        return value;
                     }
                 }
             }
@@ -873,7 +873,7 @@ namespace TaldaLia.misc.ConnectionManager
                 System.Windows.MessageBox.Show(LocalizedStrings.ConnectionManagerViewModel_GetServerSQLDataint_Zugriffsfehler_oder_Timeout_beim_Ausführen_der_Query_, LocalizedStrings.ConnectionManagerViewModel_GetServerSQLDataint_Probleme_beim_Ausführen_der_Query);
             }
 
-            return TMP;
+            return value;
         }
     
 

@@ -457,7 +457,7 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
             // -1 is returned when the query yields no rows or when any exception is caught, so
             // callers get -1 instead of an error. Callers then rate -1 like any other number: the
             // threshold check fails it, while the max degree check passes it.
-            int TMP = -1;
+            int value = -1;
             try
             {
                 using SqlConnection connection = new SqlConnection(connectionString);
@@ -472,7 +472,7 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
                         // If several rows come back, the last one read wins. The cast requires the
                         // first column to be a boxed int; any other type throws and ends up in the
                         // catch below.
-                        TMP = ((int)reader[0]);
+                        value = ((int)reader[0]);
                     }
                     reader.Close();
                 }
@@ -504,7 +504,7 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
                     MessageBox.Show(LocalizedStrings.SQLServerCheckToolViewModel_GetServerSQLDataint_Zugriffsfehler_oder_Timeout_beim_Ausführen_der_Query_, LocalizedStrings.SQLServerCheckToolViewModel_GetServerSQLDataTable_Probleme_beim_Ausführen_der_Query);
                 }
             }
-            return TMP;
+            return value;
         }
 
         //Reads a string out of the database
@@ -513,7 +513,7 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
         {
             // An empty string is returned on no rows or on error. The auto-setting checks then go
             // to their failed branch, because "" is neither "True" nor "False".
-            string TMP = "";
+            string value = "";
             try
             {
                 using SqlConnection connection = new SqlConnection(connectionString);
@@ -533,7 +533,7 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
                     {
                         // A bit column converts to "True" or "False" through ToString, and those
                         // are the exact strings the callers compare against.
-                        TMP = (reader[0]).ToString();
+                        value = (reader[0]).ToString();
                     }
                     await reader.CloseAsync();
                 }
@@ -565,7 +565,7 @@ namespace TaldaLia.misc.ConnectionManager.SQLServerCheckTool
                     MessageBox.Show(LocalizedStrings.SQLServerCheckToolViewModel_GetServerSQLDataint_Zugriffsfehler_oder_Timeout_beim_Ausführen_der_Query_, LocalizedStrings.SQLServerCheckToolViewModel_GetServerSQLDataTable_Probleme_beim_Ausführen_der_Query);
                 }
             }
-            return TMP;
+            return value;
         }
 
         // works like GetSqlString but for DataTables
