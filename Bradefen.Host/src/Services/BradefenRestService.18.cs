@@ -1,7 +1,0 @@
-using System;
-
-namespace Bradefen.Host.Services;
-
-public partial class BradefenRestService : IBradefenRestService, IDisposable
-{
-}
