@@ -11,7 +11,7 @@ using NHibernate;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The REST account search (partial 12) over the view cvw_AccountSearch as its mapping defines it; SQLite stands in for SQL Server.
+/// The REST account search (BradefenRestService.DxDiagramsAccounts.cs) over the view cvw_AccountSearch as its mapping defines it; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class AccountSearchTests : IDisposable

@@ -12,7 +12,7 @@ using NHibernate;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// REST 6's custom properties on the program's own mappings (ModuleCustomProperties with their possible values); SQLite
+/// BradefenRestService.DocumentsEmployees.cs's custom properties on the program's own mappings (ModuleCustomProperties with their possible values); SQLite
 /// stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))] // sets the server's session factory

@@ -12,7 +12,7 @@ using TaldaLia.Bradefen.WebServices.Entities.Sales.Customers;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The REST customer sites (partial 7) on the program's own mappings; SQLite stands in for SQL Server.
+/// The REST customer sites (BradefenRestService.CustomersReports.cs) on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class CustomerSiteTests : IDisposable

@@ -11,7 +11,7 @@ using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.Documentation;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The REST documentation pages (partial 10) on the program's own mappings; SQLite stands in for SQL Server.
+/// The REST documentation pages (BradefenRestService.DocuBoardDocumentation.cs) on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class DocumentationPageTests : IDisposable

@@ -9,7 +9,7 @@ using TaldaLia.Bradefen.WebServices.Entities.ExternalHelpdesk;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The REST external helpdesk configuration (partial 2) on the program's own mappings; SQLite stands in for SQL Server.
+/// The REST external helpdesk configuration (BradefenRestService.MailTemplatesWebAccounts.cs) on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class ExternalHelpdeskConfigurationTests : IDisposable

@@ -11,7 +11,7 @@ using TaldaLia.Bradefen.WebServices.Entities.TwoFactor.Filter;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The REST Twinverify users (partial 13) on the program's own mappings; SQLite stands in for SQL Server.
+/// The REST Twinverify users (BradefenRestService.AppGroupsTwinverify.cs) on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class TwinverifyUserTests : IDisposable
