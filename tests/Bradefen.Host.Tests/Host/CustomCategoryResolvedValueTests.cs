@@ -13,7 +13,7 @@ using NHibernate;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The custom fields a monitoring token resolves for its device (REST 38) on the program's own mappings; SQLite stands in for SQL Server.
+/// The custom fields a monitoring token resolves for its device (BradefenRestService.MonitoringScriptParameters.cs) on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class CustomCategoryResolvedValueTests : IDisposable

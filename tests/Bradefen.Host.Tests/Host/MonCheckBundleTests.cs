@@ -10,7 +10,7 @@ using TaldaLia.Bradefen.WebServices.RestRequests.RMMMonitoring;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The check bundles of REST 36 on the program's own mappings; SQLite stands in for SQL Server.
+/// The check bundles of BradefenRestService.MonitoringBundlesPlugins.cs on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class MonCheckBundleTests : IDisposable

@@ -11,7 +11,7 @@ using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The monitoring's own customers of REST 39 on the program's own mappings; SQLite stands in for SQL Server.
+/// The monitoring's own customers of BradefenRestService.MonitoringCustomers.cs on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class MonCustomerTests : IDisposable

@@ -10,7 +10,7 @@ using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.Jobs;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The monitoring job results of REST 37 on the program's own mappings; SQLite stands in for SQL Server.
+/// The monitoring job results of BradefenRestService.MonitoringJobs.cs on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class MonJobTests : IDisposable

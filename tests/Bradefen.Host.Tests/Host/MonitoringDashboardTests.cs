@@ -15,7 +15,7 @@ using TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// REST 34: check results saved by an agent show on the device dashboard; SQLite stands in for SQL Server.
+/// BradefenRestService.MonitoringChecks.cs: check results saved by an agent show on the device dashboard; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class MonitoringDashboardTests : IDisposable

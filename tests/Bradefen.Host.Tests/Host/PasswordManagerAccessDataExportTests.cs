@@ -14,7 +14,7 @@ using TaldaLia.Bradefen.WebServices.RestRequests;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// The access-data export of REST 41 on the program's own mappings; SQLite stands in for SQL Server.
+/// The access-data export of BradefenRestService.PasswordManagerWinUpdates.cs on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class PasswordManagerAccessDataExportTests : IDisposable

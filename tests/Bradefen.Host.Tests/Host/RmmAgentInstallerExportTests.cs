@@ -11,7 +11,7 @@ using TaldaLia.Bradefen.WebServices.RestRequests;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// REST 32: the agent installer export over the program's own mappings; SQLite stands in for SQL Server.
+/// BradefenRestService.UserProfilesRemoteInformation.cs: the agent installer export over the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class RmmAgentInstallerExportTests : IDisposable
