@@ -289,10 +289,10 @@ public class BradefenHost
                 throw new Exception(result.Message);
             }
 
-            var res1 = await sqlServerBL.CheckDatabaseMatchesWebService();
-            if (res1.Status == Bradefen.Interfaces.BL.ResultStatus.Error)
+            var matchResult = await sqlServerBL.CheckDatabaseMatchesWebService();
+            if (matchResult.Status == Bradefen.Interfaces.BL.ResultStatus.Error)
             {
-                throw new Exception(res1.Message);
+                throw new Exception(matchResult.Message);
             }
 
             var scriptEngineBL = session.GetBL<ScriptEngineBL>();

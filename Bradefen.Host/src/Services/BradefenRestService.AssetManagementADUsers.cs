@@ -233,9 +233,9 @@ namespace Bradefen.Host.Services
                 }
             }
 
-            var result1 = await Session.GetBL<AssetManagementADUserWebServiceBL>().GetAllAssetManagementADUserByCustomer(request.Data);
+            var usersResult = await Session.GetBL<AssetManagementADUserWebServiceBL>().GetAllAssetManagementADUserByCustomer(request.Data);
 
-            return Response<AssetManagementADUserDTO>.Determine(result1, "Could not get a ActiveDirectoryUser for the Customer I3D");
+            return Response<AssetManagementADUserDTO>.Determine(usersResult, "Could not get a ActiveDirectoryUser for the Customer I3D");
         }
 
         public async Task<Response<AssetManagementADUserCompactDTO>> GetAllAssetManagementADUserCompactByCustomer(Request<int> request)
@@ -260,9 +260,9 @@ namespace Bradefen.Host.Services
                 }
             }
 
-            var result1 = await Session.GetBL<AssetManagementADUserWebServiceBL>().GetAllAssetManagementADUserCompactByCustomer(request.Data);
+            var usersResult = await Session.GetBL<AssetManagementADUserWebServiceBL>().GetAllAssetManagementADUserCompactByCustomer(request.Data);
 
-            return Response<AssetManagementADUserCompactDTO>.Determine(result1, "Could not get a ActiveDirectoryUser for the Customer I3D");
+            return Response<AssetManagementADUserCompactDTO>.Determine(usersResult, "Could not get a ActiveDirectoryUser for the Customer I3D");
         }
 
         public async Task<Response<AssetManagementADUserDTO>> SaveAssetManagementADUser(Request<AssetManagementADUserDTO> request)

@@ -64,11 +64,11 @@ public partial class BradefenRestService : IBradefenRestService, IDisposable
   public async Task<Response<MailDTO>> ReplaceVariablesInMailTemplateText(Request<ReplaceVariablesInMailTemplateTextRequest> request)
   {
     var ml = Session.GetBL<MailTemplateWebServiceBL>();
-    var para0 = request.Data.MailTemplateI3D;
-    var para1 = request.Data.ContactPersonI3D;
+    var mailTemplateI3D = request.Data.MailTemplateI3D;
+    var contactPersonI3D = request.Data.ContactPersonI3D;
 
     var loggedInUser = await GetLoggedInUserByTicket(request.Ticket, true);
-    var result = await ml.ReplaceVariablesInMailTemplateText(para0, para1, loggedInUser);
+    var result = await ml.ReplaceVariablesInMailTemplateText(mailTemplateI3D, contactPersonI3D, loggedInUser);
     
     return Response<MailDTO>.FromBLResult(result);
   }
@@ -102,9 +102,9 @@ public partial class BradefenRestService : IBradefenRestService, IDisposable
   public async Task<Response> SaveAllMailtemplateAttachments(Request<List<MailTemplateAttachmentDTO>> request)
   {
       var ml = Session.GetBL<MailTemplateWebServiceBL>();
-      var para0 = request.Data;
+      var attachments = request.Data;
       var loggedInUser = await GetLoggedInUserByTicket(request.Ticket, true);
-      var result = await ml.SaveAllMailtemplateAttachments(para0, loggedInUser);
+      var result = await ml.SaveAllMailtemplateAttachments(attachments, loggedInUser);
 
       return Response.FromResult(result);
   }

@@ -199,12 +199,12 @@ public partial class BradefenRestService : IBradefenRestService, IDisposable
 
 		// The employee preview is built from the AppUser resolved from the ticket. No employee id
 		// is taken from the request, so a caller only ever sees its own record.
-		EmployeePreviewDTO user2 =
+		EmployeePreviewDTO employeePreview =
 			await Session.GetBL<EmployeeWebserviceBL>().GetLoggedInUser(user);
 
 		// Determine is given the preview object and a fixed failure message, in the same way as
 		// the report table lookup above.
-		return Response<EmployeePreviewDTO>.Determine(user2, "Could not get it");
+		return Response<EmployeePreviewDTO>.Determine(employeePreview, "Could not get it");
 	}
 
 	//User

@@ -144,9 +144,9 @@ public partial class BradefenRestService
     public async Task<Response<WindowsUpdateJobDTO>> SaveOrUpdateWinUpdateJobs(Request<List<WindowsUpdateJobDTO>> request)
     {
         WindowsUpdateJobWebServiceBL jobBl = this.Session.GetBL<WindowsUpdateJobWebServiceBL>();
-        var v = request.Data;
+        var jobs = request.Data;
         var user = await this.GetLoggedInUserByTicket(request.Ticket, true);
-        var result = await jobBl.SaveOrUpdateWindowsUpdateJobs(v, user);
+        var result = await jobBl.SaveOrUpdateWindowsUpdateJobs(jobs, user);
 
         return Response<WindowsUpdateJobDTO>.AsSuccess(result);
     }
