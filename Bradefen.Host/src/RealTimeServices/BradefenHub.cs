@@ -45,8 +45,7 @@ public abstract class BradefenHub<TSelf, TClient> : Hub<TClient>
 
     protected static async Task<IReadOnlyList<string>> GetConnectionIdsByEmployeeI3D(int employeeI3D)
     {
-        var connectionIds = await GetConnectionIdsByEmployeeI3D(new List<int> { employeeI3D });
-        return connectionIds;
+        return await GetConnectionIdsByEmployeeI3D(new List<int> { employeeI3D });
     }
 
     protected static async Task<IReadOnlyList<string>> GetConnectionIdsByEmployeeI3D(IList<int> employeeI3Ds)

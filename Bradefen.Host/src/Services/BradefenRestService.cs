@@ -104,8 +104,7 @@ namespace Bradefen.Host.Services
 				appUser = await Session.GetBL<AppUserBL>().GetAppUser(f => f.I3D == ticketResult.Data.UserI3D);
 			}
 
-			var user = new LoggedInUser(appUser, ticketResult.Data);
-			return user;
+			return new LoggedInUser(appUser, ticketResult.Data);
 		}
 
 		/// <summary>

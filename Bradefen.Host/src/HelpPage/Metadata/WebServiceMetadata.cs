@@ -66,8 +66,7 @@ namespace Bradefen.Host.HelpPage.Metadata
 
         private static List<TypeMetadata> GetTypes(Type serviceType)
         {
-            var types = new List<TypeMetadata>();
-            return types;
+            return new List<TypeMetadata>();
         }
 
         private static List<MethodMetadata> GetMethods(Type serviceType, List<TypeMetadata> types)
