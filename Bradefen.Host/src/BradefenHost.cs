@@ -297,7 +297,7 @@ public class BradefenHost
 
             var scriptEngineBL = session.GetBL<ScriptEngineBL>();
             var res = await scriptEngineBL.ExecuteScripts(null);
-            if (res.Status != 0)
+            if (res.Status != Bradefen.Interfaces.BL.ResultStatus.Success)
             {
                 throw new Exception(res.Message);
             }
