@@ -395,13 +395,13 @@ namespace Bradefen.BusinessLogic.MassUpdate
                     article.Price3 = item.NewPrice3.HasValue ? (double)item.NewPrice3 : article.Price3;
                     article.Price4 = item.NewPrice4.HasValue ? (double)item.NewPrice4 : article.Price4;
 
-                    var t = _articleBL.SaveArticle(article, loggedInUser, false);
+                    var saveArticleResult = _articleBL.SaveArticle(article, loggedInUser, false);
 
                     // MCA+64; Abbruch wenn ein fehler auftritt
-                    if (t.Status == ResultStatus.Failure)
+                    if (saveArticleResult.Status == ResultStatus.Failure)
                     {
                         item.IsExecuted = false;
-                        item.FailureMessage = t.Message;
+                        item.FailureMessage = saveArticleResult.Message;
 
                         continue;
                     }

@@ -147,7 +147,7 @@ namespace Bradefen.BusinessLogic.Sales.Receipts
 					return Result<IList<ReceiptCreatedTicket>>.AsSuccess(new List<ReceiptCreatedTicket>());
 				}
 			}
-			List<ReceiptCreatedTicket> list = new List<ReceiptCreatedTicket>();
+			List<ReceiptCreatedTicket> createdTickets = new List<ReceiptCreatedTicket>();
 			foreach (ReceiptHelpdeskInfo helpdeskInfo in helpdeskInfos)
 			{
 				// Entries for another receipt kind are ignored rather than rejected, so callers
@@ -160,10 +160,10 @@ namespace Bradefen.BusinessLogic.Sales.Receipts
 				{
 					// Only items that both create tickets and are listed in the entry are used.
 					// Unknown item IDs in the entry are dropped silently.
-					List<IReceiptItemWithHelpdesk> list2 =
+					List<IReceiptItemWithHelpdesk> selectedReceiptItems =
 						(from f in allReceiptItemsFromReceipt
 						 select f.ReceiptItem).Where((IReceiptItemWithHelpdesk f) => helpdeskInfo.ReceiptItemI3Ds.Contains(f.I3D)).ToList();
-					if (!list2.Any())
+					if (!selectedReceiptItems.Any())
 					{
 						// Skip.
 					}
@@ -175,7 +175,7 @@ namespace Bradefen.BusinessLogic.Sales.Receipts
 						// already links to it. Otherwise the entry is skipped without an error, so
 						// an entry cannot pull a ticket belonging to other items into this
 						// receipt.
-						if (ticketAlreadyExisted && !(from f in list2
+						if (ticketAlreadyExisted && !(from f in selectedReceiptItems
 													  where f.HelpdeskI3D.HasValue
 													  select f.HelpdeskI3D.Value).ToList().Contains(helpdesk.I3D))
 						{
@@ -212,40 +212,40 @@ namespace Bradefen.BusinessLogic.Sales.Receipts
 						{
 							helpdesk.DueDate = helpdeskInfo.DueDate.Value;
 						}
-						Result result2 = _helpdeskBL.Save(helpdesk, new LoggedInUser(currentUser));
-						if (result2.Status == ResultStatus.Failed)
+						Result helpdeskSaveResult = _helpdeskBL.Save(helpdesk, new LoggedInUser(currentUser));
+						if (helpdeskSaveResult.Status == ResultStatus.Failed)
 						{
-							return Result<IList<ReceiptCreatedTicket>>.FromResult(result2);
+							return Result<IList<ReceiptCreatedTicket>>.FromResult(helpdeskSaveResult);
 						}
 						// The links are set only after the ticket save succeeds, because the new
 						// ticket has no I3D before that.
-						foreach (IReceiptItemWithHelpdesk item in list2)
+						foreach (IReceiptItemWithHelpdesk item in selectedReceiptItems)
 						{
 							item.HelpdeskI3D = helpdesk.I3D;
 						}
 						// A mail failure does not fail the run. It only appears in
 						// SendMailErrorMessage for that ticket.
-						Result result3 = (helpdeskInfo.SendEditorMail ? SendTicketCreatedMail(ticketAlreadyExisted, receipt, helpdesk, currentUser) : Result.AsSuccess());
-						list.Add(new ReceiptCreatedTicket
+						Result mailResult = (helpdeskInfo.SendEditorMail ? SendTicketCreatedMail(ticketAlreadyExisted, receipt, helpdesk, currentUser) : Result.AsSuccess());
+						createdTickets.Add(new ReceiptCreatedTicket
 						{
 							OpenTicketAfterCreation = helpdeskInfo.OpenTicketAfterCreation,
 							SendSelfCareFormsAfterCreation = helpdeskInfo.SendSelfCareForms,
 							HelpdeskI3D = helpdesk.I3D,
 							HelpdeskNumber = helpdesk.Number,
-							ReceiptItemI3Ds = list2.Select((IReceiptItemWithHelpdesk f) => f.I3D).ToList(),
-							SendMailErrorMessage = ((result3.Status != ResultStatus.Success) ? result3.Message : string.Empty)
+							ReceiptItemI3Ds = selectedReceiptItems.Select((IReceiptItemWithHelpdesk f) => f.I3D).ToList(),
+							SendMailErrorMessage = ((mailResult.Status != ResultStatus.Success) ? mailResult.Message : string.Empty)
 						});
 					}
 				}
 			}
 			// The item-to-ticket links from the loop are persisted only here. A failure here
 			// returns an error even though the tickets were already saved.
-			Result result4 = _specificLogics.Execute(receipt, (IReceiptSpecificLogic f) => f.SaveReceipt(receipt));
-			if (result4.Status == ResultStatus.Failed)
+			Result saveReceiptResult = _specificLogics.Execute(receipt, (IReceiptSpecificLogic f) => f.SaveReceipt(receipt));
+			if (saveReceiptResult.Status == ResultStatus.Failed)
 			{
-				return Result<IList<ReceiptCreatedTicket>>.FromResult(result4);
+				return Result<IList<ReceiptCreatedTicket>>.FromResult(saveReceiptResult);
 			}
-			return Result<IList<ReceiptCreatedTicket>>.AsSuccess(list);
+			return Result<IList<ReceiptCreatedTicket>>.AsSuccess(createdTickets);
 		}
 
 		private DateTime? GetDateForTaxCalculation(IReceiptBase currentReceipt, IReceiptItemBase receiptItem, Dictionary<int, int> familyLifetimeEndForArticles)

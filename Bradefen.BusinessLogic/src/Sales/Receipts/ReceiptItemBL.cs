@@ -64,95 +64,95 @@ namespace Bradefen.BusinessLogic.Sales.Receipts
                     // every item of a matching receipt would be returned; without the first, every
                     // receipt of the kind would be loaded. For example, ids {5, 9} and a receipt
                     // with items 5, 6 and 7 give one entry, for item 5.
-                    var result1 = biz
+                    var offerItems = biz
                                         .GetReceipts<ReceiptOffer>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
                     // ToList runs the query here, while the session is in use, so the caller gets
                     // a list it can enumerate more than once.
-                    return result1.ToList();
+                    return offerItems.ToList();
 
                 case BradefenObjectKindNumeric.ORDER:
-                    var result2 = biz
+                    var orderItems = biz
                                         .GetReceipts<ReceiptOrder>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result2.ToList();
+                    return orderItems.ToList();
 
                 case BradefenObjectKindNumeric.DELIVERYLIST:
-                    var result3 = biz.GetReceipts<ReceiptDeliveryList>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
+                    var deliveryListItems = biz.GetReceipts<ReceiptDeliveryList>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result3.ToList();
+                    return deliveryListItems.ToList();
 
                 case BradefenObjectKindNumeric.INVOICE:
-                    var result4 = biz
+                    var invoiceItems = biz
                                         .GetReceipts<ReceiptInvoice>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result4.ToList();
+                    return invoiceItems.ToList();
 
                 case BradefenObjectKindNumeric.PICKUPLIST:
-                    var result5 = biz
+                    var pickupListItems = biz
                                         .GetReceipts<ReceiptPickupList>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result5.ToList();
+                    return pickupListItems.ToList();
 
                 case BradefenObjectKindNumeric.CREDITVOUCHER:
-                    var result6 = biz
+                    var creditVoucherItems = biz
                                         .GetReceipts<ReceiptCreditVoucher>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result6.ToList();
+                    return creditVoucherItems.ToList();
 
                 case BradefenObjectKindNumeric.CONTRACTLIST:
-                    var result7 = biz
+                    var contractItems = biz
                                         .GetReceipts<ReceiptContract>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result7.ToList();
+                    return contractItems.ToList();
 
                 // The supplier kinds follow the same pattern as the customer kinds. Only the
                 // entity type passed to GetReceipts changes.
                 case BradefenObjectKindNumeric.SUPPLIERORDER:
-                    var result8 = biz
+                    var supplierOrderItems = biz
                                         .GetReceipts<ReceiptSupplierOrder>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result8.ToList();
+                    return supplierOrderItems.ToList();
 
                 case BradefenObjectKindNumeric.SUPPLIERDELIVERYLIST:
-                    var result9 = biz
+                    var supplierDeliveryListItems = biz
                                         .GetReceipts<ReceiptSupplierDeliveryList>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result9.ToList();
+                    return supplierDeliveryListItems.ToList();
 
                 case BradefenObjectKindNumeric.SUPPLIERINVOICE:
-                    var result10 = biz
+                    var supplierInvoiceItems = biz
                                         .GetReceipts<ReceiptSupplierInvoice>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result10.ToList();
+                    return supplierInvoiceItems.ToList();
 
                 case BradefenObjectKindNumeric.SUPPLIERCREDIT:
-                    var result11 = biz
+                    var supplierCreditVoucherItems = biz
                                         .GetReceipts<ReceiptSupplierCreditVoucher>(f => f.Items.Any(d => receiptItemI3Ds.Contains(d.I3D)))
                                         .SelectMany(receipt => receipt.Items, (receipt, item) => new { receipt, item })
                                         .Where(a => receiptItemI3Ds.Contains(a.item.I3D))
                                         .Select(a => new ReceiptWithItem { Receipt = a.receipt, Item = a.item });
-                    return result11.ToList();
+                    return supplierCreditVoucherItems.ToList();
 
                 // Any kind without a branch above, including values outside the enum, throws
                 // InvalidEnumArgumentException with the numeric value. A new receipt kind

@@ -132,7 +132,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                     // TargetI3D stays 0 even for edits; the template is identified only through
                     // the name in the message. The kind also follows the input I3D: 0 means
                     // created, anything else edited.
-                    MonActivityFeed item0 = new()
+                    MonActivityFeed activityFeed = new()
                     {
                         TargetI3D = 0,
                         TargetType = BradefenObjectKindNumeric.DeviceUpdatePolicy,
@@ -150,7 +150,7 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                         Message =
                             $"{user.User.Employee.FirstName} {user.User.Employee.LastName} hat die Windows Update Richtlinien-Vorlage {item.Name} {(item.I3D != 0 ? "bearbeitet." : "erstellt.")}"
                     };
-                    activityFeeds.Add(item0);
+                    activityFeeds.Add(activityFeed);
 
                     // Save nested TimedTimePlanSetting if it exists
                     if (item.TimingSetting.TimedTimePlanSetting == null)

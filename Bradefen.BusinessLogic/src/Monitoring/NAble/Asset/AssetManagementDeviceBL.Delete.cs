@@ -502,7 +502,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         public async Task<IList<AssetManagementDevice>> GetAllSystemCrawlerAssetManagementDevicesByIdCustomerId(
             bool? isSystemCrawlerInstalled, int customerId = 0, int deviceI3D = 0)
         {
-            IList<AssetManagementDevice> System = new List<AssetManagementDevice>();
+            IList<AssetManagementDevice> systemCrawlerDevices = new List<AssetManagementDevice>();
 
             // A null flag, or an id of zero or below, turns off that filter. For example, (null,
             // 0, 0) returns all devices.
@@ -510,9 +510,9 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
                 .GetList(f => (isSystemCrawlerInstalled == null || f.IsSystemCralwerInstalled == isSystemCrawlerInstalled) &&
                               (deviceI3D <= 0 || f.I3D == deviceI3D) && (customerId <= 0 || f.CustomerI3D == customerId));
 
-            System = devices;
+            systemCrawlerDevices = devices;
 
-            return System;
+            return systemCrawlerDevices;
         }
     }
 }

@@ -58,9 +58,9 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                             // Yearly first-period coefficient. Each leap day inside the span is
                             // taken off so the count fits a 365-day year. A leap year only counts
                             // for the start year if the period begins before March.
-                            var t = newDate - contract.InvoiceFrom;
+                            var firstPeriod = newDate - contract.InvoiceFrom;
 
-                            var totalDays = t.Days + 1;
+                            var totalDays = firstPeriod.Days + 1;
 
                             //Measure invoce
                             for (var i = contract.InvoiceFrom.Year; i <= newDate.Year; i++)
@@ -86,24 +86,24 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                     // Final partial interval after clamping to the contract end: the fraction uses
                     // fixed 30-day months, 90-day quarters and 365-day years. Example: 15 days
                     // left on a one-month interval gives 15/30 = 0.5.
-                    var d = dayBetween(contract.InvoiceTo, newDate);
+                    var remainingDays = dayBetween(contract.InvoiceTo, newDate);
                     switch (contract.BillingIntervalKind)
                     {
                         case BillingIntervalKinds.Monthly:
-                            normCoefficient = 1.0 * d / (30 * contract.BillingIntervalDuration);
+                            normCoefficient = 1.0 * remainingDays / (30 * contract.BillingIntervalDuration);
                             break;
                         case BillingIntervalKinds.Quarterly:
-                            normCoefficient = 1.0 * d / (90 * contract.BillingIntervalDuration);
+                            normCoefficient = 1.0 * remainingDays / (90 * contract.BillingIntervalDuration);
                             break;
                         case BillingIntervalKinds.Yearly:
                             // A leap day after February in the final year would push the year
                             // above 365 days, so it is taken off.
                             if (DateTime.IsLeapYear(newDate.Year) && newDate.Month > 2)
                             {
-                                d = d - 1;
+                                remainingDays = remainingDays - 1;
                             }
 
-                            normCoefficient = 1.0 * d / 365 / contract.BillingIntervalDuration;
+                            normCoefficient = 1.0 * remainingDays / 365 / contract.BillingIntervalDuration;
                             break;
                     }
                 }
@@ -432,16 +432,16 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                     firstPaidDay = firstpaidDay;
                 }
 
-                var f = contract.CounterIntervalDuration;
+                var counterStepMonths = contract.CounterIntervalDuration;
                 // Counter steps are counted in months, so years are converted. Example: a 2-year
                 // counter steps every 24 months.
                 if (contract.CounterIntervalKind == BillingIntervalKinds.Yearly)
-                    f = f * 12;
+                    counterStepMonths = counterStepMonths * 12;
 
                 // At most 999 steps are tried, so very long contracts stop searching.
                 for (int i = 1; i < 1000; i++)
                 {
-                    var newDate = firstPaidDay.AddMonths((f * (i - 1)));
+                    var newDate = firstPaidDay.AddMonths((counterStepMonths * (i - 1)));
                     if (newDate < contract.InvoiceFrom)
                         continue;
 
@@ -554,19 +554,19 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                 firstPaidDay = firstpaidDay;
             }
 
-            var f = contract.CounterIntervalDuration;
+            var counterStepMonths = contract.CounterIntervalDuration;
             if (contract.CounterIntervalKind == BillingIntervalKinds.Yearly)
-                f = f * 12;
+                counterStepMonths = counterStepMonths * 12;
 
-            var i0 = 1;
+            var firstStep = 1;
             // In-arrear counters skip the reading at the start itself, so the first one counted is
             // one step later.
             if (contract.CounterBillingKind == BillingKinds.Billingarrear)
-                i0 = 2;
+                firstStep = 2;
 
-            for (var i = i0; i < 1000; i++)
+            for (var i = firstStep; i < 1000; i++)
             {
-                var newDate = firstPaidDay.AddMonths((f * (i - 1)));
+                var newDate = firstPaidDay.AddMonths((counterStepMonths * (i - 1)));
 
                 if (newDate < contract.InvoiceFrom)
                     continue;

@@ -29,8 +29,8 @@ public class AssetManagementFirewallStatusWebServiceBL : BaseBL
 	{
 		// The incoming DTOs are mapped to entities before saving, and the saved entities are
 		// mapped back so the caller sees the values as stored.
-		List<Bradefen.Data.Entities.Monitoring.Firewall.AssetManagementFirewallStatus> list2 = ObjectMapper.Map<List<AssetManagementFirewallStatusDTO>, List<Bradefen.Data.Entities.Monitoring.Firewall.AssetManagementFirewallStatus>>(list);
-		Result<List<Bradefen.Data.Entities.Monitoring.Firewall.AssetManagementFirewallStatus>> source = await new AssetManagementFirewallStatusBL(base.Session).SaveOrUpdateAssetManagementFirewallStatus(list2);
+		List<Bradefen.Data.Entities.Monitoring.Firewall.AssetManagementFirewallStatus> entities = ObjectMapper.Map<List<AssetManagementFirewallStatusDTO>, List<Bradefen.Data.Entities.Monitoring.Firewall.AssetManagementFirewallStatus>>(list);
+		Result<List<Bradefen.Data.Entities.Monitoring.Firewall.AssetManagementFirewallStatus>> source = await new AssetManagementFirewallStatusBL(base.Session).SaveOrUpdateAssetManagementFirewallStatus(entities);
 		return ObjectMapper.Map<Result<List<Bradefen.Data.Entities.Monitoring.Firewall.AssetManagementFirewallStatus>>, Result<List<AssetManagementFirewallStatusDTO>>>(source);
 	}
 

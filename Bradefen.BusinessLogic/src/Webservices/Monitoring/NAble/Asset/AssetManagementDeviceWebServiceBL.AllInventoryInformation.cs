@@ -24,7 +24,7 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
         // Restricts the device search to the customers this user may see, so the whole inventory
         // covers only those devices.
         findCustomersFilter = GetCustomerFilterForDeviceTable(findCustomersFilter, user, out _);
-        var devicessss = await ObjectProvider.Find(findCustomersFilter);
+        var visibleDevices = await ObjectProvider.Find(findCustomersFilter);
 
         IList<AssetManagementNetworkAdapterDTO> networkAdapterInformation = new List<AssetManagementNetworkAdapterDTO>();
         IList<AssetManagementPhysicalDriveDTO> physicalDriveInformation = new List<AssetManagementPhysicalDriveDTO>();
@@ -39,7 +39,7 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
         // Device ids are sent in chunks of at most 1000 so each lookup query stays bounded; 2500
         // visible devices give three rounds of 1000, 1000 and 500 ids. The lookups within a round
         // run one after another, never in parallel.
-        foreach (var deviceIds in devicessss.Select(x => x.I3D).Chunk(1000).Select(x => x.ToList()))
+        foreach (var deviceIds in visibleDevices.Select(x => x.I3D).Chunk(1000).Select(x => x.ToList()))
         {
             bitLockerInformation.AddRange(await GetBitlockerInformation(deviceIds));
             // Concat plus ToList builds a new list each round, so the rows gathered in earlier
@@ -56,7 +56,7 @@ public partial class AssetManagementDeviceWebServiceBL : BaseBL
 
         // Each device scans every collected list for its own rows, so the cost grows with devices
         // times rows. A device with no rows gets empty lists and a null operating system entry.
-        var returnValue = devicessss.Select(device => new AssetManagementInventoryInformationDTO
+        var returnValue = visibleDevices.Select(device => new AssetManagementInventoryInformationDTO
         {
             AssetManagementDeviceDTO = ObjectMapper.Map<AssetManagementDevice, AssetManagementDeviceDTO>(device),
             AssetManagementNetworkAdapterDTO = networkAdapterInformation.EmptyIfNull().Where(x => x.DeviceI3D == device.I3D).ToList(),
