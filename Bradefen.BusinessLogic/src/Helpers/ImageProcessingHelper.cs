@@ -113,8 +113,7 @@ public class ImageProcessingHelper
         // kept open for later access to that image.
         using (var stream = new MemoryStream(byteArrayIn))
         {
-            var returnImage = Image.FromStream(stream);
-            return returnImage;
+            return Image.FromStream(stream);
         }
     }
 }

@@ -40,8 +40,6 @@ public class DeviceClickCounterWebServiceBL : BaseBL
 
 	public async Task<List<DeviceClickCounterUnassignedDTO>> GetClickCounterByPrinterI3D(int printerI3D)
 	{
-		var returnValue = await _deviceClickCounterBL.GetClickCounterByPrinterI3D(printerI3D);
-
-		return returnValue;
+		return await _deviceClickCounterBL.GetClickCounterByPrinterI3D(printerI3D);
 	}
 }

@@ -93,8 +93,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         /// </summary>
         public async Task<IList<AssetManagementADOrganizationalUnit>> GetAllAssetManagementADOrganizationalUnitsByCustomer(int customerI3D)
         {
-            var retList = await Session.GetGenericDAO<AssetManagementADOrganizationalUnit>().GetList(f => f.CustomerI3D == customerI3D);
-            return retList;
+            return await Session.GetGenericDAO<AssetManagementADOrganizationalUnit>().GetList(f => f.CustomerI3D == customerI3D);
         }
 
         /// <summary>
@@ -110,14 +109,13 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
            string objectguid = "",
            int? customerSiteI3D = 0)
         {
-            var retVal = await Session.GetGenericDAO<AssetManagementADOrganizationalUnit>().GetEntity(f =>
+            return await Session.GetGenericDAO<AssetManagementADOrganizationalUnit>().GetEntity(f =>
             (customerId <= 0 || f.CustomerI3D == customerId)
             && (String.IsNullOrEmpty(ou) || f.Ou.Equals(ou))
             && (String.IsNullOrEmpty(distinguishedName) || f.DistinguishedName.Equals(distinguishedName))
             && (String.IsNullOrEmpty(name) || f.Name.Equals(name))
             && (String.IsNullOrEmpty(objectguid) || f.Objectguid.Equals(objectguid))
             && (customerSiteI3D <= 0 || f.CustomerSiteI3D == customerSiteI3D));
-            return retVal;
         }
 
         #endregion Get

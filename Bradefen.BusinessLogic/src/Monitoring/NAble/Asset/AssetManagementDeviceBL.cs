@@ -166,8 +166,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
 
         public async Task<IList<AssetManagementDevice>> GetAllAssetManagementDevices()
         {
-            var returnResult = await Session.GetGenericDAO<AssetManagementDevice>().GetList();
-            return returnResult;
+            return await Session.GetGenericDAO<AssetManagementDevice>().GetList();
         }
 
         public async Task<IList<AssetManagementDevice>> GetAllAssetManagementDeviceBySCNTI(bool? systemCrawlerNeedToInstall, int customerID, bool sortDescending = true, string sortOrderColumn = "I3D", string searchValue = "")

@@ -280,8 +280,7 @@ namespace Bradefen.BusinessLogic.Sales.CustomerAssets.AutomaticFactura
                 return false;
 
             // Inverted: true means billing can go on past this interval.
-            var f = SetInvoiceTo(contract, NextDate(contract), BuildingTo);
-            return !f;
+            return !SetInvoiceTo(contract, NextDate(contract), BuildingTo);
         }
 
         /// <summary>

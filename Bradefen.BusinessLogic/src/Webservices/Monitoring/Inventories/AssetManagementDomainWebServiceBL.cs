@@ -125,8 +125,6 @@ public class AssetManagementDomainWebServiceBL : BaseBL
     {
         Guard.NotLessOrEqualThan(customeri3D, 0, nameof(customeri3D), "I3D must be greater than 0.");
         AssetManagementDomainBL assetManagementDomainBl = new AssetManagementDomainBL(Session);
-        var r = await assetManagementDomainBl.DeleteFullDomainByCustomerI3D(customeri3D);
-
-        return r;
+        return await assetManagementDomainBl.DeleteFullDomainByCustomerI3D(customeri3D);
     }
 }

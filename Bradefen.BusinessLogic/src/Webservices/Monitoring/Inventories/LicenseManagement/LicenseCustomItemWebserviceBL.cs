@@ -67,9 +67,7 @@ public class LicenseCustomItemWebserviceBL : BaseBL
         // inside the mapper.
         Guard.NotNull(item, nameof(item));
         LicenseCustomItem itemToDelete = ObjectMapper.Map<LicenseCustomItemDTO, LicenseCustomItem>(item);
-        var r = await _licenseCustomItemBL.DeleteLicenseItem(user, itemToDelete);
-
-        return r;
+        return await _licenseCustomItemBL.DeleteLicenseItem(user, itemToDelete);
     }
 
     public async Task<Result<LicenseCustomItemDTO>> LockLicenseCustomItem(LoggedInUser user,

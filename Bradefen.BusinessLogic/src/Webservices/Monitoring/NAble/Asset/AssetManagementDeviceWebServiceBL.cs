@@ -232,9 +232,7 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
         {
             Guard.NotNull(filter, nameof(filter));
             var retval = await _deviceBL.GetWindowsUpdateHistoryByFilter(filter);
-            var dbret = ObjectMapper.Map<List<AssetManagementWindowsUpdateHistory>, List<AssetManagementWindowsUpdateHistoryDTO>>(retval);
-
-            return dbret;
+            return ObjectMapper.Map<List<AssetManagementWindowsUpdateHistory>, List<AssetManagementWindowsUpdateHistoryDTO>>(retval);
         }
         /// <summary>
         /// Each DTO is converted in order before a single bulk save. A failed conversion aborts the
