@@ -45,7 +45,7 @@ public class VendorWarrantyApiSettingsWebServiceBL : BaseBL
 
     public async Task DeleteWarrantySetting(VendorWarrantyApiSettingFilter filter)
     {
-        await Session.GetGenericDAO<VendorWarrantyApiSettings>().Delete((IEnumerable<VendorWarrantyApiSettings>)await GetByFilter(filter));
+        await Session.GetGenericDAO<VendorWarrantyApiSettings>().Delete(await GetByFilter(filter));
     }
 
     private Task<IList<VendorWarrantyApiSettings>> GetByFilter(VendorWarrantyApiSettingFilter filter)

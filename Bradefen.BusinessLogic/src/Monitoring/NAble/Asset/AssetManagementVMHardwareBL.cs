@@ -29,7 +29,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         {
             // Exceptions from the DAO propagate here; use the result-returning variant when
             // failures should come back as values.
-            AssetManagementVMHardware result = (AssetManagementVMHardware) await Session.GetGenericDAO<AssetManagementVMHardware>().GetById(Id);
+            AssetManagementVMHardware result = await Session.GetGenericDAO<AssetManagementVMHardware>().GetById(Id);
             return result;
         }
 
@@ -44,7 +44,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             // so callers check the result rather than catching.
             try
             {
-                AssetManagementVMHardware result = (AssetManagementVMHardware) await Session.GetGenericDAO<AssetManagementVMHardware>().GetById(Id);
+                AssetManagementVMHardware result = await Session.GetGenericDAO<AssetManagementVMHardware>().GetById(Id);
                 return Result<AssetManagementVMHardware>.AsSuccess(result);
             }
             catch (Exception e)

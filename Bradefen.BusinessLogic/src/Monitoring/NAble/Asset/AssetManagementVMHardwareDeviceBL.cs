@@ -29,7 +29,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
         {
             // Any exception from the DAO is thrown to the caller here, with no wrapping into a
             // result.
-            AssetManagementVMHardwareDevice result = (AssetManagementVMHardwareDevice) await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().GetById(Id);
+            AssetManagementVMHardwareDevice result = await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().GetById(Id);
             return result;
         }
 
@@ -44,7 +44,7 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             // from the plain lookup by id above.
             try
             {
-                AssetManagementVMHardwareDevice result = (AssetManagementVMHardwareDevice) await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().GetById(Id);
+                AssetManagementVMHardwareDevice result = await Session.GetGenericDAO<AssetManagementVMHardwareDevice>().GetById(Id);
                 return Result<AssetManagementVMHardwareDevice>.AsSuccess(result);
             }
             catch (Exception e)

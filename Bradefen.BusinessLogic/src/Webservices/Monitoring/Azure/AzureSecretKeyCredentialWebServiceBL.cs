@@ -51,7 +51,7 @@ public class AzureSecretKeyCredentialWebServiceBL : BaseBL
 		Guard.NotNull(filter, "filter");
 		// Refuses a delete when every criterion is null or empty, because an empty filter would
 		// match all credentials.
-		Guard.Not(!filter.CustomerI3D.EmptyIfNull().Any() && !filter.CustomerSiteI3D.EmptyIfNull().Any() && !filter.I3D.EmptyIfNull().Any() && !filter.TenantID.EmptyIfNull().Any() && !filter.ClientID.EmptyIfNull().Any() && !filter.SecretValue.EmptyIfNull().Any(), "Filter must not be empty", (string)null);
+		Guard.Not(!filter.CustomerI3D.EmptyIfNull().Any() && !filter.CustomerSiteI3D.EmptyIfNull().Any() && !filter.I3D.EmptyIfNull().Any() && !filter.TenantID.EmptyIfNull().Any() && !filter.ClientID.EmptyIfNull().Any() && !filter.SecretValue.EmptyIfNull().Any(), "Filter must not be empty", null);
 		return await _azureKeyBL.DeleteAzureSecretKeyCredentialsByFilter(filter);
 	}
 
