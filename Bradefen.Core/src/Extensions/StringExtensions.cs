@@ -340,13 +340,11 @@ public static class StringExtensions
 		}
 		// Text no longer than startIndex + length is returned whole, starting from index 0, with
 		// no postfix. Only longer text is cut from startIndex.
-		bool flag = self.Length >= startIndex + length;
-		if (!flag)
+		if (self.Length < startIndex + length)
 		{
 			return self;
 		}
-		string text = self.Substring(startIndex, Math.Min(self.Length - startIndex, length));
-		return text += postfix;
+		return self.Substring(startIndex, Math.Min(self.Length - startIndex, length)) + postfix;
 	}
 
 	public static bool IsMultiline(this string self)
