@@ -205,7 +205,7 @@ public class EventAggregator : IEventAggregator, IDisposable
 			{
 				return false;
 			}
-			if ((object)this == other)
+			if (this == other)
 			{
 				return true;
 			}
