@@ -258,14 +258,14 @@ public static class StringExtensions
 	{
 		string value = match.Value;
 		// Cuts off "&#" or "&#x" and the ";". For "&#123;" that leaves "123", which becomes '{'.
-		string s = value.Substring(2 + (hex ? 1 : 0), value.Length - (3 + (hex ? 1 : 0)));
+		string code = value.Substring(2 + (hex ? 1 : 0), value.Length - (3 + (hex ? 1 : 0)));
 		// "&#;" gives an empty string here, which does not parse, so the entity is left for HtmlDecode.
-		if (!int.TryParse(s, hex ? NumberStyles.HexNumber : NumberStyles.Integer, CultureInfo.CurrentCulture, out int num) || num > 0xFFFF)
+		if (!int.TryParse(code, hex ? NumberStyles.HexNumber : NumberStyles.Integer, CultureInfo.CurrentCulture, out int charCode) || charCode > 0xFFFF)
 		{
 			// Code points above 0xFFFF do not fit in one char, so HtmlDecode handles them.
 			return value;
 		}
-		return ((char)num).ToString();
+		return ((char)charCode).ToString();
 	}
 
 	/// <summary>
@@ -314,8 +314,8 @@ public static class StringExtensions
 			return string.Empty;
 		}
 		// Some chars are in both lists. Removing one twice does nothing.
-		string text = new string(Path.GetInvalidFileNameChars()) + new string(Path.GetInvalidPathChars());
-		value = text.Aggregate(value, (string current, char c) => current.Replace(c.ToString(), ""));
+		string invalidChars = new string(Path.GetInvalidFileNameChars()) + new string(Path.GetInvalidPathChars());
+		value = invalidChars.Aggregate(value, (string current, char c) => current.Replace(c.ToString(), ""));
 		if (removeDots)
 		{
 			// Dots become spaces, not removed, so "a.b" becomes "a b".
@@ -409,8 +409,8 @@ public static class StringExtensions
 		}
 		// Every whitespace-separated term must appear somewhere, case-insensitive and in any
 		// order. An all-blank search gives no terms, so All returns true.
-		string[] array = searchText.Trim().Split(new string[4] { " ", "\r", "\n", Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-		return array.All((string f) => self.IndexOf(f, StringComparison.InvariantCultureIgnoreCase) > -1);
+		string[] terms = searchText.Trim().Split(new string[4] { " ", "\r", "\n", Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+		return terms.All((string f) => self.IndexOf(f, StringComparison.InvariantCultureIgnoreCase) > -1);
 	}
 
 	public static string Lenghten(this string self, char character, int lenght)
@@ -582,12 +582,12 @@ public static class StringExtensions
 			return text;
 		}
 		// IndexOf(string) is culture-sensitive and a null search throws.
-		int num = text.IndexOf(search);
-		if (num < 0)
+		int index = text.IndexOf(search);
+		if (index < 0)
 		{
 			return text;
 		}
-		return text.Substring(0, num) + replace + text.Substring(num + search.Length);
+		return text.Substring(0, index) + replace + text.Substring(index + search.Length);
 	}
 
 	/// <summary>
@@ -607,8 +607,8 @@ public static class StringExtensions
 		// letter: 'á' has no ASCII form, so it becomes the replacement.
 		Encoding encoding = Encoding.GetEncoding(Encoding.ASCII.EncodingName, new EncoderReplacementFallback("thisisthereplacementtext"), new DecoderReplacementFallback());
 		byte[] bytes = Encoding.UTF8.GetBytes(self);
-		byte[] bytes2 = Encoding.Convert(Encoding.UTF8, encoding, bytes);
-		return encoding.GetString(bytes2).Replace("thisisthereplacementtext", replacementForUnknownChars);
+		byte[] asciiBytes = Encoding.Convert(Encoding.UTF8, encoding, bytes);
+		return encoding.GetString(asciiBytes).Replace("thisisthereplacementtext", replacementForUnknownChars);
 	}
 
 	public static string RemoveThemeDataRTF(this string self)
