@@ -46,9 +46,9 @@ public class EventAggregator : IEventAggregator, IDisposable
 	{
 		EnsureIsValidMethodForSubscription(method);
 		Guid key = Guid.NewGuid();
-		Handler value = new Handler(method.Target, method.Method, typeof(TEvent));
+		Handler handler = new Handler(method.Target, method.Method, typeof(TEvent));
 		// TryAdd cannot fail here because the key is a new Guid.
-		_handlers.TryAdd(key, value);
+		_handlers.TryAdd(key, handler);
 		return new DisposableAction(delegate
 		{
 			_handlers.TryRemove(key, out var _);
@@ -79,23 +79,23 @@ public class EventAggregator : IEventAggregator, IDisposable
 		Guard.NotNull(message, "message");
 		// Handlers run on a copy, so a handler may subscribe or unsubscribe during a publish. Such
 		// changes take effect from the next publish.
-		Dictionary<Guid, Handler> dictionary = new Dictionary<Guid, Handler>(_handlers);
-		Dictionary<Guid, Handler> dictionary2 = new Dictionary<Guid, Handler>();
-		foreach (KeyValuePair<Guid, Handler> item in dictionary)
+		Dictionary<Guid, Handler> handlersSnapshot = new Dictionary<Guid, Handler>(_handlers);
+		Dictionary<Guid, Handler> deadHandlers = new Dictionary<Guid, Handler>();
+		foreach (KeyValuePair<Guid, Handler> item in handlersSnapshot)
 		{
 			if (!item.Value.IsAlive())
 			{
 				// Dead targets are collected and removed after the loop, not during iteration.
-				dictionary2.Add(item.Key, item.Value);
+				deadHandlers.Add(item.Key, item.Value);
 				continue;
 			}
 			// Runs on the calling thread. An exception from a handler, wrapped by reflection,
 			// stops the rest of the handlers from running.
 			item.Value.Handle(message);
 		}
-		foreach (KeyValuePair<Guid, Handler> item2 in dictionary2)
+		foreach (KeyValuePair<Guid, Handler> deadHandler in deadHandlers)
 		{
-			_handlers.TryRemove(item2.Key, out var _);
+			_handlers.TryRemove(deadHandler.Key, out var _);
 		}
 	}
 
@@ -140,13 +140,13 @@ public class EventAggregator : IEventAggregator, IDisposable
 			// wakeup.
 			while (true)
 			{
-				if (!_backgroundQueue.TryDequeue(out var result))
+				if (!_backgroundQueue.TryDequeue(out var message))
 				{
 					break;
 				}
 				try
 				{
-					Publish(result);
+					Publish(message);
 				}
 				catch (Exception)
 				{
