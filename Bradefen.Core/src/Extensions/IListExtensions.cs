@@ -124,9 +124,9 @@ namespace Bradefen.Core.Extensions
             decimal numberOfItems = items.Count;
             decimal partitions = partitionsAmount;
             decimal result = numberOfItems / partitions;
-            int num = (int)Math.Ceiling(result);
+            int batchSize = (int)Math.Ceiling(result);
 
-            return items.Batch(num);
+            return items.Batch(batchSize);
         }
 
         public static IEnumerable<List<T>> Batch<T>(this IEnumerable<T> items, int batchSize)
