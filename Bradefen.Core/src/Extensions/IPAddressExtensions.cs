@@ -37,14 +37,14 @@ namespace Bradefen.Core.Extensions
                 throw new ArgumentException("Lengths of IP address and subnet mask do not match.");
             }
 
-            byte[] broadcastAddress = new byte[ipAdressBytes.Length];
+            byte[] networkAddress = new byte[ipAdressBytes.Length];
 
-            for (int i = 0; i < broadcastAddress.Length; i++)
+            for (int i = 0; i < networkAddress.Length; i++)
             {
-                broadcastAddress[i] = (byte)(ipAdressBytes[i] & (subnetMaskBytes[i]));
+                networkAddress[i] = (byte)(ipAdressBytes[i] & (subnetMaskBytes[i]));
             }
 
-            return new IPAddress(broadcastAddress);
+            return new IPAddress(networkAddress);
         }
 
         /// <summary>
