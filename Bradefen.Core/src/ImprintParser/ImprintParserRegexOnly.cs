@@ -383,19 +383,19 @@ namespace Bradefen.Core.ImprintParser
             return FilterDuplicateContactNumbers(numbers, existingContactOptions);
         }
 
-        private static List<ContactOption> FilterDuplicateContactNumbers(List<ContactOption> list1, List<ContactOption> list2)
+        private static List<ContactOption> FilterDuplicateContactNumbers(List<ContactOption> numbers, List<ContactOption> existingContactOptions)
         {
-            List<ContactOption> list1Filtered = list1.ToList();
-            foreach (var number in list2)
+            List<ContactOption> filteredNumbers = numbers.ToList();
+            foreach (var number in existingContactOptions)
             {
                 // Compares whole values ignoring case, so "0711 12345" and "0711-12345" are
                 // treated as different numbers and both are kept.
-                List<ContactOption> numberDuplicates = list1
+                List<ContactOption> numberDuplicates = numbers
                     .Where(f => string.Equals(f.Value, number.Value, StringComparison.InvariantCultureIgnoreCase))
                     .ToList();
-                list1Filtered.RemoveAll(f => numberDuplicates.Contains(f));
+                filteredNumbers.RemoveAll(f => numberDuplicates.Contains(f));
             }
-            return list1Filtered;
+            return filteredNumbers;
         }
     }
 }
