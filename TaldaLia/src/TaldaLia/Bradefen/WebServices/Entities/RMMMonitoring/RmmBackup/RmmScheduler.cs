@@ -100,10 +100,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
         public DateTimeOffset GetNextTargetRuntime(ScheduleConfig scheduleConfig, DateTimeOffset targetRuntime) 
         {
             // This holds the minute of the hour. A target of Tue 14:25 gives Wed 00:25.
-            int secondsPast = targetRuntime.Minute;
+            int minutesPast = targetRuntime.Minute;
             DateTimeOffset targetDateTime = targetRuntime.AddDays(1);
     
-            targetDateTime = new DateTimeOffset(targetDateTime.Date, targetDateTime.Offset).AddMinutes(secondsPast);
+            targetDateTime = new DateTimeOffset(targetDateTime.Date, targetDateTime.Offset).AddMinutes(minutesPast);
 
             return targetDateTime;
         }
@@ -112,26 +112,26 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
         {
             var secondsPast = scheduleConfig.SecondsPast;
             // SecondsPast divided by 60 gives the minute within each hour, e.g. 900 gives :15.
-            long iteration = secondsPast / 60;
-            DateTimeOffset tmpdate = lastExecutionTime;
-            DateTimeOffset addedTime;
+            long minutesPast = secondsPast / 60;
+            DateTimeOffset nextRun = lastExecutionTime;
+            DateTimeOffset searchEnd;
       
-            tmpdate = new DateTimeOffset(lastExecutionTime.Date, lastExecutionTime.Offset)
+            nextRun = new DateTimeOffset(lastExecutionTime.Date, lastExecutionTime.Offset)
                 .AddHours(lastExecutionTime.Hour)
-                .AddMinutes(iteration);
+                .AddMinutes(minutesPast);
 
             // This compares against the local machine clock and moves to the first hourly slot
             // after it.
-            while (tmpdate <= new DateTimeOffset(DateTime.Now)) {
-                tmpdate = tmpdate.AddHours(1);
+            while (nextRun <= new DateTimeOffset(DateTime.Now)) {
+                nextRun = nextRun.AddHours(1);
             }
 
             // The day search gives up 7 days after the last execution and then returns 0.
-            addedTime = lastExecutionTime.AddDays(7);
+            searchEnd = lastExecutionTime.AddDays(7);
 
             do {
                 // If any candidate cannot fit the hour window, the whole search returns 0.
-                if (!GetNextActualRuntime(scheduleConfig, tmpdate, out DateTimeOffset actualRuntime)) {
+                if (!GetNextActualRuntime(scheduleConfig, nextRun, out DateTimeOffset actualRuntime)) {
                     return 0;
                 }
 
@@ -139,8 +139,8 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
                     return actualRuntime.ToUnixTimeSeconds();
                 }
 
-                tmpdate = GetNextTargetRuntime(scheduleConfig, tmpdate);
-            } while (tmpdate <= addedTime);
+                nextRun = GetNextTargetRuntime(scheduleConfig, nextRun);
+            } while (nextRun <= searchEnd);
       
             return 0;
         }
@@ -151,57 +151,57 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
         /// </summary>
         public long GetNextScheduleDaily(ScheduleConfig scheduleConfig, DateTimeOffset lastExecution, TimeZoneInfo timeZoneInfo) 
         {
-            DateTime tmpdate = lastExecution.Date;
-            DateTimeOffset tmpDateTimeOffset = new(tmpdate, timeZoneInfo.GetUtcOffset(DateTime.UtcNow));
-            DateTimeOffset tmp = new(tmpDateTimeOffset.AddSeconds(scheduleConfig.SecondsPast).DateTime, timeZoneInfo.GetUtcOffset(DateTime.UtcNow));
+            DateTime lastExecutionDate = lastExecution.Date;
+            DateTimeOffset startOfDay = new(lastExecutionDate, timeZoneInfo.GetUtcOffset(DateTime.UtcNow));
+            DateTimeOffset nextRun = new(startOfDay.AddSeconds(scheduleConfig.SecondsPast).DateTime, timeZoneInfo.GetUtcOffset(DateTime.UtcNow));
 
-            while (tmp <= lastExecution) {
-                tmp = tmp.AddDays(1);
+            while (nextRun <= lastExecution) {
+                nextRun = nextRun.AddDays(1);
             }
 
-            return tmp.ToUnixTimeSeconds();
+            return nextRun.ToUnixTimeSeconds();
         }
 
         public long GetNextScheduleWeekly(ScheduleConfig scheduleConfig, DateTimeOffset lastExecuted, TimeZoneInfo timeZoneInfo) 
         {
-            DateTime tmpdate = lastExecuted.Date;
-            DateTimeOffset tmp = new(tmpdate, timeZoneInfo.GetUtcOffset(DateTime.UtcNow));
+            DateTime lastExecutedDate = lastExecuted.Date;
+            DateTimeOffset nextRun = new(lastExecutedDate, timeZoneInfo.GetUtcOffset(DateTime.UtcNow));
             DayOfWeek firstdow = DayOfWeek.Sunday;
 
             // Rewind to Sunday midnight. SecondsPast counts from there, so 97200 (86400 + 10800)
             // means Monday 03:00.
-            while (tmp.DayOfWeek != firstdow) {
-                tmp = tmp.AddDays(-1);
+            while (nextRun.DayOfWeek != firstdow) {
+                nextRun = nextRun.AddDays(-1);
             }
 
-            tmp = tmp.AddSeconds(scheduleConfig.SecondsPast);
+            nextRun = nextRun.AddSeconds(scheduleConfig.SecondsPast);
 
-            while (tmp <= lastExecuted) {
-                tmp = tmp.AddDays(7);
+            while (nextRun <= lastExecuted) {
+                nextRun = nextRun.AddDays(7);
             }
 
-            return tmp.ToUnixTimeSeconds();
+            return nextRun.ToUnixTimeSeconds();
         }
 
         public long GetNextScheduleMonthly(ScheduleConfig scheduleConfig, DateTimeOffset lastExecuted, TimeZoneInfo timeZoneInfo) 
         {
-            DateTime tmpdate = lastExecuted.Date;
-            DateTimeOffset tmp = new(tmpdate, timeZoneInfo.GetUtcOffset(DateTime.UtcNow));
+            DateTime lastExecutedDate = lastExecuted.Date;
+            DateTimeOffset nextRun = new(lastExecutedDate, timeZoneInfo.GetUtcOffset(DateTime.UtcNow));
 
             // Snap to the first of the month. SecondsPast counts from there, e.g. 345600 gives the
             // 5th at 00:00. AddMonths from day 1 keeps day 1.
-            tmp = new DateTimeOffset(tmp.Date.AddDays(1 - tmp.Day), tmp.Offset);
-            tmp = tmp.AddHours(0);
-            tmp = tmp.AddMinutes(0);
-            tmp = tmp.AddSeconds(0);
+            nextRun = new DateTimeOffset(nextRun.Date.AddDays(1 - nextRun.Day), nextRun.Offset);
+            nextRun = nextRun.AddHours(0);
+            nextRun = nextRun.AddMinutes(0);
+            nextRun = nextRun.AddSeconds(0);
 
-            tmp = tmp.AddSeconds(scheduleConfig.SecondsPast);
+            nextRun = nextRun.AddSeconds(scheduleConfig.SecondsPast);
 
-            while (tmp <= lastExecuted) {
-                tmp = tmp.AddMonths(1);
+            while (nextRun <= lastExecuted) {
+                nextRun = nextRun.AddMonths(1);
             }
 
-            return tmp.ToUnixTimeSeconds();
+            return nextRun.ToUnixTimeSeconds();
         }
 
         public long GetNextScheduleRuntime(ScheduleConfig scheduleConfig, long after, TimeZoneInfo timeZoneInfo) 
