@@ -61,19 +61,19 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup
             }
 
             switch (weekday) {
-                case 0:
+                case (int)DayOfWeek.Sunday:
                     return scheduleConfig.DaysSelect.Sunday;
-                case 1:
+                case (int)DayOfWeek.Monday:
                     return scheduleConfig.DaysSelect.Monday;
-                case 2:
+                case (int)DayOfWeek.Tuesday:
                     return scheduleConfig.DaysSelect.Tuesday;
-                case 3:
+                case (int)DayOfWeek.Wednesday:
                     return scheduleConfig.DaysSelect.Wednesday;
-                case 4:
+                case (int)DayOfWeek.Thursday:
                     return scheduleConfig.DaysSelect.Thursday;
-                case 5:
+                case (int)DayOfWeek.Friday:
                     return scheduleConfig.DaysSelect.Friday;
-                case 6:
+                case (int)DayOfWeek.Saturday:
                     return scheduleConfig.DaysSelect.Saturday;
                 default:
                     return false;
