@@ -139,13 +139,13 @@ namespace TaldaLia.Bradefen.WebServices.Helper
                     .Where(f => f.Expanded == null)
                     .ToList();
 
-            var toTest =
+            var itemPrices =
                 from item in listItems
                 select CalculateReceiptItemPrices(item, currencyFactor, isCashAsset, getCustomQuantityProcessed, getCustomQuantityComplete);
 
             // Items with equal tax rates share one row. Net sums are kept as they are, while tax
             // sums are rounded to two places with halves going away from zero.
-            var query = from item in toTest
+            var query = from item in itemPrices
                         group item by item.TaxRate into g
                         select new
                         {
