@@ -96,7 +96,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts {
 		public override string BuildWhereClause(ExtendedFilterQuery queryInfo) {
 			// A receipt kind of zero is treated as unset; returning empty makes the AND node
 			// ignore this whole filter.
-			if (ReceiptKind == 0)
+			if (ReceiptKind == BradefenObjectKindNumeric.Unknown)
 				return ""; // invalid parameter
 
 			// These flags record which tables the conditions touch, so the subquery joins the
