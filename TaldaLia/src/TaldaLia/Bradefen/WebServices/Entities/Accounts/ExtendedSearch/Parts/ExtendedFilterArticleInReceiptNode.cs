@@ -185,18 +185,18 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts {
 			// This closes the EXISTS( opened in the head string built below, which is prepended to
 			// the conditions.
 			selectPart.Append(")");
-			var str = $"EXISTS(SELECT head.I3D FROM {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, false)} head ";
+			var existsClause = $"EXISTS(SELECT head.I3D FROM {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, false)} head ";
 			if (useItems) {
-				str += $"INNER JOIN {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, true)} items ON items.ReceiptI3D = head.I3D ";
+				existsClause += $"INNER JOIN {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, true)} items ON items.ReceiptI3D = head.I3D ";
 			}
 			if (useArtik) {
 				// Outer joins keep items whose article or material group is missing; ISNULL in the
 				// conditions then supplies defaults.
-				str += $"LEFT OUTER JOIN ARTIK article ON article.I3D = items.ArticleI3D ";
-				str += $"LEFT OUTER JOIN WAREN materialGroup ON materialGroup.Warengruppe = article.Warengruppe ";
+				existsClause += $"LEFT OUTER JOIN ARTIK article ON article.I3D = items.ArticleI3D ";
+				existsClause += $"LEFT OUTER JOIN WAREN materialGroup ON materialGroup.Warengruppe = article.Warengruppe ";
 			}
-			str += selectPart.ToString();
-			return str;
+			existsClause += selectPart.ToString();
+			return existsClause;
 		}
 
 		#endregion
