@@ -189,19 +189,19 @@ namespace Bradefen.Data.Entities.Sales.Support.Escalation
 
         public string ReplaceVariables(string source)
         {
-            foreach (TpItem var in Variables)
+            foreach (TpItem variable in Variables)
             {
                 // The IndexOf check avoids building a regex when the token is absent. It uses the
                 // current culture while the regex uses IgnoreCase, so the two may disagree on
                 // culture-specific letters.
-                if (source.IndexOf(var.Title, StringComparison.CurrentCultureIgnoreCase) > -1)
-                    source = ReplaceReg(var.Title, source, var.SubValue);
+                if (source.IndexOf(variable.Title, StringComparison.CurrentCultureIgnoreCase) > -1)
+                    source = ReplaceReg(variable.Title, source, variable.SubValue);
 
-                if (var.SubTitle != null)
-                    foreach (string item in var.SubTitle)
+                if (variable.SubTitle != null)
+                    foreach (string item in variable.SubTitle)
                     {
                         if (source.IndexOf(item, StringComparison.CurrentCultureIgnoreCase) > -1)
-                            source = ReplaceReg(item, source, var.SubValue);
+                            source = ReplaceReg(item, source, variable.SubValue);
                     }
             }
 
@@ -233,13 +233,13 @@ namespace Bradefen.Data.Entities.Sales.Support.Escalation
             {
                 variableName = string.Empty;
 
-                foreach (CustomAttributeData x in prop.CustomAttributes)
+                foreach (CustomAttributeData attribute in prop.CustomAttributes)
                 {
-                    foreach (CustomAttributeNamedArgument y in x.NamedArguments)
+                    foreach (CustomAttributeNamedArgument namedArgument in attribute.NamedArguments)
                     {
-                        if (y.MemberName == "EscName")
+                        if (namedArgument.MemberName == "EscName")
                         {
-                            CustomAttributeTypedArgument typedArgument = y.TypedValue;
+                            CustomAttributeTypedArgument typedArgument = namedArgument.TypedValue;
                             variableName = typedArgument.Value.ToString();
                             break;
                         }
