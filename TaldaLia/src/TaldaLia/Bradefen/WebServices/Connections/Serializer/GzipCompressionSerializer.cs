@@ -28,8 +28,7 @@ namespace TaldaLia.Bradefen.WebServices.Connections.Serializer
 			using (GZipStream gzipStream = new GZipStream(stream, CompressionMode.Decompress))
 			using (BufferedStream bufferedStream = new BufferedStream(gzipStream))
 			{
-				object result = await _innerSerializer.Deserialize(type, bufferedStream, token).ConfigureAwait(false);
-				return result;
+				return await _innerSerializer.Deserialize(type, bufferedStream, token).ConfigureAwait(false);
 			}
 		}
 
