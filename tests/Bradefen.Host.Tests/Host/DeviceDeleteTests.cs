@@ -12,7 +12,7 @@ using NHibernate;
 namespace Bradefen.Host.Tests.Host;
 
 /// <summary>
-/// BradefenRestService.AssetManagementSqlServers.cs's device delete and its cascade over the device's tables, on the program's own mappings; SQLite stands in for SQL Server.
+/// The device delete (AssetManagementDeleteDevicesByI3Ds) and its cascade over the device's tables, on the program's own mappings; SQLite stands in for SQL Server.
 /// </summary>
 [Collection(nameof(DAOFactory))]
 public sealed class DeviceDeleteTests : IDisposable

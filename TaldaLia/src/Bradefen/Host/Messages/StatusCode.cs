@@ -26,7 +26,7 @@ namespace Bradefen.Host.Messages
         // Added for REST DirectNow's search without the DirectNow right (the first commit names it and gives no value).
         MissingRights,
 
-        // Added for BradefenRestService.AssetManagementSqlServers.cs's device delete without the right (the first commit names it and gives no value).
+        // Added for the device delete (AssetManagementDeleteDevicesByI3Ds) without the right (the first commit names it and gives no value).
         Forbidden
     }
 }
