@@ -76,12 +76,12 @@ namespace TaldaLia.Bradefen.Api.EbInterface
             DoCreateInvoiceRecipientNode(newDoc, invoiceNode, receipt);
             DoCreateDetailsNode(newDoc, invoiceNode, receipt);
             DoCreateTaxNode(newDoc, invoiceNode, receipt);
-            DoCreatePaymentMethod(newDoc, invoiceNode, receipt);
             // The gross total is net plus tax in foreign currency. For example, 100.00 net and
             // 20.00 tax gives "120.00". PayableAmount below uses the same sum, so the two values
             // are always equal.
             invoiceNode.AppendChild(newDoc.CreateElement("eb:TotalGrossAmount", _ebNamespace)).InnerText = (receipt.PaymentInfo.NetPriceFC + receipt.PaymentInfo.TaxPriceFC).ToString(AMOUNTFORMAT, _numberCultureInfo);
             invoiceNode.AppendChild(newDoc.CreateElement("eb:PayableAmount", _ebNamespace)).InnerText = (receipt.PaymentInfo.NetPriceFC + receipt.PaymentInfo.TaxPriceFC).ToString(AMOUNTFORMAT, _numberCultureInfo);
+            DoCreatePaymentMethod(newDoc, invoiceNode, receipt);
             invoiceNode.AppendChild(newDoc.CreateElement("eb:Comment", _ebNamespace)).InnerText = receipt.Caption;
 
             return newDoc;

@@ -54,6 +54,14 @@ public class EbInterfaceTests
     }
 
     [Fact]
+    public void GenerateFile_WritesThePaymentMethodAfterTheAmounts()
+    {
+        XElement invoice = XDocument.Load(new MemoryStream(new EbInterfaceLogic().GenerateFile(Receipt()).Data)).Root;
+
+        Assert.Equal(["Tax", "TotalGrossAmount", "PayableAmount", "PaymentMethod", "Comment"], invoice.Elements().Select(e => e.Name.LocalName).SkipWhile(n => n != "Tax"));
+    }
+
+    [Fact]
     public void GenerateFile_RefusesAReceiptWithoutVatIdsOrShipTo()
     {
         ReceiptInfo receipt = Receipt();
