@@ -262,13 +262,13 @@ namespace TaldaLia.Bradefen.Api.EbInterface
                 paymentMethodNode.AppendChild(universalBankTransactionNode);
                 XmlElement beneficiaryAccountNode = document.CreateElement("eb:BeneficiaryAccount", _ebNamespace);
                 universalBankTransactionNode.AppendChild(beneficiaryAccountNode);
-                beneficiaryAccountNode.AppendChild(document.CreateElement("eb:BankAccountOwner", _ebNamespace)).InnerText = receipt.PaymentInfo.PayeeBank.AccountOwner;
-                beneficiaryAccountNode.AppendChild(document.CreateElement("eb:IBAN", _ebNamespace)).InnerText = receipt.PaymentInfo.PayeeBank.Iban;
 
                 if (!string.IsNullOrWhiteSpace(receipt.PaymentInfo.PayeeBank.Bic))
                 {
                     beneficiaryAccountNode.AppendChild(document.CreateElement("eb:BIC", _ebNamespace)).InnerText = receipt.PaymentInfo.PayeeBank.Bic;
                 }
+                beneficiaryAccountNode.AppendChild(document.CreateElement("eb:IBAN", _ebNamespace)).InnerText = receipt.PaymentInfo.PayeeBank.Iban;
+                beneficiaryAccountNode.AppendChild(document.CreateElement("eb:BankAccountOwner", _ebNamespace)).InnerText = receipt.PaymentInfo.PayeeBank.AccountOwner;
             }
         }
 

@@ -62,6 +62,17 @@ public class EbInterfaceTests
     }
 
     [Fact]
+    public void GenerateFile_WritesTheBankAccountInSchemaOrder()
+    {
+        ReceiptInfo receipt = Receipt();
+        receipt.PaymentInfo.PayeeBank.Bic = "BKAUATWW";
+
+        XElement account = XDocument.Load(new MemoryStream(new EbInterfaceLogic().GenerateFile(receipt).Data)).Root.Descendants(Eb + "BeneficiaryAccount").Single();
+
+        Assert.Equal(["BIC", "IBAN", "BankAccountOwner"], account.Elements().Select(e => e.Name.LocalName));
+    }
+
+    [Fact]
     public void GenerateFile_RefusesAReceiptWithoutVatIdsOrShipTo()
     {
         ReceiptInfo receipt = Receipt();
