@@ -1,7 +1,10 @@
 using System.Globalization;
 using System.Text;
+using System.Xml.Linq;
+using System.Xml.Serialization;
 using Bradefen.Data.Entities.DataExchange.BookKeeping.Export;
 using Bradefen.Gateway.DataExchange.BookKeeping.DatevXmlOnline;
+using Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020;
 using TaldaLia.Bradefen.WebServices.Entities.DataExchange.Exports;
 
 namespace Bradefen.Host.Tests.Gateway;
@@ -34,5 +37,16 @@ public class BookKeepingExportDatevXmlOnlineTests
         {
             CultureInfo.CurrentCulture = culture;
         }
+    }
+
+    [Fact]
+    public void LedgerImport_WritesTheConsolidatedDeliveryDateAsAnAttribute()
+    {
+        var ledger = new LedgerImport { consolidate = new LedgerImportConsolidate { consolidatedDate = new DateTime(2020, 3, 1), consolidatedDeliveryDate = new DateTime(2020, 3, 15) } };
+        var xml = new StringWriter();
+        new XmlSerializer(typeof(LedgerImport)).Serialize(xml, ledger);
+
+        var consolidate = XDocument.Parse(xml.ToString()).Root!.Elements().Single();
+        Assert.Equal(("2020-03-15", 0), ((string?)consolidate.Attribute("consolidatedDeliveryDate"), consolidate.Elements().Count()));
     }
 }

@@ -99,17 +99,30 @@ namespace Bradefen.Gateway.DataExchange.BookKeeping.DatevXMLOnline2020 {
         }
         
         /// <summary>
-        /// The only consolidated member written as a child element rather than an attribute. Being
-        /// nullable, it is left out when null and written as a full dateTime when set, because no
-        /// date DataType is given.
+        /// Not serialized itself; it is written through ConsolidatedDeliveryDateAsString, because
+        /// XmlSerializer cannot write a nullable value as an attribute.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("consolidatedDeliveryDate")]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public System.DateTime? consolidatedDeliveryDate {
             get {
                 return this.consolidatedDeliveryDateField;
             }
             set {
                 this.consolidatedDeliveryDateField = value;
+            }
+        }
+        
+        /// <summary>
+        /// The consolidatedDeliveryDate attribute, date part only, e.g. 2020-03-15; left out when
+        /// the date is null.
+        /// </summary>
+        [System.Xml.Serialization.XmlAttributeAttribute("consolidatedDeliveryDate")]
+        public string ConsolidatedDeliveryDateAsString {
+            get {
+                return this.consolidatedDeliveryDateField.HasValue ? this.consolidatedDeliveryDateField.Value.ToString("yyyy-MM-dd") : null;
+            }
+            set {
+                this.consolidatedDeliveryDateField = string.IsNullOrEmpty(value) ? (System.DateTime?)null : System.DateTime.Parse(value);
             }
         }
         
