@@ -12,7 +12,7 @@ namespace Bradefen.Gateway.MspCollector.OctopusCustomer {
         
         private responseItem[] itemsField;
         
-        private byte total_countField;
+        private uint total_countField;
         
         [System.Xml.Serialization.XmlArrayItemAttribute("item", IsNullable=false)]
         public responseItem[] items {
@@ -24,7 +24,7 @@ namespace Bradefen.Gateway.MspCollector.OctopusCustomer {
             }
         }
         
-        public byte total_count {
+        public uint total_count {
             get {
                 return this.total_countField;
             }
@@ -41,7 +41,7 @@ namespace Bradefen.Gateway.MspCollector.OctopusCustomer {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     public partial class responseItem {
         
-        private byte idField;
+        private uint idField;
         
         private string ws_idField;
         
@@ -113,7 +113,7 @@ namespace Bradefen.Gateway.MspCollector.OctopusCustomer {
         
         private byte count_direct_scan_serversField;
         
-        public byte id {
+        public uint id {
             get {
                 return this.idField;
             }
