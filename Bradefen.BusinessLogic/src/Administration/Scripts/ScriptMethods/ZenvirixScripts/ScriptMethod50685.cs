@@ -29,11 +29,11 @@ namespace Bradefen.BusinessLogic.Administration.Scripts.ScriptMethods.ZenvirixSc
         }
         /// <summary>
         /// TRY_CONVERT yields NULL for text that is not an integer, and NULL cannot go into a NOT
-        /// NULL column.
+        /// NULL column, so such rows are not copied and keep the default.
         /// </summary>
         private string _updtateAssetManagementProcessor =
             @"UPDATE AssetManagementProcessor
-                SET MaxClockSpeed =TRY_Convert(int,MaxClockSpeedTMP) Where MaxClockSpeedTMP is not  null ;";
+                SET MaxClockSpeed =TRY_Convert(int,MaxClockSpeedTMP) Where TRY_Convert(int,MaxClockSpeedTMP) is not  null ;";
 
         /// <summary>
         /// Dropping the temporary column discards its original text values.
