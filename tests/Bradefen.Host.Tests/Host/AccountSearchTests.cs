@@ -1,4 +1,5 @@
 using Bradefen.DAO;
+using Bradefen.Data.Entities.Accounts;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.Ticketing;
 using Bradefen.Host.Messages;
@@ -7,6 +8,8 @@ using Bradefen.Host.Services;
 using Bradefen.Interfaces.Accounts;
 using FluentNHibernate.Cfg.Db;
 using NHibernate;
+using TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts;
+using TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.QueryHelpers;
 
 namespace Bradefen.Host.Tests.Host;
 
@@ -23,10 +26,10 @@ public sealed class AccountSearchTests : IDisposable
     {
         _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
-        Dao.MappedTables.Create(session, _file, ["Sichbenu", "ConnectionTickets", "cvw_AccountSearch"], typeof(DAO.Mappings.Ticketing.TicketMaps),
+        Dao.MappedTables.Create(session, _file, ["Sichbenu", "ConnectionTickets", "cvw_AccountSearch", "AccountAddressContacts"], typeof(DAO.Mappings.Ticketing.TicketMaps),
             typeof(DAO.Mappings.Administration.Rights.AppUserMaps), typeof(DAO.Mappings.EmployeeArea.EmployeeCompactMaps),
             typeof(DAO.Mappings.Administration.Rights.AppGroupMaps), typeof(DAO.Mappings.Administration.Rights.AppRightMaps),
-            typeof(DAO.Mappings.Accounts.AccountSearchItemMaps));
+            typeof(DAO.Mappings.Accounts.AccountSearchItemMaps), typeof(DAO.Mappings.Accounts.AccountAddressContactMaps));
         var userI3D = (int)session.Save(new AppUser { Name = "anna", Password = "secret" });
         session.Save(new Ticket { TicketId = "t1", UserI3D = userI3D, ExpiryDate = DateTime.Now.AddHours(1) });
         session.Flush();
@@ -52,6 +55,19 @@ public sealed class AccountSearchTests : IDisposable
         var refused = await service.SearchAccountsThroughPaging(new Request<SearchAccountsThroughPagingRequest> { Ticket = "t1",
             Data = new() { Filter = new AccountSearchFilter(), Page = 0, EntriesPerPage = 10 } });
         Assert.Equal(StatusCode.Failed, refused.Status);
+    }
+
+    [Fact]
+    public void ContactDeletedFilter_SelectsTheContactsNoLongerActive()
+    {
+        using var session = _sessionFactory.OpenSession();
+        session.Save(new AccountAddressContact { Lastname = "kept", IsActive = true });
+        session.Save(new AccountAddressContact { Lastname = "deleted", IsActive = false });
+        session.Flush();
+
+        var where = new ExtendedFilterContactDeletedNode { BoolValue = true }.BuildWhereClause(new ExtendedFilterQuery());
+
+        Assert.Equal("deleted", Assert.Single(session.CreateSQLQuery("SELECT [aac].Lastname FROM AccountAddressContacts [aac] WHERE " + where).List<string>()));
     }
 
     public void Dispose()

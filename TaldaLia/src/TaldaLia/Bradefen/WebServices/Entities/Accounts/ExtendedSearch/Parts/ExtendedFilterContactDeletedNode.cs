@@ -10,10 +10,15 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts {
 		/// <inheritdoc />
 		internal override string ColumnName {
 			get {
-				// BoolValue true yields IsActive = 1, so true here selects contacts that are
-				// active.
+				// A deleted contact is one that is no longer active.
 				return ExtendedFilterJoinClauseHelper.AccountAddressContactAlias + ".IsActive";
 			}
+		}
+
+		/// <inheritdoc />
+		public override string BuildWhereClause(ExtendedFilterQuery queryInfo) {
+			// BoolValue true selects the deleted contacts, those with IsActive = 0.
+			return $"{ColumnName} = {(BoolValue ? 0 : 1)}";
 		}
 	}
 }
