@@ -41,10 +41,10 @@ namespace TaldaLia.Bradefen.WebServices.Entities.RMMMonitoring.RmmBackup.UserPro
         public bool StorageLimitEnabled { get; set; }
 
         /// <summary>
-        /// Being an int, this can hold at most int.MaxValue bytes.
+        /// A long, as storage limits commonly exceed int.MaxValue bytes.
         /// </summary>
         [DataMember]
-        public int StorageLimitBytes { get; set; }
+        public long StorageLimitBytes { get; set; }
 
         [DataMember]
         public DestinationStatistics Statistics { get; set; }
