@@ -74,15 +74,16 @@ namespace Bradefen.Core.Mvvm
 
         /// <summary>
         /// Works on Items directly so handlers see a single Reset instead of one event per item;
-        /// old items are unhooked before new ones are hooked.
+        /// old items are unhooked before new ones are hooked. The new items are read before the
+        /// clear, so they may be a query over this collection itself.
         /// </summary>
         public void ReplaceAllWith(IEnumerable<T> items)
         {
+            List<T> itemsToAdd = items.ToList();
             List<T> oldItems = new List<T>(Items);
             Items.Clear();
             ItemsOnItemsRemoved(oldItems);
 
-            List<T> itemsToAdd = items.ToList();
             itemsToAdd.ForEach(f => Items.Add(f));
             ItemsOnItemsAdded(Items);
 
