@@ -18,6 +18,7 @@ using NHibernate;
 using System.Drawing;
 using TaldaLia.Bradefen.WebServices.Entities.Monitoring.NetworkMap;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.Bitlocker;
+using TaldaLia.Bradefen.WebServices.RestRequests;
 using TaldaLia.Bradefen.WebServices.RestRequests.Monitoring;
 
 namespace Bradefen.Host.Tests.Host;
@@ -37,12 +38,14 @@ public sealed class AssetManagementRestTests : IDisposable
         using var session = _sessionFactory.OpenSession();
         Dao.MappedTables.Create(session, _file, ["AssetManagementOrgUnits", "AssetManagementOrgUnitToItems", "AssetManagementDevices", "AssetManagementBitlockerInformation", "AssetManagementBitlockerInformationKeyProtectors",
             "AssetManagementDiagrams", "AssetManagementDiagramPreviews", "AssetManagementContracts", "AssetManagementContractToItems",
-            "NetworkMapViews", "NetworkMapItems", "AssetManagementOS", "AssetManagementOSFeatures"],
+            "NetworkMapViews", "NetworkMapItems", "AssetManagementOS", "AssetManagementOSFeatures",
+            "AssetManagementVMMachines", "AssetManagementVMSnapshots", "AssetManagementVMHardwares", "AssetManagementVMHardwareDevices"],
             typeof(AssetManagementOrgUnitMaps), typeof(AssetManagementOrgUnitToItemMaps), typeof(AssetManagementDeviceMaps),
             typeof(AssetManagementBitlockerInformationMaps), typeof(AssetManagementBitlockerInformationKeyProtectorMaps),
             typeof(AssetManagementDiagramMaps), typeof(AssetManagementDiagramPreviewMaps),
             typeof(AssetManagementContractMaps), typeof(AssetManagementContractToItemMaps),
-            typeof(NetworkMapViewMaps), typeof(NetworkMapItemMaps), typeof(NetworkMapConnectorMaps), typeof(AssetManagementOSMaps), typeof(AssetManagementOSFeatureMaps));
+            typeof(NetworkMapViewMaps), typeof(NetworkMapItemMaps), typeof(NetworkMapConnectorMaps), typeof(AssetManagementOSMaps), typeof(AssetManagementOSFeatureMaps),
+            typeof(AssetManagementVMMachineMaps), typeof(AssetManagementVMSnapshotMaps), typeof(AssetManagementVMHardwareMaps), typeof(AssetManagementVMHardwareDeviceMaps));
         session.CreateSQLQuery("INSERT INTO AssetManagementDevices (I3D, KundenI3D, ShortName, Deleted) VALUES (5, 7, 'pc5', 0), (6, 7, 'pc6', 0), (8, 7, 'pc8', 1), (9, 3, 'pc9', 0)").ExecuteUpdate();
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
@@ -156,6 +159,20 @@ public sealed class AssetManagementRestTests : IDisposable
             await service.SaveAssetManagementOSFeature(new Request<AssetManagementOSFeatureDTO> { Data = new() { DeviceI3D = 5, Name = name } });
 
         Assert.Equal(["a", "b"], (await service.GetAssetManagementOsFeatureListDistinct(new Request())).Result);
+    }
+
+    [Fact]
+    public async Task VMMachineDeleted_TakesItsHardwaresDevices_NotThoseOfTheHardwareNumberedLikeIt()
+    {
+        using (var session = _sessionFactory.OpenSession())
+            session.CreateSQLQuery("INSERT INTO AssetManagementVMMachines (I3D, VirtualMachineHostI3D, Identifier) VALUES (1, 1, 'vm-a'), (2, 2, 'vm-b');"
+                                   + "INSERT INTO AssetManagementVMHardwares (I3D, VirtualMachineI3D) VALUES (1, 2), (2, 1);"
+                                   + "INSERT INTO AssetManagementVMHardwareDevices (I3D, VirtualMachineHardwareI3D, Label) VALUES (1, 2, 'disk of vm-a'), (2, 1, 'disk of vm-b')").ExecuteUpdate();
+        using var service = new BradefenRestService();
+
+        await service.DeleteVMMachinesWhereIdentifierNotInPassedList(new Request<DeleteVMMachinesWhereIdentifierNotInPassedListRequest> { Data = new() { VmHostI3D = 1, VmMachineIdentifierList = [] } });
+
+        Assert.Equal("disk of vm-b", Assert.Single((await service.GetAllAssetManagementVMHardwareDevices(new Request())).Result).Label);
     }
 
     public void Dispose()

@@ -126,10 +126,15 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             await VMSnapshotBL.DeleteAssetManagementVMSnapshotFromVMMachine(assetManagementVMMachine.I3D);
 
             AssetManagementVMHardwareBL VMHardwareBL = new AssetManagementVMHardwareBL(Session);
+            // Read before the delete: the devices hang on these hardware records, not on the machine.
+            IList<AssetManagementVMHardware> VMHardwares = await VMHardwareBL.GetAllAssetManagementVMHardwareByVMMachine(assetManagementVMMachine.I3D);
             await VMHardwareBL.DeleteAssetManagementVMHardwareFromVMMachine(assetManagementVMMachine.I3D);
 
             AssetManagementVMHardwareDeviceBL VMHardwareDeviceBL = new AssetManagementVMHardwareDeviceBL(Session);
-            await VMHardwareDeviceBL.DeleteAssetManagementVMHardwareDeviceFromVMHardware(assetManagementVMMachine.I3D);
+            foreach (AssetManagementVMHardware VMHardware in VMHardwares)
+            {
+                await VMHardwareDeviceBL.DeleteAssetManagementVMHardwareDeviceFromVMHardware(VMHardware.I3D);
+            }
 
             // flush: false leaves the delete pending in the session until someone flushes it.
             await Session.GetGenericDAO<AssetManagementVMMachine>().Delete(assetManagementVMMachine, flush: false);
