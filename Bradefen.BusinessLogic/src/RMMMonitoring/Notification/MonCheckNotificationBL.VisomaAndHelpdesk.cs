@@ -218,9 +218,9 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.Notification
                 return null;
             }
 
-            // Error-level activity, and Warning when CreateOnWarning is off, close an existing
+            // Success-level activity, and Warning when CreateOnWarning is off, close an existing
             // helpdesk instead of opening one.
-            if (ActivityFeedResult.ActivityLevel == MonActivityLevel.Error ||
+            if (ActivityFeedResult.ActivityLevel == MonActivityLevel.Success ||
                 (ActivityFeedResult.ActivityLevel == MonActivityLevel.Warning &&
                  !helpdeskSetting.CreateOnWarning))
             {
