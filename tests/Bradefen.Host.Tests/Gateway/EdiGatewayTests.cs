@@ -2,6 +2,7 @@ using System.Text;
 using System.Xml.Serialization;
 using Bradefen.Data.Entities.Administration;
 using Bradefen.Data.Entities.EDI;
+using Bradefen.Data.Entities.Import.Asset;
 using Bradefen.Data.Entities.Sales.CustomerAssets.Invoices;
 using Bradefen.Gateway.EDI_Also.Order;
 using Bradefen.Gateway.EDI_EGIS;
@@ -51,6 +52,14 @@ public class EdiGatewayTests
         Assert.False(result.Success);
         Assert.Null(result.Data);
         Assert.False(string.IsNullOrEmpty(result.Message));
+    }
+
+    [Fact]
+    public void ImportOrderAddress_ToString_GivesStreetThenPostCodeAndCityThenCountry()
+    {
+        var address = new ImportOrderAddress { Company = "Muster AG", Street = "Hauptstr. 1", PostCode = "3000", City = "Bern", CountryCode = "CH" };
+
+        Assert.Equal(string.Join(Environment.NewLine, "Muster AG", "Hauptstr. 1", "3000 Bern", "CH", ""), address.ToString());
     }
 
     [Fact]

@@ -73,11 +73,11 @@ namespace Bradefen.Data.Entities.Import.Asset
             var builder = new StringBuilder();
 
             builder.AppendLineIfNotNullOrWhitespace(Company);
-            builder.AppendLineIfNotNullOrWhitespace(CountryCode);
+            builder.AppendLineIfNotNullOrWhitespace(Street);
             // Post code and city share one line, joined with a space.
             builder.AppendLineAndJoinElements(" ", PostCode, City);
-            builder.AppendLineIfNotNullOrWhitespace(Street);
             builder.AppendLineIfNotNullOrWhitespace(State);
+            builder.AppendLineIfNotNullOrWhitespace(CountryCode);
 
             return builder.ToString();
         }
