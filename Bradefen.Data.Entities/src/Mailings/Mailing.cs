@@ -73,7 +73,7 @@ namespace Bradefen.Data.Entities.Mailings
         /// Gets or sets the local path for the HDD
         /// </summary>
         /// <value>The local path for the HDD</value>
-        public char? HDDPath
+        public string HDDPath
         {
             get;
             set;
@@ -83,7 +83,7 @@ namespace Bradefen.Data.Entities.Mailings
         /// Gets or sets the mail subject
         /// </summary>
         /// <value>The mail subject</value>
-        public char? Subject
+        public string Subject
         {
             get;
             set;
@@ -93,7 +93,7 @@ namespace Bradefen.Data.Entities.Mailings
         /// Gets or sets the default mail recipient
         /// </summary>
         /// <value>The default mail recipient</value>
-        public char? DefRecipient
+        public string DefRecipient
         {
             get;
             set;

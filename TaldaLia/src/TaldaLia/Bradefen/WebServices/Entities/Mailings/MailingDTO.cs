@@ -26,17 +26,13 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Mailings
         [DataMember]
         public string Name { get; set; }
 
-        /// <summary>
-        /// HDDPath, Subject and DefRecipient are typed char?, so each can carry at most one
-        /// character.
-        /// </summary>
         [DataMember]
-        public char? HDDPath { get; set; }
+        public string HDDPath { get; set; }
 
         [DataMember]
-        public char? Subject { get; set; }
+        public string Subject { get; set; }
 
         [DataMember]
-        public char? DefRecipient { get; set; }
+        public string DefRecipient { get; set; }
     }
 }
