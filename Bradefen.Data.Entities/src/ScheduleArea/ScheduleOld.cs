@@ -81,8 +81,8 @@ namespace Bradefen.Data.Entities.ScheduleArea
                 }
                 return false;
             }
-            // Only the time is changed and the dates are kept. False moves just the start to 08:00
-            // and leaves the end as it is.
+            // Only the time is changed and the dates are kept. False moves just the end to 16:00
+            // and leaves the start as it is, so a morning half day becomes 08:00 to 16:00.
             set 
             { 
                 if (value == true)
@@ -92,7 +92,7 @@ namespace Bradefen.Data.Entities.ScheduleArea
                 }
                 else
                 {
-                    DateStart = new DateTime(DateStart.Year, DateStart.Month, DateStart.Day, 8, 0, 0);
+                    DateEnd = new DateTime(DateEnd.Year, DateEnd.Month, DateEnd.Day, 16, 0, 0);
                 }
             }
         }
@@ -116,7 +116,7 @@ namespace Bradefen.Data.Entities.ScheduleArea
                 }
                 return false;
             }
-            // False moves just the end to 16:00, which mirrors the morning setter.
+            // False moves just the start to 08:00, which mirrors the morning setter.
             set 
             { 
                 if (value == true)
@@ -126,7 +126,7 @@ namespace Bradefen.Data.Entities.ScheduleArea
                 }
                 else
                 {
-                    DateEnd = new DateTime(DateEnd.Year, DateEnd.Month, DateEnd.Day, 16, 0, 0);
+                    DateStart = new DateTime(DateStart.Year, DateStart.Month, DateStart.Day, 8, 0, 0);
                 }
             }
         }
