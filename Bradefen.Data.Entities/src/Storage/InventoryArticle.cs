@@ -49,22 +49,21 @@ namespace Bradefen.Data.Entities.Storage
             }
             set
             {
-                // Equal values are ignored. Setting 0 on a fresh article, whose default is 0,
-                // therefore counts as neither load nor change, and the next differing value is
-                // taken as the load.
+                // Equal values change nothing, but the first value set, equal or not, is the load.
+                // Example: loaded with 0, then set 5, counts as a change.
                 if (_Amount != value)
                 {
                     _Amount = value;
 
-                    // The first differing value is the loaded count and leaves Changed false; each
-                    // later one sets it. Example: new article, set 5 (loaded), set 7 (changed).
+                    // The first value is the loaded count and leaves Changed false; each later
+                    // differing one sets it. Example: new article, set 5 (loaded), set 7 (changed).
                     if (_bLoaded)
                     {
                         _Changed = true;
                     }
-
-                    _bLoaded = true;
                 }
+
+                _bLoaded = true;
             }
         }
         public virtual Inventory Inventory
