@@ -68,8 +68,8 @@ namespace Bradefen.Interfaces.Sales.Receipts
     }
 
     /// <summary>
-    /// EmployeeI3D is compared only when both receivers are Employee; Description is ignored, and a
-    /// null material group list counts as empty.
+    /// EmployeeI3D is compared only when both receivers are FixedEmployee; Description is ignored, and
+    /// a null material group list counts as empty.
     /// </summary>
     public static bool ProvisionsAreEqual(ReceiptProvision left, ReceiptProvision right)
     {
