@@ -210,7 +210,7 @@ namespace Bradefen.Host.Services
         /// <inheritdoc/>
         public async Task<Response> AssetManagementDeleteEventlogDescriptionsByFilter(Request<AssetManagementEventlogDescriptionFilter> request)
         {
-            var result = await Session.GetBL<AssetManagementEventlogDescriptionWebServiceBL>().GetEventlogDescriptionsByFilter(request.Data);
+            var result = await Session.GetBL<AssetManagementEventlogDescriptionWebServiceBL>().DeleteEventlogDescriptionsByFilter(request.Data);
             return Response.FromResult(result);
         }
 

@@ -1,11 +1,14 @@
 using Bradefen.Data.WebServices.ImageFactory.WebsuiteImages;
 using Bradefen.DAO;
 using Bradefen.DAO.Mappings.DocuBoard.ImageDocumentation;
+using Bradefen.DAO.Mappings.Monitoring.Nable.AssetManagementEvents;
 using Bradefen.Host.Messages;
 using Bradefen.Host.Services;
 using Bradefen.Interfaces.DocuBoard.ImageDocumentation;
+using Bradefen.Interfaces.Events;
 using FluentNHibernate.Cfg.Db;
 using NHibernate;
+using TaldaLia.Bradefen.WebServices.Entities.Administration.AssetManagement;
 using TaldaLia.Bradefen.WebServices.Entities.DocuBoard.ImageDocumentation;
 
 namespace Bradefen.Host.Tests.Host;
@@ -23,8 +26,8 @@ public sealed class ImageDocumentationTests : IDisposable
     {
         _sessionFactory = DAOFactory.BuildConfiguration(SQLiteConfiguration.Standard.UsingFile(_file)).BuildSessionFactory();
         using var session = _sessionFactory.OpenSession();
-        Dao.MappedTables.Create(session, _file, ["AssetManagementImageEditImages", "AssetManagementImageEditVersions", "AssetManagementImageEditShapes"],
-            typeof(AssetManagementImageEditImageMaps), typeof(AssetManagementImageEditVersionMaps), typeof(AssetManagementImageEditShapeMaps));
+        Dao.MappedTables.Create(session, _file, ["AssetManagementImageEditImages", "AssetManagementImageEditVersions", "AssetManagementImageEditShapes", "AssetManagementEventlogDescription"],
+            typeof(AssetManagementImageEditImageMaps), typeof(AssetManagementImageEditVersionMaps), typeof(AssetManagementImageEditShapeMaps), typeof(AssetManagementEventlogDescriptionMaps));
         typeof(DAOFactory).GetProperty(nameof(DAOFactory.SessionFactory))!.SetValue(DAOFactory.Instance, _sessionFactory);
     }
 
@@ -45,6 +48,19 @@ public sealed class ImageDocumentationTests : IDisposable
 
         var shape = Assert.Single(Assert.Single((await service.ImageDocumentationGetImageEditVersion(new Request<int> { Data = version.I3D })).Result).Shapes);
         Assert.Equal((byte)20, shape.Color.G);
+    }
+
+    [Fact]
+    public async Task EventlogDescriptionsDeletedByFilter_AreNoLongerListed()
+    {
+        using var service = new BradefenRestService();
+        await service.AssetManagementSaveOrUpdateEventlogDescriptions(new Request<List<AssetManagementEventlogDescriptionDTO>>
+            { Data = [new() { EventID = 4624, EventDescription = "logon" }, new() { EventID = 4625, EventDescription = "failed logon" }] });
+
+        await service.AssetManagementDeleteEventlogDescriptionsByFilter(new Request<AssetManagementEventlogDescriptionFilter> { Data = new() { EventIds = [4624] } });
+
+        var left = await service.AssetManagementGetEventlogDescriptionsByFilter(new Request<AssetManagementEventlogDescriptionFilter> { Data = new() });
+        Assert.Equal(4625, Assert.Single(left.Result).EventID);
     }
 
     public void Dispose()
