@@ -64,6 +64,8 @@ public class OpenVasNetTests : IDisposable
         Assert.Contains("<alive_tests>Consider Alive</alive_tests>", xml);
         Assert.Contains("<reverse_lookup_only>true</reverse_lookup_only>", xml);
         Assert.Contains("<port_list id=\"p1\" />", xml);
+        Assert.Contains("<preferences><preference><scanner_name>max_checks</scanner_name><value>4</value></preference></preferences>",
+            XmlBuilder.SerializeObject(new CreateTaskRequest { Name = "scan", Preferences = [new TaskPreference { ScannerName = "max_checks", Value = "4" }] }));
 
         Assert.Equal("<start_task task_id=\"t1\" />", XmlBuilder.SerializeObject(new CmdStartTask { TaskId = "t1" }));
         Assert.Equal("<get_tasks filter=\"rows=5\" />", RequestBuilder.MakeGetRequest(typeof(OVTask), new RequestParam("filter", "rows=5")));
@@ -136,6 +138,14 @@ public class OpenVasNetTests : IDisposable
             """);
         Assert.Equal(new[] { "authenticate", "get_tasks" }, help!.Schema.Protocol.Command.Select(c => c.Name));
         Assert.Equal(new[] { "uuid", "boolean" }, help.Schema.Protocol.Type.Select(t => t.Name));
+    }
+
+    [Fact]
+    public void HtmlHelpSchema_KeepsItsContentType()
+    {
+        var help = XmlBuilder.Deserialize<OVASHelpResponse>(
+            "<help_response status=\"200\" status_text=\"OK\"><schema format=\"HTML\" extension=\"html\" content_type=\"text/html\"><protocol><name>Management Protocol</name></protocol></schema></help_response>");
+        Assert.Equal("text/html", help!.Schema.ContentType);
     }
 
     [Fact]

@@ -163,11 +163,11 @@ public class CreateTaskRequest
     [JsonPropertyName("preferences")]
     [JsonProperty("preferences")]
     [XmlArrayItem("preference")]
-    public List<OVBaseIdentifiable>
+    public List<TaskPreference>
             Preferences {
         // Initialized to an empty list, so an empty preferences wrapper is written even when no
         // preference is added.
         get;
         set;
-    } = new List<OVBaseIdentifiable>();
+    } = new List<TaskPreference>();
 }

@@ -9,8 +9,8 @@ using OpenVas.Net.Data.Requests;
 namespace OpenVas.Net.Data.Responses;
 
 /// <summary>
-/// Root of the help reply. Format and ContentType are enums, so an attribute value outside them
-/// makes deserialization fail.
+/// Root of the help reply. Format is an enum, so a format value outside it makes deserialization
+/// fail; ContentType is kept as the MIME type text.
 /// </summary>
 [XmlRoot("schema")]
 [DataContract]
@@ -32,7 +32,7 @@ public class Schema
     [JsonPropertyName("content_type")]
     [JsonProperty("content_type")]
     [Description("The MIME content-type of the help.")]
-    public HelpType ContentType { get; set; }
+    public string ContentType { get; set; }
 
     [XmlElement("protocol")]
     [JsonPropertyName("protocol")]
