@@ -2,6 +2,7 @@ extern alias host;
 using System.Configuration;
 using host::Bradefen.Data.Entities.Monitoring.PermanentToken;
 using NHibernate.Linq;
+using RMM.Installer.Common;
 using RMM.Installer.Services.AgentUpdates;
 using RMM.Installer.Services.Checks;
 using RMM.Installer.Services.Config;
@@ -85,5 +86,12 @@ public class InstallerChecksTests
         using var session = server.SessionFactory.OpenSession();
         var stored = Assert.Single(session.Query<PermanentLoginToken>().ToList());
         Assert.Equal((token, device, server.CustomerI3D), (stored.Token, stored.DeviceGuid, stored.CustomerI3D));
+    }
+
+    [Fact]
+    public async Task RunProcess_ReadsAnOutputLargerThanThePipeHolds()
+    {
+        var (exitCode, output) = await ProcessHelper.RunProcess("/bin/sh", "-c \"head -c 200000 /dev/zero\"").WaitAsync(TimeSpan.FromSeconds(30));
+        Assert.Equal((0, 200000), (exitCode, output.Length));
     }
 }

@@ -57,8 +57,10 @@ namespace RMM.Installer.Common
                 throw new Exception($"Prozess \"{path}\" konnte nicht gestartet werden.");
             }
 
-            await taskCompletionSource.Task;
+            // Standard output is read to its end before the exit is awaited, so a child that writes
+            // more than the pipe holds is not blocked.
             string output = await process.StandardOutput.ReadToEndAsync();
+            await taskCompletionSource.Task;
 
             return Tuple.Create(process.ExitCode, output);
         }
