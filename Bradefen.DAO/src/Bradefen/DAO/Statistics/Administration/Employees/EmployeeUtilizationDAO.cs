@@ -261,7 +261,7 @@ namespace Bradefen.DAO.Statistics.Administration.Employees
             query.AppendLine(" WHERE BF.Datum = @DateFrom) AS Holiday,");
             query.AppendLine("(SELECT TOP 1 ISNULL(T.TerminplanungArtI3D, 0)");
             query.AppendLine(" FROM Terminplanung T");
-            query.AppendLine(" INNER JOIN TerminplanungPerson TP ON TP.PersonalI3D = P.I3D");
+            query.AppendLine(" INNER JOIN TerminplanungPerson TP ON TP.TerminplanungI3D = T.I3D AND TP.PersonalI3D = P.I3D");
             // The appointment start is compared strictly on both sides, so a start exactly at
             // @DateFrom does not match.
             query.AppendLine(" WHERE T.Von > @DateFrom AND T.Von < @DateTo");
