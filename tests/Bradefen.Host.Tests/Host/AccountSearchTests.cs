@@ -5,6 +5,7 @@ using Bradefen.Data.Entities.Ticketing;
 using Bradefen.Host.Messages;
 using Bradefen.Host.RestRequests;
 using Bradefen.Host.Services;
+using Bradefen.Interfaces;
 using Bradefen.Interfaces.Accounts;
 using FluentNHibernate.Cfg.Db;
 using NHibernate;
@@ -68,6 +69,22 @@ public sealed class AccountSearchTests : IDisposable
         var where = new ExtendedFilterContactDeletedNode { BoolValue = true }.BuildWhereClause(new ExtendedFilterQuery());
 
         Assert.Equal("deleted", Assert.Single(session.CreateSQLQuery("SELECT [aac].Lastname FROM AccountAddressContacts [aac] WHERE " + where).List<string>()));
+    }
+
+    [Fact]
+    public void ArticleProductFamilyInSupplierInvoices_MatchesTheSupplierOfTheInvoice()
+    {
+        using var session = _sessionFactory.OpenSession();
+        foreach (var sql in new[] { "CREATE TABLE AccountSuppliers (Number INT, Name TEXT)", "CREATE TABLE SupplierInvoices (I3D INT, SupplierI3D INT)",
+                     "CREATE TABLE SupplierInvoiceItems (ReceiptI3D INT, ArticleI3D INT)", "CREATE TABLE ARTIK (I3D INT, ProduktfamilieI3D INT)",
+                     "INSERT INTO AccountSuppliers VALUES (70, 'billed'), (71, 'other')", "INSERT INTO SupplierInvoices VALUES (1, 70)",
+                     "INSERT INTO SupplierInvoiceItems VALUES (1, 9)", "INSERT INTO ARTIK VALUES (9, 5)" })
+            session.CreateSQLQuery(sql).ExecuteUpdate();
+
+        var where = new ExtendedFilterArticleProductFamilyInReceiptNode { ReceiptKind = BradefenObjectKindNumeric.SupplierInvoice, Values = [5] }
+            .BuildWhereClause(new ExtendedFilterQuery());
+
+        Assert.Equal("billed", Assert.Single(session.CreateSQLQuery("SELECT [sup].Name FROM AccountSuppliers [sup] WHERE " + where).List<string>()));
     }
 
     public void Dispose()
