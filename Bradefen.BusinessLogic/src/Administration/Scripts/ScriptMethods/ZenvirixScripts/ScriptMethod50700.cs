@@ -10,9 +10,8 @@ internal class ScriptMethod50700 : BaseScriptMethod
 
     public override IEnumerable<string> GetSqlQueries()
     {
-        // These columns are not null and no default is passed here, so existing rows decide
-        // whether this succeeds.
-        yield return ScriptHelpers.AddColumnIfNotExists("CometAccount", "CustomerI3D", "INT", false);
-        yield return ScriptHelpers.AddColumnIfNotExists("CometAccount", "CompanyName", "nvarchar(100)", false);
+        // These columns are not null; rows already in the table take the defaults.
+        yield return ScriptHelpers.AddColumnIfNotExists("CometAccount", "CustomerI3D", "INT", false, "0");
+        yield return ScriptHelpers.AddColumnIfNotExists("CometAccount", "CompanyName", "nvarchar(100)", false, "''");
     }
 }
