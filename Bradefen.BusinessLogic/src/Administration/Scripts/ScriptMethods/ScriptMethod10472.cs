@@ -22,7 +22,7 @@ internal class ScriptMethod10472 : IScriptMethod
 	{
 		Result<int> errorResult = await ScriptHelpers.ExecuteScriptStatement(session, ScriptCollectionSource.SQLScriptCollectionMonitoring1, ScriptNumber, "AddLoginRights");
 
-		// Only a Failed status ends this step early with the helper's result.
+		// Only an Error status ends this step early with the helper's result.
 		if (errorResult.Status == ResultStatus.Error)
 		{
 			return errorResult;

@@ -18,7 +18,7 @@ internal class ScriptMethod50854 : BaseScriptMethod
             "DefaultValue",
             "nvarchar(max) NULL");
 
-        // Only a Failed status is passed on with its details; any other status is reported as
+        // Only an Error status is passed on with its details; any other status is reported as
         // plain success.
         return result.Status == ResultStatus.Error
             ? result
