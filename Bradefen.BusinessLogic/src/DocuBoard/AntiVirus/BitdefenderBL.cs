@@ -518,9 +518,9 @@ namespace Bradefen.BusinessLogic.DocuBoard.AntiVirus
 
             GenericDAO<BitdefenderInstallPackage> packages = Session.GetGenericDAO<BitdefenderInstallPackage>();
 
-            // Any stored package row is treated as the partner's; there is no company filter on
-            // this lookup.
-            var installPck = await packages.GetEntity(e => e.I3D != 0);
+            // The partner's package is the row without a company (CompanyI3D 0); customer rows
+            // carry their company's I3D.
+            var installPck = await packages.GetEntity(e => e.CompanyI3D == 0);
 
             // The cached links are refreshed when older than one day, e.g. last modified 26 hours
             // ago gives 1.08 days and triggers a fetch.
