@@ -63,9 +63,10 @@ namespace Bradefen.BusinessLogic.RMMMonitoring.CustomerSync
             {
                 var appSettingsBl = new AppSettingsBL(newSession);
                 var updateSettings = await appSettingsBl.GetSettingsForUpdate(ApplicationSettingID.LastBradefenCustomerSyncDate);
-                // Stores local time, and the next run passes it as the lower bound to
-                // GetAllCustomersForSync.
-                updateSettings.UpdateDateTime(ApplicationSettingID.LastBradefenCustomerSyncDate, DateTime.Now);
+                // Stores the run's local start time, taken before the customers were fetched, and
+                // the next run passes it as the lower bound to GetAllCustomersForSync, so changes
+                // made during this run are fetched again.
+                updateSettings.UpdateDateTime(ApplicationSettingID.LastBradefenCustomerSyncDate, _syncStartedAt);
                 await updateSettings.SaveSettings();
             }
             finally
