@@ -69,6 +69,24 @@ public sealed class MonitoringRecordMappingTests : IDisposable
     }
 
     [Fact]
+    public async Task BackupJobsFromCustomerProduct_ReplaceDefaultTimesOnlyInTheResult_NotInTheStoredRow()
+    {
+        using (var insert = _sessionFactory.OpenSession())
+        {
+            insert.Save(new AssetManagementBackupJob { CustomerI3D = 7, JobId = "j1", Name = "n", StartTime = new DateTime(1900, 1, 1), EndTime = new DateTime(1900, 1, 1) });
+            insert.Flush();
+        }
+        using var session = new DAOSession(_sessionFactory);
+
+        var job = Assert.Single(await new Bradefen.BusinessLogic.Monitoring.NAble.Asset.AssetManagementBackupJobBL(session).GetBackupJobsFromCustomerProduct(7, default));
+        await session.FlushChanges();
+
+        Assert.True(job.StartTime.Year > 1900);
+        using var check = _sessionFactory.OpenSession();
+        Assert.Equal(1900, check.Query<AssetManagementBackupJob>().Single().StartTime.Year);
+    }
+
+    [Fact]
     public async Task AntivirusProductCommentAndExcludedService_AreSavedAndFoundByFilter()
     {
         using var service = new BradefenRestService();

@@ -207,10 +207,12 @@ namespace Bradefen.BusinessLogic.Monitoring.NAble.Asset
             backupJobList = result;
 
             // Start or end times in or before the year 1900 are replaced with the current local
-            // time on the loaded entities, which changes the tracked objects in the session as
-            // well as the returned list.
+            // time in the returned list; those jobs are evicted first, so the session does not
+            // write the replaced times back to the stored rows.
             foreach (var backupJob in backupJobList.Where(k => k.StartTime.Year <= 1900 || k.EndTime.Year <= 1900))
             {
+                Session.GetSession().Evict(backupJob);
+
                 if (backupJob.StartTime.Year <= 1900)
                 {
                     backupJob.StartTime = DateTime.Now;
