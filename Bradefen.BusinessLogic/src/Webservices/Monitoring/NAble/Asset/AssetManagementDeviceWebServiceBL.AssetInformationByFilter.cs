@@ -106,21 +106,21 @@ namespace Bradefen.BusinessLogic.WebServices.Monitoring.NAble.Asset
                     var processorInformation = await new AssetManagementProcessorWebServiceBL(Session).GetAssetManagementMemoryByFilter(new AssetManagementProcessorFilter() { DeviceI3Ds = batch });
                     var osInformation = await new AssetManagementOSWebServiceBL(Session).GetOsDetailsByDeviceI3Ds(batch);
 
-                    // Every DTO built here gets the detail lists of the whole batch, not just its
-                    // own device; the device argument is not read.
+                    // Each DTO built here gets only the detail rows of its own device out of the
+                    // lists loaded for the whole batch.
                     AssetManagementInventoryInformationDTO Retrieve(AssetManagementDevice device)
                     {
                         var mInfos = new AssetManagementInventoryInformationDTO
                         {
-                            bitLockerInformation = bitLockerInformation,
-                            networkAdapterInformation = networkAdapterInformation,
-                            physicalDriveInformation = physicalDriveInformation,
-                            motherboardInformation = motherboardInformation,
-                            logicalDeviceInformation = logicalDeviceInformation,
-                            videoControllerInformation = videoControllerInformation,
-                            memoryInformation = memoryInformation,
-                            processorInformation = processorInformation,
-                            osInformation = osInformation
+                            bitLockerInformation = bitLockerInformation.Where(x => x.DeviceI3D == device.I3D).ToList(),
+                            networkAdapterInformation = networkAdapterInformation.Where(x => x.DeviceI3D == device.I3D).ToList(),
+                            physicalDriveInformation = physicalDriveInformation.Where(x => x.DeviceI3D == device.I3D).ToList(),
+                            motherboardInformation = motherboardInformation.Where(x => x.DeviceI3D == device.I3D).ToList(),
+                            logicalDeviceInformation = logicalDeviceInformation.Where(x => x.DeviceI3D == device.I3D).ToList(),
+                            videoControllerInformation = videoControllerInformation.Where(x => x.DeviceI3D == device.I3D).ToList(),
+                            memoryInformation = memoryInformation.Where(x => x.DeviceI3D == device.I3D).ToList(),
+                            processorInformation = processorInformation.Where(x => x.DeviceI3D == device.I3D).ToList(),
+                            osInformation = osInformation.Where(x => x.DeviceI3D == device.I3D).ToList()
                         };
 
                         return mInfos;
