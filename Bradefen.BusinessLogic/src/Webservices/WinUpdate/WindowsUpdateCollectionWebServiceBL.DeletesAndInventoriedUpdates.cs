@@ -134,13 +134,12 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
             }
         }
 
-        // Only Pending entries for this device are loaded. They are used both to reuse existing
-        // device-information rows and to find updates that should become obsolete.
+        // Entries of any state for this device are loaded to reuse existing device-information
+        // rows; only the Pending ones among them are checked for updates that should become obsolete.
         List<WindowsUpdateDeviceInformationDTO>? previouslyAssignedUpdates = await _updateDeviceInfoBL
             .GetWindowsUpdateDeviceInformationByFilter(new WindowsUpdateDeviceInformationFilter
             {
                 DeviceI3Ds = deviceI3D.ObjectToList(),
-                InstallStatus = [ WindowsUpdateInstallState.NotInstalled, ],
             });
 
         foreach (WindowsUpdateDeviceDTO update in inventoriedUpdates.Where(update => update.Update != null))
@@ -154,7 +153,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
 
         // These updates do not exist anymore set status to obsolete in Bradefen as well otherwise the device will never be shown as updates needed
         // I.e. Cumulative Update is downloaded and the source update is not inventoried anymore by the Windows API
-        List<WindowsUpdateDeviceInformationDTO>? updatesPreviouslyAssignedButNotToInventoriedAnyMore = previouslyAssignedUpdates.Where(x => !alreadyStoredWindowsUpdates.Any(y => y.UpdateID == x.UpdateID)).ToList();
+        List<WindowsUpdateDeviceInformationDTO>? updatesPreviouslyAssignedButNotToInventoriedAnyMore = previouslyAssignedUpdates.Where(x => x.InstallStatus == WindowsUpdateInstallState.NotInstalled && !alreadyStoredWindowsUpdates.Any(y => y.UpdateID == x.UpdateID)).ToList();
         // Skip the save call when no pending entry needs to change.
         if (!updatesPreviouslyAssignedButNotToInventoriedAnyMore.Any())
         {
@@ -187,7 +186,7 @@ public partial class WindowsUpdateCollectionWebServiceBL : BaseBL
 
             // Check if this update was assigned to the device before and has already been downloaded or installed, if so we update the status of the device information else we insert it again
             WindowsUpdateDeviceInformationDTO? alreadyStoredInformation = previouslyAssignedUpdates.FirstOrDefault(x => x.UpdateID == existingUpdateAlreadyStored.UpdateID);
-            // Reusing the I3D of the pending row makes the later save update that row instead of
+            // Reusing the I3D of the existing row makes the later save update that row instead of
             // inserting a second one for the same update and device.
             if (alreadyStoredInformation != null)
             {
