@@ -59,6 +59,24 @@ public sealed class WindowsUpdateCollectionTests : IDisposable
     }
 
     [Fact]
+    public async Task APageOfAllPolicyKinds_WithACategory_IsTakenFromTheRowsOfThatCategory()
+    {
+        using (var session = _sessionFactory.OpenSession())
+        {
+            var categoryI3D = (int)session.Save(new WindowsUpdateCategory { Name = "Security", CategoryGUID = "c1" });
+            session.Save(new WindowsUpdateCategoryToUpdate { WindowsUpdateCategoryI3D = categoryI3D, WindowsUpdateI3D = session.Query<WindowsUpdate>().Single(x => x.UpdateID == "kb2").I3D });
+            session.Flush();
+        }
+
+        using var service = new BradefenRestService();
+        var page = await service.GetFilteredUpdateDeviceData(new Request<FilteredWindowsUpdateRequest> { Ticket = "t1", Data = new()
+            { Automatic = true, Manual = true, Ignore = true, UpdatesWithoutPolicy = true, UpdatesWithInactivePolicy = true, CategoryNames = ["Security"], Offset = 0, PageSize = 1 } });
+
+        Assert.Equal(StatusCode.Success, page.Status);
+        Assert.Equal("kb2", Assert.Single(page.Result).DeviceInformation.UpdateID);
+    }
+
+    [Fact]
     public async Task PolicyAssignmentsOfADevice_AreDeleted_OthersKept()
     {
         using (var session = _sessionFactory.OpenSession())

@@ -40,13 +40,14 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
             var result = new List<WindowsUpdateDeviceDTO>();
 
             // True only when every policy flag is set; then no policy check can drop a row, so
-            // paging can be left to the database query.
+            // without a category filter paging can be left to the database query.
             bool allPolicyFlagsSet = request.Automatic && request.Manual && request.Ignore && request.UpdatesWithoutPolicy && request.UpdatesWithInactivePolicy;
 
             var filter = new WindowsUpdateDeviceInformationFilter();
             // Paging is passed down only when no rows will be dropped later; otherwise skipping
-            // and taking in the query would page over rows that the policy check may still remove.
-            if (allPolicyFlagsSet)
+            // and taking in the query would page over rows that the category filter or the policy
+            // check may still remove.
+            if (allPolicyFlagsSet && !request.CategoryNames.EmptyIfNull().Any())
             {
                 if (request.Offset != null && request.PageSize != null)
                 {
@@ -125,10 +126,16 @@ namespace Bradefen.BusinessLogic.WebServices.WinUpdate
                 }
             }
 
-            // With every flag set, every row is allowed, so the rows are returned as built and any
-            // paging has already been applied by the query.
+            // With every flag set, every row is allowed, so the rows are returned as built. Without
+            // a category filter any paging has already been applied by the query; with one, the
+            // rows are paged here, after the category filter.
             if (allPolicyFlagsSet)
             {
+                if (filter.PageSize == null && request.Offset != null && request.PageSize != null)
+                {
+                    return result.Skip(request.Offset.Value).Take(request.PageSize.Value).ToList();
+                }
+
                 return result;
             }
 
