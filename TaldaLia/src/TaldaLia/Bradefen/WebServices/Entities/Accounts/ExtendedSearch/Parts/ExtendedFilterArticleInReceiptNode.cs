@@ -105,12 +105,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts {
 			var useArtik  = false;
 
 			var selectPart = new StringBuilder();
-			// Supplier receipts link through SupplierI3D to the supplier alias; all other kinds
-			// link through CustomerI3D to the customer alias.
-			if (ReceiptKind.IsSupplierReceipt())
-				selectPart.Append($"WHERE head.SupplierI3D = {ExtendedFilterJoinClauseHelper.AccountSupplierAlias}.Number ");
-			else
-				selectPart.Append($"WHERE head.CustomerI3D = {ExtendedFilterJoinClauseHelper.AccountCustomerAlias}.Number ");
+			selectPart.Append($"WHERE {ExtendedFilterJoinClauseHelper.GetReceiptHeadAccountCondition(ReceiptKind)} ");
 
 			if (Values != null && Values.Any()) {
 				// The integer IDs are joined directly into the SQL; since they are ints, no

@@ -36,7 +36,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts {
 				return "";
 
 			// This is easier than in the article node since I don't have to consider whether to join the ARTIK table.
-			var resultString = $"EXISTS(SELECT head.I3D FROM {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, false)} head INNER JOIN {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, true)} items ON items.ReceiptI3D = head.I3D INNER JOIN ARTIK article ON article.I3D = items.ArticleI3D WHERE {(ReceiptKind.IsSupplierReceipt() ? $"head.SupplierI3D = {ExtendedFilterJoinClauseHelper.AccountSupplierAlias}" : $"head.CustomerI3D = {ExtendedFilterJoinClauseHelper.AccountCustomerAlias}")}.Number AND article.ProduktfamilieI3D IN ({string.Join(",", Values)}))";
+			var resultString = $"EXISTS(SELECT head.I3D FROM {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, false)} head INNER JOIN {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, true)} items ON items.ReceiptI3D = head.I3D INNER JOIN ARTIK article ON article.I3D = items.ArticleI3D WHERE {ExtendedFilterJoinClauseHelper.GetReceiptHeadAccountCondition(ReceiptKind)} AND article.ProduktfamilieI3D IN ({string.Join(",", Values)}))";
 
 			return resultString;
 		}

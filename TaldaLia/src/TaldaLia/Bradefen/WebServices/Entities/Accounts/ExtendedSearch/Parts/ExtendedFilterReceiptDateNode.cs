@@ -1,5 +1,4 @@
 #nullable disable
-using Bradefen.Interfaces;
 using TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.QueryHelpers;
 
 using System.Runtime.Serialization;
@@ -33,7 +32,7 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.Parts
                         // An EXISTS subquery avoids the duplicate account rows that a join to many
                         // receipts would give. Each clause ends in a space so the next AND can
                         // follow.
-                        string whereClause = $"EXISTS(SELECT head.I3D FROM {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, false)} head WHERE {(ReceiptKind.IsSupplierReceipt() ? $"head.SupplierI3D = {ExtendedFilterJoinClauseHelper.AccountSupplierAlias}" : $"head.CustomerI3D = {ExtendedFilterJoinClauseHelper.AccountCustomerAlias}")}.Number ";
+                        string whereClause = $"EXISTS(SELECT head.I3D FROM {ExtendedFilterJoinClauseHelper.GetReceiptTableName(ReceiptKind, false)} head WHERE {ExtendedFilterJoinClauseHelper.GetReceiptHeadAccountCondition(ReceiptKind)} ";
 
                         if (DateFrom.HasValue)
                         {

@@ -232,6 +232,17 @@ namespace TaldaLia.Bradefen.WebServices.Entities.Accounts.ExtendedSearch.QueryHe
 		}
 
 		/// <summary>
+		/// Links the receipt head (alias head) to the searched account: supplier receipts through
+		/// SupplierI3D to the supplier, all other kinds through CustomerI3D to the customer.
+		/// </summary>
+		internal static string GetReceiptHeadAccountCondition(BradefenObjectKindNumeric objectKind)
+		{
+			return objectKind.IsSupplierReceipt()
+				? $"head.SupplierI3D = {AccountSupplierAlias}.Number"
+				: $"head.CustomerI3D = {AccountCustomerAlias}.Number";
+		}
+
+		/// <summary>
 		/// Returns bare table names with no schema or alias; supplier kinds are accepted here,
 		/// unlike in the alias lookups.
 		/// </summary>
